@@ -1,0 +1,73 @@
+using System;
+using System.Diagnostics;
+using System.Net;
+
+namespace ServiceGetData
+{
+    /// <summary>
+    /// Device details built from a serial number and one delimited info string whose values are
+    /// read by position.
+    /// </summary>
+    public sealed class AspectOptions : EventArgs
+    {
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)] private string firstManager;
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)] private string uriID;
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)] private int userCount;
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)] private int fingerprintCount;
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)] private int lastReason;
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)] private IPAddress ipAddress;
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)] private string fingerprintVersion;
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)] private string captionMap;
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)] private int faceCountPerTemplate;
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)] private int dataSet;
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)] private bool? fingerprintDownloadSupported;
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)] private bool? faceDownloadSupported;
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)] private bool? userImageDownloadSupported;
+
+        public AspectOptions(string serialNumber, string deviceInfo)
+        {
+            ToolbarDictionary.ClearProcess(this, serialNumber);
+            string text = deviceInfo;
+            // The separators array is filled one element at a time before the string is split.
+            char[] separators = XmlFileManager.ClearProcess(IconTable.ClearProcess(716));
+            separators[IconTable.ClearProcess(720)] = (char)IconTable.ClearProcess(724);
+            // Every value below is taken by fixed index, so the order of fields in deviceInfo must
+            // not change.
+            string[] values = ContextSerializer.ClearProcess(text, separators);
+            ToolboxDictionary.ClearProcess(this, values[IconTable.ClearProcess(728)]);
+            // Counts are parsed from text, and the IP address is parsed from one value as well.
+            ViewToken.ClearProcess(this, BitmapTable.ClearProcess(values[IconTable.ClearProcess(732)]));
+            ResourceType.ClearProcess(this, BitmapTable.ClearProcess(values[IconTable.ClearProcess(736)]));
+            VectorQueue.ClearProcess(this, BitmapTable.ClearProcess(values[IconTable.ClearProcess(740)]));
+            CommandSite.ClearProcess(this, SolutionTree.ClearProcess(values[IconTable.ClearProcess(744)]));
+            ClientManager.ClearProcess(this, values[IconTable.ClearProcess(748)]);
+            // When the split yields no more values than this bound, construction stops here. The
+            // face fields then stay 0 and the three download flags stay null.
+            if (((int)MemoryLoader.ClearProcess(values) > IconTable.ClearProcess(752) ? 1 : 0) == IconTable.ClearProcess(756)) return;
+            EditorManager.ClearProcess(this, values[IconTable.ClearProcess(760)]);
+            DatabaseSerializer.ClearProcess(this, BitmapTable.ClearProcess(values[IconTable.ClearProcess(764)]));
+            FunctionCollection.ClearProcess(this, BitmapTable.ClearProcess(values[IconTable.ClearProcess(768)]));
+            // A flag is true only when the value matches the compared constant. Any other present
+            // value gives false. null means the device sent no value at all.
+            PageLoader.ClearProcess(this, new bool?(ImageSet.ClearProcess(values[IconTable.ClearProcess(772)], IconTable.ClearProcess(776)) == IconTable.ClearProcess(780)));
+            LineStream.ClearProcess(this, new bool?(ImageSet.ClearProcess(values[IconTable.ClearProcess(784)], IconTable.ClearProcess(788)) == IconTable.ClearProcess(792)));
+            QueueSet.ClearProcess(this, new bool?(ImageSet.ClearProcess(values[IconTable.ClearProcess(796)], IconTable.ClearProcess(800)) == IconTable.ClearProcess(804)));
+        }
+        public string SerialNumber { get => firstManager; private set => firstManager = value; }
+        public string FirmwareVersion { get => uriID; private set => uriID = value; }
+        public int UserCount { get => userCount; private set => userCount = value; }
+        public int FingerprintCount { get => fingerprintCount; private set => fingerprintCount = value; }
+        public int AttendanceRecordCount { get => lastReason; private set => lastReason = value; }
+        public IPAddress IPAddress { get => ipAddress; private set => ipAddress = value; }
+        public string FingerprintVersion { get => fingerprintVersion; private set => fingerprintVersion = value; }
+        public string FaceVersion { get => captionMap; private set => captionMap = value; }
+        public int FaceCountPerTemplate { get => faceCountPerTemplate; private set => faceCountPerTemplate = value; }
+        public int FaceCount { get => dataSet; private set => dataSet = value; }
+        /// <summary>
+        /// null means "not reported", which differs from false ("reported as unsupported").
+        /// </summary>
+        public bool? FingerprintDownloadSupported { get => fingerprintDownloadSupported; private set => fingerprintDownloadSupported = value; }
+        public bool? FaceDownloadSupported { get => faceDownloadSupported; private set => faceDownloadSupported = value; }
+        public bool? UserImageDownloadSupported { get => userImageDownloadSupported; private set => userImageDownloadSupported = value; }
+    }
+}

@@ -1,0 +1,73 @@
+using System;
+
+namespace ServiceGetData
+{
+    /// <summary>
+    /// Each property looks up one field of this record by key and converts it. Nothing is cached,
+    /// so every get reads the record again.
+    /// </summary>
+    public sealed class BookmarkQueue : IconHelper
+    {
+        public string ProfileElements
+        {
+            get
+            {
+                // Returned as stored text with no conversion, unlike the numeric and date fields
+                // below.
+                return Directory.ClearProcess(ResourceContext.ClearProcess(this), ControlManager.ClearProcess(400));
+            }
+        }
+
+        public int HasCount
+        {
+            get
+            {
+                return BitmapTable.ClearProcess(Directory.ClearProcess(ResourceContext.ClearProcess(this), ControlManager.ClearProcess(403)));
+            }
+        }
+
+        public DateTime Resolve
+        {
+            get
+            {
+                // The only field here that is converted to a DateTime.
+                return DeploymentTree.ClearProcess(Directory.ClearProcess(ResourceContext.ClearProcess(this), ControlManager.ClearProcess(406)));
+            }
+        }
+
+        public int Configure
+        {
+            get
+            {
+                return BitmapTable.ClearProcess(Directory.ClearProcess(ResourceContext.ClearProcess(this), ControlManager.ClearProcess(409)));
+            }
+        }
+
+        public int finished
+        {
+            get
+            {
+                return BitmapTable.ClearProcess(Directory.ClearProcess(ResourceContext.ClearProcess(this), ControlManager.ClearProcess(412)));
+            }
+        }
+
+        /// <summary>
+        /// MinCVN and MaxCVN are read separately, so callers get two independent lookups.
+        /// </summary>
+        public int MinCVN
+        {
+            get
+            {
+                return BitmapTable.ClearProcess(Directory.ClearProcess(ResourceContext.ClearProcess(this), ControlManager.ClearProcess(635)));
+            }
+        }
+
+        public int MaxCVN
+        {
+            get
+            {
+                return BitmapTable.ClearProcess(Directory.ClearProcess(ResourceContext.ClearProcess(this), ControlManager.ClearProcess(638)));
+            }
+        }
+    }
+}

@@ -1,0 +1,14 @@
+namespace ServiceGetData
+{
+    internal sealed class BookmarkSettings
+    {
+        /// <summary>
+        /// Sealed, so protected adds nothing: this instance is visible assembly-wide.
+        /// </summary>
+        protected internal static readonly BookmarkSettings firstManager = new BookmarkSettings();
+        /// <summary>
+        /// A second instance, a distinct reference from firstManager.
+        /// </summary>
+        internal static readonly BookmarkSettings uriID = new BookmarkSettings();
+    }
+}

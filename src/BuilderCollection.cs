@@ -1,0 +1,12 @@
+using System.Reflection.Emit;
+
+namespace ServiceGetData
+{
+    internal sealed class BuilderCollection
+    {
+        /// <summary>
+        /// Created at type initialization; the class has no other state.
+        /// </summary>
+        internal static readonly BuilderCollection firstManager = new BuilderCollection();
+    }
+}

@@ -1,0 +1,10 @@
+namespace ServiceGetData
+{
+    internal sealed class BuilderStack
+    {
+        /// <summary>
+        /// Created at type initialization; the class has no other state.
+        /// </summary>
+        internal static readonly BuilderStack firstManager = new BuilderStack();
+    }
+}

@@ -1,0 +1,12 @@
+using System.Windows.Forms;
+
+namespace ServiceGetData
+{
+    internal sealed class BuilderTable
+    {
+        /// <summary>
+        /// Created at type initialization; the class has no other state.
+        /// </summary>
+        internal static readonly BuilderTable firstManager = new BuilderTable();
+    }
+}

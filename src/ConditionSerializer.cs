@@ -1,0 +1,13 @@
+using AssistantType;
+using System;
+
+namespace ServiceGetData
+{
+    internal sealed class ConditionSerializer
+    {
+        /// <summary>
+        /// Null passes through; a handler of another type throws InvalidCastException.
+        /// </summary>
+        internal static EventHandler<IconScope> ClearProcess(object e) => (EventHandler<IconScope>)e;
+    }
+}

@@ -1,0 +1,10 @@
+namespace ServiceGetData
+{
+    internal sealed class ConditionSite
+    {
+        /// <summary>
+        /// Returns null instead of throwing when e is of another type.
+        /// </summary>
+        internal static ConditionOptions ClearProcess(object e) => e as ConditionOptions;
+    }
+}

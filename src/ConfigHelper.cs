@@ -1,0 +1,12 @@
+using System;
+
+namespace ServiceGetData
+{
+    internal sealed class ConfigHelper
+    {
+        /// <summary>
+        /// Null passes through; a handler of another type throws InvalidCastException.
+        /// </summary>
+        internal static EventHandler<LineAttribute> ClearProcess(object e) => (EventHandler<LineAttribute>)e;
+    }
+}

@@ -1,0 +1,14 @@
+using System.Timers;
+using System.Windows.Forms;
+using Newtonsoft.Json;
+
+namespace ServiceGetData
+{
+    internal sealed class ConfigQueue
+    {
+        /// <summary>
+        /// Created at type initialization; the class has no other state.
+        /// </summary>
+        internal static readonly ConfigQueue firstManager = new ConfigQueue();
+    }
+}

@@ -1,0 +1,10 @@
+namespace ServiceGetData
+{
+    internal sealed class ConfigScope
+    {
+        /// <summary>
+        /// Created at type initialization; the class has no other state.
+        /// </summary>
+        internal static readonly ConfigScope firstManager = new ConfigScope();
+    }
+}

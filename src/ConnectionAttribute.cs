@@ -1,0 +1,7 @@
+namespace ServiceGetData
+{
+    internal sealed class ConnectionAttribute
+    {
+        private MethodInvoker firstManager = new MethodInvoker();
+    }
+}

@@ -1,0 +1,13 @@
+using System.CodeDom.Compiler;
+using Newtonsoft.Json;
+
+namespace ServiceGetData
+{
+    internal sealed class ConnectionSerializer
+    {
+        /// <summary>
+        /// Created at type initialization; the class has no other state.
+        /// </summary>
+        internal static readonly ConnectionSerializer firstManager = new ConnectionSerializer();
+    }
+}

@@ -1,0 +1,12 @@
+using System.Runtime.CompilerServices;
+
+namespace ServiceGetData
+{
+    internal sealed class Context
+    {
+        /// <summary>
+        /// Sealed, so protected adds nothing: this instance is visible assembly-wide.
+        /// </summary>
+        protected internal static readonly Context firstManager = new Context();
+    }
+}

@@ -1,0 +1,274 @@
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using System.IO;
+using System.Threading;
+using System.Net.NetworkInformation;
+using System.Net.Security;
+
+namespace ServiceGetData
+{
+    /// <summary>
+    /// Hosts one terminal connection. Its events are written to the log and, for attendance
+    /// records, become queue entries through SolutionManager.
+    /// </summary>
+    public sealed class ContextInfo : Form
+    {
+        #region Fields (6)
+        private string deviceName = ControlManager.ClearProcess(143306);
+        private System.ComponentModel.IContainer components=AssemblyResolver.firstManager;
+        private int portNumber=IconTable.ClearProcess(51132);
+        private MethodTable client;
+        private SolutionManager manager=new SolutionManager();
+        public string uriID;
+        #endregion Fields
+
+        #region Constructors (1)
+
+        public ContextInfo()
+        {
+        }
+
+        #endregion Constructors
+
+        #region Methods (10)
+
+        // Public Methods (2) 
+
+
+        public void ClearProcess(int e)
+        {
+            this.components = FunctionConverter.ClearProcess();
+            System.ComponentModel.ComponentResourceManager resources = GroupType.ClearProcess(PartitionManager.ClearProcess(BookmarkList.ClearProcess()));
+            ComponentLayout.ClearProcess(this,IconTable.ClearProcess(50904)!=0); DeviceTable.ClearProcess(this);
+            // One specific port value is swapped for another before it is stored, so Connect only
+            // ever sees the swapped value.
+            if (e == IconTable.ClearProcess(50908)) { e=IconTable.ClearProcess(50912); }
+            this.portNumber = e;
+            // Closes any earlier client before a new one is made. On the first call client is
+            // still null, and the resulting exception is swallowed inside DisableStore.
+            this.DisableStore();
+            // The connection runs on its own thread, so this method returns without waiting for
+            // the terminal.
+            System.Threading.Thread t=FileScope.ClearProcess(new System.Threading.ThreadStart(Run));
+            SelectionSettings.ClearProcess(t);
+        }
+
+        /// <summary>
+        /// Builds the client from an address prefix and portNumber. A failure is logged once and
+        /// not retried, and client may be left assigned but not opened.
+        /// </summary>
+        private void Connect()
+        {
+            try
+            {
+                client = new MethodTable(IconEventArgs.ClearProcess(ControlManager.ClearProcess(144340),BuilderOptions.ClearProcess(ref portNumber)),Path.firstManager);
+                // All six handlers are attached before client.CloseVector() is called, so every
+                // event raised after that has a subscriber.
+                client.add_FindDockingPane(new EventHandler<IconConverter>(OnIconConverter));
+                client.add_FindDockingPane(new EventHandler<LineAttribute>(OnLineAttribute));
+                client.add_FindDockingPane(new EventHandler<IconScope>(OnCardRead));
+                client.add_FindDockingPane(new EventHandler<TreeNodeScope<ProcessToken>>(OnRecordsReceived));
+                client.add_FindDockingPane(new EventHandler<TreeNodeScope<BookmarkQueue>>(OnBookmarksReceived));
+                client.add_FindDockingPane(new EventHandler<AspectOptions>(OnAspectOptions));
+                client.CloseVector();
+                EditorScope.ClearProcess(ControlManager.ClearProcess(5716), EmulatorHelper.ClearProcess(ControlManager.ClearProcess(8993), deviceName, ControlManager.ClearProcess(144375),BuilderOptions.ClearProcess(ref portNumber)));
+            }
+            catch (Exception ex) { EditorScope.ClearProcess(ControlManager.ClearProcess(5716), EmulatorHelper.ClearProcess(ControlManager.ClearProcess(8993), deviceName, ControlManager.ClearProcess(144444),DeploymentConverter.ClearProcess(ex))); }
+        }
+
+        /// <summary>
+        /// Every exception is swallowed, including the one thrown when client was never assigned.
+        /// </summary>
+        public void DisableStore()
+        {
+            try { client.RemoveImage(); }
+            catch { }
+        }
+
+
+        #region Event Handlers (6) 
+
+        /// <summary>
+        /// Logs the event and stores its value on the NodeInfo.aij entry for this device.
+        /// </summary>
+        private void OnAspectOptions(object sender, AspectOptions filterData)
+        {
+            EmulatorInfo.RemoveImage(deviceName,  DockingPaneInvoker.ClearProcess(filterData), ActivatorInfo.ClearProcess(ConfigList.ClearProcess(filterData)),  DockingPaneInvoker.ClearProcess(filterData));
+            // The key has the same shape (deviceName with the event value) as the key
+            // OnRecordsReceived looks up. Both must be built the same way for the stored settings
+            // to be found.
+            ConfigFactory.ClearProcess(NodeInfo.aij,IconEventArgs.ClearProcess(deviceName,  DockingPaneInvoker.ClearProcess(filterData))).uriID=ActivatorInfo.ClearProcess(ConfigList.ClearProcess(filterData));
+            // The log message is filled slot by slot. The array size from the table must cover
+            // every index written below.
+            string[] message = PageContext.ClearProcess(IconTable.ClearProcess(50916));
+            message[IconTable.ClearProcess(50920)] = deviceName;
+            message[IconTable.ClearProcess(50924)] = ControlManager.ClearProcess(3112);
+            message[IconTable.ClearProcess(50928)] = DockingPaneInvoker.ClearProcess(filterData);
+            message[IconTable.ClearProcess(50932)] = ControlManager.ClearProcess(144480);
+            message[IconTable.ClearProcess(50936)] = ActivatorInfo.ClearProcess(ConfigList.ClearProcess(filterData));
+            EditorScope.ClearProcess(ControlManager.ClearProcess(144461), BuilderTable.ClearProcess(message));
+        }
+
+        /// <summary>
+        /// Logs the event, then writes fixed reply values onto the event data before the handler
+        /// returns.
+        /// </summary>
+        private void OnIconConverter(object sender, IconConverter mdata)
+        {
+            EmulatorInfo.RemoveImage(deviceName,  CommandSettings.ClearProcess(mdata), "", CommandSettings.ClearProcess(mdata));
+            Drive.DisableStore(mdata,(ushort) IconTable.ClearProcess(50940));
+            ProjectTable.DisableStore(mdata, (ushort)IconTable.ClearProcess(50944));
+            DockingPaneList.ClearProcess(mdata, IconTable.ClearProcess(50948)!=0);
+            ViewStack.DisableStore(mdata, (byte)IconTable.ClearProcess(50952));
+            EmulatorQueue.DisableStore(mdata,IconTable.bdn(50956));
+        }
+
+        private void OnLineAttribute(object sender, LineAttribute cdata)
+        {
+            EmulatorInfo.RemoveImage(deviceName,  TreeNodeList.ClearProcess(cdata), "", TreeNodeList.ClearProcess(cdata));
+        }
+
+        /// <summary>
+        /// Parses the card text into words, then each word into a key and value. The customer
+        /// number goes with the queue entry.
+        /// </summary>
+        private void OnCardRead(object sender, IconScope bReadData)
+        {
+            string RFID="";
+            string s = ToolbarContext.ClearProcess(bReadData);
+            char[] separators = XmlFileManager.ClearProcess(IconTable.ClearProcess(50960));
+            separators[IconTable.ClearProcess(50964)] = (char)IconTable.ClearProcess(50968);
+            string[] words =ContextSerializer.ClearProcess(s,separators);
+            // The loop does not stop at the first match, so when the key appears more than once,
+            // the last value wins. With no match, RFID stays "".
+            for (int i = IconTable.ClearProcess(50972); i < (int)MemoryLoader.ClearProcess(words); i += IconTable.ClearProcess(50996))
+            {
+                string k = words[i];
+                char[] pairSeparators = XmlFileManager.ClearProcess(IconTable.ClearProcess(50976));
+                pairSeparators[IconTable.ClearProcess(50980)] = (char)IconTable.ClearProcess(50984);
+                string[] kword =ContextSerializer.ClearProcess(k,pairSeparators);
+                if (AddinCollection.ClearProcess(kword[IconTable.ClearProcess(50988)], ControlManager.ClearProcess(144511))) // شماره مشتری
+                    RFID = kword[IconTable.ClearProcess(50992)];
+            }
+            string[] message = PageContext.ClearProcess(IconTable.ClearProcess(51000));
+            message[IconTable.ClearProcess(51004)] = deviceName;
+            message[IconTable.ClearProcess(51008)] = ControlManager.ClearProcess(3112);
+            message[IconTable.ClearProcess(51012)] = StubContext.ClearProcess(bReadData);
+            message[IconTable.ClearProcess(51016)] = ControlManager.ClearProcess(144530);
+            message[IconTable.ClearProcess(51020)] = ToolbarContext.ClearProcess(bReadData);
+            // The log line is written before the queue call below, so a read is logged even if
+            // that call fails.
+            EditorScope.ClearProcess(ControlManager.ClearProcess(144461), BuilderTable.ClearProcess(message));
+            EmulatorInfo.RemoveImage(deviceName, StubContext.ClearProcess(bReadData), RFID, StubContext.ClearProcess(bReadData));
+        }
+
+        /// <summary>
+        /// Turns each record of the batch into one queue entry. A failure on one record is logged
+        /// and the loop goes on with the next.
+        /// </summary>
+        private void OnRecordsReceived(object sender, TreeNodeScope<ProcessToken> sisd)
+        {
+            string com=CommandLayout.ClearProcess(sisd);
+            EmulatorInfo.RemoveImage(deviceName,  com, "",  com);
+            string[] message = PageContext.ClearProcess(IconTable.ClearProcess(51024));
+            message[IconTable.ClearProcess(51028)] = deviceName;
+            message[IconTable.ClearProcess(51032)] = ControlManager.ClearProcess(3112);
+            message[IconTable.ClearProcess(51036)] = com;
+            message[IconTable.ClearProcess(51040)] = ControlManager.ClearProcess(144569);
+            // The logged count is the length of the record array read from sisd, not the number of
+            // entries that succeed.
+            int count = (int)TemplateSet.ClearProcess(FileSerializer.ClearProcess(sisd));
+            message[IconTable.ClearProcess(51044)] = BuilderOptions.ClearProcess(ref count);
+            EditorScope.ClearProcess(ControlManager.ClearProcess(144461), BuilderTable.ClearProcess(message));
+            ProcessToken[] sisdd = FileSerializer.ClearProcess(sisd);
+            for (int i = IconTable.ClearProcess(51048); i < (int)TemplateSet.ClearProcess(sisdd); i += IconTable.ClearProcess(51120))
+            {
+                var so = sisdd[i];
+                long userId;
+                try
+                {
+                    SolutionManager.ToolbarLoader pd = new SolutionManager.ToolbarLoader();
+                    pd.captionMap = com; ///نام سرویس
+                    userId = so.get_ClearProcess();
+                    pd.firstManager = Vector.ClearProcess(ref userId);
+
+                    bool has2 = OptionsTree.ClearProcess(so.get_ClearProcess(), out var ou, out var oS);
+                    // When the number parsed from part of ou is above the table limit, ou goes
+                    // through OptionsTree.AllocateDisk before it is stored.
+                    if (BitmapTable.ClearProcess(ProjectInfo.ClearProcess(ou, IconTable.ClearProcess(51052), IconTable.ClearProcess(51056))) > IconTable.ClearProcess(51060))
+                    {
+                        ou= OptionsTree.AllocateDisk(ou);
+                    }
+                    pd.uriID = ou;
+                    pd.lastReason = oS;
+                    pd.aox =TreeNodeResolver.ClearProcess(so.get_ClearProcess());
+                    pd.aoy = TreeNodeResolver.ClearProcess(so.get_DisableStore());
+                    pd.apa = (byte)IconTable.ClearProcess(51064);// روشن یا خاموش
+                    // پر کردن نام مشتری در صورت وجود RFID
+                    // در صورت وجود RFID نام مشتری از تاریخچه نوبت تغییر میکند
+                    bool chkgreeting = IconTable.ClearProcess(51068)!=0;
+                    string notename= ControlManager.ClearProcess(124368);
+                    // Each setting comes from the same entry, so every read below must use the
+                    // same key as this check.
+                    if (SelectionProvider.ClearProcess(NodeInfo.aij,IconEventArgs.ClearProcess(deviceName, com)))
+                    {
+                        pd.aoz = ConfigFactory.ClearProcess(NodeInfo.aij,IconEventArgs.ClearProcess(deviceName, com)).firstManager;
+                        notename = ConfigFactory.ClearProcess(NodeInfo.aij,IconEventArgs.ClearProcess(deviceName, com)).lastReason;
+                        chkgreeting = ConfigFactory.ClearProcess(NodeInfo.aij,IconEventArgs.ClearProcess(deviceName, com)).ael;
+                        pd.dataSet = ConfigFactory.ClearProcess(NodeInfo.aij,IconEventArgs.ClearProcess(deviceName, com)).childData;
+                        pd.lastContainer = ConfigFactory.ClearProcess(NodeInfo.aij,IconEventArgs.ClearProcess(deviceName, com)).filterID;
+                        if (ImageScope.ClearProcess(ConfigFactory.ClearProcess(NodeInfo.aij,IconEventArgs.ClearProcess(deviceName, com)).aej, ControlManager.ClearProcess(128073))) pd.captionMap =ConfigFactory.ClearProcess(NodeInfo.aij,IconEventArgs.ClearProcess(deviceName, com)).aej; /// نام سرویس بر گزیده شده
+                    }
+                    // When captionMap compares equal to "", it falls back to com, so the entry is
+                    // never queued without a service name.
+                    if (AddinCollection.ClearProcess(pd.captionMap,"")) pd.captionMap = com; /// نام سرویس بر گزیده شده
+                    bool hassx = this.manager.ClearProcess(pd, chkgreeting,notename,out var qn);
+                }
+                catch (Exception ex)
+                {
+                    string[] error = PageContext.ClearProcess(IconTable.ClearProcess(51072));
+                    error[IconTable.ClearProcess(51076)] = ControlManager.ClearProcess(8993);
+                    error[IconTable.ClearProcess(51080)] = deviceName;
+                    error[IconTable.ClearProcess(51084)] = ControlManager.ClearProcess(144586);
+                    error[IconTable.ClearProcess(51088)] = DeploymentConverter.ClearProcess(ex);
+                    error[IconTable.ClearProcess(51092)] = ControlManager.ClearProcess(1837);
+                    // userId is read again here because the assignment inside try is not
+                    // definitely assigned in catch.
+                    userId = so.get_ClearProcess();
+                    error[IconTable.ClearProcess(51096)] = Vector.ClearProcess(ref userId);
+                    error[IconTable.ClearProcess(51100)] = ControlManager.ClearProcess(3532);
+                    DateTime time = so.get_ClearProcess();
+                    error[IconTable.ClearProcess(51104)] = PathInfo.ClearProcess(ref time);
+                    error[IconTable.ClearProcess(51108)] = ControlManager.ClearProcess(3532);
+                    error[IconTable.ClearProcess(51112)] = com;
+                    error[IconTable.ClearProcess(51116)] = ControlManager.ClearProcess(3613);
+                    EditorScope.ClearProcess(ControlManager.ClearProcess(5716), BuilderTable.ClearProcess(error));
+                }
+            }
+        }
+
+        private void OnBookmarksReceived(object sender,  TreeNodeScope<BookmarkQueue> sisd)
+        {
+            // Only the batch is logged. No queue entry is made for bookmark records.
+            EmulatorInfo.RemoveImage(deviceName,  AssemblyDesigner.ClearProcess(sisd), "",  AssemblyDesigner.ClearProcess(sisd));
+            BookmarkQueue[] sisdd = ServiceGetData.ControlCollection.ClearProcess(sisd);
+            for (int i = IconTable.ClearProcess(51124); i < (int)ProjectTree.ClearProcess(sisdd); i += IconTable.ClearProcess(51128))
+            {
+                var so = sisdd[i];
+            }
+        }
+
+        /// <summary>
+        /// Thread entry started by ClearProcess(int).
+        /// </summary>
+        private void Run()
+        {
+            Connect();
+        }
+
+        #endregion Event Handlers
+        #endregion Methods
+    }
+}

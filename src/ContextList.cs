@@ -1,0 +1,50 @@
+using System;
+using System.Diagnostics;
+
+namespace ServiceGetData
+{
+    public class ContextList
+    {
+        private static int counter;
+        protected string message; [DebuggerBrowsable(DebuggerBrowsableState.Never)] private uint uniqueId;
+
+        public ContextList(string e)
+        {
+            // The id is drawn from the static counter before the message is stored. The counter is
+            // passed by reference so the call can advance it for the next instance.
+            PackageStream.ClearProcess(this, DisableStore());
+            message = e;
+        }
+
+        /// <summary>
+        /// The counter starts from a value derived from the current time, not from zero.
+        /// </summary>
+        static ContextList()
+        {
+            DateTime now = BookmarkType.ClearProcess();
+            counter = ComponentStream.ClearProcess(AssistantService.ClearProcess((int)ConfigConverter.ClearProcess(ref now)), IconTable.ClearProcess(556));
+        }
+
+        private static uint DisableStore()
+        {
+            return (uint)PageOptions.ClearProcess(ref counter);
+        }
+
+        public uint prvUniqueID { get => uniqueId; private set => uniqueId = value; }
+        public virtual string ClearProcess { get { return message; } }
+        /// <summary>
+        /// Sealed, so subclasses change the text only through ClearProcess and cannot change how
+        /// the six parts are joined.
+        /// </summary>
+        public sealed override string ToString()
+        {
+            object[] parts = PartitionQueue.ClearProcess(IconTable.ClearProcess(532));
+            parts[IconTable.ClearProcess(536)] = ControlManager.ClearProcess(615);
+            parts[IconTable.ClearProcess(540)] = AssistantOptions.ClearProcess(this);
+            parts[IconTable.ClearProcess(544)] = ControlManager.ClearProcess(620);
+            parts[IconTable.ClearProcess(548)] = ClearProcess;
+            parts[IconTable.ClearProcess(552)] = ControlManager.ClearProcess(623);
+            return OutlineEventArgs.ClearProcess(parts);
+        }
+    }
+}

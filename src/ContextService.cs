@@ -1,0 +1,13 @@
+using System.Net.Http;
+using Newtonsoft.Json;
+
+namespace ServiceGetData
+{
+    internal sealed class ContextService
+    {
+        /// <summary>
+        /// Sealed, so protected adds nothing: this instance is visible assembly-wide.
+        /// </summary>
+        protected internal static readonly ContextService firstManager = new ContextService();
+    }
+}

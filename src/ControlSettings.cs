@@ -1,0 +1,52 @@
+namespace ServiceGetData
+{
+    /// <summary>
+    /// A typed view over one record. Each getter reads its field again on every access.
+    /// </summary>
+    public sealed class ControlSettings : IconHelper
+    {
+        /// <summary>
+        /// The only field in this record that is converted to an integer. All the others come back
+        /// as text.
+        /// </summary>
+        public int MfcTool
+        {
+            get
+            {
+                return BitmapTable.ClearProcess(Directory.ClearProcess(ResourceContext.ClearProcess(this), ControlManager.ClearProcess(641)));
+            }
+        }
+
+        public string Message
+        {
+            get
+            {
+                return Directory.ClearProcess(ResourceContext.ClearProcess(this), ControlManager.ClearProcess(658));
+            }
+        }
+
+        public string MouseInvoker
+        {
+            get
+            {
+                return Directory.ClearProcess(ResourceContext.ClearProcess(this), ControlManager.ClearProcess(667));
+            }
+        }
+
+        public string Url
+        {
+            get
+            {
+                return Directory.ClearProcess(ResourceContext.ClearProcess(this), ControlManager.ClearProcess(684));
+            }
+        }
+
+        public string ChooseDevice
+        {
+            get
+            {
+                return Directory.ClearProcess(ResourceContext.ClearProcess(this), ControlManager.ClearProcess(693));
+            }
+        }
+    }
+}

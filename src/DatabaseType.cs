@@ -1,0 +1,10 @@
+namespace ServiceGetData
+{
+    internal sealed class DatabaseType
+    {
+        /// <summary>
+        /// The hard cast throws InvalidCastException when e holds an unrelated type.
+        /// </summary>
+        internal static DeploymentEventArgs ClearProcess(object e) => (DeploymentEventArgs)e;
+    }
+}

@@ -1,0 +1,608 @@
+using System;
+using System.Collections.Generic;
+using System.Threading;
+
+using AxFP_CLOCKLib;
+
+
+
+using System.Management;
+
+
+namespace ServiceGetData
+{
+    /// <summary>
+    /// Drives one device through the clock control, with the machine number in agz. Connection
+    /// state lives in isConnected, so connect and disconnect calls can be repeated without redoing
+    /// the work.
+    /// </summary>
+    public sealed class DeviceCollection : ImageStack
+    {
+        private AxFP_CLOCK clock;
+
+        private bool isConnected;
+
+        public static bool uriID;
+
+        public int agz;
+
+        private Thread workerThread;
+
+        private Thread clockThread;
+
+        public bool lastReason;
+
+        public bool captionMap;
+
+        private string statusText;
+
+        private bool dataSet;
+
+        private bool lastContainer;
+
+        private SolutionManager spareManager;
+
+        private SolutionManager recordManager;
+
+        public int ahf;
+
+        public int ahg;
+
+        public string ahh;
+
+        /// <summary>
+        /// The flag values come from IconTable lookups, not literals, so nothing here fixes their
+        /// starting truth values. statusText and ahh start empty.
+        /// </summary>
+        public DeviceCollection()
+        {
+            isConnected = IconTable.ClearProcess(49704) != 0;
+            agz = IconTable.ClearProcess(49708);
+            lastReason = IconTable.ClearProcess(49712) != 0;
+            captionMap = IconTable.ClearProcess(49716) != 0;
+            statusText = "";
+            dataSet = IconTable.ClearProcess(49720) != 0;
+            lastContainer = IconTable.ClearProcess(49724) != 0;
+            spareManager = new SolutionManager();
+            recordManager = new SolutionManager();
+            ahh = "";
+        }
+
+        /// <summary>
+        /// The clock is built on its own thread, and the worker thread is only created once the
+        /// wait loop below exits. The loop's condition depends on whether CreateClock has assigned
+        /// clock yet, so the worker is not started while clock is still null.
+        /// </summary>
+        public override void DisableStore()
+        {
+            if ((captionMap ? 1 : 0) == IconTable.ClearProcess(49300))
+            {
+                if ((object)workerThread == (object)NetworkSettings.firstManager)
+                {
+                    NodeInfo.ais.ClearProcess((uint)base.firstManager, ControlManager.ClearProcess(134333));
+                    clockThread = FileScope.ClearProcess(new ThreadStart(CreateClock));
+                    // Apartment state and the background flag are set before the thread is
+                    // started.
+                    OptionsList.ClearProcess(clockThread, (ApartmentState)IconTable.ClearProcess(49304));
+                    OutlineCollection.ClearProcess(clockThread, IconTable.ClearProcess(49308) != 0);
+                    SelectionSettings.ClearProcess(clockThread);
+                    // Polls with a StreamCollection wait between checks instead of joining,
+                    // because clockThread keeps running after it assigns clock.
+                    while ((clock != null ? IconTable.ClearProcess(49320) : ((captionMap ? 1 : 0) == IconTable.ClearProcess(49316) ? 1 : 0)) != 0)
+                    {
+                        StreamCollection.ClearProcess(IconTable.ClearProcess(49312));
+                    }
+                    workerThread = FileScope.ClearProcess(new ThreadStart(JoinBuilder));
+                    if ((SolutionConverter.ClearProcess(workerThread) ? 1 : 0) == IconTable.ClearProcess(49324))
+                    {
+                        OptionsList.ClearProcess(workerThread, (ApartmentState)IconTable.ClearProcess(49328));
+                        OutlineCollection.ClearProcess(workerThread, IconTable.ClearProcess(49332) != 0);
+                        ToolboxType.ClearProcess(workerThread, IconEventArgs.ClearProcess(ControlManager.ClearProcess(137531), BuilderOptions.ClearProcess(ref base.firstManager)));
+                        SelectionSettings.ClearProcess(workerThread);
+                        // base.captionMap is cleared only after the worker has been started.
+                        base.captionMap = "";
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// captionMap is set first. A failure while disconnecting is swallowed so that the worker
+        /// is still aborted and the wait loop below still runs.
+        /// </summary>
+        public override void ClearProcess()
+        {
+            captionMap = IconTable.ClearProcess(49428) != 0;
+            try
+            {
+                RemoveImage();
+            }
+            catch
+            {
+            }
+            AbortWorker();
+            while ((lastContainer ? 1 : 0) == IconTable.ClearProcess(49440))
+            {
+                // Returns as soon as the worker-thread check matches the lookup. Otherwise it
+                // keeps waiting between polls for as long as lastContainer matches.
+                if ((SolutionConverter.ClearProcess(workerThread) ? 1 : 0) == IconTable.ClearProcess(49432)) return;
+                StreamCollection.ClearProcess(IconTable.ClearProcess(49436));
+            }
+        }
+
+        /// <summary>
+        /// Any exception from stopping the worker is discarded, so a thread that has already ended
+        /// does not fail ClearProcess.
+        /// </summary>
+        [System.Security.Permissions.SecurityPermissionAttribute(System.Security.Permissions.SecurityAction.Demand, ControlThread = true)]
+
+        private void AbortWorker()
+        {
+            try
+            {
+                Resource.ClearProcess(workerThread);
+            }
+            catch (Exception)
+            {
+            }
+        }
+
+        /// <summary>
+        /// Reconnects with the stored address aen, base.uriID as port and aeu as password. An
+        /// already-connected instance returns at once without touching the device.
+        /// </summary>
+        public bool bhi()
+        {
+            if (isConnected) return IconTable.ClearProcess(49444) != 0;
+            else
+            {
+                bool connected;
+                int port, password;
+                string address;
+                try
+                {
+                    // A failure here is only logged; the network connect below is still attempted.
+                    bool registered = GroupSettings.ClearProcess(clock, agz);
+                }
+                catch (Exception ex)
+                {
+                    EditorScope.ClearProcess(ControlManager.ClearProcess(5716), MethodTree.ClearProcess(aen, ControlManager.ClearProcess(137788), DeploymentConverter.ClearProcess(ex)));
+                }
+                port = base.uriID;
+                password = aeu;
+                address = aen;
+                connected = PartitionEditor.ClearProcess(clock, ref address, port, password);
+                if ((connected ? 1 : 0) == IconTable.ClearProcess(49448))
+                {
+                    return IconTable.ClearProcess(49452) != 0;
+                }
+                else
+                {
+                    // The device is registered again after connecting, and isConnected and ahh
+                    // change only when that succeeds.
+                    connected = GroupSettings.ClearProcess(clock, agz);
+                    if (connected)
+                    {
+                        ahh = ControlManager.ClearProcess(132600);
+                        isConnected = IconTable.ClearProcess(49456) != 0;
+                    }
+                    return isConnected;
+                }
+            }
+        }
+
+        /// <summary>
+        /// agz is overwritten before the connected check, so even a call that returns early changes
+        /// the machine number that later calls use. connectionType 0 to 3 chooses the link. Any
+        /// other value skips straight to the registration call with no link opened.
+        /// </summary>
+        public bool JoinBuilder(int machineNumber, int connectionType, int comPort, string address, int port, int password, int option1, int option2)
+        {
+            agz = machineNumber;
+            if (isConnected) return IconTable.ClearProcess(49460) != 0;
+            else
+            {
+                aen = address;
+                bool registered = GroupSettings.ClearProcess(clock, agz);
+                bool connected;
+                switch (connectionType)
+                {
+                    case 0:
+                        BitmapInfo.ClearProcess(clock, comPort);
+                        WindowToken.ClearProcess(clock, IconTable.ClearProcess(49464));
+                        break;
+                    case 1:
+                        int networkPort = port;
+                        int networkPassword = password;
+                        // The address is copied because it is passed by ref, which keeps aen from
+                        // being changed by the call.
+                        string networkAddress = aen;
+                        connected = PartitionEditor.ClearProcess(clock, ref networkAddress, networkPort, networkPassword);
+                        // Only the network branch checks its own result. The other branches rely
+                        // on the registration call after the switch to decide success.
+                        if ((connected ? 1 : 0) == IconTable.ClearProcess(49468))
+                        {
+                            return IconTable.ClearProcess(49472) != 0;
+                        }
+                        break;
+                    case 2:
+                        PartitionTable.ClearProcess(clock, IconTable.ClearProcess(49476) != 0);
+                        break;
+                    case 3:
+                        int first = option1, second = option2;
+                        bool opened = WindowSerializer.ClearProcess(clock, first, second);
+                        break;
+                }
+                connected = GroupSettings.ClearProcess(clock, agz);
+                if (connected)
+                {
+                    ahh = ControlManager.ClearProcess(132600);
+                    isConnected = IconTable.ClearProcess(49480) != 0;
+                }
+
+                return isConnected;
+            }
+        }
+
+        /// <summary>
+        /// Does nothing when not connected, so a second call has no effect.
+        /// </summary>
+        public void RemoveImage()
+        {
+            if (isConnected)
+            {
+                isConnected = IconTable.ClearProcess(49484) != 0;
+                Client.ClearProcess(clock);
+                ahh = ControlManager.ClearProcess(132613);
+            }
+        }
+
+        /// <summary>
+        /// Downloads every stored record with no date filter. ahf is only ever increased here, so
+        /// across calls it keeps counting from its previous value.
+        /// </summary>
+        public bool bhk()
+        {
+            BitmapScope.ClearProcess(clock, IconTable.ClearProcess(49488) != 0);
+            bool found = CommandSet.ClearProcess(clock, agz);
+            if ((found ? 1 : 0) == IconTable.ClearProcess(49492))
+            {
+                string error = ReadError();
+                EditorScope.ClearProcess(ControlManager.ClearProcess(5716), MethodTree.ClearProcess(aen, ControlManager.ClearProcess(137795), error));
+                return IconTable.ClearProcess(49496) != 0;
+            }
+            else
+            {
+                ActivityManager entry = new ActivityManager();
+                OptionsService.ClearProcess(ref entry);
+                List<ActivityManager> entries = ActivityLayout.ClearProcess();
+                // Reads one record per call into the same entry until the read returns false. The
+                // final failed read is not added to the list.
+                do
+                {
+                    found = RegistryToken.ClearProcess(clock, agz, ref entry.firstManager, ref entry.uriID, ref entry.lastReason, ref entry.captionMap, ref entry.dataSet, ref entry.lastContainer, ref entry.rootReason, ref entry.variableHandle, ref entry.wrapperLength, ref entry.keywordsToken, ref entry.childData, ref entry.filterID);
+                    if (found)
+                    {
+                        QueueResolver.ClearProcess(entries, entry);
+                    }
+                } while (found);
+                List<ActivityManager>.Enumerator enumerator = BuilderService.ClearProcess(entries);
+                DateTime time = new DateTime();
+                // The enumerator is disposed in finally, so an exception from building or saving a
+                // record still releases it.
+                try
+                {
+                    while (ContextDesigner.ClearProcess(ref enumerator))
+                    {
+                        ActivityManager current;
+                        current = WindowQueue.ClearProcess(ref enumerator);
+                        ahf += IconTable.ClearProcess(49500);
+                        // The date part of the record comes from this DateTime. The time text is
+                        // built separately from keywordsToken and childData, each padded and then
+                        // joined with the separator.
+                        StoreHelper.ClearProcess(ref time, current.rootReason, current.variableHandle, current.wrapperLength, current.keywordsToken, current.childData, IconTable.ClearProcess(49504));
+                        SolutionManager.ToolbarLoader record;
+                        record = new SolutionManager.ToolbarLoader();
+                        byte result;
+                        int value = current.uriID;
+                        record.firstManager = DirectoryProvider.ClearProcess(ref value, ControlManager.ClearProcess(132626));
+                        record.uriID = ProjectInfo.ClearProcess(OptionsTree.ClearProcess(time), IconTable.ClearProcess(49508), IconTable.ClearProcess(49512));
+                        value = current.keywordsToken;
+                        string hour = StubResolver.ClearProcess(BuilderOptions.ClearProcess(ref value), IconTable.ClearProcess(49516), (char)IconTable.ClearProcess(49520));
+                        string separator = ControlManager.ClearProcess(620);
+                        value = current.childData;
+                        record.lastReason = MethodTree.ClearProcess(hour, separator, StubResolver.ClearProcess(BuilderOptions.ClearProcess(ref value), IconTable.ClearProcess(49524), (char)IconTable.ClearProcess(49528)));
+                        record.aox = (byte)current.lastContainer;
+                        // Every record carries the device address aen and base.firstManager, so
+                        // saved rows can be traced back to this device.
+                        record.captionMap = aen;
+                        record.aoy = (byte)current.captionMap;
+                        record.apa = (byte)IconTable.ClearProcess(49532);
+                        record.aoz = base.firstManager;
+                        record.dataSet = variableHandle;
+                        record.lastContainer = wrapperLength;
+                        // The save result and the result byte are not checked, so a failed save
+                        // does not stop the remaining records.
+                        bool saved = recordManager.ClearProcess(record, aeo, aep, out result);
+                    }
+                }
+                finally
+                {
+                    enumerator.Dispose();
+                }
+                return IconTable.ClearProcess(49540) != 0;
+            }
+        }
+
+        /// <summary>
+        /// Bulk download filtered by date. The device is released with OrderDeployment right after
+        /// reading, before the save loop, so it is not held while records are saved.
+        /// </summary>
+        public bool RemoveImage(string startDate, string endDate)
+        {
+            NodeInfo.ais.ClearProcess((uint)base.firstManager, ControlManager.ClearProcess(137852));
+            BatchBuildClient();
+            EditorScope.ClearProcess(ControlManager.ClearProcess(5716), PackageSet.ClearProcess(aen, ControlManager.ClearProcess(137875), (object)agz));
+            bool found = AddinFactory.ClearProcess(clock, agz);
+            if ((found ? 1 : 0) == IconTable.ClearProcess(49544))
+            {
+                string error = ReadError();
+                // On a failed read the device is still released before the error is logged.
+                bool disabled = OrderDeployment();
+                EditorScope.ClearProcess(ControlManager.ClearProcess(5716), MethodTree.ClearProcess(aen, ControlManager.ClearProcess(137914), error));
+                return IconTable.ClearProcess(49548) != 0;
+            }
+            else
+            {
+                ActivityManager entry = new ActivityManager();
+                OptionsService.ClearProcess(ref entry);
+                List<ActivityManager> entries = ActivityLayout.ClearProcess();
+                do
+                {
+                    found = RegistryToken.ClearProcess(clock, agz, ref entry.firstManager, ref entry.uriID, ref entry.lastReason, ref entry.captionMap, ref entry.dataSet, ref entry.lastContainer, ref entry.rootReason, ref entry.variableHandle, ref entry.wrapperLength, ref entry.keywordsToken, ref entry.childData, ref entry.filterID);
+                    if (found)
+                    {
+                        QueueResolver.ClearProcess(entries, entry);
+                    }
+                } while (found);
+                bool released = OrderDeployment();
+                ahg = EmulatorLoader.ClearProcess(entries);
+                NodeInfo.ais.ClearProcess((uint)base.firstManager, IconEventArgs.ClearProcess(ControlManager.ClearProcess(137971), BuilderOptions.ClearProcess(ref ahg)));
+                EditorScope.ClearProcess(ControlManager.ClearProcess(5716), MethodTree.ClearProcess(aen, ControlManager.ClearProcess(138002), BuilderOptions.ClearProcess(ref ahg)));
+                // ahf is reset here, so in this method it counts only the current download. It
+                // increases for every entry, including those outside the date range.
+                ahf = IconTable.ClearProcess(49552);
+                List<ActivityManager>.Enumerator enumerator = BuilderService.ClearProcess(entries);
+                DateTime time = new DateTime();
+                try
+                {
+                    while (ContextDesigner.ClearProcess(ref enumerator))
+                    {
+                        ActivityManager current;
+                        current = WindowQueue.ClearProcess(ref enumerator);
+                        ahf += IconTable.ClearProcess(49556);
+                        StoreHelper.ClearProcess(ref time, current.rootReason, current.variableHandle, current.wrapperLength, current.keywordsToken, current.childData, IconTable.ClearProcess(49560));
+
+                        // The date string is computed once and used both for the range test and as
+                        // record.uriID, so the stored date always matches the one that was tested.
+                        string date = ProjectInfo.ClearProcess(OptionsTree.ClearProcess(time), IconTable.ClearProcess(49564), IconTable.ClearProcess(49568));
+                        // Entries that fail the range test are counted in ahf but are neither
+                        // logged nor saved.
+                        if (OptionsTree.ResolveEditor(startDate, endDate, date))
+                        {
+                            SolutionManager.ToolbarLoader record;
+                            record = new SolutionManager.ToolbarLoader();
+                            byte result;
+                            int value = current.uriID;
+                            record.firstManager = DirectoryProvider.ClearProcess(ref value, ControlManager.ClearProcess(132626));
+                            record.uriID = date;
+                            value = current.keywordsToken;
+                            string hour = StubResolver.ClearProcess(BuilderOptions.ClearProcess(ref value), IconTable.ClearProcess(49572), (char)IconTable.ClearProcess(49576));
+                            string separator = ControlManager.ClearProcess(620);
+                            value = current.childData;
+                            record.lastReason = MethodTree.ClearProcess(hour, separator, StubResolver.ClearProcess(BuilderOptions.ClearProcess(ref value), IconTable.ClearProcess(49580), (char)IconTable.ClearProcess(49584)));
+                            record.aox = (byte)current.lastContainer;
+                            record.captionMap = aen;
+                            record.aoy = (byte)current.captionMap;
+                            record.apa = (byte)IconTable.ClearProcess(49588);
+                            record.aoz = base.firstManager;
+                            record.dataSet = variableHandle;
+                            record.lastContainer = wrapperLength;
+                            // Progress line built from ahf, ahg and the record's date, sent before
+                            // each save.
+                            string[] parts = PageContext.ClearProcess(IconTable.ClearProcess(49596));
+                            parts[IconTable.ClearProcess(49600)] = ControlManager.ClearProcess(138033);
+                            parts[IconTable.ClearProcess(49604)] = BuilderOptions.ClearProcess(ref ahf);
+                            parts[IconTable.ClearProcess(49608)] = ControlManager.ClearProcess(1678);
+                            parts[IconTable.ClearProcess(49612)] = BuilderOptions.ClearProcess(ref ahg);
+                            parts[IconTable.ClearProcess(49616)] = ControlManager.ClearProcess(136411);
+                            parts[IconTable.ClearProcess(49620)] = record.uriID;
+                            NodeInfo.ais.ClearProcess((uint)base.firstManager, BuilderTable.ClearProcess(parts));
+                            bool saved = recordManager.ClearProcess(record, aeo, aep, out result);
+                        }
+                    }
+                }
+                finally
+                {
+                    enumerator.Dispose();
+                }
+
+                // ahh and the completion message are set only on the path where the read
+                // succeeded.
+                ahh = ControlManager.ClearProcess(132631);
+                NodeInfo.ais.ClearProcess((uint)base.firstManager, ControlManager.ClearProcess(127442));
+                return IconTable.ClearProcess(49624) != 0;
+            }
+        }
+
+        /// <summary>
+        /// The result of BatchBuildClient is ignored, and OrderDeployment always runs afterwards.
+        /// On failure the text from ReadError is discarded.
+        /// </summary>
+        public bool ResolveEditor()
+        {
+            BatchBuildClient();
+            bool success = ActivatorLoader.ClearProcess(clock, agz);
+            if (success)
+            {
+                base.captionMap = ControlManager.ClearProcess(132652);
+            }
+
+            else
+            {
+                ReadError();
+            }
+
+            OrderDeployment();
+            return success;
+        }
+
+        /// <summary>
+        /// Unlike the other device operations, this one returns early when BatchBuildClient's
+        /// result matches the lookup, and in that case OrderDeployment is not called.
+        /// </summary>
+        public bool FindDockingPane()
+        {
+            NodeInfo.ais.ClearProcess((uint)base.firstManager, ControlManager.ClearProcess(134534));
+            bool success;
+            success = BatchBuildClient();
+            if ((success ? 1 : 0) == IconTable.ClearProcess(49628))
+            {
+                return IconTable.ClearProcess(49632) != 0;
+            }
+
+            success = ActivatorOptions.ClearProcess(clock, agz);
+            if (success)
+            {
+                base.captionMap = ControlManager.ClearProcess(132697);
+            }
+
+            else
+            {
+                ReadError();
+            }
+
+            // Logs base.captionMap even on failure, when it still holds whatever value it had
+            // before this call.
+            EditorScope.ClearProcess(ControlManager.ClearProcess(5716), MethodTree.ClearProcess(aen, ControlManager.ClearProcess(138048), base.captionMap));
+            bool released;
+            released = OrderDeployment();
+            return success;
+        }
+
+        /// <summary>
+        /// Issues the same ProcessTree call as ClearLog, but with a different lookup argument.
+        /// </summary>
+        public bool AllocateDisk()
+        {
+            BatchBuildClient();
+            bool success = ProcessTree.ClearProcess(clock, agz, IconTable.ClearProcess(49636));
+            if (success)
+            {
+                base.captionMap = ControlManager.ClearProcess(132718);
+            }
+            else
+            {
+                ReadError();
+            }
+            bool released;
+            released = OrderDeployment();
+            return success;
+        }
+
+        /// <summary>
+        /// The code is preset from a lookup, so if DriveLayout does not write it, the preset value
+        /// is what gets translated.
+        /// </summary>
+        private string ReadError()
+        {
+            int code = IconTable.ClearProcess(49640);
+            bool read = DriveLayout.ClearProcess(clock, ref code);
+            return ConnectionLayout.ClearProcess(code);
+        }
+
+        /// <summary>
+        /// Both outputs stay empty when BatchBuildClient returns false. OrderDeployment runs either
+        /// way.
+        /// </summary>
+        public void ResolveEditor(out string date, out string time)
+        {
+            date = "";
+            time = "";
+            bool enabled;
+            // All six fields start with the same value, so any field the read leaves unwritten
+            // still holds a known value.
+            WindowOptions stamp = new WindowOptions(IconTable.ClearProcess(49644));
+            enabled = BatchBuildClient();
+            DateTime now = new DateTime();
+            if (enabled)
+            {
+                bool read = AspectSettings.ClearProcess(clock, agz, ref stamp.firstManager, ref stamp.uriID, ref stamp.lastReason, ref stamp.captionMap, ref stamp.dataSet, ref stamp.lastContainer);
+                // lastContainer is replaced when it equals the lookup. Only the first five fields
+                // feed the DateTime below.
+                if (stamp.lastContainer == IconTable.ClearProcess(49648))
+                {
+                    stamp.lastContainer = IconTable.ClearProcess(49652);
+                }
+
+                StoreHelper.ClearProcess(ref now, stamp.firstManager, stamp.uriID, stamp.lastReason, stamp.captionMap, stamp.dataSet, IconTable.ClearProcess(49656));
+                date = ProjectInfo.ClearProcess(OptionsTree.ClearProcess(now), IconTable.ClearProcess(49660), IconTable.ClearProcess(49664));
+                time = MethodTree.ClearProcess(StubResolver.ClearProcess(BuilderOptions.ClearProcess(ref stamp.captionMap), IconTable.ClearProcess(49668), (char)IconTable.ClearProcess(49672)), ControlManager.ClearProcess(620), StubResolver.ClearProcess(BuilderOptions.ClearProcess(ref stamp.dataSet), IconTable.ClearProcess(49676), (char)IconTable.ClearProcess(49680)));
+            }
+
+            OrderDeployment();
+        }
+
+        private void ClearLog()
+        {
+            bool enabled;
+            enabled = BatchBuildClient();
+            bool success = ProcessTree.ClearProcess(clock, agz, IconTable.ClearProcess(49684));
+            if (!success)
+            {
+                ReadError();
+            }
+
+            OrderDeployment();
+        }
+
+        /// <summary>
+        /// ahh ends holding the text for the last attempt's outcome, so callers can read it without
+        /// checking the return value.
+        /// </summary>
+        public bool BatchBuildClient()
+        {
+            ahh = ControlManager.ClearProcess(133268);
+            bool success = NetworkDesigner.ClearProcess(clock, agz, IconTable.ClearProcess(49688));
+            if (success)
+            {
+                ahh = ControlManager.ClearProcess(133289);
+                return IconTable.ClearProcess(49692) != 0;
+            }
+            else
+            {
+                ahh = ControlManager.ClearProcess(133336);
+                return IconTable.ClearProcess(49696) != 0;
+            }
+        }
+
+        /// <summary>
+        /// Makes the same NetworkDesigner call as BatchBuildClient with a different argument. Every
+        /// device operation calls it once it has finished.
+        /// </summary>
+        public bool OrderDeployment()
+        {
+            return NetworkDesigner.ClearProcess(clock, agz, IconTable.ClearProcess(49700));
+        }
+
+        /// <summary>
+        /// Runs on clockThread. Assigning clock is what ends the wait loop in DisableStore.
+        /// </summary>
+        private void CreateClock()
+        {
+            clock = DeviceConverter.ClearProcess();
+            ToolboxInfo.ClearProcess(clock);
+            DiskSet.ClearProcess();
+        }
+    }
+}

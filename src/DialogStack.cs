@@ -1,0 +1,365 @@
+using System;
+using System.Threading;
+
+namespace ServiceGetData
+{
+    /// <summary>
+    /// Background worker for one clock. The thread runs JoinBuilder, which connects, optionally
+    /// sets the clock, downloads and stores records, optionally clears the log, then waits for live
+    /// punches until uriID changes.
+    /// </summary>
+    public sealed class DialogStack : ImageStack
+    {
+        public uint firstManager;
+        public int agq;
+        /// <summary>
+        /// Held in a field so the callback delegate stays reachable for as long as the device may
+        /// call it. A delegate referenced only by a local could be collected while still
+        /// registered.
+        /// </summary>
+        private DirectoryConverter.OutlineConverter logCallback;
+        public bool ags;
+        private SolutionManager recordStore;
+        /// <summary>
+        /// Base for record times: each record's uriID plus two constants is added to this value
+        /// before it is turned into text.
+        /// </summary>
+        private DateTime baseTime;
+        protected IntPtr deviceHandle;
+        public bool uriID;
+        private Thread workerThread;
+        /// <summary>
+        /// Widens the download window on both ends: the start is lowered by this amount and the end
+        /// is raised by it.
+        /// </summary>
+        private int timeOffset;
+
+        public DialogStack()
+            : base()
+        {
+            firstManager = (uint)IconTable.ClearProcess(49256);
+            agq = IconTable.ClearProcess(49260);
+            logCallback = null;
+            ags = IconTable.ClearProcess(49264) != 0;
+            recordStore = new SolutionManager();
+            baseTime = new DateTime(IconTable.ClearProcess(49268), IconTable.ClearProcess(49272), IconTable.ClearProcess(49276), IconTable.ClearProcess(49280), IconTable.ClearProcess(49284), IconTable.ClearProcess(49288));
+            deviceHandle = IntPtr.Zero;
+            uriID = IconTable.ClearProcess(49292) != 0;
+            timeOffset = IconTable.ClearProcess(49296);
+        }
+
+        public override void DisableStore()
+        {
+            deviceHandle = DirectoryConverter.ClearProcess();
+            if (OptionsDesigner.ClearProcess(deviceHandle, IntPtr.Zero))
+            {
+                return;
+            }
+            BuilderTree uricaption = (BuilderTree)DirectoryConverter.ClearProcess(deviceHandle);
+            // A failing status check stops startup here, so the worker thread is only started on
+            // the else branch.
+            if (((int)uricaption == IconTable.ClearProcess(48896) ? 1 : 0) == IconTable.ClearProcess(48900))
+            {
+                StreamCollection.ClearProcess(IconTable.ClearProcess(48904));
+                DirectoryConverter.bea(deviceHandle);
+            }
+            else
+            {
+                // Uses the same flag the worker loop tests, so no thread is started once a stop
+                // has been requested.
+                if ((uriID ? 1 : 0) == IconTable.ClearProcess(48908))
+                {
+                    // A thread is created only while workerThread still equals
+                    // NetworkSettings.firstManager. Once it is assigned, repeat calls do not start
+                    // a second worker.
+                    if ((object)workerThread == (object)NetworkSettings.firstManager)
+                    {
+                        workerThread = FileScope.ClearProcess(new ThreadStart(JoinBuilder));
+                        if ((SolutionConverter.ClearProcess(workerThread) ? 1 : 0) == IconTable.ClearProcess(48912))
+                        {
+                            ToolboxType.ClearProcess(workerThread, IconEventArgs.ClearProcess(ControlManager.ClearProcess(136866), Context.ClearProcess(aen, ControlManager.ClearProcess(37836), "")));
+                            SelectionSettings.ClearProcess(workerThread);
+                        }
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// Stop request. Both JoinBuilder's outer loop and FindDockingPane's wait loop test uriID,
+        /// so this ends the listen phase and then the worker.
+        /// </summary>
+        public override void ClearProcess()
+        {
+            uriID = IconTable.ClearProcess(48916) != 0;
+        }
+
+        public void JoinBuilder()
+        {
+            // One pass per connection. FindDockingPane blocks until a stop, so the download steps
+            // normally run once per successful connect.
+            for (; (uriID ? 1 : 0) == IconTable.ClearProcess(48940); )
+            {
+                try
+                {
+                    if ((ags ? 1 : 0) == IconTable.ClearProcess(48920))
+                    {
+                        NodeInfo.ais.ClearProcess((uint)base.firstManager, ControlManager.ClearProcess(134384));
+                        ags = Connect();
+                        // Pauses after each connect attempt, whatever the outcome.
+                        StreamCollection.ClearProcess(IconTable.ClearProcess(48924));
+                    }
+                    if (ags)
+                    {
+                        EditorScope.ClearProcess(ControlManager.ClearProcess(5716), PackageSet.ClearProcess(aen, ControlManager.ClearProcess(136883), (object)firstManager));
+                        if (MethodHelper.queryCount) CloseVector();
+
+                        ResolveEditor();
+                        if (aer) RemoveImage();
+
+                        FindDockingPane();
+                    }
+                    else
+                    {
+                        NodeInfo.ais.ClearProcess((uint)base.firstManager, ControlManager.ClearProcess(136205));
+                        EditorScope.ClearProcess(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(aen, ControlManager.ClearProcess(136906)));
+                        // Pauses before the next attempt so an unreachable clock does not make the
+                        // loop spin.
+                        StreamCollection.ClearProcess(IconTable.ClearProcess(48928));
+                    }
+                }
+                catch (Exception ex)
+                {
+                    EditorScope.ClearProcess(ControlManager.ClearProcess(5716), MethodTree.ClearProcess(aen, ControlManager.ClearProcess(136931), DeploymentConverter.ClearProcess(ex)));
+                    // Resets the connected flag so the next pass reconnects from scratch, after
+                    // the disconnect below.
+                    ags = IconTable.ClearProcess(48932) != 0;
+                    StreamCollection.ClearProcess(IconTable.ClearProcess(48936));
+                    DirectoryConverter.CloseVector(deviceHandle, firstManager);
+                }
+            }
+            int firstDateP = DirectoryConverter.CloseVector(deviceHandle, firstManager);
+            EditorScope.ClearProcess(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(aen, ControlManager.ClearProcess(136958)));
+        }
+
+        /// <summary>
+        /// Opens the connection. Its result is stored into ags by the caller, overwriting whatever
+        /// is assigned to ags here.
+        /// </summary>
+        private bool Connect()
+        {
+            ags = IconTable.ClearProcess(48944) != 0;
+            if (AddinCollection.ClearProcess(aen, ""))
+            {
+                captionMap = ControlManager.ClearProcess(136985);
+                return IconTable.ClearProcess(48948) != 0;
+            }
+            // firstManager comes back from this call and is the id passed to every later device
+            // call, including the final disconnect.
+            BuilderTree uricaption = (BuilderTree)DirectoryConverter.ClearProcess(deviceHandle, aen, (ushort)base.uriID, out firstManager);
+            if ((int)uricaption == IconTable.ClearProcess(48952))
+            {
+                captionMap = MethodTree.ClearProcess(ControlManager.ClearProcess(137030), aen, ControlManager.ClearProcess(137047));
+                EditorScope.ClearProcess(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(aen, ControlManager.ClearProcess(137066)));
+                MethodInvoker @do = new MethodInvoker();
+                object[] parts = PartitionQueue.ClearProcess(IconTable.ClearProcess(48956));
+                parts[IconTable.ClearProcess(48960)] = ControlManager.ClearProcess(137087);
+                parts[IconTable.ClearProcess(48964)] = firstManager;
+                parts[IconTable.ClearProcess(48968)] = ControlManager.ClearProcess(137162);
+                parts[IconTable.ClearProcess(48972)] = base.firstManager;
+                @do.ClearProcess(OutlineEventArgs.ClearProcess(parts), IconTable.ClearProcess(48976) != 0);
+                ags = IconTable.ClearProcess(48980) != 0;
+                return IconTable.ClearProcess(48984) != 0;
+            }
+            StreamCollection.ClearProcess(IconTable.ClearProcess(48988));
+            captionMap = MethodTree.ClearProcess(ControlManager.ClearProcess(137030), aen, ControlManager.ClearProcess(137193));
+            EditorScope.ClearProcess(ControlManager.ClearProcess(5716), PackageSet.ClearProcess(aen, ControlManager.ClearProcess(137214), (object)uricaption));
+            return IconTable.ClearProcess(48992) != 0;
+        }
+
+        /// <summary>
+        /// Sets the clock. The value sent is the difference between the current time and a fixed
+        /// reference, divided by a constant. The uint cast is unchecked, so a negative or too large
+        /// quotient wraps instead of throwing.
+        /// </summary>
+        private void CloseVector()
+        {
+            NodeInfo.ais.ClearProcess((uint)base.firstManager, ControlManager.ClearProcess(134534));
+            DateTime now = BookmarkType.ClearProcess();
+            long nowTicks = ConfigConverter.ClearProcess(ref now);
+            now = new DateTime(IconTable.ClearProcess(48996), IconTable.ClearProcess(49000), IconTable.ClearProcess(49004), IconTable.ClearProcess(49008), IconTable.ClearProcess(49012), IconTable.ClearProcess(49016), IconTable.ClearProcess(49020), (DateTimeKind)IconTable.ClearProcess(49024));
+            uint num = (uint)((nowTicks - ConfigConverter.ClearProcess(ref now)) / IconTable.ClearProcess(49028));
+            BuilderTree uricaption = (BuilderTree)DirectoryConverter.JoinBuilder(deviceHandle, firstManager, num);
+            if (((int)uricaption == IconTable.ClearProcess(49032) ? 1 : 0) == IconTable.ClearProcess(49036))
+            {
+                EditorScope.ClearProcess(ControlManager.ClearProcess(5716), PackageSet.ClearProcess(aen, ControlManager.ClearProcess(137237), (object)uricaption));
+            }
+            else
+            {
+                EditorScope.ClearProcess(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(aen, ControlManager.ClearProcess(137280)));
+            }
+        }
+
+        private void RemoveImage()
+        {
+            if ((ags ? 1 : 0) == IconTable.ClearProcess(49040))
+            {
+                return;
+            }
+            NodeInfo.ais.ClearProcess((uint)base.firstManager, ControlManager.ClearProcess(136514));
+            BuilderTree uricaption = (BuilderTree)DirectoryConverter.AllocateDialog(deviceHandle, firstManager);
+            if (((int)uricaption == IconTable.ClearProcess(49044) ? 1 : 0) == IconTable.ClearProcess(49048))
+            {
+                EditorScope.ClearProcess(ControlManager.ClearProcess(5716), PackageSet.ClearProcess(aen, ControlManager.ClearProcess(137311), (object)uricaption));
+            }
+            EditorScope.ClearProcess(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(aen, ControlManager.ClearProcess(137346)));
+        }
+
+        /// <summary>
+        /// Downloads records for a window. The start comes from base.firstManager scaled and
+        /// offset, and the end from the current time. Both are then widened by timeOffset.
+        /// </summary>
+        private void ResolveEditor()
+        {
+            int num = SolutionManager.ClearProcess(BuilderOptions.ClearProcess(ref ((ImageStack)this).firstManager)) - IconTable.ClearProcess(49052);
+            long num2 = num * IconTable.ClearProcess(49056) + IconTable.ClearProcess(49060);
+            EditorScope.ClearProcess(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(aen, ControlManager.ClearProcess(137369)));
+            NodeInfo.ais.ClearProcess((uint)base.firstManager, ControlManager.ClearProcess(136634));
+            DateTime now = BookmarkType.ClearProcess();
+            long nowTicks = ConfigConverter.ClearProcess(ref now);
+            now = new DateTime(IconTable.ClearProcess(49064), IconTable.ClearProcess(49068), IconTable.ClearProcess(49072), IconTable.ClearProcess(49076), IconTable.ClearProcess(49080), IconTable.ClearProcess(49084), IconTable.ClearProcess(49088), (DateTimeKind)IconTable.ClearProcess(49092));
+            int seqID = (int)((nowTicks - ConfigConverter.ClearProcess(ref now)) / IconTable.ClearProcess(49096));
+            IntPtr amiext = IntPtr.Zero;
+            Type recordType = PartitionManager.ClearProcess(MenuItemManager.ClearProcess());
+            int recordSize = PackageEventArgs.ClearProcess(recordType);
+            IntPtr cook = IntPtr.Zero;
+            uint num4 = (uint)IconTable.ClearProcess(49100);
+            // On success, cook points to a block of num4 records, each recordSize bytes long. That
+            // block is released below only when records were walked.
+            BuilderTree uricaption = (BuilderTree)DirectoryConverter.ClearProcess(deviceHandle, firstManager, amiext, (ushort)IconTable.ClearProcess(49104), (uint)(num2 - timeOffset), (uint)(seqID + timeOffset), (byte)IconTable.ClearProcess(49108), out cook, out num4);
+            if ((int)uricaption == IconTable.ClearProcess(49112))
+            {
+                if (num4 > (uint)IconTable.ClearProcess(49116))
+                {
+                    IntPtr amiext2 = cook;
+                    EditorScope.ClearProcess(ControlManager.ClearProcess(5716), PackageSet.ClearProcess(aen, ControlManager.ClearProcess(137398), (object)num4));
+                    // amiext2 walks the block one record at a time. Every path through the body
+                    // must advance it exactly once.
+                    for (int i = IconTable.ClearProcess(49120); i < num4; i += IconTable.ClearProcess(49204))
+                    {
+                        WindowStack designProperty = ConfigStack.ClearProcess(QueueFactory.ClearProcess(amiext2, recordType));
+                        // Only records whose lu is one of the listed values are stored. All others
+                        // are only stepped over.
+                        if ((byte)((designProperty.lu == IconTable.ClearProcess(49124) || designProperty.lu == IconTable.ClearProcess(49128) || designProperty.lu == IconTable.ClearProcess(49132) || designProperty.lu == IconTable.ClearProcess(49136)) ? IconTable.ClearProcess(49144) : ((designProperty.lu == IconTable.ClearProcess(49140)) ? 1 : 0)) != 0)
+                        {
+                            string projectName = TemplateDictionary.ClearProcess(ActionSettings.ClearProcess(BookmarkToken.ClearProcess(), designProperty.lt), XmlFileManager.ClearProcess(IconTable.ClearProcess(49148)));
+                            if (ImageToken.ClearProcess(projectName) == IconTable.ClearProcess(49152))
+                            {
+                                // Advances here because continue skips the advance at the end of
+                                // the loop. Without it, the next pass would reread the same
+                                // record.
+                                amiext2 = FileStack.ClearProcess(ProjectStack.ClearProcess(amiext2) + recordSize);
+                                continue;
+                            }
+                            string text;
+                            string fullPath;
+                            // Converts baseTime plus the record offset into the two strings stored
+                            // with the record.
+                            OptionsTree.ClearProcess(ControlTree.ClearProcess(ref baseTime, (uint)((int)designProperty.uriID + IconTable.ClearProcess(49156) + IconTable.ClearProcess(49160))), out text, out fullPath);
+                            SolutionManager.ToolbarLoader toolbarLoader = default(SolutionManager.ToolbarLoader);
+                            toolbarLoader.firstManager = projectName;
+                            toolbarLoader.uriID = text;
+                            toolbarLoader.lastReason = fullPath;
+                            toolbarLoader.aox = IconTable.ClearProcess(49164);
+                            toolbarLoader.captionMap = aen;
+                            toolbarLoader.aoz = base.firstManager;
+                            toolbarLoader.aoy = (byte)IconTable.ClearProcess(49168);
+                            byte type;
+                            // Uses the same field values as the live callback, so downloaded and
+                            // live punches are stored alike. Keep both in step.
+                            bool flag = recordStore.ClearProcess(toolbarLoader, aeo, aep, out type);
+                            string[] lineParts = PageContext.ClearProcess(IconTable.ClearProcess(49172));
+                            // Shifted index, used only in the progress line "index / num4".
+                            int index = i + IconTable.ClearProcess(49180);
+                            lineParts[IconTable.ClearProcess(49176)] = BuilderOptions.ClearProcess(ref index);
+                            lineParts[IconTable.ClearProcess(49184)] = ControlManager.ClearProcess(1678);
+                            lineParts[IconTable.ClearProcess(49188)] = BuilderStack.ClearProcess(ref num4);
+                            lineParts[IconTable.ClearProcess(49192)] = ControlManager.ClearProcess(136411);
+                            lineParts[IconTable.ClearProcess(49196)] = text;
+                            NodeInfo.ais.ClearProcess((uint)base.firstManager, BuilderTable.ClearProcess(lineParts));
+                            // Counts stored records. Skipped or filtered ones are not counted.
+                            lastReason += IconTable.ClearProcess(49200);
+                        }
+                        amiext2 = FileStack.ClearProcess(ProjectStack.ClearProcess(amiext2) + recordSize);
+                    }
+                    DirectoryConverter.DisableStore(cook);
+                }
+            }
+            if (ActivityProvider.ClearProcess(amiext, IntPtr.Zero))
+            {
+                QueueOptions.ClearProcess(amiext);
+            }
+            SolutionManager.bfy(BuilderOptions.ClearProcess(ref ((ImageStack)this).firstManager));
+            EditorScope.ClearProcess(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(aen, ControlManager.ClearProcess(137431)));
+        }
+
+        /// <summary>
+        /// Listen phase. It registers the callback, blocks until a stop, then unregisters. The
+        /// delegate is cleared only after NavigateProcess, so it stays reachable while the device
+        /// can still call it.
+        /// </summary>
+        private void FindDockingPane()
+        {
+            EditorScope.ClearProcess(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(aen, ControlManager.ClearProcess(137456)));
+            NodeInfo.ais.ClearProcess((uint)base.firstManager, ControlManager.ClearProcess(136634));
+            logCallback = new DirectoryConverter.OutlineConverter(JoinBuilder);
+            BuilderTree uricaption = (BuilderTree)DirectoryConverter.ClearProcess(deviceHandle, firstManager, logCallback);
+            if (((int)uricaption == IconTable.ClearProcess(49208) ? 1 : 0) == IconTable.ClearProcess(49212))
+            {
+                EditorScope.ClearProcess(ControlManager.ClearProcess(5716), PackageSet.ClearProcess(aen, ControlManager.ClearProcess(137483), (object)uricaption));
+            }
+            // Polls the stop flag with a pause, so a stop takes effect within one pause.
+            for (; (uriID ? 1 : 0) == IconTable.ClearProcess(49220); )
+            {
+                StreamCollection.ClearProcess(IconTable.ClearProcess(49216));
+            }
+            uricaption = (BuilderTree)DirectoryConverter.NavigateProcess(deviceHandle, firstManager);
+            if (((int)uricaption == IconTable.ClearProcess(49224) ? 1 : 0) == IconTable.ClearProcess(49228))
+            {
+                EditorScope.ClearProcess(ControlManager.ClearProcess(5716), PackageSet.ClearProcess(aen, ControlManager.ClearProcess(137483), (object)uricaption));
+            }
+            logCallback = null;
+            EditorScope.ClearProcess(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(aen, ControlManager.ClearProcess(137506)));
+        }
+
+        /// <summary>
+        /// Called for each live punch. A zero record pointer is ignored, and each record goes
+        /// through the same conversion and store call as the download path.
+        /// </summary>
+        private void JoinBuilder(uint seqID, IntPtr quoteId)
+        {
+            if (ActivityProvider.ClearProcess(quoteId, IntPtr.Zero))
+            {
+                WindowStack designProperty = ConfigStack.ClearProcess(QueueFactory.ClearProcess(quoteId, PartitionManager.ClearProcess(MenuItemManager.ClearProcess())));
+                string projectName = TemplateDictionary.ClearProcess(ActionSettings.ClearProcess(BookmarkToken.ClearProcess(), designProperty.lt), XmlFileManager.ClearProcess(IconTable.ClearProcess(49232)));
+                if (ImageToken.ClearProcess(projectName) == IconTable.ClearProcess(49236))
+                {
+                    return;
+                }
+                string text;
+                string fullPath;
+                OptionsTree.ClearProcess(ControlTree.ClearProcess(ref baseTime, (uint)((int)designProperty.uriID + IconTable.ClearProcess(49240) + IconTable.ClearProcess(49244))), out text, out fullPath);
+                SolutionManager.ToolbarLoader toolbarLoader = default(SolutionManager.ToolbarLoader);
+                toolbarLoader.firstManager = projectName;
+                toolbarLoader.uriID = text;
+                toolbarLoader.lastReason = fullPath;
+                toolbarLoader.aox = IconTable.ClearProcess(49248);
+                toolbarLoader.captionMap = aen;
+                toolbarLoader.aoz = base.firstManager;
+                toolbarLoader.aoy = (byte)IconTable.ClearProcess(49252);
+                byte type;
+                bool flag = recordStore.ClearProcess(toolbarLoader, aeo, aep, out type);
+            }
+        }
+    }
+}

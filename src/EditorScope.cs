@@ -1,0 +1,298 @@
+using System;
+using System.Collections.Generic;
+using System.Data.Common;
+using System.Diagnostics;
+using System.IO;
+using System.Management;
+using System.Threading;
+using System.Windows.Forms;
+
+namespace ServiceGetData {
+	/// <summary>
+	/// Static logger. Callers queue entries with ClearProcess(category, message), and one worker
+	/// thread started by ClearProcess(basePath) writes them to files. The list is shared between
+	/// callers and that thread.
+	/// </summary>
+	public sealed class EditorScope {
+		#region Constructors (1) 
+		private static double lastElapsed;
+
+		/// <summary>
+		/// Creates the list before any entry can be queued.
+		/// </summary>
+		static EditorScope() {
+			EditorScope.pendingItems = GroupQueue.ClearProcess();
+			EditorScope.isRunning = IconTable.ClearProcess(6416) != 0;
+		}
+
+		#endregion Constructors 
+
+		#region Methods (7) 
+		/// <summary>
+		/// Queues only, so callers never wait on file I/O.
+		/// </summary>
+		public static void ClearProcess(string category, string message) {
+			EditorScope.MethodSettings entry;
+			entry = default(EditorScope.MethodSettings);
+			DateTime now = BookmarkType.ClearProcess();
+			entry.stamp = ProjectInfo.ClearProcess(WindowLoader.ClearProcess(ref now).ToString(), IconTable.ClearProcess(6076), IconTable.ClearProcess(6080));
+			entry.fileTag = OptionsTree.CloseVector();
+			entry.category = category;
+			entry.message = message;
+			entry.pending = IconTable.ClearProcess(6084) != 0;
+			ReferenceContext.ClearProcess(EditorScope.pendingItems, entry);
+		}
+
+		/// <summary>
+		/// Starts the writer thread. When basePath matches the empty string,
+		/// AspectList.ClearProcess supplies the folder. Each call starts another thread on the same
+		/// list and replaces rj.
+		/// </summary>
+		public static void ClearProcess(string basePath = "") {
+			EditorScope.BuilderSet worker = new EditorScope.BuilderSet();
+			worker.basePath = basePath;
+			if (AddinCollection.ClearProcess(worker.basePath, "")) worker.basePath = AspectList.ClearProcess();
+			EditorScope.rj = FileScope.ClearProcess(new ThreadStart(worker.ClearProcess));
+			OutlineCollection.ClearProcess(EditorScope.rj, IconTable.ClearProcess(6088) != 0);
+			OptionsList.ClearProcess(EditorScope.rj, (ApartmentState)IconTable.ClearProcess(6092));
+			SelectionSettings.ClearProcess(EditorScope.rj);
+		}
+
+		/// <summary>
+		/// Worker loop. It runs until DisableStore() changes isRunning and handles at most one
+		/// entry per pass. When the list is not long enough, it sleeps instead.
+		/// </summary>
+		private static void DisableStore(string basePath) {
+			Stopwatch watch = PaneCollection.ClearProcess();
+			ReferenceToken.ClearProcess(watch);
+			EditorScope.isRunning = IconTable.ClearProcess(6096) != 0;
+			EditorScope.firstManager = IconTable.ClearProcess(6100);
+			while ((EditorScope.isRunning ? 1 : 0) == IconTable.ClearProcess(6224)) {
+				long startTicks;
+				TimeSpan elapsed = WindowContext.ClearProcess(watch);
+
+				startTicks = MenuItemContext.ClearProcess(ref elapsed);
+				if (PaneConverter.ClearProcess(EditorScope.pendingItems) > IconTable.ClearProcess(6104)) {
+					try {
+						// MethodSettings is a struct, so item is a copy. Changes to item do not
+						// reach the list.
+						EditorScope.MethodSettings item = StubLoader.ClearProcess(EditorScope.pendingItems, IconTable.ClearProcess(6108));
+						string stamp, path;
+						StreamWriter writer;
+						// Entries whose pending flag does not match are removed at 88 without
+						// being written.
+						if ((item.pending ? 1 : 0) == IconTable.ClearProcess(6112)) {
+							// The time on the written line is taken here, when the entry is
+							// written, not when it was queued.
+							DateTime now = BookmarkType.ClearProcess();
+							elapsed = WindowLoader.ClearProcess(ref now);
+							stamp = ProjectInfo.ClearProcess(elapsed.ToString(), IconTable.ClearProcess(6116), IconTable.ClearProcess(6120));
+							path = EmulatorHelper.ClearProcess(basePath, ControlManager.ClearProcess(4937), item.category, ControlManager.ClearProcess(2806));
+							// Creates the category folder when it is missing, so opening the
+							// writer does not fail on a new category.
+							if ((MethodResolver.ClearProcess(path) ? 1 : 0) == IconTable.ClearProcess(6124)) {
+								DirectoryInfo created = ActivityDesigner.ClearProcess(path);
+							}
+							
+							// Before fileTag becomes part of the file name, it passes twice
+							// through Context.ClearProcess with an empty replacement.
+							path = EmulatorHelper.ClearProcess(path, ControlManager.ClearProcess(2806), Context.ClearProcess(Context.ClearProcess(item.fileTag, ControlManager.ClearProcess(1678), ""), ControlManager.ClearProcess(3532), ""), ControlManager.ClearProcess(4948));
+							if ((TreeNodeStream.ClearProcess(path) ? 1 : 0) == IconTable.ClearProcess(6128)) XmlFileStream.ClearProcess(ResourceDictionary.ClearProcess(path));
+							writer = TreeNodeTable.ClearProcess(path, IconTable.ClearProcess(6132) != 0);
+							StreamWriter target = writer;
+							string[] parts = PageContext.ClearProcess(IconTable.ClearProcess(6136));
+							parts[IconTable.ClearProcess(6140)] = ControlManager.ClearProcess(4957);
+							parts[IconTable.ClearProcess(6144)] = item.fileTag;
+							parts[IconTable.ClearProcess(6148)] = ControlManager.ClearProcess(4288);
+							parts[IconTable.ClearProcess(6152)] = stamp;
+							parts[IconTable.ClearProcess(6156)] = ControlManager.ClearProcess(4970);
+							parts[IconTable.ClearProcess(6160)] = item.message;
+							DomainInvoker.ClearProcess(target, BuilderTable.ClearProcess(parts));
+							ActivatorSettings.ClearProcess(writer);
+							item.pending = IconTable.ClearProcess(6164) != 0;
+							ToolboxScope.ClearProcess(EditorScope.pendingItems, IconTable.ClearProcess(6168));
+						} else ToolboxScope.ClearProcess(EditorScope.pendingItems, IconTable.ClearProcess(6172));
+						StreamCollection.ClearProcess(IconTable.ClearProcess(6176));
+						elapsed = WindowContext.ClearProcess(watch);
+						// Time spent on this entry, from the stopwatch ticks and the divisor from
+						// IconTable.bdo. It is stored in rh.
+						double seconds = (MenuItemContext.ClearProcess(ref elapsed) - startTicks) / IconTable.bdo(6180);
+						EditorScope.rh = GroupDesigner.ClearProcess(ref seconds);
+						// Counts handled entries. The count restarts each time the worker starts.
+						EditorScope.firstManager += IconTable.ClearProcess(6188);
+					} catch (Exception ex) {
+						// Errors go into uriID rather than back into the queue, so a failing write
+						// cannot add more entries. The entry stays in the list because removal
+						// happens inside the try, so it is tried again on a later pass.
+						string[] errorParts = PageContext.ClearProcess(IconTable.ClearProcess(6192));
+						errorParts[IconTable.ClearProcess(6196)] = OptionsTree.CloseVector();
+						errorParts[IconTable.ClearProcess(6200)] = ControlManager.ClearProcess(475);
+						errorParts[IconTable.ClearProcess(6204)] = OptionsTree.RemoveImage();
+
+						errorParts[IconTable.ClearProcess(6208)] = ControlManager.ClearProcess(4970);
+
+						errorParts[IconTable.ClearProcess(6212)] = DeploymentConverter.ClearProcess(ex);
+						EditorScope.uriID = BuilderTable.ClearProcess(errorParts);
+						StreamCollection.ClearProcess(IconTable.ClearProcess(6216));
+					}
+				} else StreamCollection.ClearProcess(IconTable.ClearProcess(6220));
+			}
+		}
+
+		/// <summary>
+		/// Only requests a stop. The loop ends after its current pass, and entries still in the
+		/// list are not written.
+		/// </summary>
+		public static void DisableStore() {
+			EditorScope.isRunning = IconTable.ClearProcess(6228) != 0;
+		}
+
+		/// <summary>
+		/// Records an event through MethodInvoker. The command text has two shapes: which one is
+		/// used depends on whether subject matches a fixed string. Only the second shape includes
+		/// ToolboxToken.captionMap. kind is sent as its integer value.
+		/// </summary>
+		public static void ClearProcess(string subject, EditorScope.EditorInfo kind, string detail, string note) {
+			MethodInvoker invoker = new MethodInvoker();
+			int kindValue;
+			if (AddinCollection.ClearProcess(subject, ControlManager.ClearProcess(4985))) {
+				MethodInvoker commandInvoker = invoker;
+				string[] parts = PageContext.ClearProcess(IconTable.ClearProcess(6232));
+				parts[IconTable.ClearProcess(6236)] = ControlManager.ClearProcess(4990);
+				parts[IconTable.ClearProcess(6240)] = OptionsTree.CloseVector();
+				parts[IconTable.ClearProcess(6244)] = ControlManager.ClearProcess(5150);
+				parts[IconTable.ClearProcess(6248)] = OptionsTree.RemoveImage();
+				parts[IconTable.ClearProcess(6252)] = ControlManager.ClearProcess(5150);
+				parts[IconTable.ClearProcess(6256)] = subject;
+				parts[IconTable.ClearProcess(6260)] = ControlManager.ClearProcess(5150);
+				parts[IconTable.ClearProcess(6264)] = detail;
+				parts[IconTable.ClearProcess(6268)] = ControlManager.ClearProcess(5159);
+				string[] target = parts;
+				int index = IconTable.ClearProcess(6272);
+				kindValue = (int)kind;
+				target[index] = BuilderOptions.ClearProcess(ref kindValue);
+				parts[IconTable.ClearProcess(6276)] = ControlManager.ClearProcess(5164);
+				parts[IconTable.ClearProcess(6280)] = note;
+				parts[IconTable.ClearProcess(6284)] = ControlManager.ClearProcess(5150);
+				parts[IconTable.ClearProcess(6288)] = ToolboxToken.sc;
+				parts[IconTable.ClearProcess(6292)] = ControlManager.ClearProcess(5171);
+				int affected = commandInvoker.ClearProcess(BuilderTable.ClearProcess(parts), IconTable.ClearProcess(6296) != 0);
+			} else {
+				MethodInvoker commandInvoker = invoker;
+				string[] parts = PageContext.ClearProcess(IconTable.ClearProcess(6300));
+				parts[IconTable.ClearProcess(6304)] = ControlManager.ClearProcess(5176);
+				parts[IconTable.ClearProcess(6308)] = ToolboxToken.captionMap;
+				parts[IconTable.ClearProcess(6312)] = ControlManager.ClearProcess(5150);
+				parts[IconTable.ClearProcess(6316)] = OptionsTree.CloseVector();
+				parts[IconTable.ClearProcess(6320)] = ControlManager.ClearProcess(5150);
+				parts[IconTable.ClearProcess(6324)] = OptionsTree.RemoveImage();
+				parts[IconTable.ClearProcess(6328)] = ControlManager.ClearProcess(5150);
+				parts[IconTable.ClearProcess(6332)] = subject;
+				parts[IconTable.ClearProcess(6336)] = ControlManager.ClearProcess(5150);
+				parts[IconTable.ClearProcess(6340)] = detail;
+				parts[IconTable.ClearProcess(6344)] = ControlManager.ClearProcess(5159);
+				string[] target = parts;
+				int index = IconTable.ClearProcess(6348);
+				kindValue = (int)kind;
+				target[index] = BuilderOptions.ClearProcess(ref kindValue);
+				parts[IconTable.ClearProcess(6352)] = ControlManager.ClearProcess(5164);
+				parts[IconTable.ClearProcess(6356)] = note;
+				parts[IconTable.ClearProcess(6360)] = ControlManager.ClearProcess(5150);
+				parts[IconTable.ClearProcess(6364)] = ToolboxToken.sc;
+				parts[IconTable.ClearProcess(6368)] = ControlManager.ClearProcess(5171);
+				int affected = commandInvoker.ClearProcess(BuilderTable.ClearProcess(parts), IconTable.ClearProcess(6372) != 0);
+			}
+		}
+
+		/// <summary>
+		/// Logs text under a fixed category. If building the full line throws, a shorter line with
+		/// the same replacement in text is logged instead.
+		/// </summary>
+		public static void JoinBuilder(string text) {
+			try {
+				string category = ControlManager.ClearProcess(5330);
+				string[] parts = PageContext.ClearProcess(IconTable.ClearProcess(6376));
+				parts[IconTable.ClearProcess(6380)] = ControlManager.ClearProcess(5341);
+				parts[IconTable.ClearProcess(6384)] = ToolboxToken.captionMap;
+				parts[IconTable.ClearProcess(6388)] = ControlManager.ClearProcess(558);
+				parts[IconTable.ClearProcess(6392)] = ToolboxToken.dataSet;
+				parts[IconTable.ClearProcess(6396)] = ControlManager.ClearProcess(5362);
+				parts[IconTable.ClearProcess(6400)] = ToolboxToken.sc;
+				parts[IconTable.ClearProcess(6404)] = ControlManager.ClearProcess(5385);
+				parts[IconTable.ClearProcess(6408)] = Context.ClearProcess(text, ControlManager.ClearProcess(5406), ControlManager.ClearProcess(475));
+				parts[IconTable.ClearProcess(6412)] = ControlManager.ClearProcess(5411);
+				ClearProcess(category, BuilderTable.ClearProcess(parts));
+			} catch {
+				ClearProcess(ControlManager.ClearProcess(5330), MethodTree.ClearProcess(ControlManager.ClearProcess(5424), Context.ClearProcess(text, ControlManager.ClearProcess(5406), ControlManager.ClearProcess(475)), ControlManager.ClearProcess(5411)));
+			}
+		}
+
+		/// <summary>
+		/// Same as ClearProcess(category, message).
+		/// </summary>
+		public static void JoinBuilder(string category, string message) {
+			ClearProcess(category, message);
+		}
+		#endregion Methods 
+
+		#region Nested Classes (3) 
+		/// <summary>
+		/// Carries basePath into the worker, because ThreadStart takes no arguments.
+		/// </summary>
+		private sealed class BuilderSet {
+			#region Fields (1) 
+			public string basePath;
+			#endregion Fields 
+
+			#region Constructors (1) 
+			public BuilderSet() {
+			}
+			#endregion Constructors 
+
+			#region Methods (1) 
+			internal void ClearProcess() {
+				EditorScope.DisableStore(this.basePath);
+			}
+			#endregion Methods 
+		}
+
+		/// <summary>
+		/// These numbers are sent as integers with each event, so renumbering changes what is
+		/// stored.
+		/// </summary>
+		public enum EditorInfo : int {
+			#region Enum Members (13) 
+			firstManager = 1,
+			uriID = 2,
+			lastReason = 3,
+			captionMap = 4,
+			dataSet = 5,
+			lastContainer = 6,
+			rootReason = 7,
+			variableHandle = 8,
+			wrapperLength = 9,
+			keywordsToken = 10,
+			childData = 11,
+			filterID = 12,
+			outputDisposed = 13
+			#endregion Enum Members 
+		}
+
+		private struct MethodSettings {
+			#region Fields (5) 
+			public string stamp;
+			public string fileTag;
+			public string category;
+			public string message;
+			public bool pending;
+			#endregion Fields 
+		}
+		#endregion Nested Classes 
+		public static int firstManager;
+		public static string rh;
+		public static string uriID;
+		public static Thread rj;
+		private static List<EditorScope.MethodSettings> pendingItems;
+		private static bool isRunning;
+	}
+}

@@ -1,0 +1,12 @@
+using System;
+
+namespace ServiceGetData
+{
+    internal sealed class FileDictionary
+    {
+        /// <summary>
+        /// Null passes through; a handler of another type throws InvalidCastException.
+        /// </summary>
+        internal static EventHandler<TreeNodeScope<ProcessToken>> ClearProcess(object e) => (EventHandler<TreeNodeScope<ProcessToken>>)e;
+    }
+}

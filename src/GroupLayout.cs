@@ -1,0 +1,13 @@
+using AssistantType;
+using System;
+
+namespace ServiceGetData
+{
+    internal sealed class GroupLayout
+    {
+        /// <summary>
+        /// Null passes through; a handler of another type throws InvalidCastException.
+        /// </summary>
+        internal static EventHandler<IconConverter> ClearProcess(object e) => (EventHandler<IconConverter>)e;
+    }
+}

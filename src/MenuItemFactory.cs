@@ -1,0 +1,126 @@
+using System;
+using System.Windows.Forms;
+namespace ServiceGetData
+{
+    public sealed partial class MenuItemFactory : Form
+    {
+        private AxFPCLOCK_SVRLib.AxFPCLOCK_Svr clockServer;
+        private string messagePrefix = ControlManager.ClearProcess(138909);
+        /// <summary>
+        /// Default device number, used until ClearProcess(int) sets another.
+        /// </summary>
+        private int deviceNumber = IconTable.ClearProcess(49852);
+        private SolutionManager solutionManager = new SolutionManager();
+        public MenuItemFactory()
+        {
+        }
+        /// <summary>
+        /// Stores the device number, swapping one reserved value for another, then connects with
+        /// it.
+        /// </summary>
+        public void ClearProcess(int e)
+        {
+            if (e == IconTable.ClearProcess(49824)) e = IconTable.ClearProcess(49828);
+            deviceNumber = e;
+            ClearProcess();
+        }
+        public void ClearProcess()
+        {
+            DisableStore();
+            EditorScope.ClearProcess(ControlManager.ClearProcess(5716), MethodTree.ClearProcess(ControlManager.ClearProcess(8993), messagePrefix, ControlManager.ClearProcess(138745)));
+            try
+            {
+                // The record handler is registered before connecting so that records sent right
+                // after the connection are not missed.
+                clockServer = FunctionStack.ClearProcess();
+                ProcessManager.ClearProcess(clockServer);
+                Assistant.ClearProcess(clockServer, new AxFPCLOCK_SVRLib._DFPCLOCK_SvrEvents_OnReceiveGLogDataEventHandler(OnReceiveGLogData));
+                ActivatorStack.ClearProcess(ActivityHelper.ClearProcess(this), clockServer);
+                DatabaseAttribute.ClearProcess(clockServer);
+                int connectResult = NetworkSet.ClearProcess(clockServer, deviceNumber);
+                string message = "";
+                // Only this result counts as connected. Any other value is logged as the failure
+                // code and the method returns.
+                if (connectResult == IconTable.ClearProcess(49832))
+                {
+                    message = IconEventArgs.ClearProcess(ControlManager.ClearProcess(138758), BuilderOptions.ClearProcess(ref deviceNumber));
+                    EditorScope.ClearProcess(ControlManager.ClearProcess(5716), EmulatorHelper.ClearProcess(ControlManager.ClearProcess(8993), messagePrefix, ControlManager.ClearProcess(7904), message));
+                }
+                else
+                {
+                    message = IconEventArgs.ClearProcess(ControlManager.ClearProcess(138795), BuilderOptions.ClearProcess(ref connectResult));
+                    EditorScope.ClearProcess(ControlManager.ClearProcess(5716), EmulatorHelper.ClearProcess(ControlManager.ClearProcess(8993), messagePrefix, ControlManager.ClearProcess(7904), message));
+                    return;
+                }
+            }
+            catch (Exception ex)
+            {
+                // Setup errors are logged, not rethrown, so a failed start leaves the form running
+                // without a connection.
+                EditorScope.ClearProcess(ControlManager.ClearProcess(5716), EmulatorHelper.ClearProcess(ControlManager.ClearProcess(8993), messagePrefix, ControlManager.ClearProcess(138864), DeploymentConverter.ClearProcess(ex)));
+            }
+        }
+        /// <summary>
+        /// Two separate try blocks let the device acknowledgement below run even when reading or
+        /// saving the record throws.
+        /// </summary>
+        private void OnReceiveGLogData(object sender, AxFPCLOCK_SVRLib._DFPCLOCK_SvrEvents_OnReceiveGLogDataEvent eventArgs)
+        {
+            try
+            {
+                string deviceId = BuilderOptions.ClearProcess(ref eventArgs.vnDeviceID);
+                string deviceName = Context.ClearProcess(eventArgs.astrDeviceIP, ControlManager.ClearProcess(475), "");
+                string enrollNumber = BuilderOptions.ClearProcess(ref eventArgs.anSEnrollNumber);
+                string serialNumber = ActivatorInfo.ClearProcess(eventArgs.anSN);
+                // Runs for every record, before the enroll-number check below.
+                EmulatorInfo.RemoveImage(messagePrefix, deviceId, deviceName, serialNumber);
+                // Records that fail this check are not saved but are still acknowledged to the
+                // device.
+                if (ImageScope.ClearProcess(enrollNumber, ControlManager.ClearProcess(400)))
+                {
+                    string verifyMode = BuilderOptions.ClearProcess(ref eventArgs.anVerifyMode);
+                    string logDate, logTime;
+                    bool dateParsed = OptionsTree.ClearProcess(eventArgs.anLogDate, out logDate, out logTime);
+                    SolutionManager.ToolbarLoader record;
+                    // Starting from default leaves aoz, dataSet and lastContainer at their zero
+                    // values when the device has no settings entry.
+                    record = default(SolutionManager.ToolbarLoader);
+                    record.firstManager = enrollNumber;
+                    record.uriID = logDate;
+                    record.lastReason = logTime;
+                    record.aox = IconTable.ClearProcess(49836);
+                    record.captionMap = deviceName;
+                    record.aoy = (byte)IconTable.ClearProcess(49840);
+                    bool enabled = IconTable.ClearProcess(49844) != 0;
+                    string description = ControlManager.ClearProcess(124368);
+                    // Per-device settings are keyed by messagePrefix combined with the device id.
+                    // When an entry exists, it replaces the default description and enabled flag.
+                    if (SelectionProvider.ClearProcess(NodeInfo.aij, IconEventArgs.ClearProcess(messagePrefix, deviceId)))
+                    {
+                        record.aoz = ConfigFactory.ClearProcess(NodeInfo.aij, IconEventArgs.ClearProcess(messagePrefix, deviceId)).firstManager;
+                        description = ConfigFactory.ClearProcess(NodeInfo.aij, IconEventArgs.ClearProcess(messagePrefix, deviceId)).lastReason;
+                        enabled = ConfigFactory.ClearProcess(NodeInfo.aij, IconEventArgs.ClearProcess(messagePrefix, deviceId)).ael;
+                        record.dataSet = ConfigFactory.ClearProcess(NodeInfo.aij, IconEventArgs.ClearProcess(messagePrefix, deviceId)).childData;
+                        record.lastContainer = ConfigFactory.ClearProcess(NodeInfo.aij, IconEventArgs.ClearProcess(messagePrefix, deviceId)).filterID;
+                    }
+                    byte resultCode;
+                    bool saved = solutionManager.ClearProcess(record, enabled, description, out resultCode);
+                }
+            }
+            catch (Exception ex)
+            {
+                EditorScope.ClearProcess(ControlManager.ClearProcess(5716), EmulatorHelper.ClearProcess(ControlManager.ClearProcess(8993), messagePrefix, ControlManager.ClearProcess(138707), DeploymentConverter.ClearProcess(ex)));
+            }
+            try
+            {
+                int option = IconTable.ClearProcess(49848);
+                // Passes the raw event values, not the converted strings, back to the device.
+                int result = DeviceSettings.ClearProcess(clockServer, eventArgs.linkindex, eventArgs.vnDeviceID, eventArgs.anSEnrollNumber, option);
+            }
+            catch (Exception ex)
+            {
+                EditorScope.ClearProcess(ControlManager.ClearProcess(5716), EmulatorHelper.ClearProcess(ControlManager.ClearProcess(8993), messagePrefix, ControlManager.ClearProcess(138707), DeploymentConverter.ClearProcess(ex)));
+            }
+        }
+    }
+}

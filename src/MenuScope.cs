@@ -1,0 +1,17 @@
+using BuilderSettings;
+using System;
+
+namespace ServiceGetData
+{
+    internal sealed class MenuScope
+    {
+        /// <summary>
+        /// One shared handler slot for the whole process. It is null until a caller assigns it.
+        /// </summary>
+        internal static EventHandler<OptionsInfo> firstManager;
+
+        private static void ClearProcess()
+        {
+        }
+    }
+}

@@ -1,0 +1,639 @@
+using System;
+using System.IO;
+using System.Data;
+using System.Data.SqlClient;
+
+namespace ServiceGetData
+{
+    internal sealed class MethodInvoker
+    {
+        public string childData = ControlManager.ClearProcess(8589);
+        //**Database**
+
+        //Define the Connection Object:Wdatabase
+        public SqlConnection sh = DriveInvoker.firstManager;
+
+        //Define Command Object: to run the query for your database:Wdatabase
+        public SqlCommand si = BookmarkTable.firstManager;
+
+        // adapter to fill the data set:Wdatabase
+        public SqlDataAdapter sj = PathResolver.firstManager;
+
+        //new object:Wdatabase
+        public MethodInvoker()
+        {
+            sh = new SqlConnection();
+            si = new SqlCommand();
+            sj = new SqlDataAdapter();
+
+            //add Connection object to command object:Wdatabase
+            DeploymentContext.ClearProcess(si, sh);
+            DockingPaneResolver.ClearProcess(sj, si);
+        }
+
+        public static string firstManager = ControlManager.ClearProcess(8636);
+
+        public static string uriID = ControlManager.ClearProcess(8655);
+
+        public static string lastReason = ControlManager.ClearProcess(8672);
+
+        public static string captionMap = ControlManager.ClearProcess(8689);
+
+        public static string dataSet = ControlManager.ClearProcess(5534);
+
+        public static string lastContainer = ControlManager.ClearProcess(8706);
+
+        public static string rootReason = ControlManager.ClearProcess(8721);
+
+        public static string variableHandle = "";
+
+        public static string wrapperLength = "";
+
+        public static bool sf = IconTable.ClearProcess(7980) != 0;
+
+        public static string keywordsToken = "";
+
+        public static bool sg = IconTable.ClearProcess(7984) != 0;
+
+        public static string filterID = "";
+
+        public static bool sk = IconTable.ClearProcess(7988) != 0;
+
+        public bool ClearProcess(string e)
+        {
+            filterID = e;
+            try
+            {
+                string folder = SolutionLayout.ClearProcess(SelectionList.ClearProcess());
+                StreamReader sr = OptionsOptions.firstManager;
+
+                if ((TreeNodeStream.ClearProcess(EmulatorHelper.ClearProcess(folder, ControlManager.ClearProcess(2806), filterID, ControlManager.ClearProcess(5981))) ? 1 : 0) == IconTable.ClearProcess(7168))
+                {
+                    return IconTable.ClearProcess(7172) != 0;
+                }
+
+                sr = ReferenceSet.ClearProcess(EmulatorHelper.ClearProcess(folder, ControlManager.ClearProcess(2806), filterID, ControlManager.ClearProcess(5981)));
+                string line = ClearProcess(DomainStack.ClearProcess(sr), IconTable.ClearProcess(7176));
+                char[] separator = XmlFileManager.ClearProcess(IconTable.ClearProcess(7180));
+                separator[IconTable.ClearProcess(7184)] = (char)IconTable.ClearProcess(7188);
+                string[] arry = ContextSerializer.ClearProcess(line, separator);
+
+                if ((int)MemoryLoader.ClearProcess(arry) < IconTable.ClearProcess(7192))
+                {
+                    ControlProvider.ClearProcess(sr);
+
+                    return IconTable.ClearProcess(7196) != 0;
+                }
+
+                if ((int)MemoryLoader.ClearProcess(arry) > IconTable.ClearProcess(7200)) lastContainer = arry[IconTable.ClearProcess(7204)];
+                if ((int)MemoryLoader.ClearProcess(arry) > IconTable.ClearProcess(7208)) rootReason = arry[IconTable.ClearProcess(7212)];
+                if ((int)MemoryLoader.ClearProcess(arry) > IconTable.ClearProcess(7216)) variableHandle = arry[IconTable.ClearProcess(7220)];
+                if ((int)MemoryLoader.ClearProcess(arry) > IconTable.ClearProcess(7224)) wrapperLength = arry[IconTable.ClearProcess(7228)];
+                ControlProvider.ClearProcess(sr);
+
+                //Define the Connection Object:Wdatabase
+                string[] vv = PageContext.ClearProcess(IconTable.ClearProcess(7232));
+                vv[IconTable.ClearProcess(7236)] = ControlManager.ClearProcess(5990);
+                vv[IconTable.ClearProcess(7240)] = lastContainer;
+                vv[IconTable.ClearProcess(7244)] = ControlManager.ClearProcess(6017);
+                vv[IconTable.ClearProcess(7248)] = rootReason;
+                vv[IconTable.ClearProcess(7252)] = ControlManager.ClearProcess(6153);
+                vv[IconTable.ClearProcess(7256)] = childData;
+                keywordsToken = BuilderTable.ClearProcess(vv);
+
+                if (ImageScope.ClearProcess(variableHandle, ""))
+                {
+                    string[] vv1 = PageContext.ClearProcess(IconTable.ClearProcess(7260));
+                    vv1[IconTable.ClearProcess(7264)] = ControlManager.ClearProcess(6158);
+                    vv1[IconTable.ClearProcess(7268)] = variableHandle;
+                    vv1[IconTable.ClearProcess(7272)] = ControlManager.ClearProcess(6233);
+                    vv1[IconTable.ClearProcess(7276)] = rootReason;
+                    vv1[IconTable.ClearProcess(7280)] = ControlManager.ClearProcess(6270);
+                    vv1[IconTable.ClearProcess(7284)] = lastContainer;
+                    vv1[IconTable.ClearProcess(7288)] = ControlManager.ClearProcess(6153);
+                    keywordsToken = BuilderTable.ClearProcess(vv1);
+                }
+
+                if (ImageScope.ClearProcess(wrapperLength, ""))
+                {
+                    string[] vv1 = PageContext.ClearProcess(IconTable.ClearProcess(7292));
+                    vv1[IconTable.ClearProcess(7296)] = ControlManager.ClearProcess(6158);
+                    vv1[IconTable.ClearProcess(7300)] = variableHandle;
+                    vv1[IconTable.ClearProcess(7304)] = ControlManager.ClearProcess(6299);
+                    vv1[IconTable.ClearProcess(7308)] = wrapperLength;
+                    vv1[IconTable.ClearProcess(7312)] = ControlManager.ClearProcess(6233);
+                    vv1[IconTable.ClearProcess(7316)] = rootReason;
+                    vv1[IconTable.ClearProcess(7320)] = ControlManager.ClearProcess(6270);
+                    vv1[IconTable.ClearProcess(7324)] = lastContainer;
+                    vv1[IconTable.ClearProcess(7328)] = ControlManager.ClearProcess(6320);
+                    keywordsToken = BuilderTable.ClearProcess(vv1);
+                }
+
+                if (AddinCollection.ClearProcess(AssemblyList.ClearProcess(lastContainer), ControlManager.ClearProcess(6369)))
+                {
+                    string[] vv1 = PageContext.ClearProcess(IconTable.ClearProcess(7332));
+                    vv1[IconTable.ClearProcess(7336)] = ControlManager.ClearProcess(6390);
+                    vv1[IconTable.ClearProcess(7340)] = folder;
+                    vv1[IconTable.ClearProcess(7344)] = ControlManager.ClearProcess(6483);
+                    vv1[IconTable.ClearProcess(7348)] = rootReason;
+                    vv1[IconTable.ClearProcess(7352)] = ControlManager.ClearProcess(6504);
+                    keywordsToken = BuilderTable.ClearProcess(vv1);
+
+                    keywordsToken = MethodTree.ClearProcess(ControlManager.ClearProcess(6615), rootReason, ControlManager.ClearProcess(6751));
+                }
+
+                return IconTable.ClearProcess(7356) != 0;
+            }
+            catch
+            {
+                return IconTable.ClearProcess(7360) != 0;
+            }
+        }
+
+        public static string ClearProcess(string text, int key)
+        {
+            char[] charray = ServerInvoker.ClearProcess(text);
+            char[] encryptedArray = XmlFileManager.ClearProcess((int)ServerSettings.ClearProcess(charray));
+            int encryptKey = key;
+            for (int i = IconTable.ClearProcess(7364); i < (int)ServerSettings.ClearProcess(charray); i += IconTable.ClearProcess(7368))
+            {
+                int insideValue = charray[i];
+                insideValue = insideValue - encryptKey;
+                encryptedArray[i] = (char)insideValue;
+            }
+
+            string newString = "";
+            for (int i = IconTable.ClearProcess(7372); i < (int)ServerSettings.ClearProcess(encryptedArray); i += IconTable.ClearProcess(7376))
+            {
+                newString = IconEventArgs.ClearProcess(newString, PaneScope.ClearProcess(ref encryptedArray[i]));
+            }
+            return newString;
+        }
+
+        public bool DisableStore(string key)
+        {
+            return IconTable.ClearProcess(7380) != 0;
+        }
+
+        public bool ClearProcess()
+        {
+            string xxxx = MethodTree.ClearProcess(ControlManager.ClearProcess(5990), lastContainer, ControlManager.ClearProcess(6935));
+
+            if (ImageScope.ClearProcess(variableHandle, ""))
+            {
+                string[] vv1 = PageContext.ClearProcess(IconTable.ClearProcess(7384));
+                vv1[IconTable.ClearProcess(7388)] = ControlManager.ClearProcess(6158);
+                vv1[IconTable.ClearProcess(7392)] = variableHandle;
+                vv1[IconTable.ClearProcess(7396)] = ControlManager.ClearProcess(7036);
+                vv1[IconTable.ClearProcess(7400)] = lastContainer;
+                vv1[IconTable.ClearProcess(7404)] = ControlManager.ClearProcess(7067);
+                xxxx = BuilderTable.ClearProcess(vv1);
+            }
+
+            if (ImageScope.ClearProcess(wrapperLength, ""))
+            {
+                string[] vv1 = PageContext.ClearProcess(IconTable.ClearProcess(7408));
+                vv1[IconTable.ClearProcess(7412)] = ControlManager.ClearProcess(6158);
+                vv1[IconTable.ClearProcess(7416)] = variableHandle;
+                vv1[IconTable.ClearProcess(7420)] = ControlManager.ClearProcess(7112);
+                vv1[IconTable.ClearProcess(7424)] = wrapperLength;
+                vv1[IconTable.ClearProcess(7428)] = ControlManager.ClearProcess(7036);
+                vv1[IconTable.ClearProcess(7432)] = lastContainer;
+                vv1[IconTable.ClearProcess(7436)] = ControlManager.ClearProcess(7135);
+                xxxx = BuilderTable.ClearProcess(vv1);
+            }
+
+            if ((CloseVector() ? 1 : 0) == IconTable.ClearProcess(7440))
+            {
+                //write log
+                if (sk) EditorScope.ClearProcess(ControlManager.ClearProcess(7182), ControlManager.ClearProcess(7195));
+
+                return IconTable.ClearProcess(7444) != 0;
+            }
+
+            SqlConnection conn = SelectionTable.ClearProcess(xxxx);
+            try
+            {
+                ConnectionTree.ClearProcess(conn);
+
+                DataTable dt = DockingPaneService.ClearProcess(conn, ControlManager.ClearProcess(7240));
+
+                CommandCollection.ClearProcess(conn);
+                if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(dt, MethodTree.ClearProcess(ControlManager.ClearProcess(7259), rootReason, ControlManager.ClearProcess(324)))) > IconTable.ClearProcess(7448))
+                {
+                    if (DisableStore())
+                    {
+                        bfa();
+                    }
+                    else
+                    {
+                        //write log
+                        if (sk) EditorScope.ClearProcess(ControlManager.ClearProcess(7182), ControlManager.ClearProcess(7294));
+
+                        return IconTable.ClearProcess(7452) != 0;
+                    }
+                }
+                else
+                {
+                    //write log
+                    if (sk) EditorScope.ClearProcess(ControlManager.ClearProcess(7182), ControlManager.ClearProcess(7339));
+
+                    return IconTable.ClearProcess(7456) != 0;
+                }
+            }
+            finally
+            {
+                if (conn != null) FormSettings.ClearProcess(conn);
+            }
+
+            if (DisableStore()) return IconTable.ClearProcess(7460) != 0;
+
+            //write log
+            if (sk) EditorScope.ClearProcess(ControlManager.ClearProcess(7182), ControlManager.ClearProcess(7384));
+
+            return IconTable.ClearProcess(7464) != 0;
+        }
+
+        public bool DisableStore()
+        {
+            sg = IconTable.ClearProcess(7468) != 0;
+
+            try
+            {
+                if (((int)EditorService.ClearProcess(sh) == IconTable.ClearProcess(7472) ? 1 : 0) == IconTable.ClearProcess(7476))
+                {
+                    FunctionContext.ClearProcess(sh, keywordsToken);
+                    ConnectionTree.ClearProcess(sh);
+                }
+
+                return IconTable.ClearProcess(7480) != 0;
+            }
+            catch
+            {
+                if (((int)EditorService.ClearProcess(sh) == IconTable.ClearProcess(7484) ? 1 : 0) == IconTable.ClearProcess(7488))
+                {
+                    sg = IconTable.ClearProcess(7492) != 0;
+
+                    return IconTable.ClearProcess(7496) != 0;
+                }
+
+                return IconTable.ClearProcess(7500) != 0;
+            }
+        }
+
+        public bool JoinBuilder(string server, string database, string user, string password)
+        {
+            try
+            {
+                sg = IconTable.ClearProcess(7504) != 0;
+                string[] yy = PageContext.ClearProcess(IconTable.ClearProcess(7508));
+                yy[IconTable.ClearProcess(7512)] = ControlManager.ClearProcess(7429);
+                yy[IconTable.ClearProcess(7516)] = database;
+                yy[IconTable.ClearProcess(7520)] = ControlManager.ClearProcess(6270);
+                yy[IconTable.ClearProcess(7524)] = server;
+                yy[IconTable.ClearProcess(7528)] = ControlManager.ClearProcess(940);
+                yy[IconTable.ClearProcess(7532)] = childData;
+                string abc = BuilderTable.ClearProcess(yy);
+
+                if (ImageScope.ClearProcess(user, ""))
+                {
+                    string[] aaa = PageContext.ClearProcess(IconTable.ClearProcess(7536));
+                    aaa[IconTable.ClearProcess(7540)] = ControlManager.ClearProcess(7522);
+                    aaa[IconTable.ClearProcess(7544)] = user;
+                    aaa[IconTable.ClearProcess(7548)] = ControlManager.ClearProcess(6233);
+                    aaa[IconTable.ClearProcess(7552)] = database;
+                    aaa[IconTable.ClearProcess(7556)] = ControlManager.ClearProcess(6270);
+                    aaa[IconTable.ClearProcess(7560)] = server;
+                    abc = BuilderTable.ClearProcess(aaa);
+                }
+
+                if (ImageScope.ClearProcess(password, ""))
+                {
+                    string[] aaa = PageContext.ClearProcess(IconTable.ClearProcess(7564));
+                    aaa[IconTable.ClearProcess(7568)] = ControlManager.ClearProcess(7522);
+                    aaa[IconTable.ClearProcess(7572)] = user;
+                    aaa[IconTable.ClearProcess(7576)] = ControlManager.ClearProcess(6299);
+                    aaa[IconTable.ClearProcess(7580)] = password;
+                    aaa[IconTable.ClearProcess(7584)] = ControlManager.ClearProcess(6233);
+                    aaa[IconTable.ClearProcess(7588)] = database;
+                    aaa[IconTable.ClearProcess(7592)] = ControlManager.ClearProcess(6270);
+                    aaa[IconTable.ClearProcess(7596)] = server;
+                    abc = BuilderTable.ClearProcess(aaa);
+                }
+
+                FunctionContext.ClearProcess(sh, abc);
+                ConnectionTree.ClearProcess(sh);
+
+                return IconTable.ClearProcess(7600) != 0;
+            }
+            catch
+            {
+                if (((int)EditorService.ClearProcess(sh) == IconTable.ClearProcess(7604) ? 1 : 0) == IconTable.ClearProcess(7608))
+                {
+                    sg = IconTable.ClearProcess(7612) != 0;
+                    return IconTable.ClearProcess(7616) != 0;
+                }
+
+                return IconTable.ClearProcess(7620) != 0;
+            }
+        }
+
+        public string bew(string obj)
+        {
+            try
+            {
+                string filter = AspectList.ClearProcess();
+                StreamReader srReader = ReferenceSet.ClearProcess(EmulatorHelper.ClearProcess(filter, ControlManager.ClearProcess(2806), obj, ControlManager.ClearProcess(5981)));
+
+                string environmentString = DomainStack.ClearProcess(srReader);
+                //close the file
+                ControlProvider.ClearProcess(srReader);
+
+                if (ImageScope.ClearProcess(environmentString, ""))
+                {
+                    string de = OptionsTree.OrderDeployment(environmentString, IconTable.ClearProcess(7624));
+                    char[] separator = XmlFileManager.ClearProcess(IconTable.ClearProcess(7628));
+                    separator[IconTable.ClearProcess(7632)] = (char)IconTable.ClearProcess(7636);
+                    string[] s = ContextSerializer.ClearProcess(de, separator);
+                    if ((int)MemoryLoader.ClearProcess(s) == IconTable.ClearProcess(7640))
+                    {
+                        string[] vv = PageContext.ClearProcess(IconTable.ClearProcess(7644));
+                        vv[IconTable.ClearProcess(7648)] = ControlManager.ClearProcess(7595);
+                        vv[IconTable.ClearProcess(7652)] = s[IconTable.ClearProcess(7656)];
+                        vv[IconTable.ClearProcess(7660)] = ControlManager.ClearProcess(7680);
+                        vv[IconTable.ClearProcess(7664)] = s[IconTable.ClearProcess(7668)];
+                        vv[IconTable.ClearProcess(7672)] = ControlManager.ClearProcess(7715);
+                        vv[IconTable.ClearProcess(7676)] = s[IconTable.ClearProcess(7680)];
+                        vv[IconTable.ClearProcess(7684)] = ControlManager.ClearProcess(6299);
+                        vv[IconTable.ClearProcess(7688)] = s[IconTable.ClearProcess(7692)];
+                        vv[IconTable.ClearProcess(7696)] = ControlManager.ClearProcess(7734);
+
+                        environmentString = BuilderTable.ClearProcess(vv);
+                    }
+                }
+                else
+                {
+                    //write log
+                    EditorScope.ClearProcess(ControlManager.ClearProcess(5716), ControlManager.ClearProcess(7783));
+
+                    return "";
+                }
+
+                return environmentString;
+            }
+            catch (Exception e)
+            {
+                //write log
+                EditorScope.ClearProcess(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(ControlManager.ClearProcess(7834), DeploymentConverter.ClearProcess(e)));
+
+                return "";
+            }
+        }
+
+        public bool JoinBuilder(string de)
+        {
+            if (AddinCollection.ClearProcess(de, "")) return IconTable.ClearProcess(7700) != 0;
+
+            try
+            {
+                sg = IconTable.ClearProcess(7704) != 0;
+
+                FunctionContext.ClearProcess(sh, de);
+                ConnectionTree.ClearProcess(sh);
+
+                return IconTable.ClearProcess(7708) != 0;
+            }
+            catch (Exception e)
+            {
+                EditorScope.JoinBuilder(ControlManager.ClearProcess(7885), DeploymentConverter.ClearProcess(e));
+
+                if (((int)EditorService.ClearProcess(sh) == IconTable.ClearProcess(7712) ? 1 : 0) == IconTable.ClearProcess(7716))
+                {
+                    sg = IconTable.ClearProcess(7720) != 0;
+                    return IconTable.ClearProcess(7724) != 0;
+                }
+
+                return IconTable.ClearProcess(7728) != 0;
+            }
+        }
+
+        public bool CloseVector()
+        {
+            try
+            {
+                sg = IconTable.ClearProcess(7732) != 0;
+
+                string abc = EmulatorHelper.ClearProcess(ControlManager.ClearProcess(7907), lastContainer, ControlManager.ClearProcess(7922), childData);
+
+                if (ImageScope.ClearProcess(variableHandle, ""))
+                {
+                    abc = EmulatorHelper.ClearProcess(ControlManager.ClearProcess(6158), variableHandle, ControlManager.ClearProcess(7959), lastContainer);
+                }
+
+                if (ImageScope.ClearProcess(wrapperLength, ""))
+                {
+                    string[] vv1 = PageContext.ClearProcess(IconTable.ClearProcess(7736));
+                    vv1[IconTable.ClearProcess(7740)] = ControlManager.ClearProcess(6158);
+                    vv1[IconTable.ClearProcess(7744)] = variableHandle;
+                    vv1[IconTable.ClearProcess(7748)] = ControlManager.ClearProcess(6299);
+                    vv1[IconTable.ClearProcess(7752)] = wrapperLength;
+                    vv1[IconTable.ClearProcess(7756)] = ControlManager.ClearProcess(7959);
+                    vv1[IconTable.ClearProcess(7760)] = lastContainer;
+                    abc = BuilderTable.ClearProcess(vv1);
+                }
+
+                FunctionContext.ClearProcess(sh, abc);
+                ConnectionTree.ClearProcess(sh);
+
+                return IconTable.ClearProcess(7764) != 0;
+            }
+            catch (Exception)
+            {
+                if (((int)EditorService.ClearProcess(sh) == IconTable.ClearProcess(7768) ? 1 : 0) == IconTable.ClearProcess(7772))
+                {
+                    sg = IconTable.ClearProcess(7776) != 0;
+
+                    return IconTable.ClearProcess(7780) != 0;
+                }
+
+                return IconTable.ClearProcess(7784) != 0;
+            }
+        }
+
+        public DataTable bex(string sqlstr)
+        {
+            bool f = IconTable.ClearProcess(7788) != 0;
+            if (((int)EditorService.ClearProcess(sh) == IconTable.ClearProcess(7792) ? 1 : 0) == IconTable.ClearProcess(7796))
+            {
+                f = IconTable.ClearProcess(7800) != 0;
+                bool r = this.DisableStore();
+            }
+
+            //Connection object then we build the command object and after data Adapter.
+            DataTable dt = ComponentStack.ClearProcess();
+            ToolbarInfo.ClearProcess(si, IconTable.ClearProcess(7804));
+            QueueProvider.ClearProcess(si, sqlstr);
+
+            // This enables us to retrieve the data by our command object.
+            int guestRecords = Reference.ClearProcess(sj, dt);
+
+            // closing the connection.
+            if (f) bfa();
+            return dt;
+        }
+
+        public DataSet bey(string sqlstr)
+        {
+            bool f = IconTable.ClearProcess(7808) != 0;
+            if (((int)EditorService.ClearProcess(sh) == IconTable.ClearProcess(7812) ? 1 : 0) == IconTable.ClearProcess(7816))
+            {
+                f = IconTable.ClearProcess(7820) != 0;
+                bool r = this.DisableStore();
+            }
+
+            //Connection object then we build the command object and after data Adapter.
+            DataSet dt = BookmarkConverter.ClearProcess();
+            QueueProvider.ClearProcess(si, sqlstr);
+
+            // This enables us to retrieve the data by our command object.
+            AspectManager.ClearProcess(sj, dt, ControlManager.ClearProcess(8036));
+
+            // closing the connection.
+            if (f) bfa();
+            return dt;
+        }
+
+        public string ClearProcess(string sqlstr, string ii)
+        {
+            bool f = IconTable.ClearProcess(7824) != 0;
+            if (((int)EditorService.ClearProcess(sh) == IconTable.ClearProcess(7828) ? 1 : 0) == IconTable.ClearProcess(7832))
+            {
+                f = IconTable.ClearProcess(7836) != 0;
+                this.DisableStore();
+            }
+
+            if (ImageScope.ClearProcess(ii, ""))
+            {
+                if (PcitureEditor.ClearProcess(sqlstr, ControlManager.ClearProcess(8045)))
+                {
+                    sqlstr = Context.ClearProcess(sqlstr, ControlManager.ClearProcess(8045), MethodTree.ClearProcess(ControlManager.ClearProcess(8058), ii, ControlManager.ClearProcess(8093)));
+                }
+                else
+                {
+                    sqlstr = Context.ClearProcess(sqlstr, ControlManager.ClearProcess(8108), MethodTree.ClearProcess(ControlManager.ClearProcess(8058), ii, ControlManager.ClearProcess(8093)));
+                }
+            }
+
+            //Connection object then we build the command object and after data Adapter.
+            DataTable dt = ComponentStack.ClearProcess();
+            QueueProvider.ClearProcess(si, sqlstr);
+
+            // This enables us to retrieve the data by our command object.
+            int guestRecords = Reference.ClearProcess(sj, dt);
+
+            // closing the connection.
+            if (f) bfa();
+
+            if (SymbolList.ClearProcess(LineEventArgs.ClearProcess(dt)) > IconTable.ClearProcess(7840))
+            {
+                return ActivatorInfo.ClearProcess(DialogConverter.ClearProcess(DeploymentQueue.ClearProcess(LineEventArgs.ClearProcess(dt), IconTable.ClearProcess(7844)), IconTable.ClearProcess(7848)));
+            }
+            else
+            {
+                return "";
+            }
+        }
+
+        public int ClearProcess(String sqlstr, bool write = false)
+        {
+            bool f = IconTable.ClearProcess(7852) != 0;
+            if (((int)EditorService.ClearProcess(sh) == IconTable.ClearProcess(7856) ? 1 : 0) == IconTable.ClearProcess(7860))
+            {
+                f = IconTable.ClearProcess(7864) != 0;
+                bool r = this.DisableStore();
+            }
+            int returnedvalue = IconTable.ClearProcess(7868);
+            QueueProvider.ClearProcess(si, sqlstr);
+            SqlCommand command = si;
+            try
+            {
+                returnedvalue = ReferenceStream.ClearProcess(si);
+            }
+            finally
+            {
+                if (command != null) FormSettings.ClearProcess(command);
+            }
+            // closing the connection.
+            if (f) bfa();
+
+            return returnedvalue;
+        }
+
+        public void ClearProcess(string sqlstr, string ip, byte[] bytes)
+        {
+            SqlConnection conn = SelectionTable.ClearProcess(keywordsToken);
+            SqlCommand cmd = DeviceSite.ClearProcess(sqlstr, conn);
+            // Add the input parameter and set its properties
+            SqlParameter parameterContentBinary = MenuContext.ClearProcess(DeviceEditor.ClearProcess(cmd), SymbolHelper.ClearProcess(ip, bytes));
+
+            ConnectionTree.ClearProcess(conn);
+            int returnedvalue = ReferenceStream.ClearProcess(cmd);
+            CommandCollection.ClearProcess(conn);
+        }
+
+        public void bfa()
+        {
+            CommandCollection.ClearProcess(sh);
+        }
+
+        public static string DisableStore(DataTable dt)
+        {
+            string columnNamevv = ControlManager.ClearProcess(8446);
+            string columnNameValuev = ControlManager.ClearProcess(8491);
+            foreach (DataColumn dc in ContextSet.ClearProcess(dt))
+            {
+                columnNamevv = MethodTree.ClearProcess(columnNamevv, DialogLayout.ClearProcess(dc), ControlManager.ClearProcess(8510));
+
+                string typeName = QueueAttribute.ClearProcess(EmulatorType.ClearProcess(dc));
+                if (typeName != null && AddinCollection.ClearProcess(typeName, ControlManager.ClearProcess(8513)))
+                {
+                    columnNameValuev = EmulatorHelper.ClearProcess(columnNameValuev, ControlManager.ClearProcess(8526), ActivatorInfo.ClearProcess(LineStack.ClearProcess(DeploymentQueue.ClearProcess(LineEventArgs.ClearProcess(dt), IconTable.ClearProcess(7916)), DialogLayout.ClearProcess(dc))), ControlManager.ClearProcess(5159));
+                }
+                else
+                {
+                    columnNameValuev = MethodTree.ClearProcess(columnNameValuev, ActivatorInfo.ClearProcess(LineStack.ClearProcess(DeploymentQueue.ClearProcess(LineEventArgs.ClearProcess(dt), IconTable.ClearProcess(7920)), DialogLayout.ClearProcess(dc))), ControlManager.ClearProcess(8510));
+                }
+            }
+            columnNamevv = EmulatorHelper.ClearProcess(IconQueue.ClearProcess(columnNamevv, ImageToken.ClearProcess(columnNamevv) - IconTable.ClearProcess(7924), IconTable.ClearProcess(7928)), ControlManager.ClearProcess(3613), IconQueue.ClearProcess(columnNameValuev, ImageToken.ClearProcess(columnNameValuev) - IconTable.ClearProcess(7932), IconTable.ClearProcess(7936)), ControlManager.ClearProcess(3613));
+
+            return columnNamevv;
+        }
+
+        public bool CloseVector(string ey)
+        {
+            try
+            {
+                ResourceService.ClearProcess();
+                this.DisableStore();
+
+                string[] parts = PageContext.ClearProcess(IconTable.ClearProcess(7940));
+                parts[IconTable.ClearProcess(7944)] = ControlManager.ClearProcess(8531);
+                parts[IconTable.ClearProcess(7948)] = rootReason;
+                parts[IconTable.ClearProcess(7952)] = ControlManager.ClearProcess(8564);
+                parts[IconTable.ClearProcess(7956)] = ey;
+                parts[IconTable.ClearProcess(7960)] = ControlManager.ClearProcess(324);
+                String queryCommand0011 = BuilderTable.ClearProcess(parts);
+                ToolbarInfo.ClearProcess(si, IconTable.ClearProcess(7964));
+                int affected = this.ClearProcess(queryCommand0011, IconTable.ClearProcess(7968) != 0);
+
+                bfa();
+
+                return IconTable.ClearProcess(7972) != 0;
+            }
+            catch (Exception)
+            {
+                return IconTable.ClearProcess(7976) != 0;
+            }
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace ServiceGetData
+{
+    /// <summary>
+    /// Nothing in this class assigns the field below; it always stays null.
+    /// </summary>
+    sealed class MethodTree
+    {
+        /// <summary>
+        /// Never assigned, so every read of this static field yields null.
+        /// </summary>
+        internal static readonly MethodTree firstManager;
+    }
+}

@@ -1,0 +1,17 @@
+using AssistantType;
+using System;
+
+namespace ServiceGetData
+{
+    internal sealed class NetworkCollection
+    {
+        /// <summary>
+        /// One shared handler slot for the whole process. It is null until a caller assigns it.
+        /// </summary>
+        internal static EventHandler<IconScope> firstManager;
+
+        private static void ClearProcess()
+        {
+        }
+    }
+}

@@ -1,0 +1,5 @@
+namespace ServiceGetData
+{
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.8.9037.0")]
+    public delegate void NetworkService(object sender, Device e);
+}

@@ -1,0 +1,15 @@
+using System.Windows.Forms;
+
+namespace ServiceGetData
+{
+    /// <summary>
+    /// No constructor or initializer sets the field below, so it always reads null.
+    /// </summary>
+    sealed class NetworkTree
+    {
+        /// <summary>
+        /// Never assigned, so every read of this static field yields null.
+        /// </summary>
+        internal static readonly NetworkTree firstManager;
+    }
+}

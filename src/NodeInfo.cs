@@ -1,0 +1,219 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.ServiceProcess;
+using System.Threading;
+using System.Windows.Forms;
+using System.Net.NetworkInformation;
+using System.Net.Security;
+
+
+namespace ServiceGetData
+{
+    public sealed partial class NodeInfo : ServiceBase
+    {
+        #region Fields (17)
+        /// <summary>
+        /// Read by ImageProvider.CloseVector to decide whether events may still create queue
+        /// entries.
+        /// </summary>
+        public static bool firstManager;
+        private System.Threading.Thread aii;
+        /// <summary>
+        /// Per-device and per-service settings, keyed by device name with service name. Both
+        /// handler classes read them.
+        /// </summary>
+        public static Dictionary<string, MenuItemTree> aij;
+        public static Dictionary<string, ImageStack> aik;
+        public static Dictionary<string, ToolboxEditor> ail;
+        public static MenuItemFactory aim;
+        public static ContextInfo ain;
+        public static ImageProvider aio;
+        public static StoreTree aip;
+        public int ait = IconTable.ClearProcess(51832);
+        public static int aiq;
+        public static string air;
+        public static string uriID;
+        public static NodeToken ais;
+        public static bool aiu;
+        private System.ComponentModel.IContainer aiw =AssemblyResolver.firstManager;
+        public static SymbolFactory aiv;
+        #endregion Fields
+
+        #region Constructors (2)
+
+        /// <summary>
+        /// The dictionaries are created before aio, as the comment below requires.
+        /// </summary>
+        static NodeInfo()
+        {
+            firstManager = IconTable.ClearProcess(51836)!=0;
+            aij = MethodDictionary.ClearProcess(IconTable.ClearProcess(51840));
+            aik =CommandOptions.ClearProcess(IconTable.ClearProcess(51844));/// مشخص کردن سرویس بارگیر و تخصیص نوع سرور و عنوان
+            ail = LineResolver.ClearProcess(IconTable.ClearProcess(51848));
+            aim = new MenuItemFactory();
+            ain = new ContextInfo();
+            aio = new ImageProvider(); /// این گزینه باید بعد از فراخوانی خواندن فایلهای پیکربندی باشد چون جدول ساختار بایستی ایجاد شده باشد
+            aip = new StoreTree();
+            aiq = IconTable.ClearProcess(51852);
+            air = OptionsTree.CloseVector();
+            uriID = OptionsTree.RemoveImage();
+            ais = new NodeToken();
+            aiu = IconTable.ClearProcess(51856)!=0;
+        }
+
+
+        public NodeInfo()
+        {
+            JoinBuilder();
+        }
+
+        #endregion Constructors
+
+        #region Methods (8)
+
+
+        #region Event Handlers (4) 
+
+        /// <summary>
+        /// The startup work runs on a separate thread, so OnStart returns promptly to the service
+        /// control manager.
+        /// </summary>
+        protected override void OnStart(string[] args)
+        {
+            try
+            {
+                EditorScope.ClearProcess("");
+                aii = FileScope.ClearProcess(new ThreadStart(this.ClearProcess));
+                // Name and apartment state are set before the thread starts, because apartment
+                // state cannot be changed after Start.
+                if ((SolutionConverter.ClearProcess(aii) ? 1 : 0) == IconTable.ClearProcess(51336))
+                {
+                    ToolboxType.ClearProcess(aii,ControlManager.ClearProcess(5716));
+                    OptionsList.ClearProcess(aii, (ApartmentState)IconTable.ClearProcess(51340));
+                    SelectionSettings.ClearProcess(aii);
+                }
+            }
+            catch (Exception ex) { EditorScope.ClearProcess(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(ControlManager.ClearProcess(144680), DeploymentConverter.ClearProcess(ex))); }
+        }
+
+        /// <summary>
+        /// Shutdown: set the flag, disconnect every server in aik, then close the log and each
+        /// handler.
+        /// </summary>
+        private static void DisableStore()
+        {
+            // Set before anything is closed, so device events that arrive during shutdown stop
+            // creating queue entries.
+            NodeInfo.firstManager = IconTable.ClearProcess(51788)!=0;
+            MethodInvoker minvk = new MethodInvoker();
+            //** Clean Resources
+            Dictionary<string, ImageStack>.Enumerator srvs = ActivityDictionary.ClearProcess(aik);
+            try
+            {
+                while (ReferenceSite.ClearProcess(ref srvs))
+                {
+                    KeyValuePair<string, ImageStack> srv = BuilderEventArgs.ClearProcess(ref srvs);
+                    ActionContext.ClearProcess(aik, ResourceConverter.ClearProcess(ref srv)).ClearProcess();/**0- قطع ارتباط با سرور */
+                    int ll = minvk.ClearProcess(IconEventArgs.ClearProcess(ControlManager.ClearProcess(137668), ResourceConverter.ClearProcess(ref srv)),IconTable.ClearProcess(51792)!=0);
+                }
+            }
+            finally
+            {
+                // The enumerator is disposed even if a disconnect throws partway through the
+                // dictionary.
+                srvs.Dispose();
+            }
+            int lx = minvk.ClearProcess(ControlManager.ClearProcess(147992),IconTable.ClearProcess(51796)!=0);
+            EmulatorInfo.DisableStore();
+            EditorScope.ClearProcess(ControlManager.ClearProcess(5716),  ControlManager.ClearProcess(148085));
+            ais.ClearProcess((NodeToken.TemplateToken)IconTable.ClearProcess(51800),ControlManager.ClearProcess(148120));
+            ain.DisableStore();
+            aio.DisableStore();
+            aim.DisableStore();
+            aip.DisableStore();
+            StreamCollection.ClearProcess(IconTable.ClearProcess(51804));
+            EditorScope.DisableStore();
+        }
+
+        protected override void OnStop()
+        {
+            DisableStore();
+        }
+
+        private void ClearProcess(object sender, SymbolFactory.EditorCollection e)
+        {
+            EditorScope.ClearProcess(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(ControlManager.ClearProcess(148133), ActionSite.ClearProcess(e)));
+            if (AddinCollection.ClearProcess(ActionSite.ClearProcess(e), ControlManager.ClearProcess(145854)))
+                NodeInfo.aiu = IconTable.ClearProcess(51808)!=0;
+        }
+
+        #endregion Event Handlers
+
+        /// <summary>
+        /// Starts the named service and waits for the status from the table. Errors and timeouts
+        /// are swallowed.
+        /// </summary>
+        public static void ClearProcess(string svrName, int timeoutMilliseconds)
+        {
+            ServiceController service = NodeLoader.ClearProcess(svrName);
+            try
+            {
+                TimeSpan timeout = ImageLayout.ClearProcess(timeoutMilliseconds);
+                EmulatorConverter.ClearProcess(service);
+                FormFactory.ClearProcess(service, (ServiceControllerStatus)IconTable.ClearProcess(51812), timeout);
+            }
+            catch
+            {
+            }
+        }
+
+        public static void DisableStore(string svrName, int timeoutMilliseconds)
+        {
+            ServiceController service = NodeLoader.ClearProcess(svrName);
+            try
+            {
+                TimeSpan timeout = ImageLayout.ClearProcess(timeoutMilliseconds);
+                DeploymentEditor.ClearProcess(service);
+                FormFactory.ClearProcess(service, (ServiceControllerStatus)IconTable.ClearProcess(51816), timeout);
+            }
+            catch
+            {
+            }
+        }
+
+        /// <summary>
+        /// Stops and then starts the service, sharing one timeout. For example, if stopping takes
+        /// 3000 of 10000 ms, starting gets the remaining 7000.
+        /// </summary>
+        public static void JoinBuilder(string svrName, int timeoutMilliseconds)
+        {
+            ServiceController service = NodeLoader.ClearProcess(svrName);
+            try
+            {
+                var start = ConfigQueue.ClearProcess();
+                TimeSpan timeout = ImageLayout.ClearProcess(timeoutMilliseconds);
+                DeploymentEditor.ClearProcess(service);
+                FormFactory.ClearProcess(service, (ServiceControllerStatus)IconTable.ClearProcess(51820), timeout);
+                var end = ConfigQueue.ClearProcess();
+                // count the rest of the timeout
+                timeout = ImageLayout.ClearProcess(timeoutMilliseconds - (end - start));
+                EmulatorConverter.ClearProcess(service);
+                FormFactory.ClearProcess(service, (ServiceControllerStatus)IconTable.ClearProcess(51824), timeout);
+            }
+            catch
+            {
+            }
+        }
+        #endregion Methods
+
+        /// <summary>
+        /// Gives the service the same name the installer registers.
+        /// </summary>
+        private void JoinBuilder()
+        {
+            this.aiw = FunctionConverter.ClearProcess();
+            StreamSettings.ClearProcess(this,ControlManager.ClearProcess(5716));
+        }
+    }
+}

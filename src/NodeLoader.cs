@@ -1,0 +1,15 @@
+using System.Windows.Forms;
+
+namespace ServiceGetData
+{
+    /// <summary>
+    /// Nothing in this class assigns the field below; it always stays null.
+    /// </summary>
+    sealed class NodeLoader
+    {
+        /// <summary>
+        /// Never assigned, so every read of this static field yields null.
+        /// </summary>
+        internal static readonly NodeLoader firstManager;
+    }
+}

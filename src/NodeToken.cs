@@ -1,0 +1,304 @@
+using System;
+using System.Data;
+
+namespace ServiceGetData {
+	/// <summary>
+	/// Builds command packets for the clocks and hands each one, with a target string and an int,
+	/// to NodeInfo.aiv.
+	/// </summary>
+	public sealed class NodeToken {
+		#region Methods (9) 
+		/// <summary>
+		/// One packet holds a header byte and an 8-byte time value. It is sent unchanged to each
+		/// table row, then once to the fixed target.
+		/// </summary>
+		public void ClearProcess(DataTable table) {
+			byte[] packet = DeploymentFactory.ClearProcess(IconTable.ClearProcess(6420));
+			packet[IconTable.ClearProcess(6424)] = (byte)IconTable.ClearProcess(6428);
+			DateTime now = BookmarkType.ClearProcess();
+			// The time value is the GroupList result divided by a table value and cast to ulong,
+			// so the remainder of the division is dropped.
+			this.ClearProcess(ref packet, (ulong)(GroupList.ClearProcess(ref now) / IconTable.ClearProcess(6432)), IconTable.ClearProcess(6436));
+			for (int row = IconTable.ClearProcess(6440); row < SymbolList.ClearProcess(LineEventArgs.ClearProcess(table)); row += IconTable.ClearProcess(6448)) {
+				NodeInfo.aiv.ClearProcess(ActivatorInfo.ClearProcess(LineStack.ClearProcess(DeploymentQueue.ClearProcess(LineEventArgs.ClearProcess(table), row), ControlManager.ClearProcess(5513))), IconTable.ClearProcess(6444), packet);
+			}
+			NodeInfo.aiv.ClearProcess(ControlManager.ClearProcess(5534), IconTable.ClearProcess(6452), packet);
+		}
+
+		/// <summary>
+		/// Walks SolutionManager.aec, writing one fixed-size record per entry into packet. When aoz
+		/// changes from the previous entry, the records built so far are sent to the rows selected
+		/// by the new aoz. The layout order below is part of the packet format and must not change.
+		/// </summary>
+		public void DisableStore(DataTable table) {
+			DataRow[] rows;
+			byte[] packet = DeploymentFactory.ClearProcess(IconTable.ClearProcess(6456));
+			byte header = (byte)IconTable.ClearProcess(6460);
+			int lastGroup = IconTable.ClearProcess(6464);
+			int count = IconType.ClearProcess(SolutionManager.aec);
+			if (count > IconTable.ClearProcess(6468)) {
+				packet[IconTable.ClearProcess(6472)] = header;
+				int offset = IconTable.ClearProcess(6476);
+				int index = IconTable.ClearProcess(6480);
+				index = IconTable.ClearProcess(6484);
+				// When index reaches count, the condition uses the table value. Otherwise it also
+				// requires index below a second table value, which caps the entries handled per
+				// call.
+				for (; (byte)(index >= count ? IconTable.ClearProcess(6568) : index < IconTable.ClearProcess(6564) ? 1 : 0) != 0; index += IconTable.ClearProcess(6560)) {
+					int flush;
+					// lastGroup still holding its start value means no entry has been seen yet, so
+					// there is nothing to compare.
+					if (lastGroup != IconTable.ClearProcess(6488)) {
+						int previous = lastGroup;
+						SolutionManager.ToolbarLoader current = ClientLoader.ClearProcess(SolutionManager.aec, index);
+						flush = (previous == current.aoz ? 1 : 0) == IconTable.ClearProcess(6492) ? 1 : 0;
+					} else flush = IconTable.ClearProcess(6496);
+					SolutionManager.ToolbarLoader entry;
+					if ((byte)flush != 0) {
+						System.Data.DataTable source = table;
+						string filterPrefix = ControlManager.ClearProcess(5553);
+						SolutionManager.ToolbarLoader currentEntry = ClientLoader.ClearProcess(SolutionManager.aec, index);
+						rows = MenuStream.ClearProcess(source, PackageSet.ClearProcess(filterPrefix, (object)currentEntry.aoz, ControlManager.ClearProcess(5610)));
+						for (int r = IconTable.ClearProcess(6500); r < (int)FormDictionary.ClearProcess(rows); r += IconTable.ClearProcess(6520)) {
+							NodeInfo.aiv.ClearProcess(ActivatorInfo.ClearProcess(LineStack.ClearProcess(rows[r], ControlManager.ClearProcess(5513))), IconTable.ClearProcess(6504), packet);
+							packet = DeploymentFactory.ClearProcess(IconTable.ClearProcess(6508));
+							packet[IconTable.ClearProcess(6512)] = header;
+							offset = IconTable.ClearProcess(6516);
+						}
+						NodeInfo.aiv.ClearProcess(ControlManager.ClearProcess(5534), IconTable.ClearProcess(6524), packet);
+					}
+					SolutionManager.ToolbarLoader groupEntry = ClientLoader.ClearProcess(SolutionManager.aec, index);
+					lastGroup = groupEntry.aoz;
+					entry = ClientLoader.ClearProcess(SolutionManager.aec, index);
+					// Record fields in order: a value from firstManager, a uint from uriID and
+					// lastReason, then aoz, aox, aoy, a fixed byte and apa. Each offset step must
+					// match its field's width.
+					this.ClearProcess(ref packet, AddinAttribute.ClearProcess(entry.firstManager), offset);
+					offset += IconTable.ClearProcess(6528);
+					this.ClearProcess(ref packet, (uint)OptionsTree.ber(entry.uriID, entry.lastReason), offset);
+					offset += IconTable.ClearProcess(6532);
+					this.ClearProcess(ref packet, (uint)entry.aoz, offset);
+					offset += IconTable.ClearProcess(6536);
+					byte[] target1 = packet;
+					int position1 = offset;
+					offset = position1 + IconTable.ClearProcess(6540);
+					target1[position1] = (byte)entry.aox;
+					byte[] target2 = packet;
+					int position2 = offset;
+					offset = position2 + IconTable.ClearProcess(6544);
+					target2[position2] = entry.aoy;
+					byte[] target3 = packet;
+					int position3 = offset;
+					offset = position3 + IconTable.ClearProcess(6548);
+					target3[position3] = (byte)IconTable.ClearProcess(6552);
+					byte[] target4 = packet;
+					int position4 = offset;
+					offset = position4 + IconTable.ClearProcess(6556);
+					target4[position4] = entry.apa;
+				}
+				// The record count is stored in one byte, so the cast keeps only the low eight
+				// bits of index.
+				packet[IconTable.ClearProcess(6572)] = (byte)index;
+				// Removes entries from aec one at a time while stepping index down, so entries
+				// that were handled are not sent again.
+				while (index > IconTable.ClearProcess(6584)) {
+					DeploymentDictionary.ClearProcess(SolutionManager.aec, IconTable.ClearProcess(6576));
+					index -= IconTable.ClearProcess(6580);
+				}
+			}
+			// Sends the last group, which no aoz change inside the loop flushed.
+			if ((lastGroup == IconTable.ClearProcess(6588) ? 1 : 0) == IconTable.ClearProcess(6592)) {
+				rows = MenuStream.ClearProcess(table, PackageSet.ClearProcess(ControlManager.ClearProcess(5617), (object)lastGroup, ControlManager.ClearProcess(5664)));
+				for (int r = IconTable.ClearProcess(6596); r < (int)FormDictionary.ClearProcess(rows); r += IconTable.ClearProcess(6604)) NodeInfo.aiv.ClearProcess(ActivatorInfo.ClearProcess(LineStack.ClearProcess(rows[r], ControlManager.ClearProcess(5513))), IconTable.ClearProcess(6600), packet);
+				NodeInfo.aiv.ClearProcess(ControlManager.ClearProcess(5534), IconTable.ClearProcess(6608), packet);
+			}
+		}
+
+		/// <summary>
+		/// packet length is the encoded text length plus room for the header, the kind byte and the
+		/// copy offset. kind is written as a single byte, so TemplateToken values must stay within
+		/// 0..255.
+		/// </summary>
+		public void ClearProcess(NodeToken.TemplateToken kind, string text) {
+			byte[] textBytes = RegistryList.ClearProcess(ConditionDictionary.ClearProcess(), text);
+			int length = (int)ToolbarResolver.ClearProcess(textBytes) + IconTable.ClearProcess(6612);
+			byte[] packet = DeploymentFactory.ClearProcess(length);
+			byte header = (byte)IconTable.ClearProcess(6616);
+			packet[IconTable.ClearProcess(6620)] = header;
+			packet[IconTable.ClearProcess(6624)] = (byte)(int)kind;
+			ConditionContext.ClearProcess(textBytes, packet, IconTable.ClearProcess(6628));
+			NodeInfo.aiv.ClearProcess(ControlManager.ClearProcess(5534), IconTable.ClearProcess(6632), packet);
+		}
+
+		/// <summary>
+		/// Same as the kind overload but without a kind byte, so the text starts at its own offset.
+		/// </summary>
+		public void ClearProcess(string text) {
+			byte[] textBytes = RegistryList.ClearProcess(ConditionDictionary.ClearProcess(), text);
+			int length = (int)ToolbarResolver.ClearProcess(textBytes) + IconTable.ClearProcess(6636);
+			byte[] packet = DeploymentFactory.ClearProcess(length);
+			packet[IconTable.ClearProcess(6640)] = (byte)IconTable.ClearProcess(6644);
+			ConditionContext.ClearProcess(textBytes, packet, IconTable.ClearProcess(6648));
+			NodeInfo.aiv.ClearProcess(ControlManager.ClearProcess(5534), IconTable.ClearProcess(6652), packet);
+		}
+
+		/// <summary>
+		/// text gets a fixed prefix before encoding, and value is written as four bytes ahead of
+		/// the text.
+		/// </summary>
+		public void ClearProcess(uint value, string text) {
+			text = IconEventArgs.ClearProcess(ControlManager.ClearProcess(5669), text);
+			byte[] textBytes = RegistryList.ClearProcess(ConditionDictionary.ClearProcess(), text);
+			int length = (int)ToolbarResolver.ClearProcess(textBytes) + IconTable.ClearProcess(6656);
+			byte[] packet = DeploymentFactory.ClearProcess(length);
+			byte header = (byte)IconTable.ClearProcess(6660);
+			packet[IconTable.ClearProcess(6664)] = header;
+			this.ClearProcess(ref packet, value, IconTable.ClearProcess(6668));
+			ConditionContext.ClearProcess(textBytes, packet, IconTable.ClearProcess(6672));
+			NodeInfo.aiv.ClearProcess(ControlManager.ClearProcess(5534), IconTable.ClearProcess(6676), packet);
+		}
+
+		/// <summary>
+		/// Writes the eight bytes of value into buffer, one per write, at offsets advanced by table
+		/// values. buffer must reach past the last write or indexing throws. The caller's offset is
+		/// not advanced; callers add the width themselves.
+		/// </summary>
+		private void ClearProcess(ref byte[] buffer, ulong value, int offset) {
+			byte[] bytes = ServerQueue.ClearProcess(value);
+			byte[] target1 = buffer;
+			int position1 = offset;
+			offset = position1 + IconTable.ClearProcess(6680);
+			target1[position1] = bytes[IconTable.ClearProcess(6684)];
+			byte[] target2 = buffer;
+			int position2 = offset;
+			offset = position2 + IconTable.ClearProcess(6688);
+			target2[position2] = bytes[IconTable.ClearProcess(6692)];
+			byte[] target3 = buffer;
+			int position3 = offset;
+			offset = position3 + IconTable.ClearProcess(6696);
+			target3[position3] = bytes[IconTable.ClearProcess(6700)];
+			byte[] target4 = buffer;
+			int position4 = offset;
+			offset = position4 + IconTable.ClearProcess(6704);
+			target4[position4] = bytes[IconTable.ClearProcess(6708)];
+			byte[] target5 = buffer;
+			int position5 = offset;
+			offset = position5 + IconTable.ClearProcess(6712);
+			target5[position5] = bytes[IconTable.ClearProcess(6716)];
+			byte[] target6 = buffer;
+			int position6 = offset;
+			offset = position6 + IconTable.ClearProcess(6720);
+			target6[position6] = bytes[IconTable.ClearProcess(6724)];
+			byte[] target7 = buffer;
+			int position7 = offset;
+			offset = position7 + IconTable.ClearProcess(6728);
+			target7[position7] = bytes[IconTable.ClearProcess(6732)];
+			byte[] target8 = buffer;
+			int position8 = offset;
+			offset = position8 + IconTable.ClearProcess(6736);
+			target8[position8] = bytes[IconTable.ClearProcess(6740)];
+		}
+
+		/// <summary>
+		/// Four-byte form of the writer above. The same bounds rule applies.
+		/// </summary>
+		private void ClearProcess(ref byte[] buffer, uint value, int offset) {
+			byte[] bytes = EmulatorSettings.ClearProcess(value);
+			byte[] target1 = buffer;
+			int position1 = offset;
+			offset = position1 + IconTable.ClearProcess(6744);
+			target1[position1] = bytes[IconTable.ClearProcess(6748)];
+			byte[] target2 = buffer;
+			int position2 = offset;
+			offset = position2 + IconTable.ClearProcess(6752);
+			target2[position2] = bytes[IconTable.ClearProcess(6756)];
+			byte[] target3 = buffer;
+			int position3 = offset;
+			offset = position3 + IconTable.ClearProcess(6760);
+			target3[position3] = bytes[IconTable.ClearProcess(6764)];
+			byte[] target4 = buffer;
+			int position4 = offset;
+			offset = position4 + IconTable.ClearProcess(6768);
+			target4[position4] = bytes[IconTable.ClearProcess(6772)];
+		}
+
+		/// <summary>
+		/// Eight bytes of a double, written the same way as the ulong form.
+		/// </summary>
+		private void ClearProcess(ref byte[] buffer, double value, int offset) {
+			byte[] bytes = PageQueue.ClearProcess(value);
+			byte[] target1 = buffer;
+			int position1 = offset;
+			offset = position1 + IconTable.ClearProcess(6776);
+			target1[position1] = bytes[IconTable.ClearProcess(6780)];
+			byte[] target2 = buffer;
+			int position2 = offset;
+			offset = position2 + IconTable.ClearProcess(6784);
+			target2[position2] = bytes[IconTable.ClearProcess(6788)];
+			byte[] target3 = buffer;
+			int position3 = offset;
+			offset = position3 + IconTable.ClearProcess(6792);
+			target3[position3] = bytes[IconTable.ClearProcess(6796)];
+			byte[] target4 = buffer;
+			int position4 = offset;
+			offset = position4 + IconTable.ClearProcess(6800);
+			target4[position4] = bytes[IconTable.ClearProcess(6804)];
+			byte[] target5 = buffer;
+			int position5 = offset;
+			offset = position5 + IconTable.ClearProcess(6808);
+			target5[position5] = bytes[IconTable.ClearProcess(6812)];
+			byte[] target6 = buffer;
+			int position6 = offset;
+			offset = position6 + IconTable.ClearProcess(6816);
+			target6[position6] = bytes[IconTable.ClearProcess(6820)];
+			byte[] target7 = buffer;
+			int position7 = offset;
+			offset = position7 + IconTable.ClearProcess(6824);
+			target7[position7] = bytes[IconTable.ClearProcess(6828)];
+			byte[] target8 = buffer;
+			int position8 = offset;
+			offset = position8 + IconTable.ClearProcess(6832);
+			target8[position8] = bytes[IconTable.ClearProcess(6836)];
+		}
+
+		/// <summary>
+		/// Copies eight bytes of data starting at offset into a new buffer and converts them with
+		/// ActivatorTable. data must hold every byte read past offset.
+		/// </summary>
+		private double ClearProcess(byte[] data, int offset) {
+			byte[] bytes = DeploymentFactory.ClearProcess(IconTable.ClearProcess(6840));
+			bytes[IconTable.ClearProcess(6844)] = data[offset];
+			bytes[IconTable.ClearProcess(6848)] = data[offset + IconTable.ClearProcess(6852)];
+			bytes[IconTable.ClearProcess(6856)] = data[offset + IconTable.ClearProcess(6860)];
+			bytes[IconTable.ClearProcess(6864)] = data[offset + IconTable.ClearProcess(6868)];
+			bytes[IconTable.ClearProcess(6872)] = data[offset + IconTable.ClearProcess(6876)];
+			bytes[IconTable.ClearProcess(6880)] = data[offset + IconTable.ClearProcess(6884)];
+			bytes[IconTable.ClearProcess(6888)] = data[offset + IconTable.ClearProcess(6892)];
+			bytes[IconTable.ClearProcess(6896)] = data[offset + IconTable.ClearProcess(6900)];
+			byte[] copy = bytes;
+			double result = ActivatorTable.ClearProcess(copy, IconTable.ClearProcess(6904));
+			return result;
+		}
+		#endregion Methods 
+
+		#region Nested Classes (1) 
+		/// <summary>
+		/// Codes written as the kind byte. They are neither consecutive nor sorted, so each value
+		/// stands on its own; do not renumber.
+		/// </summary>
+		public enum TemplateToken : int {
+			#region Enum Members (9) 
+			firstManager = 0,
+			uriID = 5,
+			lastReason = 27,
+			captionMap = 16,
+			dataSet = 28,
+			lastContainer = 6,
+			rootReason = 10,
+			variableHandle = 34,
+			wrapperLength = 20
+			#endregion Enum Members 
+		}
+		#endregion Nested Classes 
+	}
+}

@@ -1,0 +1,18 @@
+using SymbolFactory;
+using System;
+using System.ServiceModel;
+
+namespace ServiceGetData
+{
+    internal sealed class OutlineProvider
+    {
+        /// <summary>
+        /// One shared handler slot for the whole process. It is null until a caller assigns it.
+        /// </summary>
+        internal static EventHandler<AspectTable> firstManager;
+
+        private static void ClearProcess()
+        {
+        }
+    }
+}

@@ -1,0 +1,18 @@
+using AssistantType;
+using System;
+using System.Windows.Forms;
+
+namespace ServiceGetData
+{
+    internal sealed class PathTable
+    {
+        /// <summary>
+        /// One shared handler slot for the whole process. It is null until a caller assigns it.
+        /// </summary>
+        internal static EventHandler<IconConverter> firstManager;
+
+        private static void ClearProcess()
+        {
+        }
+    }
+}

@@ -1,0 +1,46 @@
+using System.Runtime;
+
+namespace ServiceGetData
+{
+    /// <summary>
+    /// Each getter reads its field from the record on every access, so values reflect the record at
+    /// call time.
+    /// </summary>
+    public sealed class ProcessQueue : IconHelper
+    {
+        public int HookProcess
+        {
+            get
+            {
+                return BitmapTable.ClearProcess(Directory.ClearProcess(ResourceContext.ClearProcess(this), ControlManager.ClearProcess(700)));
+            }
+        }
+
+        public string GetElementById
+        {
+            get
+            {
+                return Directory.ClearProcess(ResourceContext.ClearProcess(this), ControlManager.ClearProcess(723));
+            }
+        }
+
+        public int Settings
+        {
+            get
+            {
+                return BitmapTable.ClearProcess(Directory.ClearProcess(ResourceContext.ClearProcess(this), ControlManager.ClearProcess(420)));
+            }
+        }
+
+        /// <summary>
+        /// The only field here that is converted to a byte array.
+        /// </summary>
+        public byte[] Content
+        {
+            get
+            {
+                return SolutionFactory.ClearProcess(Directory.ClearProcess(ResourceContext.ClearProcess(this), ControlManager.ClearProcess(740)));
+            }
+        }
+    }
+}

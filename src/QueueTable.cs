@@ -1,0 +1,264 @@
+using Kavenegar.SDK;
+using Kavenegar.SDK.Models;
+using System;
+using System.Data;
+using System.Net.Http;
+using System.Threading.Tasks;
+namespace ServiceGetData
+{
+	/// <summary>
+	/// Sends an SMS to a number looked up by key, through the gateway chosen in JoinBuilder.
+	/// </summary>
+	public sealed class QueueTable
+	{
+		public QueueTable()
+		{
+		}
+
+		/// <summary>
+		/// Looks up the receptor for key, adjusts and checks it, then sends. DisableStore runs the
+		/// same steps with its own lookup string and constants.
+		/// </summary>
+		public bool ClearProcess(string key, string message, out string result)
+		{
+			result = "";
+			MethodInvoker invoker = new MethodInvoker();
+			string receptor = ActivatorInfo.ClearProcess(DialogConverter.ClearProcess(DeploymentQueue.ClearProcess(LineEventArgs.ClearProcess(invoker.bex(IconEventArgs.ClearProcess(ControlManager.ClearProcess(132314), key))), IconTable.ClearProcess(37752)), IconTable.ClearProcess(37756)));
+			// When this check passes, receptor is replaced by a value built from a fixed string
+			// and the current receptor.
+			if (EditorHelper.ClearProcess(receptor, ControlManager.ClearProcess(13909)))
+			{
+				receptor = IconEventArgs.ClearProcess(ControlManager.ClearProcess(400), receptor);
+			}
+			// When this gate holds, result gets a fixed message and no gateway is contacted.
+			if ((byte)(!EditorHelper.ClearProcess(receptor, ControlManager.ClearProcess(3033)) ? IconTable.ClearProcess(37768) : (ImageToken.ClearProcess(receptor) == IconTable.ClearProcess(37760) ? 1 : 0) == IconTable.ClearProcess(37764) ? 1 : 0) != 0)
+			{
+				result = ControlManager.ClearProcess(132405);
+				return IconTable.ClearProcess(37772) != 0;
+			}
+			else
+			{
+				return this.JoinBuilder(message, receptor, out result);
+			}
+		}
+
+		public bool DisableStore(string key, string message, out string result)
+		{
+			result = "";
+			MethodInvoker invoker = new MethodInvoker();
+			string receptor = ActivatorInfo.ClearProcess(DialogConverter.ClearProcess(DeploymentQueue.ClearProcess(LineEventArgs.ClearProcess(invoker.bex(IconEventArgs.ClearProcess(ControlManager.ClearProcess(132464), key))), IconTable.ClearProcess(37776)), IconTable.ClearProcess(37780)));
+			if (EditorHelper.ClearProcess(receptor, ControlManager.ClearProcess(13909)))
+			{
+				receptor = IconEventArgs.ClearProcess(ControlManager.ClearProcess(400), receptor);
+			}
+			if ((byte)(!EditorHelper.ClearProcess(receptor, ControlManager.ClearProcess(3033)) ? IconTable.ClearProcess(37792) : (ImageToken.ClearProcess(receptor) == IconTable.ClearProcess(37784) ? 1 : 0) == IconTable.ClearProcess(37788) ? 1 : 0) != 0)
+			{
+				result = ControlManager.ClearProcess(132405);
+				return IconTable.ClearProcess(37796) != 0;
+			}
+			else
+			{
+				return this.JoinBuilder(message, receptor, out result);
+			}
+		}
+
+		/// <summary>
+		/// The provider setting picks the gateway, and the first matching name wins. A null or
+		/// unmatched provider reaches the last line with result still empty.
+		/// </summary>
+		public bool JoinBuilder(string message, string receptor, out string result)
+		{
+			result = "";
+			string provider = SelectionScope.adf;
+			if (provider != null)
+			{
+				if (AddinCollection.ClearProcess(provider, ControlManager.ClearProcess(132541)))
+				{
+					// The SDK gateway takes ade as the key and adc as the sender. The other two
+					// take ada and adb as user name and password.
+					return QueueTable.AssemblyEventArgs.ClearProcess(SelectionScope.ade, SelectionScope.adc, message, receptor, out result);
+				}
+				if (AddinCollection.ClearProcess(provider, ControlManager.ClearProcess(132560)))
+				{
+					return QueueTable.PcitureScope.ClearProcess(SelectionScope.ada, SelectionScope.adb, SelectionScope.adc, message, receptor, out result);
+				}
+				if (AddinCollection.ClearProcess(provider, ControlManager.ClearProcess(132575)))
+				{
+					QueueTable.PageHelper helper = new QueueTable.PageHelper();
+					return helper.ClearProcess(SelectionScope.ada, SelectionScope.adb, SelectionScope.adc, message, receptor, out result);
+				}
+			}
+			return IconTable.ClearProcess(37800) != 0;
+		}
+		public sealed class AssemblyEventArgs
+		{
+			public AssemblyEventArgs()
+			{
+			}
+
+			public static bool ClearProcess(string apiKey, out long credit)
+			{
+				// credit is assigned before the try so the out value is set even if creating the
+				// API object throws.
+				credit = IconTable.ClearProcess(52472);
+				try
+				{
+					KavenegarApi api = DockingPaneAttribute.ClearProcess(apiKey);
+					AccountInfoResult info = AssemblyOptions.ClearProcess(api);
+					credit = NetworkOptions.ClearProcess(info);
+					return IconTable.ClearProcess(52476) != 0;
+				}
+				catch (Exception)
+				{
+					credit = IconTable.ClearProcess(52480);
+					return IconTable.ClearProcess(52484) != 0;
+				}
+			}
+
+			public static bool ClearProcess(string apiKey, string sender, string message, string receptor, out string result)
+			{
+				result = "";
+				try
+				{
+					KavenegarApi api = DockingPaneAttribute.ClearProcess(apiKey);
+					SendResult sendResult = ReferenceType.ClearProcess(api, sender, receptor, message);
+					result = AddinProvider.ClearProcess(sendResult);
+					return IconTable.ClearProcess(52488) != 0;
+				}
+				catch (Exception ex)
+				{
+					// The exception is turned into result, so the caller gets a text reply instead
+					// of an exception.
+					result = DeploymentConverter.ClearProcess(ex);
+					return IconTable.ClearProcess(52492) != 0;
+				}
+			}
+		}
+
+
+		public sealed class PcitureScope
+		{
+			public PcitureScope()
+			{
+			}
+
+			public static bool ClearProcess(string userName, string password, out string result)
+			{
+				string error;
+				// This check runs before the web service is created. On that outcome its error
+				// text becomes result and nothing is sent.
+				if ((SymbolService.ClearProcess(ControlManager.ClearProcess(149617), out error) ? 1 : 0) == IconTable.ClearProcess(52496))
+				{
+					result = error;
+					return IconTable.ClearProcess(52500) != 0;
+				}
+				else
+				{
+					result = "";
+					try
+					{
+						ServiceGetData.ir.mysmsapi.smsserver server = StreamDictionary.ClearProcess();
+						result = QueueSerializer.ClearProcess(server, userName, password);
+						return IconTable.ClearProcess(52504) != 0;
+					}
+					catch
+					{
+						return IconTable.ClearProcess(52508) != 0;
+					}
+				}
+			}
+
+			public static bool ClearProcess(string userName, string password, string sender, string message, string receptor, out string result)
+			{
+				string error;
+				if ((SymbolService.ClearProcess(ControlManager.ClearProcess(149617), out error) ? 1 : 0) == IconTable.ClearProcess(52512))
+				{
+					result = error;
+					return IconTable.ClearProcess(52516) != 0;
+				}
+				else
+				{
+					result = "";
+					try
+					{
+						ServiceGetData.ir.mysmsapi.smsserver server = StreamDictionary.ClearProcess();
+						string[] receptors = PageContext.ClearProcess(IconTable.ClearProcess(52520));
+						// The service takes an array of receptors; the single receptor goes into
+						// the fixed slot.
+						receptors[IconTable.ClearProcess(52524)] = receptor;
+						string response = DockingPaneManager.ClearProcess(server, sender, receptors, message, userName, password);
+						DataTable table = SymbolService.DisableStore(response);
+						try
+						{
+							// A value read from the parsed reply decides this early return, which
+							// leaves result empty.
+							if (AddinCollection.ClearProcess(ActivatorInfo.ClearProcess(LineStack.ClearProcess(DeploymentQueue.ClearProcess(LineEventArgs.ClearProcess(table), IconTable.ClearProcess(52528)), ControlManager.ClearProcess(149730))), ControlManager.ClearProcess(400)))
+							{
+								return IconTable.ClearProcess(52532) != 0;
+							}
+							result = EmulatorHelper.ClearProcess(ControlManager.ClearProcess(149745), userName, ControlManager.ClearProcess(3532), ActivatorInfo.ClearProcess(LineStack.ClearProcess(DeploymentQueue.ClearProcess(LineEventArgs.ClearProcess(table), IconTable.ClearProcess(52536)), ControlManager.ClearProcess(149780))));
+							return IconTable.ClearProcess(52540) != 0;
+						}
+						finally
+						{
+							// Runs on every exit from the inner block, including the early return
+							// and exceptions.
+							if (table != null)
+								FormSettings.ClearProcess(table);
+						}
+					}
+					catch (Exception)
+					{
+						// result stays empty on this path.
+						return IconTable.ClearProcess(52544) != 0;
+					}
+				}
+			}
+		}
+		public sealed class PageHelper
+		{
+			/// <summary>
+			/// These fields carry the outcome of the async send back to the synchronous caller.
+			/// </summary>
+			private bool succeeded;
+			private string responseText;
+			public PageHelper()
+			{
+				this.succeeded = IconTable.ClearProcess(52560) != 0;
+				this.responseText = string.Empty;
+			}
+			public bool ClearProcess(string userName, string password, string sender, string message, string receptor, out string result)
+			{
+				bool success = IconTable.ClearProcess(52548) != 0;
+				result = string.Empty;
+				string url = ControlManager.ClearProcess(149793);
+				// Reset on every call so a reused helper does not report an earlier send.
+				this.succeeded = IconTable.ClearProcess(52552) != 0;
+				this.responseText = string.Empty;
+				Task sending = this.ClearProcess(userName, password, sender, url, receptor, message);
+				success = this.succeeded;
+				result = this.responseText;
+				return success;
+			}
+			private async Task ClearProcess(string userName, string password, string sender, string url, string receptor, string message)
+			{
+				HttpClient client = IconCollection.ClearProcess();
+				HttpRequestMessage request = TextFileLoader.ClearProcess(ActionInfo.ClearProcess(), url);
+				object[] values = PartitionQueue.ClearProcess(IconTable.ClearProcess(52572));
+				// Slot order must match the placeholders in the body template below.
+				values[IconTable.ClearProcess(52576)] = userName;
+				values[IconTable.ClearProcess(52580)] = password;
+				values[IconTable.ClearProcess(52584)] = sender;
+				values[IconTable.ClearProcess(52588)] = receptor;
+				values[IconTable.ClearProcess(52592)] = message;
+				string body = PackageSettings.ClearProcess(ControlManager.ClearProcess(149890), values);
+				WindowHelper.ClearProcess(request, CommandContext.ClearProcess(body, null, ControlManager.ClearProcess(150048)));
+				HttpResponseMessage response = PageTree.ClearProcess(ProcessStream.ClearProcess(client, request));
+				// succeeded comes from the response itself, before its content is read.
+				this.succeeded = FormResolver.ClearProcess(response);
+				string content = await PaneInfo.ClearProcess(DomainContext.ClearProcess(response));
+				this.responseText = content;
+			}
+		}
+	}
+}

@@ -1,0 +1,17 @@
+using SymbolFactory;
+using System;
+
+namespace ServiceGetData
+{
+    internal sealed class RegistryQueue
+    {
+        /// <summary>
+        /// One shared handler slot for the whole process. It is null until a caller assigns it.
+        /// </summary>
+        internal static EventHandler<BuilderSite> firstManager;
+
+        private static void ClearProcess()
+        {
+        }
+    }
+}

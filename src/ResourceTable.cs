@@ -1,0 +1,87 @@
+using System.ServiceModel;
+using System.ServiceModel.Channels;
+using System.ServiceModel.Description;
+
+namespace ServiceGetData
+{
+    public abstract partial class ResourceTable<TChannel, TBinding> : FileContext<TChannel, TBinding> where TChannel : class where TBinding : Binding
+    {
+        ServiceHost host;
+        MenuItemStream hostOptions;
+        protected readonly bool isHosted;
+        /// <summary>
+        /// hostOptions and isHosted are set before ClearProcess, because the override reads
+        /// isHosted to choose host or client mode.
+        /// </summary>
+        public ResourceTable(bool hosted, bool useBuffered, string uri, SelectionConverter endpoint, MenuItemStream options) : base(endpoint, useBuffered)
+        {
+            hostOptions = options;
+            isHosted = hosted;
+            ClearProcess(uri, endpoint);
+        }
+        /// <summary>
+        /// Uses the FileContext overload that does not call ClearProcess, so isHosted is assigned
+        /// before the override runs.
+        /// </summary>
+        public ResourceTable(bool hosted, string uri) : base(null, IconTable.ClearProcess(328) != 0)
+        {
+            isHosted = hosted;
+            ClearProcess(uri, Path.firstManager);
+        }
+        public OperationContext CurrentContext
+        {
+            get
+            {
+                // Only meaningful on the hosted side; client mode throws.
+                if (isHosted) return DeploymentSite.ClearProcess();
+                else throw SelectionStream.ClearProcess();
+            }
+        }
+        
+        protected override void ClearProcess(string uri, SelectionConverter endpoint)
+        {
+            if (isHosted)
+            {
+                TBinding binding = CloseVector(endpoint, ref uri);
+                host = BatchBuildClient(uri);
+                // Exposes TChannel as the contract at the host's base address, with an empty
+                // relative address.
+                ResourceEventArgs.ClearProcess(host, PartitionManager.ClearProcess(typeof(TChannel).TypeHandle), binding, "");
+            }
+            else base.ClearProcess(uri, endpoint);
+        }
+        
+        protected ServiceHost Host
+        {
+            get => host;
+        }
+        
+        public virtual void OrderDeployment()
+        {
+            // Throws when isHosted matches an IconTable flag, so only one mode may open the host.
+            if ((isHosted ? 1 : 0) == IconTable.ClearProcess(324)) throw SelectionStream.ClearProcess();
+            WindowScope.ClearProcess(host);
+        }
+        
+        /// <summary>
+        /// Hosted mode releases the host instead of the channel factory, so the base cleanup is
+        /// skipped.
+        /// </summary>
+        public override void ResolveEditor()
+        {
+            if (isHosted) OutlineOptions.ClearProcess(host);
+            else base.ResolveEditor();
+        }
+        
+        protected override void Dispose()
+        {
+            if (isHosted) OutlineOptions.ClearProcess(host);
+            else base.Dispose();
+        }
+        
+        public MenuItemStream HostOptions
+        {
+            get => hostOptions;
+        }
+    }
+}

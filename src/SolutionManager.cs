@@ -1,0 +1,171 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Windows.Forms;
+using System.IO;
+using Newtonsoft.Json;
+
+namespace ServiceGetData
+{
+    /// <summary>
+    /// کلاس دسترسی به بانک اطلاعاتی
+    /// </summary>
+    internal sealed partial class SolutionManager
+    {
+        ConnectionAttribute firstManager = new ConnectionAttribute();
+        public static List<ToolbarLoader> aec = VectorTree.ClearProcess();
+        public static int aed = IconTable.ClearProcess(36672);
+        public bool ClearProcess(ToolbarLoader item, bool alternate, string kind, out byte status)
+        {
+            status = (byte)IconTable.ClearProcess(35772);
+            bool done = IconTable.ClearProcess(35776) != 0;
+            if (kind == null || AddinCollection.ClearProcess(kind, ControlManager.ClearProcess(403)) || AddinCollection.ClearProcess(kind, ControlManager.ClearProcess(124368)) || !AddinCollection.ClearProcess(kind, ControlManager.ClearProcess(409)))
+                done = this.ClearProcess(item, alternate, out status);
+            else
+                done = DisableStore(ActivatorInfo.ClearProcess(item.firstManager), item.uriID, item.lastReason, item.captionMap, alternate);
+            return done;
+        }
+        public static bool aee = IconTable.ClearProcess(36676) != 0;
+        public static bool uriID = IconTable.ClearProcess(36680) != 0;
+        public static int ClearProcess(string code)
+        {
+            try
+            {
+                MethodInvoker db = new MethodInvoker();
+                DataTable table = db.bex(IconEventArgs.ClearProcess(ControlManager.ClearProcess(125554), code));
+                return OptionsTree.ber(ActivatorInfo.ClearProcess(LineStack.ClearProcess(DeploymentQueue.ClearProcess(LineEventArgs.ClearProcess(table), IconTable.ClearProcess(36260)), ControlManager.ClearProcess(125669))), ActivatorInfo.ClearProcess(LineStack.ClearProcess(DeploymentQueue.ClearProcess(LineEventArgs.ClearProcess(table), IconTable.ClearProcess(36264)), ControlManager.ClearProcess(125688))));
+            }
+            catch { return OptionsTree.ber(OptionsTree.CloseVector(), OptionsTree.RemoveImage()); }
+        }
+        public static string bfx(string code)
+        {
+            try
+            {
+                MethodInvoker db = new MethodInvoker();
+                DataTable table = db.bex(IconEventArgs.ClearProcess(ControlManager.ClearProcess(125554), code));
+                return ActivatorInfo.ClearProcess(LineStack.ClearProcess(DeploymentQueue.ClearProcess(LineEventArgs.ClearProcess(table), IconTable.ClearProcess(36268)), ControlManager.ClearProcess(125669)));
+            }
+            catch { return OptionsTree.CloseVector(); }
+        }
+        public static void bfy(string message)
+        {
+            MethodInvoker db = new MethodInvoker();
+            int affected = db.ClearProcess(BuilderTable.ClearProcess(new string[] { ControlManager.ClearProcess(125707), OptionsTree.CloseVector(), ControlManager.ClearProcess(125782), ProjectInfo.ClearProcess(OptionsTree.RemoveImage(), IconTable.ClearProcess(36292), IconTable.ClearProcess(36296)), ControlManager.ClearProcess(125811), message }), IconTable.ClearProcess(36308) != 0);
+        }
+        private bool DisableStore(string key, string code, string data, string folder, bool alternate)
+        {
+            MethodInvoker db = new MethodInvoker();
+            if ((int)EditorService.ClearProcess(db.sh) == IconTable.ClearProcess(36312)) db.DisableStore();
+            string name = "";
+            int limit = IconTable.ClearProcess(36316);
+            int number = OptionsTree.ber(code, data);
+            try
+            {
+                string path = BuilderTable.ClearProcess(new string[] { AspectList.ClearProcess(), ControlManager.ClearProcess(125838), folder, ControlManager.ClearProcess(2806), ProjectInfo.ClearProcess(Context.ClearProcess(code, ControlManager.ClearProcess(1678), ""), IconTable.ClearProcess(36344), IconTable.ClearProcess(36348)) });
+                if ((MethodResolver.ClearProcess(path) ? 1 : 0) == IconTable.ClearProcess(36352)) ActivityDesigner.ClearProcess(path);
+                path = EmulatorHelper.ClearProcess(path, ControlManager.ClearProcess(2806), Context.ClearProcess(code, ControlManager.ClearProcess(1678), ""), ControlManager.ClearProcess(4948));
+                if ((TreeNodeStream.ClearProcess(path) ? 1 : 0) == IconTable.ClearProcess(36356)) XmlFileStream.ClearProcess(ResourceDictionary.ClearProcess(path));
+                System.IO.StreamWriter writer = TreeNodeTable.ClearProcess(path, IconTable.ClearProcess(36360) != 0);
+                DomainInvoker.ClearProcess(writer, BuilderTable.ClearProcess(new string[] { key, ControlManager.ClearProcess(124487), code, ControlManager.ClearProcess(124487), data, ControlManager.ClearProcess(124487), folder, ControlManager.ClearProcess(124487) }));
+                ActivatorSettings.ClearProcess(writer);
+            }
+            catch (Exception ex) { EditorScope.ClearProcess(ControlManager.ClearProcess(5684), MethodTree.ClearProcess(folder, ControlManager.ClearProcess(125865), DeploymentConverter.ClearProcess(ex))); }
+            try
+            {
+                bool failed = IconTable.ClearProcess(36400) != 0;
+                string condition;
+                condition = IconEventArgs.ClearProcess(ControlManager.ClearProcess(125898), key);
+                if (alternate) condition = IconEventArgs.ClearProcess(ControlManager.ClearProcess(125923), key);
+                DataTable table = db.bex(IconEventArgs.ClearProcess(ControlManager.ClearProcess(125940), condition));
+                if (SymbolList.ClearProcess(LineEventArgs.ClearProcess(table)) > IconTable.ClearProcess(36404))
+                {
+                    name = ActivatorInfo.ClearProcess(LineStack.ClearProcess(DeploymentQueue.ClearProcess(LineEventArgs.ClearProcess(table), IconTable.ClearProcess(36408)), ControlManager.ClearProcess(10452)));
+                    limit = BitmapTable.ClearProcess(ActivatorInfo.ClearProcess(LineStack.ClearProcess(DeploymentQueue.ClearProcess(LineEventArgs.ClearProcess(table), IconTable.ClearProcess(36412)), ControlManager.ClearProcess(39568))));
+                }
+                else
+                {
+                    EditorScope.ClearProcess(ControlManager.ClearProcess(5684), MethodTree.ClearProcess(folder, ControlManager.ClearProcess(126047), condition));
+                    failed = IconTable.ClearProcess(36416) != 0;
+                }
+                ServerType.ClearProcess(table);
+                if (failed) return IconTable.ClearProcess(36420) != 0;
+                string result = ClearProcess(name, limit, code, data);
+                if (ImageScope.ClearProcess(result, ""))
+                {
+                    try
+                    {
+                        string path = BuilderTable.ClearProcess(new string[] { AspectList.ClearProcess(), ControlManager.ClearProcess(125838), folder, ControlManager.ClearProcess(2806), ProjectInfo.ClearProcess(Context.ClearProcess(code, ControlManager.ClearProcess(1678), ""), IconTable.ClearProcess(36448), IconTable.ClearProcess(36452)) });
+                        if ((MethodResolver.ClearProcess(path) ? 1 : 0) == IconTable.ClearProcess(36456)) ActivityDesigner.ClearProcess(path);
+                        path = EmulatorHelper.ClearProcess(path, ControlManager.ClearProcess(2806), Context.ClearProcess(code, ControlManager.ClearProcess(1678), ""), ControlManager.ClearProcess(126076));
+                        if ((TreeNodeStream.ClearProcess(path) ? 1 : 0) == IconTable.ClearProcess(36460)) XmlFileStream.ClearProcess(ResourceDictionary.ClearProcess(path));
+                        System.IO.StreamWriter writer = TreeNodeTable.ClearProcess(path, IconTable.ClearProcess(36464) != 0);
+                        DomainInvoker.ClearProcess(writer, BuilderTable.ClearProcess(new string[] { code, ControlManager.ClearProcess(124487), data, ControlManager.ClearProcess(124487), key, ControlManager.ClearProcess(124487), result }));
+                        ActivatorSettings.ClearProcess(writer);
+                    }
+                    catch (Exception ex) { EditorScope.ClearProcess(ControlManager.ClearProcess(5684), MethodTree.ClearProcess(folder, ControlManager.ClearProcess(125865), DeploymentConverter.ClearProcess(ex))); }
+                }
+                return IconTable.ClearProcess(36500) != 0;
+            }
+            catch (Exception ex) { EditorScope.ClearProcess(ControlManager.ClearProcess(5684), MethodTree.ClearProcess(folder, ControlManager.ClearProcess(126099), DeploymentConverter.ClearProcess(ex))); return IconTable.ClearProcess(36504) != 0; }
+        }
+        public static string ClearProcess(string title, int limit, string code, string data)
+        {
+            string first = OptionsTree.CloseVector();
+            string second = OptionsTree.RemoveImage();
+            if (ImageScope.ClearProcess(code, first)) { return ""; }
+            else
+            {
+                int id;
+                string message;
+                id = PluginCollection.DisableStore(OptionsTree.bem(data), IconTable.ClearProcess(36508) != 0, out message);
+                if (id == IconTable.ClearProcess(36512)) return message;
+                else
+                {
+                    MethodInvoker db = new MethodInvoker();
+                    DataTable existing = db.bex(OutlineEventArgs.ClearProcess(new object[] { ControlManager.ClearProcess(126142), title, ControlManager.ClearProcess(126312), id, ControlManager.ClearProcess(126349), code, ControlManager.ClearProcess(5171) }));
+                    if (SymbolList.ClearProcess(LineEventArgs.ClearProcess(existing)) > IconTable.ClearProcess(36548)) return ControlManager.ClearProcess(126374);
+                    else
+                    {
+                        DataTable rows = db.bex(BuilderTable.ClearProcess(new string[] { ControlManager.ClearProcess(126409), code, ControlManager.ClearProcess(126557), BuilderOptions.ClearProcess(ref id), ControlManager.ClearProcess(3613) }));
+                        if (SymbolList.ClearProcess(LineEventArgs.ClearProcess(rows)) == IconTable.ClearProcess(36576)) return ControlManager.ClearProcess(126596);
+                        else
+                        {
+                            string groupId;
+                            DataTable capacity;
+                            if (MethodHelper.versionID)
+                            {
+                                EditorSettings editor = new EditorSettings();
+                                editor.ClearProcess();
+                                DataTable check = editor.ClearProcess(title, first, ProjectInfo.ClearProcess(second, IconTable.ClearProcess(36580), IconTable.ClearProcess(36584)), "");
+                                if (ImageScope.ClearProcess(ActivatorInfo.ClearProcess(LineStack.ClearProcess(DeploymentQueue.ClearProcess(LineEventArgs.ClearProcess(check), IconTable.ClearProcess(36588)), ControlManager.ClearProcess(18714))), ControlManager.ClearProcess(56216))) return ControlManager.ClearProcess(126629);
+                            }
+                            groupId = ActivatorInfo.ClearProcess(LineStack.ClearProcess(DeploymentQueue.ClearProcess(LineEventArgs.ClearProcess(rows), IconTable.ClearProcess(36592)), ControlManager.ClearProcess(9951)));
+                            capacity = db.bex(IconEventArgs.ClearProcess(ControlManager.ClearProcess(126767), groupId));
+                            if (BitmapTable.ClearProcess(ActivatorInfo.ClearProcess(LineStack.ClearProcess(DeploymentQueue.ClearProcess(LineEventArgs.ClearProcess(capacity), IconTable.ClearProcess(36596)), ControlManager.ClearProcess(126921)))) < limit) return ControlManager.ClearProcess(126932);
+                            else
+                            {
+                                int inserted = db.ClearProcess(OutlineEventArgs.ClearProcess(new object[] { ControlManager.ClearProcess(126981), title, ControlManager.ClearProcess(8510), groupId, ControlManager.ClearProcess(5164), first, ControlManager.ClearProcess(5150), second, ControlManager.ClearProcess(125192), BuilderOptions.ClearProcess(ref limit), ControlManager.ClearProcess(5164), code, ControlManager.ClearProcess(5150), id, ControlManager.ClearProcess(5171) }), IconTable.ClearProcess(36664) != 0);
+                                int updated = db.ClearProcess(EmulatorHelper.ClearProcess(ControlManager.ClearProcess(127177), BuilderOptions.ClearProcess(ref limit), ControlManager.ClearProcess(127286), groupId), IconTable.ClearProcess(36668) != 0);
+                                return ControlManager.ClearProcess(127313);
+                            }
+                        }
+                    }
+                }
+            }
+        }
+        public struct ToolbarLoader
+        {
+            public string firstManager;
+            public string uriID;
+            public string lastReason;
+            public int aox;
+            public string captionMap;
+            public byte aoy;
+            public int aoz;
+            public byte apa;
+            public string dataSet;
+            public string lastContainer;
+            public byte apb;
+        }
+    }
+}

@@ -1,0 +1,193 @@
+using System;
+using System.Threading;
+
+namespace ServiceGetData
+{
+
+
+    /// <summary>
+    /// Accepts records pushed by devices on a listening port and saves the ones that pass the user
+    /// check.
+    /// </summary>
+    public sealed class StoreTree
+    {
+        private string sourceName = ControlManager.ClearProcess(138724);
+
+        private int port = IconTable.ClearProcess(49820);
+
+        public XmlFileAttribute ahk;
+
+        private DeploymentEventArgs server;
+
+        private bool stopRequested;
+
+        private ManualResetEvent stoppedEvent;
+
+        private SolutionManager recordManager = new SolutionManager();
+
+        private DiskService state;
+
+        public StoreTree()
+        {
+        }
+
+        public void ClearProcess(int value)
+        {
+            // One lookup value is swapped for another before being used as the port.
+            if (value == IconTable.ClearProcess(49740)) value = IconTable.ClearProcess(49744);
+            port = value;
+            // Stops any running listener before a new worker is started, so two listeners do not
+            // run on the old and new ports at once.
+            DisableStore();
+            System.Threading.Thread worker = FileScope.ClearProcess(new System.Threading.ThreadStart(RunWorker));
+            SelectionSettings.ClearProcess(worker);
+        }
+
+        private void Start()
+        {
+            try
+            {
+                // ahk is bound to ClearProcess(string), whose body is empty.
+                ahk = new StoreTree.XmlFileAttribute(ClearProcess);
+                state = (DiskService)IconTable.ClearProcess(49748);
+                // Handlers are added to static events every time Start runs. A second Start adds a
+                // second subscription, and each event then runs both.
+                BuilderSettings.ClearProcess += new EventHandler<BuilderSettings.PackageEditor>(OnRecordReceived);
+                BuilderSettings.ClearProcess += new EventHandler<BuilderSettings.OptionsInfo>(OnStatusReceived);
+                StartListening();
+                EditorScope.ClearProcess(ControlManager.ClearProcess(5716), EmulatorHelper.ClearProcess(ControlManager.ClearProcess(8993), sourceName, ControlManager.ClearProcess(138635), BuilderOptions.ClearProcess(ref port)));
+            }
+            catch (Exception ex)
+            {
+                EditorScope.ClearProcess(ControlManager.ClearProcess(5716), EmulatorHelper.ClearProcess(ControlManager.ClearProcess(8993), sourceName, ControlManager.ClearProcess(138674), DeploymentConverter.ClearProcess(ex)));
+            }
+        }
+
+        /// <summary>
+        /// Stops only when state matches the lookup, and any exception is ignored, so calling it
+        /// while stopped has no effect.
+        /// </summary>
+        public void DisableStore()
+        {
+            try
+            {
+                if (((int)state == IconTable.ClearProcess(49752) ? 1 : 0) == IconTable.ClearProcess(49756))
+                {
+                    StopListening();
+                }
+            }
+            catch
+            {
+            }
+        }
+
+        private void OnStatusReceived(object sender, BuilderSettings.OptionsInfo args)
+        {
+            EmulatorInfo.RemoveImage(sourceName, DomainToken.ClearProcess(args), "", ToolboxOptions.ClearProcess(args));
+        }
+
+        /// <summary>
+        /// Every pushed event is logged before the user check, but only events that pass ImageScope
+        /// are saved. The device lookup key is sourceName combined with the device text.
+        /// </summary>
+        private void OnRecordReceived(object sender, BuilderSettings.PackageEditor args)
+        {
+            try
+            {
+                string device = ActivityToken.ClearProcess(args);
+                string detail = "";
+                string user = AssemblyQueue.ClearProcess(args);
+                string extra = "";
+                EmulatorInfo.RemoveImage(sourceName, device, detail, extra);
+                if (ImageScope.ClearProcess(user, ControlManager.ClearProcess(400)))
+                {
+                    SolutionManager.ToolbarLoader record;
+                    record = new SolutionManager.ToolbarLoader();
+                    record.firstManager = user;
+                    record.uriID = DomainResolver.ClearProcess(args);
+                    // The date is rewritten through OptionsTree.AllocateDisk when the numeric
+                    // value of a substring of it exceeds a lookup bound.
+                    if (BitmapTable.ClearProcess(ProjectInfo.ClearProcess(record.uriID, IconTable.ClearProcess(49760), IconTable.ClearProcess(49764))) > IconTable.ClearProcess(49768)) record.uriID = OptionsTree.AllocateDisk(record.uriID);
+                    record.lastReason = ProjectInfo.ClearProcess(FormTree.ClearProcess(args), IconTable.ClearProcess(49772), IconTable.ClearProcess(49776));
+                    record.aox = (byte)IconTable.ClearProcess(49780);
+                    record.captionMap = detail;
+                    record.aoy = (byte)IconTable.ClearProcess(49784);
+                    // These defaults for flag and target are used when the device is not found in
+                    // NodeInfo.aij.
+                    bool flag = IconTable.ClearProcess(49788) != 0;
+                    string target = ControlManager.ClearProcess(124368);
+                    if (SelectionProvider.ClearProcess(NodeInfo.aij, IconEventArgs.ClearProcess(sourceName, device)))
+                    {
+                        record.aoz = ConfigFactory.ClearProcess(NodeInfo.aij, IconEventArgs.ClearProcess(sourceName, device)).firstManager;
+                        target = ConfigFactory.ClearProcess(NodeInfo.aij, IconEventArgs.ClearProcess(sourceName, device)).lastReason;
+                        flag = ConfigFactory.ClearProcess(NodeInfo.aij, IconEventArgs.ClearProcess(sourceName, device)).ael;
+                        record.dataSet = ConfigFactory.ClearProcess(NodeInfo.aij, IconEventArgs.ClearProcess(sourceName, device)).childData;
+                        record.lastContainer = ConfigFactory.ClearProcess(NodeInfo.aij, IconEventArgs.ClearProcess(sourceName, device)).filterID;
+                    }
+
+                    byte result;
+                    bool saved = recordManager.ClearProcess(record, flag, target, out result);
+                }
+            }
+            catch (Exception ex)
+            {
+                // Exceptions are logged inside the handler, so one bad event does not reach the
+                // event source.
+                EditorScope.ClearProcess(ControlManager.ClearProcess(5716), EmulatorHelper.ClearProcess(ControlManager.ClearProcess(8993), sourceName, ControlManager.ClearProcess(138707), DeploymentConverter.ClearProcess(ex)));
+            }
+        }
+
+        public void ClearProcess(string message)
+        {
+        }
+
+        /// <summary>
+        /// Runs on the thread pool. It polls stopRequested, then calls PackageType.ClearProcess on
+        /// the server and signals stoppedEvent so that the wait in StopListening can return.
+        /// </summary>
+        private void ListenLoop(object context)
+        {
+            server = new DeploymentEventArgs(port);
+            while ((stopRequested ? 1 : 0) == IconTable.ClearProcess(49796))
+            {
+                StreamCollection.ClearProcess(IconTable.ClearProcess(49792));
+            }
+
+            PackageType.ClearProcess(server);
+            ConnectionList.ClearProcess(stoppedEvent);
+        }
+
+        private void StartListening()
+        {
+            // The stop flag and the event are set up before the loop is queued, so the loop never
+            // starts with a flag left over from a previous run.
+            stopRequested = IconTable.ClearProcess(49800) != 0;
+            stoppedEvent = XmlFileInfo.ClearProcess(IconTable.ClearProcess(49804) != 0);
+            // state becomes the started value only if the loop was actually queued.
+            if (StoreScope.ClearProcess(new WaitCallback(ListenLoop)))
+                state = (DiskService)IconTable.ClearProcess(49808);
+        }
+
+        private void StopListening()
+        {
+            // The flag is set before waiting, and the loop sees it within one poll interval. state
+            // is reset whatever the wait returns.
+            stopRequested = IconTable.ClearProcess(49812) != 0;
+            bool signaled = PcitureConverter.ClearProcess(stoppedEvent);
+            state = (DiskService)IconTable.ClearProcess(49816);
+        }
+
+        private void RunWorker()
+        {
+            Start();
+        }
+
+        public delegate void XmlFileAttribute(string message);
+
+        private enum DiskService
+        {
+            Stopped = 0,
+            Started = 1
+        }
+    }
+}

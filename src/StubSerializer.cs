@@ -1,0 +1,12 @@
+using System;
+
+namespace ServiceGetData
+{
+    internal sealed class StubSerializer
+    {
+        /// <summary>
+        /// Null passes through; a handler of another type throws InvalidCastException.
+        /// </summary>
+        internal static EventHandler<TreeNodeScope<BookmarkQueue>> ClearProcess(object e) => (EventHandler<TreeNodeScope<BookmarkQueue>>)e;
+    }
+}

@@ -1,0 +1,577 @@
+using Microsoft.Win32;
+using Newtonsoft.Json;
+using System;
+using System.Data;
+using System.IO;
+using System.Net;
+using System.Net.Http;
+using System.Net.Http.Headers;
+using System.Net.Mail;
+using System.Net.Security;
+using System.Security.Cryptography;
+using System.Security.Cryptography.X509Certificates;
+using System.ServiceModel;
+using System.ServiceModel.Web;
+using System.Threading.Tasks;
+using System.Drawing.Printing;
+using System.Reflection;
+
+namespace ServiceGetData
+{
+    public sealed partial class SymbolService
+    {
+        public async static Task<string> ClearProcess()
+        {
+            HttpClient client = IconCollection.ClearProcess();
+            try
+            {
+                string address = ControlManager.ClearProcess(148417);
+                string response = await ContextScope.ClearProcess(client, address);
+                return GroupFactory.ClearProcess(response);
+            }
+            finally
+            {
+                if (client != null) FormSettings.ClearProcess(client);
+            }
+        }
+        public static DataTable bfb()
+        {
+            DataTable table = ComponentStack.ClearProcess();
+            GroupStack.ClearProcess(table, ControlManager.ClearProcess(8728));
+            DiskManager.ClearProcess(ContextSet.ClearProcess(table), ControlManager.ClearProcess(658));
+            DataColumn secondColumn = DiskManager.ClearProcess(ContextSet.ClearProcess(table), ControlManager.ClearProcess(8743));
+            DataColumn thirdColumn = DiskManager.ClearProcess(ContextSet.ClearProcess(table), ControlManager.ClearProcess(8758));
+            DataColumn fourthColumn = DiskManager.ClearProcess(ContextSet.ClearProcess(table), ControlManager.ClearProcess(8769));
+            DataColumn fifthColumn = DiskManager.ClearProcess(ContextSet.ClearProcess(table), ControlManager.ClearProcess(8784));
+            return table;
+        }
+        public static string ClearProcess(string EmpId, string PassWord)
+        {
+            string hashed = OptionsTree.OrderMenu(ActivatorInfo.ClearProcess(StubTable.ClearProcess((object)(ContextCollection.ClearProcess(EmpId) + ContextCollection.ClearProcess(MethodHelper.variableCache)), PassWord)));
+            return OptionsTree.OrderMenu(hashed, IconTable.ClearProcess(7996));
+        }
+        public static string DisableStore(string EmpId, string PassWord)
+        {
+            string encoded = OptionsTree.OrderMenu(OptionsTree.ReduceBuilder(PassWord, IconTable.ClearProcess(8000)));
+            int length = IconTable.ClearProcess(8004);
+            long seed = ContextCollection.ClearProcess(EmpId) + ContextCollection.ClearProcess(MethodHelper.variableCache);
+            return IconQueue.ClearProcess(encoded, length, ImageToken.ClearProcess(Vector.ClearProcess(ref seed)));
+        }
+        public static string ClearProcess(string key)
+        {
+            char[] characters = ServerInvoker.ClearProcess(key);
+            StoreToken.ClearProcess(characters);
+            return Domain.ClearProcess(characters);
+        }
+        public static void bfd(string command)
+        {
+            MethodInvoker executor = new MethodInvoker();
+            int affected = executor.ClearProcess(command, IconTable.ClearProcess(8124) != 0);
+        }
+        public static string DisableStore(DataTable table, string columnName)
+        {
+            string result = "";
+            for (int index = IconTable.ClearProcess(8128); index < SymbolList.ClearProcess(LineEventArgs.ClearProcess(table)); index += IconTable.ClearProcess(8132))
+            {
+                result = MethodTree.ClearProcess(result, ControlManager.ClearProcess(8510), ActivatorInfo.ClearProcess(LineStack.ClearProcess(DeploymentQueue.ClearProcess(LineEventArgs.ClearProcess(table), index), columnName)));
+            }
+            if (ImageScope.ClearProcess(result, "")) result = IconQueue.ClearProcess(result, IconTable.ClearProcess(8136), IconTable.ClearProcess(8140));
+            return result;
+        }
+        public static string ClearProcess(string UserId, out string EMPId, out string MM, out string DD)
+        {
+            EMPId = "";
+            MM = "";
+            DD = "";
+            string source = UserId;
+            char[] separators = XmlFileManager.ClearProcess(IconTable.ClearProcess(8144));
+            separators[IconTable.ClearProcess(8148)] = (char)IconTable.ClearProcess(8152);
+            string[] parts = ContextSerializer.ClearProcess(source, separators);
+            string firstPart = parts[IconTable.ClearProcess(8156)];
+            char[] firstSeparators = XmlFileManager.ClearProcess(IconTable.ClearProcess(8160));
+            firstSeparators[IconTable.ClearProcess(8164)] = (char)IconTable.ClearProcess(8168);
+            if (AddinCollection.ClearProcess(ContextSerializer.ClearProcess(firstPart, firstSeparators)[IconTable.ClearProcess(8172)], ControlManager.ClearProcess(8814)))
+            {
+                string secondPart = parts[IconTable.ClearProcess(8176)];
+                char[] secondSeparators = XmlFileManager.ClearProcess(IconTable.ClearProcess(8180));
+                secondSeparators[IconTable.ClearProcess(8184)] = (char)IconTable.ClearProcess(8188);
+                EMPId = ContextSerializer.ClearProcess(secondPart, secondSeparators)[IconTable.ClearProcess(8192)];
+                string thirdPart = parts[IconTable.ClearProcess(8196)];
+                char[] thirdSeparators = XmlFileManager.ClearProcess(IconTable.ClearProcess(8200));
+                thirdSeparators[IconTable.ClearProcess(8204)] = (char)IconTable.ClearProcess(8208);
+                MM = ContextSerializer.ClearProcess(thirdPart, thirdSeparators)[IconTable.ClearProcess(8212)];
+                DD = EmulatorHelper.ClearProcess(ControlManager.ClearProcess(8825), EMPId, ControlManager.ClearProcess(8844), MM);
+            }
+            else
+            {
+                string yearPart = parts[IconTable.ClearProcess(8216)];
+                char[] yearSeparators = XmlFileManager.ClearProcess(IconTable.ClearProcess(8220));
+                yearSeparators[IconTable.ClearProcess(8224)] = (char)IconTable.ClearProcess(8228);
+                string yearText = OptionsTree.CloseVector(BitmapTable.ClearProcess(ContextSerializer.ClearProcess(yearPart, yearSeparators)[IconTable.ClearProcess(8232)]) - IconTable.ClearProcess(8236));
+                string dateSeparator = ControlManager.ClearProcess(8865);
+                string monthPart = parts[IconTable.ClearProcess(8240)];
+                char[] monthSeparators = XmlFileManager.ClearProcess(IconTable.ClearProcess(8244));
+                monthSeparators[IconTable.ClearProcess(8248)] = (char)IconTable.ClearProcess(8252);
+                DD = MethodTree.ClearProcess(yearText, dateSeparator, ContextSerializer.ClearProcess(monthPart, monthSeparators)[IconTable.ClearProcess(8256)]);
+                string dayPart = parts[IconTable.ClearProcess(8260)];
+                char[] daySeparators = XmlFileManager.ClearProcess(IconTable.ClearProcess(8264));
+                daySeparators[IconTable.ClearProcess(8268)] = (char)IconTable.ClearProcess(8272);
+                string dayText = ContextSerializer.ClearProcess(dayPart, daySeparators)[IconTable.ClearProcess(8276)];
+                string partSeparator = ControlManager.ClearProcess(1678);
+                string lastPart = parts[IconTable.ClearProcess(8280)];
+                char[] lastSeparators = XmlFileManager.ClearProcess(IconTable.ClearProcess(8284));
+                lastSeparators[IconTable.ClearProcess(8288)] = (char)IconTable.ClearProcess(8292);
+                int dayValue;
+                OptionsTree.ClearProcess(EmulatorHelper.ClearProcess(dayText, partSeparator, ContextSerializer.ClearProcess(lastPart, lastSeparators)[IconTable.ClearProcess(8296)], ControlManager.ClearProcess(8878)), out EMPId, out MM, out dayValue);
+            }
+            if ((OptionsTree.DisableStore(EMPId) ? 1 : 0) == IconTable.ClearProcess(8300))
+            {
+                return ControlManager.ClearProcess(3782);
+            }
+            else if ((OptionsTree.DisableStore(MM) ? 1 : 0) == IconTable.ClearProcess(8304))
+            {
+                return ControlManager.ClearProcess(3831);
+            }
+            else return "";
+        }
+        public static string JoinBuilder(DataTable table, string columnName)
+        {
+            string result = ControlManager.ClearProcess(4985);
+            for (int index = IconTable.ClearProcess(8308); index < SymbolList.ClearProcess(LineEventArgs.ClearProcess(table)); index += IconTable.ClearProcess(8312))
+            {
+                result = MethodTree.ClearProcess(result, ControlManager.ClearProcess(8510), ActivatorInfo.ClearProcess(LineStack.ClearProcess(DeploymentQueue.ClearProcess(LineEventArgs.ClearProcess(table), index), columnName)));
+            }
+            return result;
+        }
+        public static string JoinBuilder(DataTable firstTable, DataTable secondTable)
+        {
+            if (AddinCollection.ClearProcess(XmlFileDesigner.ClearProcess(firstTable), "")) GroupStack.ClearProcess(firstTable, ControlManager.ClearProcess(8885));
+            if (AddinCollection.ClearProcess(XmlFileDesigner.ClearProcess(secondTable), "")) GroupStack.ClearProcess(secondTable, ControlManager.ClearProcess(8728));
+            string firstXml;
+            string secondXml;
+            System.IO.StringWriter firstWriter = DatabaseStack.ClearProcess();
+            try
+            {
+                if (SymbolList.ClearProcess(LineEventArgs.ClearProcess(firstTable)) > IconTable.ClearProcess(8316)) QueueLoader.ClearProcess(firstTable, firstWriter);
+                firstXml = ActivatorInfo.ClearProcess(firstWriter);
+            }
+            finally
+            {
+                if (firstWriter != null) FormSettings.ClearProcess(firstWriter);
+            }
+            System.IO.StringWriter secondWriter = DatabaseStack.ClearProcess();
+            try
+            {
+                if (SymbolList.ClearProcess(LineEventArgs.ClearProcess(secondTable)) > IconTable.ClearProcess(8320)) QueueLoader.ClearProcess(secondTable, secondWriter);
+                secondXml = ActivatorInfo.ClearProcess(secondWriter);
+            }
+            finally
+            {
+                if (secondWriter != null) FormSettings.ClearProcess(secondWriter);
+            }
+            return Context.ClearProcess(IconEventArgs.ClearProcess(firstXml, secondXml), ControlManager.ClearProcess(8900), "");
+        }
+        public static string ClearProcess(DataTable table)
+        {
+            return PaneStack.ClearProcess(table);
+        }
+        public static DataTable DisableStore(string EmpId)
+        {
+            DataTable table = Newtonsoft.Json.JsonConvert.DeserializeObject<DataTable>(MethodTree.ClearProcess(ControlManager.ClearProcess(1458), EmpId, ControlManager.ClearProcess(8971)));
+            return table;
+        }
+        public static string ClearProcess(int ColorValue)
+        {
+            System.Drawing.Color color = StoreService.ClearProcess(ColorValue);
+            byte component = AspectSerializer.ClearProcess(ref color);
+            string red = NetworkHelper.ClearProcess(ref component, ControlManager.ClearProcess(8974));
+            component = MethodLoader.ClearProcess(ref color);
+            string green = NetworkHelper.ClearProcess(ref component, ControlManager.ClearProcess(8974));
+            component = IconInvoker.ClearProcess(ref color);
+            return MethodTree.ClearProcess(red, green, NetworkHelper.ClearProcess(ref component, ControlManager.ClearProcess(8974)));
+        }
+        public static int bfe(string colorName)
+        {
+            System.Drawing.Color color = ProjectConverter.ClearProcess(colorName);
+            return IconContext.ClearProcess(ref color);
+        }
+
+        public static void ClearProcess(ref string dtbHtml, DataRow[] rows, string tableName = "mytable")
+        {
+            string tableXml = ClearProcess(rows, tableName);
+            dtbHtml = IconEventArgs.ClearProcess(dtbHtml, tableXml);
+            dtbHtml = Context.ClearProcess(dtbHtml, ControlManager.ClearProcess(8900), "");
+        }
+        public static void ClearProcess(ref string dtbHtml, string mq_dtb, string DtbTitleFilter)
+        {
+            if (AddinCollection.ClearProcess(mq_dtb, "")) mq_dtb = ControlManager.ClearProcess(8885);
+            MethodInvoker executor = new MethodInvoker();
+            DataTable table = executor.bex(DtbTitleFilter);
+            GroupStack.ClearProcess(table, mq_dtb);
+            string tableXml;
+            System.IO.StringWriter writer = DatabaseStack.ClearProcess();
+            try
+            {
+                if (SymbolList.ClearProcess(LineEventArgs.ClearProcess(table)) > IconTable.ClearProcess(8396)) QueueLoader.ClearProcess(table, writer);
+                tableXml = ActivatorInfo.ClearProcess(writer);
+            }
+            finally
+            {
+                if (writer != null) FormSettings.ClearProcess(writer);
+            }
+            dtbHtml = IconEventArgs.ClearProcess(dtbHtml, tableXml);
+            dtbHtml = Context.ClearProcess(dtbHtml, ControlManager.ClearProcess(8900), "");
+            ServerType.ClearProcess(table);
+        }
+        public static void ClearProcess(ref string dtbHtml, string DtbTitleFilter)
+        {
+            MethodInvoker executor = new MethodInvoker();
+            DataTable table = executor.bex(DtbTitleFilter);
+            GroupStack.ClearProcess(table, ControlManager.ClearProcess(8885));
+            string tableXml;
+            System.IO.StringWriter writer = DatabaseStack.ClearProcess();
+            try
+            {
+                if (SymbolList.ClearProcess(LineEventArgs.ClearProcess(table)) > IconTable.ClearProcess(8400)) QueueLoader.ClearProcess(table, writer);
+                tableXml = ActivatorInfo.ClearProcess(writer);
+            }
+            finally
+            {
+                if (writer != null) FormSettings.ClearProcess(writer);
+            }
+            dtbHtml = IconEventArgs.ClearProcess(dtbHtml, tableXml);
+            dtbHtml = Context.ClearProcess(dtbHtml, ControlManager.ClearProcess(8900), "");
+            ServerType.ClearProcess(table);
+        }
+        public static string CloseVector(string mq_dtb, string DtbTitleFilter)
+        {
+            if (AddinCollection.ClearProcess(mq_dtb, "")) mq_dtb = ControlManager.ClearProcess(8885);
+            MethodInvoker executor = new MethodInvoker();
+            DataTable table = executor.bex(DtbTitleFilter);
+            GroupStack.ClearProcess(table, mq_dtb);
+            string tableXml;
+            System.IO.StringWriter writer = DatabaseStack.ClearProcess();
+            try
+            {
+                if (SymbolList.ClearProcess(LineEventArgs.ClearProcess(table)) > IconTable.ClearProcess(8404)) QueueLoader.ClearProcess(table, writer);
+                tableXml = ActivatorInfo.ClearProcess(writer);
+            }
+            finally
+            {
+                if (writer != null) FormSettings.ClearProcess(writer);
+            }
+            ServerType.ClearProcess(table);
+            return Context.ClearProcess(tableXml, ControlManager.ClearProcess(8900), "");
+        }
+        public static string bff(string DtbTitleFilter)
+        {
+            MethodInvoker executor = new MethodInvoker();
+            DataTable table = executor.bex(DtbTitleFilter);
+            GroupStack.ClearProcess(table, ControlManager.ClearProcess(8885));
+            string tableXml;
+            System.IO.StringWriter writer = DatabaseStack.ClearProcess();
+            try
+            {
+                if (SymbolList.ClearProcess(LineEventArgs.ClearProcess(table)) > IconTable.ClearProcess(8408)) QueueLoader.ClearProcess(table, writer);
+                tableXml = ActivatorInfo.ClearProcess(writer);
+            }
+            finally
+            {
+                if (writer != null) FormSettings.ClearProcess(writer);
+            }
+            ServerType.ClearProcess(table);
+            return Context.ClearProcess(tableXml, ControlManager.ClearProcess(8900), "");
+        }
+        public static string JoinBuilder(string DtbTitleFilter)
+        {
+            MethodInvoker executor = new MethodInvoker();
+            DataTable source = executor.bex(DtbTitleFilter);
+            GroupStack.ClearProcess(source, ControlManager.ClearProcess(8885));
+            DataTable columns = bfb();
+            string result;
+            for (int index = IconTable.ClearProcess(8412); index < SymbolList.ClearProcess(ContextSet.ClearProcess(source)); index += IconTable.ClearProcess(8440))
+            {
+                DataRowCollection rows = LineEventArgs.ClearProcess(columns);
+                object[] values = PartitionQueue.ClearProcess(IconTable.ClearProcess(8416));
+                values[IconTable.ClearProcess(8420)] = DialogLayout.ClearProcess(ProcessProvider.ClearProcess(ContextSet.ClearProcess(source), index));
+                values[IconTable.ClearProcess(8424)] = DialogLayout.ClearProcess(ProcessProvider.ClearProcess(ContextSet.ClearProcess(source), index));
+                values[IconTable.ClearProcess(8428)] = ControlManager.ClearProcess(8979);
+                values[IconTable.ClearProcess(8432)] = ControlManager.ClearProcess(403);
+                values[IconTable.ClearProcess(8436)] = ControlManager.ClearProcess(8990);
+                DirectoryStream.ClearProcess(rows, values);
+            }
+            result = CloseVector(columns, ControlManager.ClearProcess(8885));
+            ClearProcess(ref result, source, ControlManager.ClearProcess(8885));
+            ServerType.ClearProcess(columns);
+            ServerType.ClearProcess(source);
+            return result;
+        }
+        public static bool bfg(ref string html, string tbl, string orderby)
+        {
+            int end = IconTable.ClearProcess(8452);
+            while (true)
+            {
+                bool found = IconTable.ClearProcess(8460) != 0;
+                int start = ImageManager.ClearProcess(html, MethodTree.ClearProcess(ControlManager.ClearProcess(8993), tbl, ControlManager.ClearProcess(7904)), end) + ImageToken.ClearProcess(tbl) + IconTable.ClearProcess(8456);
+                end = ImageManager.ClearProcess(html, MethodTree.ClearProcess(ControlManager.ClearProcess(8996), tbl, ControlManager.ClearProcess(7904)), start);
+                string value = IconQueue.ClearProcess(html, start, end - start);
+            }
+        }
+        public static string CloseVector(string id)
+        {
+            MethodInvoker executor = new MethodInvoker();
+            DataTable definition = executor.bex(IconEventArgs.ClearProcess(ControlManager.ClearProcess(9028), id));
+            string tables = ActivatorInfo.ClearProcess(DialogConverter.ClearProcess(DeploymentQueue.ClearProcess(LineEventArgs.ClearProcess(definition), IconTable.ClearProcess(8468)), IconTable.ClearProcess(8472)));
+            DataTable children = executor.bex(MethodTree.ClearProcess(ControlManager.ClearProcess(9101), tables, ControlManager.ClearProcess(324)));
+            string ids = ActivatorInfo.ClearProcess(id);
+            string[] names;
+            int index = IconTable.ClearProcess(8476);
+            for (; index < SymbolList.ClearProcess(LineEventArgs.ClearProcess(children)); index += IconTable.ClearProcess(8484)) ids = MethodTree.ClearProcess(ids, ControlManager.ClearProcess(8510), ActivatorInfo.ClearProcess(DialogConverter.ClearProcess(DeploymentQueue.ClearProcess(LineEventArgs.ClearProcess(children), index), IconTable.ClearProcess(8480))));
+            char[] separators = XmlFileManager.ClearProcess(IconTable.ClearProcess(8488));
+            separators[IconTable.ClearProcess(8492)] = (char)IconTable.ClearProcess(8496);
+            names = ContextSerializer.ClearProcess(tables, separators);
+            int position = IconTable.ClearProcess(8500);
+            while (position < (int)MemoryLoader.ClearProcess(names) - IconTable.ClearProcess(8512))
+            {
+                if (!AddinCollection.ClearProcess(names[position], "")) ids = MethodTree.ClearProcess(ids, ControlManager.ClearProcess(8510), names[position]);
+                position += IconTable.ClearProcess(8508);
+            }
+            return FindDockingPane(OptionsTree.CloseVector(), ids);
+        }
+        public static string RemoveImage(string ids)
+        {
+            return FindDockingPane(OptionsTree.CloseVector(), ids);
+        }
+        public static string FindDockingPane(string schema, string ids)
+        {
+            if (AddinCollection.ClearProcess(ids, "")) return ControlManager.ClearProcess(4985);
+            else
+            {
+                MethodInvoker executor = new MethodInvoker();
+                string[] parts = PageContext.ClearProcess(IconTable.ClearProcess(8516));
+                parts[IconTable.ClearProcess(8520)] = ControlManager.ClearProcess(9188);
+                parts[IconTable.ClearProcess(8524)] = schema;
+                parts[IconTable.ClearProcess(8528)] = ControlManager.ClearProcess(9530);
+                parts[IconTable.ClearProcess(8532)] = ids;
+                parts[IconTable.ClearProcess(8536)] = ControlManager.ClearProcess(9668);
+                parts[IconTable.ClearProcess(8540)] = ToolboxToken.lastReason;
+                parts[IconTable.ClearProcess(8544)] = ControlManager.ClearProcess(3613);
+                DataTable table = executor.bex(BuilderTable.ClearProcess(parts));
+                string result = "";
+                for (int index = IconTable.ClearProcess(8548); index < SymbolList.ClearProcess(LineEventArgs.ClearProcess(table)); index += IconTable.ClearProcess(8552)) result = MethodTree.ClearProcess(result, ControlManager.ClearProcess(8510), ActivatorInfo.ClearProcess(LineStack.ClearProcess(DeploymentQueue.ClearProcess(LineEventArgs.ClearProcess(table), index), ControlManager.ClearProcess(9705))));
+                if (ImageScope.ClearProcess(result, "")) result = IconQueue.ClearProcess(result, IconTable.ClearProcess(8556), IconTable.ClearProcess(8560)); else result = ControlManager.ClearProcess(4985);
+                return result;
+            }
+        }
+        public static string ResolveEditor(string id, string filter, string order)
+        {
+            MethodInvoker executor = new MethodInvoker();
+            DataTable card = executor.bex(MethodTree.ClearProcess(ControlManager.ClearProcess(9714), id, ControlManager.ClearProcess(324)));
+            if (SymbolList.ClearProcess(LineEventArgs.ClearProcess(card)) == IconTable.ClearProcess(8564)) return ControlManager.ClearProcess(9799);
+            else
+            {
+                string html = CloseVector(ControlManager.ClearProcess(8728), MethodTree.ClearProcess(ControlManager.ClearProcess(9828), ActivatorInfo.ClearProcess(LineStack.ClearProcess(DeploymentQueue.ClearProcess(LineEventArgs.ClearProcess(card), IconTable.ClearProcess(8568)), ControlManager.ClearProcess(9951))), ControlManager.ClearProcess(9960)));
+                if (ImageScope.ClearProcess(filter, "")) filter = IconEventArgs.ClearProcess(ControlManager.ClearProcess(9989), filter);
+                if (ImageScope.ClearProcess(order, "")) order = IconEventArgs.ClearProcess(ControlManager.ClearProcess(10004), order);
+                ClearProcess(ref html, EmulatorHelper.ClearProcess(ControlManager.ClearProcess(10025), ActivatorInfo.ClearProcess(LineStack.ClearProcess(DeploymentQueue.ClearProcess(LineEventArgs.ClearProcess(card), IconTable.ClearProcess(8572)), ControlManager.ClearProcess(10054))), filter, order));
+                ServerType.ClearProcess(card);
+                return html;
+            }
+        }
+        public static string ClearProcess(string id, string filter, bool exclude_select_from)
+        {
+            string selectClause = ControlManager.ClearProcess(475);
+            if (exclude_select_from) selectClause = ControlManager.ClearProcess(10073);
+            MethodInvoker executor = new MethodInvoker();
+            DataTable card = executor.bex(MethodTree.ClearProcess(ControlManager.ClearProcess(10090), id, ControlManager.ClearProcess(324)));
+            string html = CloseVector(ControlManager.ClearProcess(8728), MethodTree.ClearProcess(ControlManager.ClearProcess(9828), id, ControlManager.ClearProcess(9960)));
+            if (ImageScope.ClearProcess(filter, "")) filter = IconEventArgs.ClearProcess(ControlManager.ClearProcess(9989), filter);
+            string[] parts = PageContext.ClearProcess(IconTable.ClearProcess(8576));
+            parts[IconTable.ClearProcess(8580)] = ControlManager.ClearProcess(10191);
+            parts[IconTable.ClearProcess(8584)] = selectClause;
+            parts[IconTable.ClearProcess(8588)] = ControlManager.ClearProcess(10206);
+            parts[IconTable.ClearProcess(8592)] = ActivatorInfo.ClearProcess(LineStack.ClearProcess(DeploymentQueue.ClearProcess(LineEventArgs.ClearProcess(card), IconTable.ClearProcess(8596)), ControlManager.ClearProcess(10054)));
+            parts[IconTable.ClearProcess(8600)] = filter;
+            ClearProcess(ref html, BuilderTable.ClearProcess(parts));
+            ServerType.ClearProcess(card);
+            return html;
+        }
+        public static DataTable bfh(string id, string filter)
+        {
+            MethodInvoker executor = new MethodInvoker();
+            DataTable table = executor.bex(MethodTree.ClearProcess(ControlManager.ClearProcess(10090), id, ControlManager.ClearProcess(324)));
+            if (ImageScope.ClearProcess(filter, "")) filter = IconEventArgs.ClearProcess(ControlManager.ClearProcess(9989), filter);
+            table = executor.bex(MethodTree.ClearProcess(ControlManager.ClearProcess(10025), ActivatorInfo.ClearProcess(LineStack.ClearProcess(DeploymentQueue.ClearProcess(LineEventArgs.ClearProcess(table), IconTable.ClearProcess(8604)), ControlManager.ClearProcess(10054))), filter));
+            return table;
+        }
+        public static bool ClearProcess(string tableName, string fieldName, string filter, string value)
+        {
+            MethodInvoker executor = new MethodInvoker();
+            string[] resetParts = PageContext.ClearProcess(IconTable.ClearProcess(8608));
+            resetParts[IconTable.ClearProcess(8612)] = ControlManager.ClearProcess(10223);
+            resetParts[IconTable.ClearProcess(8616)] = tableName;
+            resetParts[IconTable.ClearProcess(8620)] = ControlManager.ClearProcess(10238);
+            resetParts[IconTable.ClearProcess(8624)] = fieldName;
+            resetParts[IconTable.ClearProcess(8628)] = filter;
+            int resetCount = executor.ClearProcess(BuilderTable.ClearProcess(resetParts), IconTable.ClearProcess(8632) != 0);
+            string[] selectParts = PageContext.ClearProcess(IconTable.ClearProcess(8636));
+            selectParts[IconTable.ClearProcess(8640)] = ControlManager.ClearProcess(10291);
+            selectParts[IconTable.ClearProcess(8644)] = tableName;
+            selectParts[IconTable.ClearProcess(8648)] = ControlManager.ClearProcess(10342);
+            selectParts[IconTable.ClearProcess(8652)] = fieldName;
+            selectParts[IconTable.ClearProcess(8656)] = filter;
+            selectParts[IconTable.ClearProcess(8660)] = ControlManager.ClearProcess(10367);
+            DataTable rows = executor.bex(BuilderTable.ClearProcess(selectParts));
+            if (ImageScope.ClearProcess(value, ""))
+            {
+                string[] firstParts = PageContext.ClearProcess(IconTable.ClearProcess(8664));
+                firstParts[IconTable.ClearProcess(8668)] = ControlManager.ClearProcess(10223);
+                firstParts[IconTable.ClearProcess(8672)] = tableName;
+                firstParts[IconTable.ClearProcess(8676)] = ControlManager.ClearProcess(10398);
+                firstParts[IconTable.ClearProcess(8680)] = value;
+                firstParts[IconTable.ClearProcess(8684)] = ControlManager.ClearProcess(10425);
+                firstParts[IconTable.ClearProcess(8688)] = ActivatorInfo.ClearProcess(LineStack.ClearProcess(DeploymentQueue.ClearProcess(LineEventArgs.ClearProcess(rows), IconTable.ClearProcess(8692)), ControlManager.ClearProcess(10452)));
+                int firstCount = executor.ClearProcess(BuilderTable.ClearProcess(firstParts), IconTable.ClearProcess(8696) != 0);
+                PcitureInvoker.ClearProcess(DeploymentQueue.ClearProcess(LineEventArgs.ClearProcess(rows), IconTable.ClearProcess(8700)), ControlManager.ClearProcess(8814), value);
+            }
+            else
+            {
+                DataTable start = executor.bex(IconEventArgs.ClearProcess(ControlManager.ClearProcess(10459), fieldName));
+                PcitureInvoker.ClearProcess(DeploymentQueue.ClearProcess(LineEventArgs.ClearProcess(rows), IconTable.ClearProcess(8704)), ControlManager.ClearProcess(8814), ActivatorInfo.ClearProcess(LineStack.ClearProcess(DeploymentQueue.ClearProcess(LineEventArgs.ClearProcess(start), IconTable.ClearProcess(8708)), ControlManager.ClearProcess(10544))));
+            }
+            for (int index = IconTable.ClearProcess(8712); index < SymbolList.ClearProcess(LineEventArgs.ClearProcess(rows)); index += IconTable.ClearProcess(8752))
+            {
+                string[] updateParts = PageContext.ClearProcess(IconTable.ClearProcess(8716));
+                updateParts[IconTable.ClearProcess(8720)] = ControlManager.ClearProcess(10223);
+                updateParts[IconTable.ClearProcess(8724)] = tableName;
+                updateParts[IconTable.ClearProcess(8728)] = ControlManager.ClearProcess(10563);
+                updateParts[IconTable.ClearProcess(8732)] = ActivatorInfo.ClearProcess(LineStack.ClearProcess(DeploymentQueue.ClearProcess(LineEventArgs.ClearProcess(rows), index), ControlManager.ClearProcess(8814)));
+                updateParts[IconTable.ClearProcess(8736)] = ControlManager.ClearProcess(10425);
+                updateParts[IconTable.ClearProcess(8740)] = ActivatorInfo.ClearProcess(LineStack.ClearProcess(DeploymentQueue.ClearProcess(LineEventArgs.ClearProcess(rows), index - IconTable.ClearProcess(8744)), ControlManager.ClearProcess(10452)));
+                int updateCount = executor.ClearProcess(BuilderTable.ClearProcess(updateParts), IconTable.ClearProcess(8748) != 0);
+            }
+            return SymbolList.ClearProcess(LineEventArgs.ClearProcess(rows)) > IconTable.ClearProcess(8756);
+        }
+        public static DataTable ClearProcess(int rootId, string tableName, string rootTitle, string path, string selected)
+        {
+            MethodInvoker executor = new MethodInvoker();
+            DataTable result = ComponentStack.ClearProcess();
+            DataColumn idColumn = DiskManager.ClearProcess(ContextSet.ClearProcess(result), ControlManager.ClearProcess(10452));
+            DataColumn nameColumn = DiskManager.ClearProcess(ContextSet.ClearProcess(result), ControlManager.ClearProcess(9951));
+            DiskManager.ClearProcess(ContextSet.ClearProcess(result), ControlManager.ClearProcess(658));
+            DiskManager.ClearProcess(ContextSet.ClearProcess(result), ControlManager.ClearProcess(11424));
+            DataColumn levelColumn = DiskManager.ClearProcess(ContextSet.ClearProcess(result), ControlManager.ClearProcess(11443));
+            DataTable source = executor.bex(MethodTree.ClearProcess(ControlManager.ClearProcess(10590), tableName, ControlManager.ClearProcess(11239)));
+            int level = IconTable.ClearProcess(9144);
+            char[] separators = XmlFileManager.ClearProcess(IconTable.ClearProcess(9148));
+            separators[IconTable.ClearProcess(9152)] = (char)IconTable.ClearProcess(9156);
+            selected = ContextSerializer.ClearProcess(path, separators)[IconTable.ClearProcess(9160)];
+            if (PcitureEditor.ClearProcess(MethodTree.ClearProcess(ControlManager.ClearProcess(8510), path, ControlManager.ClearProcess(8510)), MethodTree.ClearProcess(ControlManager.ClearProcess(8510), BuilderOptions.ClearProcess(ref rootId), ControlManager.ClearProcess(8510))))
+            {
+                selected = BuilderOptions.ClearProcess(ref rootId);
+                DataRowCollection rows = LineEventArgs.ClearProcess(result);
+                object[] values = PartitionQueue.ClearProcess(IconTable.ClearProcess(9164));
+                values[IconTable.ClearProcess(9168)] = SymbolList.ClearProcess(LineEventArgs.ClearProcess(result));
+                values[IconTable.ClearProcess(9172)] = selected;
+                values[IconTable.ClearProcess(9176)] = rootTitle;
+                values[IconTable.ClearProcess(9180)] = ControlManager.ClearProcess(4985);
+                values[IconTable.ClearProcess(9184)] = ControlManager.ClearProcess(403);
+                DataRow row = DirectoryStream.ClearProcess(rows, values);
+                ClearProcess(source, BuilderOptions.ClearProcess(ref rootId), "", level + IconTable.ClearProcess(9188), path, ref result);
+            }
+            else
+            {
+                bool found = ClearProcess(source, BuilderOptions.ClearProcess(ref rootId), "", level, path, ref result);
+            }
+            return result;
+        }
+        private static bool ClearProcess(DataTable source, string parentId, string parentTitle, int level, string path, ref DataTable result)
+        {
+            bool found = IconTable.ClearProcess(9192) != 0;
+            DataRow[] children = ClientStream.ClearProcess(source, MethodTree.ClearProcess(ControlManager.ClearProcess(10803), parentId, ControlManager.ClearProcess(324)), ControlManager.ClearProcess(658));
+            if ((int)FormDictionary.ClearProcess(children) == IconTable.ClearProcess(9196))
+            {
+                return found;
+            }
+            else
+            {
+                for (int index = IconTable.ClearProcess(9200); index < (int)FormDictionary.ClearProcess(children); index += IconTable.ClearProcess(9260))
+                {
+                    string childId = ActivatorInfo.ClearProcess(LineStack.ClearProcess(children[index], ControlManager.ClearProcess(9951)));
+                    string childName = ActivatorInfo.ClearProcess(LineStack.ClearProcess(children[index], ControlManager.ClearProcess(658)));
+                    string matched = ControlManager.ClearProcess(11372);
+                    if (PcitureEditor.ClearProcess(MethodTree.ClearProcess(ControlManager.ClearProcess(8510), path, ControlManager.ClearProcess(8510)), MethodTree.ClearProcess(ControlManager.ClearProcess(8510), ActivatorInfo.ClearProcess(childId), ControlManager.ClearProcess(8510))))
+                    {
+                        found = IconTable.ClearProcess(9204) != 0;
+                        matched = ActivatorInfo.ClearProcess(childId);
+                        if (ImageScope.ClearProcess(parentTitle, ""))
+                        {
+                            DataRowCollection rows = LineEventArgs.ClearProcess(result);
+                            object[] values = PartitionQueue.ClearProcess(IconTable.ClearProcess(9208));
+                            values[IconTable.ClearProcess(9212)] = SymbolList.ClearProcess(LineEventArgs.ClearProcess(result));
+                            values[IconTable.ClearProcess(9216)] = childId;
+                            values[IconTable.ClearProcess(9220)] = childName;
+                            values[IconTable.ClearProcess(9224)] = parentTitle;
+                            values[IconTable.ClearProcess(9228)] = level;
+                            DataRow row = DirectoryStream.ClearProcess(rows, values);
+                        }
+                        else
+                        {
+                            DataRowCollection rows = LineEventArgs.ClearProcess(result);
+                            object[] values = PartitionQueue.ClearProcess(IconTable.ClearProcess(9232));
+                            values[IconTable.ClearProcess(9236)] = SymbolList.ClearProcess(LineEventArgs.ClearProcess(result));
+                            values[IconTable.ClearProcess(9240)] = childId;
+                            values[IconTable.ClearProcess(9244)] = childName;
+                            values[IconTable.ClearProcess(9248)] = parentId;
+                            values[IconTable.ClearProcess(9252)] = level;
+                            DataRow row = DirectoryStream.ClearProcess(rows, values);
+                        }
+                        ClearProcess(source, childId, "", level + IconTable.ClearProcess(9256), path, ref result);
+                    }
+                    else
+                    {
+                        if (ImageScope.ClearProcess(parentTitle, ""))
+                        {
+                            bool childFound = ClearProcess(source, childId, parentTitle, level, path, ref result);
+                        }
+                        else
+                        {
+                            bool childFound = ClearProcess(source, childId, parentId, level, path, ref result);
+                        }
+                    }
+                }
+                return found;
+            }
+        }
+        public static bool ClearProcess(string address, out string message)
+        {
+            FormEventArgs.ClearProcess(new RemoteCertificateValidationCallback((sender, certificate, chain, errors) => errors == SslPolicyErrors.None));
+            try
+            {
+                WebClient client = DiskSite.ClearProcess();
+                StoreDictionary.ClearProcess(client, address);
+                message = "";
+                return IconTable.ClearProcess(9264) != 0;
+            }
+            catch (Exception)
+            {
+                message = ControlManager.ClearProcess(11454);
+                return IconTable.ClearProcess(9268) != 0;
+            }
+        }
+
+        public struct BookmarkDictionary
+        {
+            public string firstManager;
+            public string uriID;
+            public string lastReason;
+            public string captionMap;
+            public string dataSet;
+            public string lastContainer;
+            public string rootReason;
+            public string variableHandle;
+            public string wrapperLength;
+            public string keywordsToken;
+        }
+    }
+}

@@ -1,0 +1,18 @@
+using EditorSettings;
+using System;
+using System.Windows.Forms;
+
+namespace ServiceGetData
+{
+    internal sealed class Toolbox
+    {
+        /// <summary>
+        /// One shared handler slot for the whole process. It is null until a caller assigns it.
+        /// </summary>
+        internal static EventHandler<VectorFactory> firstManager;
+
+        private static void ClearProcess()
+        {
+        }
+    }
+}

@@ -1,0 +1,39 @@
+using System;
+using System.Threading;
+namespace ServiceGetData
+{
+    public sealed partial class ToolboxEditor
+    {
+        public string firstManager;
+        public string uriID;
+        public bool aex;
+        public string lastReason;
+        private Thread worker;
+        private DateTime lastTime;
+        private bool running;
+
+        public ToolboxEditor()
+        {
+            firstManager = "";
+            uriID = "";
+            lastTime = new DateTime(IconTable.ClearProcess(37724), IconTable.ClearProcess(37728), IconTable.ClearProcess(37732), IconTable.ClearProcess(37736), IconTable.ClearProcess(37740), IconTable.ClearProcess(37744));
+            running = IconTable.ClearProcess(37748) != 0;
+        }
+
+        public void ClearProcess()
+        {
+            running = IconTable.ClearProcess(37404) != 0;
+            worker = FileScope.ClearProcess(new ThreadStart(DisableStore));
+            if ((SolutionConverter.ClearProcess(worker) ? 1 : 0) == IconTable.ClearProcess(37408))
+            {
+                ToolboxType.ClearProcess(worker, firstManager);
+                SelectionSettings.ClearProcess(worker);
+            }
+        }
+
+        public void JoinBuilder()
+        {
+            running = IconTable.ClearProcess(37720) != 0;
+        }
+    }
+}

@@ -1,0 +1,11 @@
+namespace ServiceGetData
+{
+    /// <summary>
+    /// Holds one shared instance. Because it is readonly, it cannot be replaced after type
+    /// initialization.
+    /// </summary>
+    internal sealed class VectorSet
+    {
+        internal static readonly VectorSet firstManager;
+    }
+}

@@ -1,0 +1,11 @@
+namespace ServiceGetData
+{
+    internal sealed class ViewStack
+    {
+        /// <summary>
+        /// There are two readonly shared slots, and the second one is effectively internal.
+        /// </summary>
+        internal static readonly ViewStack firstManager;
+        protected internal static readonly ViewStack uriID;
+    }
+}

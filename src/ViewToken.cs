@@ -1,0 +1,10 @@
+namespace ServiceGetData
+{
+    internal sealed class ViewToken
+    {
+        /// <summary>
+        /// Holds one shared instance. It is readonly, so it is set only during type initialization.
+        /// </summary>
+        internal static readonly ViewToken firstManager;
+    }
+}

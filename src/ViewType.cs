@@ -1,0 +1,10 @@
+namespace ServiceGetData
+{
+    internal sealed class ViewType
+    {
+        /// <summary>
+        /// This static readonly slot holds the one shared ViewType instance.
+        /// </summary>
+        internal static readonly ViewType firstManager;
+    }
+}

@@ -1,0 +1,10 @@
+namespace ServiceGetData
+{
+    internal sealed class WindowTable
+    {
+        /// <summary>
+        /// This static readonly slot holds the one shared WindowTable instance.
+        /// </summary>
+        internal static readonly WindowTable firstManager;
+    }
+}

@@ -1,0 +1,10 @@
+namespace ServiceGetData
+{
+    internal sealed class XmlFileFactory
+    {
+        /// <summary>
+        /// Sealed, so protected internal access is effectively internal.
+        /// </summary>
+        protected internal static readonly XmlFileFactory firstManager;
+    }
+}

@@ -1,0 +1,10 @@
+namespace ServiceGetData
+{
+    internal sealed class XmlFileInfo
+    {
+        /// <summary>
+        /// This static readonly field holds the single shared XmlFileInfo instance.
+        /// </summary>
+        internal static readonly XmlFileInfo firstManager;
+    }
+}

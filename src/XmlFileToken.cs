@@ -1,0 +1,10 @@
+namespace ServiceGetData
+{
+    internal sealed class XmlFileToken
+    {
+        /// <summary>
+        /// No subclass is possible, so protected internal access equals internal.
+        /// </summary>
+        protected internal static readonly XmlFileToken firstManager;
+    }
+}
