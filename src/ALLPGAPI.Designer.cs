@@ -1,10 +1,13 @@
 namespace ServiceGetData
 {
+    using System.ServiceModel;
     internal sealed class OutlineOptions
     {
         protected internal static readonly OutlineOptions firstManager;
-
-
+        /// <summary>
+        /// ICommunicationObject.Close() (ChannelFactory / ServiceHost).
+        /// </summary>
+        internal static void ClearProcess(ICommunicationObject e) => e.Close();
     }
 }
 
@@ -20,21 +23,27 @@ namespace ServiceGetData
 
 namespace ServiceGetData
 {
+    using System.Threading;
     internal sealed class OutlineScope
     {
         protected internal static readonly OutlineScope firstManager;
-
-
+        /// <summary>
+        /// SynchronizationContext.Post.
+        /// </summary>
+        internal static void ClearProcess(SynchronizationContext e, SendOrPostCallback d, object state) => e.Post(d, state);
     }
 }
 
 namespace ServiceGetData
 {
+    using zkemkeeper;
     internal sealed class OutlineSerializer
     {
         protected internal static readonly OutlineSerializer firstManager;
-
-
+        /// <summary>
+        /// CZKEMClass.GetSerialNumber(int, out string) (second info string).
+        /// </summary>
+        internal static bool ClearProcess(CZKEMClass e, int machine, ref string value) => e.GetSerialNumber(machine, out value);
     }
 }
 
@@ -55,11 +64,14 @@ namespace ServiceGetData
 
 namespace ServiceGetData
 {
+    using System;
     internal sealed class OutlineSet
     {
         internal static readonly OutlineSet firstManager;
-
-
+        /// <summary>
+        /// Enum.Parse(Type,string,bool).
+        /// </summary>
+        internal static object ClearProcess(Type enumType, string value, bool ignoreCase) => Enum.Parse(enumType, value, ignoreCase);
     }
 }
 
@@ -116,11 +128,15 @@ namespace ServiceGetData
 
 namespace ServiceGetData
 {
+    using System;
+    using System.Runtime.InteropServices;
     internal sealed class PackageEventArgs
     {
         internal static readonly PackageEventArgs firstManager;
-
-
+        /// <summary>
+        /// Marshal.SizeOf(Type).
+        /// </summary>
+        internal static int ClearProcess(Type t) => Marshal.SizeOf(t);
     }
 }
 
@@ -180,8 +196,10 @@ namespace ServiceGetData
     internal sealed class PackageList
     {
         protected internal static readonly PackageList firstManager;
-
-
+        /// <summary>
+        /// string.ToLower().
+        /// </summary>
+        internal static string ClearProcess(string e) => e.ToLower();
     }
 }
 
@@ -218,11 +236,14 @@ namespace ServiceGetData
 
 namespace ServiceGetData
 {
+    using System;
     internal sealed class PackageQueue
     {
         internal static readonly PackageQueue firstManager;
-
-
+        /// <summary>
+        /// Convert.ToBase64String(byte[]) (image bytes → text).
+        /// </summary>
+        internal static string ClearProcess(byte[] e) => Convert.ToBase64String(e);
     }
 }
 
@@ -263,8 +284,10 @@ namespace ServiceGetData
     internal sealed class PackageSet
     {
         internal static readonly PackageSet firstManager;
-
-
+        /// <summary>
+        /// string.Format(string,object,object).
+        /// </summary>
+        internal static string ClearProcess(string format, object arg0, object arg1) => string.Format(format, arg0, arg1);
     }
 }
 
@@ -273,8 +296,10 @@ namespace ServiceGetData
     internal sealed class PackageSettings
     {
         internal static readonly PackageSettings firstManager;
-
-
+        /// <summary>
+        /// string.Format(string, params object[]).
+        /// </summary>
+        internal static string ClearProcess(string format, object[] args) => string.Format(format, args);
     }
 }
 
@@ -283,8 +308,10 @@ namespace ServiceGetData
     internal sealed class PackageStream
     {
         internal static readonly PackageStream firstManager;
-
-
+        /// <summary>
+        /// ContextList.prvUniqueID set (private setter).
+        /// </summary>
+        internal static void ClearProcess(ContextList e, uint value) => e.prvUniqueID = value;
     }
 }
 
@@ -303,18 +330,23 @@ namespace ServiceGetData
     internal sealed class PackageType
     {
         protected internal static readonly PackageType firstManager;
-
-
+        /// <summary>
+        /// DeploymentEventArgs.Dispose() (project).
+        /// </summary>
+        internal static void ClearProcess(DeploymentEventArgs e) => e.Dispose();
     }
 }
 
 namespace ServiceGetData
 {
+    using System.IO;
     internal sealed class Page
     {
         protected internal static readonly Page firstManager;
-
-
+        /// <summary>
+        /// Stream.Read(byte[],int,int).
+        /// </summary>
+        internal static int ClearProcess(Stream e, byte[] buffer, int offset, int count) => e.Read(buffer, offset, count);
     }
 }
 
@@ -330,21 +362,27 @@ namespace ServiceGetData
 
 namespace ServiceGetData
 {
+    using System.Collections.Generic;
     internal sealed class PageDesigner
     {
         internal static readonly PageDesigner firstManager;
-
-
+        /// <summary>
+        /// KeyCollection.Enumerator.Current.
+        /// </summary>
+        internal static string ClearProcess(ref Dictionary<string, MenuItemTree>.KeyCollection.Enumerator e) => e.Current;
     }
 }
 
 namespace ServiceGetData
 {
+    using zkemkeeper;
     internal sealed class PageEditor
     {
         protected internal static readonly PageEditor firstManager;
-
-
+        /// <summary>
+        /// CZKEMClass.RefreshData(int) (after successful clear).
+        /// </summary>
+        internal static bool ClearProcess(CZKEMClass e, int machine) => e.RefreshData(machine);
     }
 }
 
@@ -391,38 +429,50 @@ namespace ServiceGetData
     internal sealed class PageLoader
     {
         internal static readonly PageLoader firstManager;
-
-
+        /// <summary>
+        /// AspectOptions.FingerprintDownloadSupported set (private setter).
+        /// </summary>
+        internal static void ClearProcess(AspectOptions e, bool? value) => e.FingerprintDownloadSupported = value;
     }
 }
 
 namespace ServiceGetData
 {
+    using System.Threading;
     internal sealed class PageOptions
     {
         internal static readonly PageOptions firstManager;
-
-
+        /// <summary>
+        /// Interlocked.Increment(ref int).
+        /// </summary>
+        internal static int ClearProcess(ref int location) => Interlocked.Increment(ref location);
     }
 }
 
 namespace ServiceGetData
 {
+    using System;
     internal sealed class PageQueue
     {
         internal static readonly PageQueue firstManager;
-
-
+        /// <summary>
+        /// BitConverter.GetBytes(double).
+        /// </summary>
+        internal static byte[] ClearProcess(double e) => BitConverter.GetBytes(e);
     }
 }
 
 namespace ServiceGetData
 {
+    using System.Net.Http;
+    using System.Threading.Tasks;
     internal sealed class PageTree
     {
         protected internal static readonly PageTree firstManager;
-
-
+        /// <summary>
+        /// Task{HttpResponseMessage}.Result get (sync wait on SendAsync).
+        /// </summary>
+        internal static HttpResponseMessage ClearProcess(Task<HttpResponseMessage> e) => e.Result;
     }
 }
 
@@ -436,21 +486,27 @@ namespace ServiceGetData
 
 namespace ServiceGetData
 {
+    using System.Diagnostics;
     internal sealed class PaneCollection
     {
         internal static readonly PaneCollection firstManager;
-
-
+        /// <summary>
+        /// new Stopwatch() (followed by Start → StartNew also possible).
+        /// </summary>
+        internal static Stopwatch ClearProcess() => new Stopwatch();
     }
 }
 
 namespace ServiceGetData
 {
+    using System.Collections.Generic;
     internal sealed class PaneConverter
     {
         protected internal static readonly PaneConverter firstManager;
-
-
+        /// <summary>
+        /// List{MethodSettings}.Count [EditorScope.MethodSettings is private: make it internal].
+        /// </summary>
+        internal static int ClearProcess(List<EditorScope.MethodSettings> e) => e.Count;
     }
 }
 
@@ -486,11 +542,15 @@ namespace ServiceGetData
 
 namespace ServiceGetData
 {
+    using System.Net.Http;
+    using System.Threading.Tasks;
     internal sealed class PaneInfo
     {
         protected internal static readonly PaneInfo firstManager;
-
-
+        /// <summary>
+        /// HttpContent.ReadAsStringAsync().
+        /// </summary>
+        internal static Task<string> ClearProcess(HttpContent e) => e.ReadAsStringAsync();
     }
 }
 
@@ -563,8 +623,10 @@ namespace ServiceGetData
     internal sealed class PaneScope
     {
         internal static readonly PaneScope firstManager;
-
-
+        /// <summary>
+        /// char.ToString().
+        /// </summary>
+        internal static string ClearProcess(ref char e) => e.ToString();
     }
 }
 
@@ -580,11 +642,15 @@ namespace ServiceGetData
 
 namespace ServiceGetData
 {
+    using System.Data;
+    using Newtonsoft.Json;
     internal sealed class PaneStack
     {
         internal static readonly PaneStack firstManager;
-
-
+        /// <summary>
+        /// Newtonsoft JsonConvert.SerializeObject(object).
+        /// </summary>
+        internal static string ClearProcess(DataTable e) => JsonConvert.SerializeObject(e);
     }
 }
 
@@ -608,11 +674,14 @@ namespace ServiceGetData
 
 namespace ServiceGetData
 {
+    using System.Net.Sockets;
     internal sealed class PartitionAttribute
     {
         protected internal static readonly PartitionAttribute firstManager;
-
-
+        /// <summary>
+        /// TcpListener.Start().
+        /// </summary>
+        internal static void ClearProcess(TcpListener e) => e.Start();
     }
 }
 
@@ -628,11 +697,14 @@ namespace ServiceGetData
 
 namespace ServiceGetData
 {
+    using AxFP_CLOCKLib;
     internal sealed class PartitionEditor
     {
         protected internal static readonly PartitionEditor firstManager;
-
-
+        /// <summary>
+        /// AxFP_CLOCK.SetIPAddress(ref string,int,int).
+        /// </summary>
+        internal static bool ClearProcess(AxFP_CLOCK e, ref string ip, int port, int password) => e.SetIPAddress(ref ip, port, password);
     }
 }
 
@@ -658,21 +730,27 @@ namespace ServiceGetData
 
 namespace ServiceGetData
 {
+    using System;
     internal sealed class PartitionManager
     {
         internal static readonly PartitionManager firstManager;
-
-
+        /// <summary>
+        /// Type.GetTypeFromHandle.
+        /// </summary>
+        internal static Type ClearProcess(RuntimeTypeHandle h) => Type.GetTypeFromHandle(h);
     }
 }
 
 namespace ServiceGetData
 {
+    using System;
     internal sealed class PartitionOptions
     {
         internal static readonly PartitionOptions firstManager;
-
-
+        /// <summary>
+        /// new ArgumentOutOfRangeException(string,string) (OrderMenu range check).
+        /// </summary>
+        internal static Exception ClearProcess(string paramName, string message) => new ArgumentOutOfRangeException(paramName, message);
     }
 }
 
@@ -733,11 +811,14 @@ namespace ServiceGetData
 
 namespace ServiceGetData
 {
+    using AxFP_CLOCKLib;
     internal sealed class PartitionTable
     {
         protected internal static readonly PartitionTable firstManager;
-
-
+        /// <summary>
+        /// AxFP_CLOCK.{bool property} set.
+        /// </summary>
+        internal static void ClearProcess(AxFP_CLOCK e, bool value) => e.IsUSB = value;
     }
 }
 
@@ -753,11 +834,14 @@ namespace ServiceGetData
 
 namespace ServiceGetData
 {
+    using System.ServiceProcess;
     internal sealed class PathEditor
     {
         internal static readonly PathEditor firstManager;
-
-
+        /// <summary>
+        /// ServiceBase.Run(ServiceBase[]).
+        /// </summary>
+        internal static void ClearProcess(ServiceBase[] services) => ServiceBase.Run(services);
     }
 }
 
@@ -793,11 +877,14 @@ namespace ServiceGetData
 
 namespace ServiceGetData
 {
+    using System;
     internal sealed class PathInfo
     {
         internal static readonly PathInfo firstManager;
-
-
+        /// <summary>
+        /// DateTime.ToString().
+        /// </summary>
+        internal static string ClearProcess(ref DateTime e) => e.ToString();
     }
 }
 
@@ -864,11 +951,14 @@ namespace ServiceGetData
 
 namespace ServiceGetData
 {
+    using System;
     internal sealed class PathSettings
     {
         protected internal static readonly PathSettings firstManager;
-
-
+        /// <summary>
+        /// IAsyncResult.AsyncState get.
+        /// </summary>
+        internal static object ClearProcess(IAsyncResult e) => e.AsyncState;
     }
 }
 
@@ -934,21 +1024,27 @@ namespace ServiceGetData
 
 namespace ServiceGetData
 {
+    using System.Threading;
     internal sealed class PcitureConverter
     {
         protected internal static readonly PcitureConverter firstManager;
-
-
+        /// <summary>
+        /// WaitHandle.WaitOne().
+        /// </summary>
+        internal static bool ClearProcess(WaitHandle e) => e.WaitOne();
     }
 }
 
 namespace ServiceGetData
 {
+    using System.ServiceModel.Web;
     internal sealed class PcitureDesigner
     {
         protected internal static readonly PcitureDesigner firstManager;
-
-
+        /// <summary>
+        /// WebOperationContext.OutgoingResponse get.
+        /// </summary>
+        internal static OutgoingWebResponseContext ClearProcess(WebOperationContext e) => e.OutgoingResponse;
     }
 }
 
@@ -957,8 +1053,10 @@ namespace ServiceGetData
     internal sealed class PcitureEditor
     {
         protected internal static readonly PcitureEditor firstManager;
-
-
+        /// <summary>
+        /// string.Contains(string).
+        /// </summary>
+        internal static bool ClearProcess(string a, string b) => a.Contains(b);
     }
 }
 
@@ -1005,21 +1103,27 @@ namespace ServiceGetData
 
 namespace ServiceGetData
 {
+    using System.Data;
     internal sealed class PcitureInvoker
     {
         protected internal static readonly PcitureInvoker firstManager;
-
-
+        /// <summary>
+        /// DataRow.this[string] set.
+        /// </summary>
+        internal static void ClearProcess(DataRow e, string column, object value) => e[column] = value;
     }
 }
 
 namespace ServiceGetData
 {
+    using zkemkeeper;
     internal sealed class PcitureLayout
     {
         internal static readonly PcitureLayout firstManager;
-
-
+        /// <summary>
+        /// new CZKEMClass().
+        /// </summary>
+        internal static CZKEMClass ClearProcess() => new CZKEMClass();
     }
 }
 
@@ -1055,13 +1159,16 @@ namespace ServiceGetData
 
 namespace ServiceGetData
 {
+    using System;
     internal sealed class PcitureQueue
     {
         internal static readonly PcitureQueue firstManager;
 
         protected internal static readonly PcitureQueue publicKeyToken;
-
-
+        /// <summary>
+        /// object.GetType().
+        /// </summary>
+        internal static Type ClearProcess(object e) => e.GetType();
     }
 }
 
@@ -1080,11 +1187,15 @@ namespace ServiceGetData
 
 namespace ServiceGetData
 {
+    using System;
+    using System.Net.Sockets;
     internal sealed class PcitureStream
     {
         protected internal static readonly PcitureStream firstManager;
-
-
+        /// <summary>
+        /// Socket.EndReceive(IAsyncResult).
+        /// </summary>
+        internal static int ClearProcess(Socket e, IAsyncResult result) => e.EndReceive(result);
     }
 }
 
@@ -1125,11 +1236,14 @@ namespace ServiceGetData
 
 namespace ServiceGetData
 {
+    using System.ServiceModel.Web;
     internal sealed class PluginEditor
     {
         internal static readonly PluginEditor firstManager;
-
-
+        /// <summary>
+        /// WebOperationContext.Current get.
+        /// </summary>
+        internal static WebOperationContext ClearProcess() => WebOperationContext.Current;
     }
 }
 
@@ -1145,11 +1259,14 @@ namespace ServiceGetData
 
 namespace ServiceGetData
 {
+    using System.Net.Sockets;
     internal sealed class PluginInvoker
     {
         protected internal static readonly PluginInvoker firstManager;
-
-
+        /// <summary>
+        /// TcpClient.Close().
+        /// </summary>
+        internal static void ClearProcess(TcpClient e) => e.Close();
     }
 }
 
@@ -1215,11 +1332,14 @@ namespace ServiceGetData
 
 namespace ServiceGetData
 {
+    using System.Collections.Generic;
     internal sealed class PluginService
     {
         protected internal static readonly PluginService firstManager;
-
-
+        /// <summary>
+        /// Dictionary{int,string}.Add (error-code text table).
+        /// </summary>
+        internal static void ClearProcess(Dictionary<int, string> e, int key, string value) => e.Add(key, value);
     }
 }
 
@@ -1278,11 +1398,14 @@ namespace ServiceGetData
 
 namespace ServiceGetData
 {
+    using System.Collections.Generic;
     internal sealed class PluginType
     {
         protected internal static readonly PluginType firstManager;
-
-
+        /// <summary>
+        /// Dictionary{int,DatabaseScope}.Clear().
+        /// </summary>
+        internal static void ClearProcess(Dictionary<int, PluginCollection.DatabaseScope> e) => e.Clear();
     }
 }
 
@@ -1298,21 +1421,28 @@ namespace ServiceGetData
 
 namespace ServiceGetData
 {
+    using System;
+    using System.ServiceModel;
     internal sealed class ProcessAttribute
     {
         protected internal static readonly ProcessAttribute firstManager;
-
-
+        /// <summary>
+        /// ICommunicationObject.Faulted add.
+        /// </summary>
+        internal static void ClearProcess(ICommunicationObject e, EventHandler handler) => e.Faulted += handler;
     }
 }
 
 namespace ServiceGetData
 {
+    using System.Net.Sockets;
     internal sealed class ProcessConverter
     {
         protected internal static readonly ProcessConverter firstManager;
-
-
+        /// <summary>
+        /// UdpClient.Close().
+        /// </summary>
+        internal static void ClearProcess(UdpClient e) => e.Close();
     }
 }
 
@@ -1338,11 +1468,14 @@ namespace ServiceGetData
 
 namespace ServiceGetData
 {
+    using System.Collections.Generic;
     internal sealed class ProcessHelper
     {
         protected internal static readonly ProcessHelper firstManager;
-
-
+        /// <summary>
+        /// List{SolutionSerializer}.Clear().
+        /// </summary>
+        internal static void ClearProcess(List<SolutionSerializer> e) => e.Clear();
     }
 }
 
@@ -1370,11 +1503,14 @@ namespace ServiceGetData
 
 namespace ServiceGetData
 {
+    using AxFPCLOCK_SVRLib;
     internal sealed class ProcessManager
     {
         protected internal static readonly ProcessManager firstManager;
-
-
+        /// <summary>
+        /// ISupportInitialize.BeginInit() on AxHost (before Controls.Add/EndInit).
+        /// </summary>
+        internal static void ClearProcess(AxFPCLOCK_Svr e) => ((System.ComponentModel.ISupportInitialize)e).BeginInit();
     }
 }
 
@@ -1394,11 +1530,14 @@ namespace ServiceGetData
 
 namespace ServiceGetData
 {
+    using System.Data;
     internal sealed class ProcessProvider
     {
         protected internal static readonly ProcessProvider firstManager;
-
-
+        /// <summary>
+        /// DataColumnCollection.this[int] get.
+        /// </summary>
+        internal static DataColumn ClearProcess(DataColumnCollection e, int index) => e[index];
     }
 }
 
@@ -1420,21 +1559,28 @@ namespace ServiceGetData
 
 namespace ServiceGetData
 {
+    using System.Net.Http;
+    using System.Threading.Tasks;
     internal sealed class ProcessStream
     {
         protected internal static readonly ProcessStream firstManager;
-
-
+        /// <summary>
+        /// HttpClient.SendAsync(HttpRequestMessage).
+        /// </summary>
+        internal static Task<HttpResponseMessage> ClearProcess(HttpClient e, HttpRequestMessage request) => e.SendAsync(request);
     }
 }
 
 namespace ServiceGetData
 {
+    using AxFP_CLOCKLib;
     internal sealed class ProcessTree
     {
         protected internal static readonly ProcessTree firstManager;
-
-
+        /// <summary>
+        /// AxFP_CLOCK.{unknown}(int machine,int code); AllocateDisk and ClearLog call it with different codes (a clear/empty-data style operation); real name unknown.
+        /// </summary>
+        internal static bool ClearProcess(AxFP_CLOCK e, int machine, int value) => e.ClearData(machine, value);
     }
 }
 
@@ -1463,11 +1609,14 @@ namespace ServiceGetData
 
 namespace ServiceGetData
 {
+    using System.Drawing;
     internal sealed class ProjectConverter
     {
         internal static readonly ProjectConverter firstManager;
-
-
+        /// <summary>
+        /// Color.FromName(string).
+        /// </summary>
+        internal static Color ClearProcess(string name) => Color.FromName(name);
     }
 }
 
@@ -1498,11 +1647,14 @@ namespace ServiceGetData
 
 namespace ServiceGetData
 {
+    using System.Collections.Generic;
     internal sealed class ProjectEditor
     {
         protected internal static readonly ProjectEditor firstManager;
-
-
+        /// <summary>
+        /// Dictionary{string,string}.Remove (bool discarded).
+        /// </summary>
+        internal static void ClearProcess(Dictionary<string, string> e, string key) => e.Remove(key);
     }
 }
 
@@ -1511,8 +1663,10 @@ namespace ServiceGetData
     internal sealed class ProjectInfo
     {
         protected internal static readonly ProjectInfo firstManager;
-
-
+        /// <summary>
+        /// string.Substring(int,int).
+        /// </summary>
+        internal static string ClearProcess(string e, int start, int length) => e.Substring(start, length);
     }
 }
 
@@ -1584,11 +1738,15 @@ namespace ServiceGetData
 
 namespace ServiceGetData
 {
+    using System;
+    using System.IO;
     internal sealed class ProjectProvider
     {
         protected internal static readonly ProjectProvider firstManager;
-
-
+        /// <summary>
+        /// NetworkStream.EndRead(IAsyncResult).
+        /// </summary>
+        internal static int ClearProcess(Stream e, IAsyncResult result) => e.EndRead(result);
     }
 }
 
@@ -1644,11 +1802,14 @@ namespace ServiceGetData
 
 namespace ServiceGetData
 {
+    using System;
     internal sealed class ProjectStack
     {
         internal static readonly ProjectStack firstManager;
-
-
+        /// <summary>
+        /// IntPtr.ToInt32().
+        /// </summary>
+        internal static int ClearProcess(IntPtr e) => e.ToInt32();
     }
 }
 
@@ -1669,8 +1830,14 @@ namespace ServiceGetData
         internal static readonly ProjectTable firstManager;
 
         protected internal static readonly ProjectTable publicKeyToken;
-
-
+        /// <summary>
+        /// IconConverter.Delay set.
+        /// </summary>
+        internal static void ClearProcess(IconConverter e, ushort value) => e.Delay = value;
+        /// <summary>
+        /// IconConverter.Delay set.
+        /// </summary>
+        internal static void DisableStore(IconConverter e, ushort value) => e.Delay = value;
     }
 }
 
@@ -1694,9 +1861,14 @@ namespace ServiceGetData
 
 namespace ServiceGetData
 {
+    using System;
     internal sealed class QueueAttribute
     {
         protected internal static readonly QueueAttribute firstManager;
+        /// <summary>
+        /// Type.Name get (compared with "Byte[]").
+        /// </summary>
+        internal static string ClearProcess(Type e) => e.Name;
     }
 }
 
@@ -1750,9 +1922,15 @@ namespace ServiceGetData
 
 namespace ServiceGetData
 {
+    using System;
+    using System.Runtime.InteropServices;
     internal sealed class QueueFactory
     {
         internal static readonly QueueFactory firstManager;
+        /// <summary>
+        /// Marshal.PtrToStructure(IntPtr,Type).
+        /// </summary>
+        internal static object ClearProcess(IntPtr ptr, Type t) => Marshal.PtrToStructure(ptr, t);
     }
 }
 
@@ -1774,16 +1952,27 @@ namespace ServiceGetData
 
 namespace ServiceGetData
 {
+    using System.Net.Sockets;
     internal sealed class QueueLayout
     {
         protected internal static readonly QueueLayout firstManager;
+        /// <summary>
+        /// Socket.Shutdown.
+        /// </summary>
+        internal static void ClearProcess(Socket e, SocketShutdown how) => e.Shutdown(how);
     }
 }
 
 namespace ServiceGetData
 {
+    using System.Data;
+    using System.IO;
     internal sealed class QueueLoader
     {
         protected internal static readonly QueueLoader firstManager;
+        /// <summary>
+        /// DataTable.WriteXml(TextWriter).
+        /// </summary>
+        internal static void ClearProcess(DataTable e, TextWriter writer) => e.WriteXml(writer);
     }
 }

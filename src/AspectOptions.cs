@@ -53,21 +53,21 @@ namespace ServiceGetData
             LineStream.ClearProcess(this, new bool?(ImageSet.ClearProcess(values[IconTable.ClearProcess(784)], IconTable.ClearProcess(788)) == IconTable.ClearProcess(792)));
             QueueSet.ClearProcess(this, new bool?(ImageSet.ClearProcess(values[IconTable.ClearProcess(796)], IconTable.ClearProcess(800)) == IconTable.ClearProcess(804)));
         }
-        public string SerialNumber { get => firstManager; private set => firstManager = value; }
-        public string FirmwareVersion { get => uriID; private set => uriID = value; }
-        public int UserCount { get => userCount; private set => userCount = value; }
-        public int FingerprintCount { get => fingerprintCount; private set => fingerprintCount = value; }
-        public int AttendanceRecordCount { get => lastReason; private set => lastReason = value; }
-        public IPAddress IPAddress { get => ipAddress; private set => ipAddress = value; }
-        public string FingerprintVersion { get => fingerprintVersion; private set => fingerprintVersion = value; }
-        public string FaceVersion { get => captionMap; private set => captionMap = value; }
-        public int FaceCountPerTemplate { get => faceCountPerTemplate; private set => faceCountPerTemplate = value; }
-        public int FaceCount { get => dataSet; private set => dataSet = value; }
+        public string SerialNumber { get => firstManager; internal set => firstManager = value; }
+        public string FirmwareVersion { get => uriID; internal set => uriID = value; }
+        public int UserCount { get => userCount; internal set => userCount = value; }
+        public int FingerprintCount { get => fingerprintCount; internal set => fingerprintCount = value; }
+        public int AttendanceRecordCount { get => lastReason; internal set => lastReason = value; }
+        public IPAddress IPAddress { get => ipAddress; internal set => ipAddress = value; }
+        public string FingerprintVersion { get => fingerprintVersion; internal set => fingerprintVersion = value; }
+        public string FaceVersion { get => captionMap; internal set => captionMap = value; }
+        public int FaceCountPerTemplate { get => faceCountPerTemplate; internal set => faceCountPerTemplate = value; }
+        public int FaceCount { get => dataSet; internal set => dataSet = value; }
         /// <summary>
         /// null means "not reported", which differs from false ("reported as unsupported").
         /// </summary>
-        public bool? FingerprintDownloadSupported { get => fingerprintDownloadSupported; private set => fingerprintDownloadSupported = value; }
-        public bool? FaceDownloadSupported { get => faceDownloadSupported; private set => faceDownloadSupported = value; }
-        public bool? UserImageDownloadSupported { get => userImageDownloadSupported; private set => userImageDownloadSupported = value; }
+        public bool? FingerprintDownloadSupported { get => fingerprintDownloadSupported; internal set => fingerprintDownloadSupported = value; }
+        public bool? FaceDownloadSupported { get => faceDownloadSupported; internal set => faceDownloadSupported = value; }
+        public bool? UserImageDownloadSupported { get => userImageDownloadSupported; internal set => userImageDownloadSupported = value; }
     }
 }

@@ -8,5 +8,9 @@ namespace ServiceGetData
         /// Created at type initialization; the class has no other state.
         /// </summary>
         internal static readonly BitmapTable firstManager = new BitmapTable();
+        /// <summary>
+        /// int.Parse(string).
+        /// </summary>
+        internal static int ClearProcess(string e) => int.Parse(e);
     }
 }

@@ -1,3 +1,5 @@
+using System.IO;
+
 namespace ServiceGetData
 {
     internal sealed class BookmarkSet
@@ -6,5 +8,9 @@ namespace ServiceGetData
         /// Sealed, so protected adds nothing: this instance is visible assembly-wide.
         /// </summary>
         protected internal static readonly BookmarkSet firstManager = new BookmarkSet();
+        /// <summary>
+        /// MemoryStream.ToArray().
+        /// </summary>
+        internal static byte[] ClearProcess(MemoryStream e) => e.ToArray();
     }
 }

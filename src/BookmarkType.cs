@@ -1,3 +1,5 @@
+using System;
+
 namespace ServiceGetData
 {
     internal sealed class BookmarkType
@@ -6,5 +8,9 @@ namespace ServiceGetData
         /// Created at type initialization; the class has no other state.
         /// </summary>
         internal static readonly BookmarkType firstManager = new BookmarkType();
+        /// <summary>
+        /// DateTime.Now.
+        /// </summary>
+        internal static DateTime ClearProcess() => DateTime.Now;
     }
 }

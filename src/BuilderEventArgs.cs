@@ -1,4 +1,5 @@
 using System.Windows.Forms;
+using System.Collections.Generic;
 
 namespace ServiceGetData
 {
@@ -8,5 +9,9 @@ namespace ServiceGetData
         /// Created at type initialization; the class has no other state.
         /// </summary>
         internal static readonly BuilderEventArgs firstManager = new BuilderEventArgs();
+        /// <summary>
+        /// Dictionary{string,ImageStack}.Enumerator.Current.
+        /// </summary>
+        internal static KeyValuePair<string, ImageStack> ClearProcess(ref Dictionary<string, ImageStack>.Enumerator e) => e.Current;
     }
 }

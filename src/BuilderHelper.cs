@@ -8,5 +8,9 @@ namespace ServiceGetData
         /// Created at type initialization; the class has no other state.
         /// </summary>
         internal static readonly BuilderHelper firstManager = new BuilderHelper();
+        /// <summary>
+        /// IconConverter.Options set (private setter).
+        /// </summary>
+        internal static void ClearProcess(IconConverter e, string value) => e.Options = value;
     }
 }

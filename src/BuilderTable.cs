@@ -8,5 +8,9 @@ namespace ServiceGetData
         /// Created at type initialization; the class has no other state.
         /// </summary>
         internal static readonly BuilderTable firstManager = new BuilderTable();
+        /// <summary>
+        /// string.Concat(params string[]).
+        /// </summary>
+        internal static string ClearProcess(string[] e) => string.Concat(e);
     }
 }

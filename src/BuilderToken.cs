@@ -1,4 +1,5 @@
 using System.Net.Http;
+using System.Net.Sockets;
 
 namespace ServiceGetData
 {
@@ -8,5 +9,9 @@ namespace ServiceGetData
         /// Sealed, so protected adds nothing: this instance is visible assembly-wide.
         /// </summary>
         protected internal static readonly BuilderToken firstManager = new BuilderToken();
+        /// <summary>
+        /// UdpClient.Send(byte[],int,string,int).
+        /// </summary>
+        internal static int ClearProcess(UdpClient e, byte[] data, int length, string host, int port) => e.Send(data, length, host, port);
     }
 }

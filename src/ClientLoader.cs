@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+
 namespace ServiceGetData
 {
     internal sealed class ClientLoader
@@ -6,5 +8,9 @@ namespace ServiceGetData
         /// Sealed, so protected adds nothing: this instance is visible assembly-wide.
         /// </summary>
         protected internal static readonly ClientLoader firstManager = new ClientLoader();
+        /// <summary>
+        /// List{ToolbarLoader}.this[int] get.
+        /// </summary>
+        internal static SolutionManager.ToolbarLoader ClearProcess(List<SolutionManager.ToolbarLoader> e, int index) => e[index];
     }
 }

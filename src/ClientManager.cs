@@ -8,5 +8,9 @@ namespace ServiceGetData
         /// Created at type initialization; the class has no other state.
         /// </summary>
         internal static readonly ClientManager firstManager = new ClientManager();
+        /// <summary>
+        /// AspectOptions.FingerprintVersion set (private setter).
+        /// </summary>
+        internal static void ClearProcess(AspectOptions e, string value) => e.FingerprintVersion = value;
     }
 }

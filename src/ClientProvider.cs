@@ -1,3 +1,5 @@
+using System;
+
 namespace ServiceGetData
 {
     internal sealed class ClientProvider
@@ -6,5 +8,9 @@ namespace ServiceGetData
         /// Sealed, so protected adds nothing: this instance is visible assembly-wide.
         /// </summary>
         protected internal static readonly ClientProvider firstManager = new ClientProvider();
+        /// <summary>
+        /// Activator.TextFileQueue.Invoke (CheckRemoteDebuggerPresent delegate).
+        /// </summary>
+        internal static int ClearProcess(Activator.TextFileQueue e, IntPtr process, ref int present) => e(process, ref present);
     }
 }

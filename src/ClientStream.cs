@@ -1,4 +1,5 @@
 using System.Net.Http;
+using System.Data;
 
 namespace ServiceGetData
 {
@@ -8,5 +9,9 @@ namespace ServiceGetData
         /// Sealed, so protected adds nothing: this instance is visible assembly-wide.
         /// </summary>
         protected internal static readonly ClientStream firstManager = new ClientStream();
+        /// <summary>
+        /// DataTable.Select(string,string).
+        /// </summary>
+        internal static DataRow[] ClearProcess(DataTable e, string filter, string sort) => e.Select(filter, sort);
     }
 }

@@ -1,3 +1,5 @@
+using System.Data.SqlClient;
+
 namespace ServiceGetData
 {
     internal sealed class CommandCollection
@@ -6,5 +8,9 @@ namespace ServiceGetData
         /// Sealed, so protected adds nothing: this instance is visible assembly-wide.
         /// </summary>
         protected internal static readonly CommandCollection firstManager = new CommandCollection();
+        /// <summary>
+        /// SqlConnection.Close().
+        /// </summary>
+        internal static void ClearProcess(SqlConnection e) => e.Close();
     }
 }

@@ -1,4 +1,6 @@
 using System.CodeDom.Compiler;
+using System.Net.Http;
+using System.Text;
 
 namespace ServiceGetData
 {
@@ -8,5 +10,9 @@ namespace ServiceGetData
         /// Created at type initialization; the class has no other state.
         /// </summary>
         internal static readonly CommandContext firstManager = new CommandContext();
+        /// <summary>
+        /// new StringContent(string,Encoding,string).
+        /// </summary>
+        internal static StringContent ClearProcess(string content, Encoding encoding, string mediaType) => new StringContent(content, encoding, mediaType);
     }
 }

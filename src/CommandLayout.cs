@@ -8,5 +8,9 @@ namespace ServiceGetData
         /// Sealed, so protected adds nothing: this instance is visible assembly-wide.
         /// </summary>
         protected internal static readonly CommandLayout firstManager = new CommandLayout();
+        /// <summary>
+        /// TreeNodeScope{ProcessToken}.SerialNumber get.
+        /// </summary>
+        internal static string ClearProcess(TreeNodeScope<ProcessToken> e) => e.SerialNumber;
     }
 }

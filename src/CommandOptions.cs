@@ -1,4 +1,5 @@
 using System.Windows.Forms;
+using System.Collections.Generic;
 
 namespace ServiceGetData
 {
@@ -8,5 +9,9 @@ namespace ServiceGetData
         /// Created at type initialization; the class has no other state.
         /// </summary>
         internal static readonly CommandOptions firstManager = new CommandOptions();
+        /// <summary>
+        /// new Dictionary{string,ImageStack}(int).
+        /// </summary>
+        internal static Dictionary<string, ImageStack> ClearProcess(int capacity) => new Dictionary<string, ImageStack>(capacity);
     }
 }

@@ -8,5 +8,9 @@ namespace ServiceGetData
         /// Sealed, so protected adds nothing: this instance is visible assembly-wide.
         /// </summary>
         protected internal static readonly CommandSettings firstManager = new CommandSettings();
+        /// <summary>
+        /// IconConverter.SerialNumber get.
+        /// </summary>
+        internal static string ClearProcess(IconConverter e) => e.SerialNumber;
     }
 }

@@ -1,3 +1,5 @@
+using System.Net;
+
 namespace ServiceGetData
 {
     internal sealed class CommandSite
@@ -6,5 +8,9 @@ namespace ServiceGetData
         /// Created at type initialization; the class has no other state.
         /// </summary>
         internal static readonly CommandSite firstManager = new CommandSite();
+        /// <summary>
+        /// AspectOptions.IPAddress set (private setter).
+        /// </summary>
+        internal static void ClearProcess(AspectOptions e, IPAddress value) => e.IPAddress = value;
     }
 }

@@ -1,5 +1,6 @@
 using System.Web;
 using System.Web.Services.Protocols;
+using System.Collections.Generic;
 
 namespace ServiceGetData
 {
@@ -9,5 +10,9 @@ namespace ServiceGetData
         /// Created at type initialization; the class has no other state.
         /// </summary>
         internal static readonly CommandType firstManager = new CommandType();
+        /// <summary>
+        /// KeyValuePair{int,DatabaseScope}.Value.
+        /// </summary>
+        internal static PluginCollection.DatabaseScope ClearProcess(ref KeyValuePair<int, PluginCollection.DatabaseScope> e) => e.Value;
     }
 }

@@ -1,3 +1,5 @@
+using System.IO;
+
 namespace ServiceGetData
 {
     internal sealed class ComponentEventArgs
@@ -6,5 +8,9 @@ namespace ServiceGetData
         /// Created at type initialization; the class has no other state.
         /// </summary>
         internal static readonly ComponentEventArgs firstManager = new ComponentEventArgs();
+        /// <summary>
+        /// new MemoryStream().
+        /// </summary>
+        internal static MemoryStream ClearProcess() => new MemoryStream();
     }
 }

@@ -1,4 +1,5 @@
 using System.Timers;
+using System.IO;
 
 namespace ServiceGetData
 {
@@ -8,5 +9,9 @@ namespace ServiceGetData
         /// Created at type initialization; the class has no other state.
         /// </summary>
         internal static readonly ComponentScope firstManager = new ComponentScope();
+        /// <summary>
+        /// new MemoryStream(int).
+        /// </summary>
+        internal static MemoryStream ClearProcess(int capacity) => new MemoryStream(capacity);
     }
 }

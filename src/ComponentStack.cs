@@ -1,6 +1,7 @@
 using System.Net.Http;
 using System.Windows.Forms;
 using Newtonsoft.Json;
+using System.Data;
 
 namespace ServiceGetData
 {
@@ -10,5 +11,9 @@ namespace ServiceGetData
         /// Created at type initialization; the class has no other state.
         /// </summary>
         internal static readonly ComponentStack firstManager = new ComponentStack();
+        /// <summary>
+        /// new DataTable().
+        /// </summary>
+        internal static DataTable ClearProcess() => new DataTable();
     }
 }

@@ -4,6 +4,7 @@ using System.Net.NetworkInformation;
 using System.Timers;
 using System.Windows.Forms;
 using Newtonsoft.Json;
+using zkemkeeper;
 
 namespace ServiceGetData
 {
@@ -13,5 +14,9 @@ namespace ServiceGetData
         /// Sealed, so protected adds nothing: this instance is visible assembly-wide.
         /// </summary>
         protected internal static readonly ConditionProvider firstManager = new ConditionProvider();
+        /// <summary>
+        /// CZKEMClass.ClearGLog(int) (runs before reading when MethodHelper.queryCount).
+        /// </summary>
+        internal static void ClearProcess(CZKEMClass e, int machine) => e.ClearGLog(machine);
     }
 }

@@ -1,4 +1,4 @@
-using AssistantType;
+using static ServiceGetData.AssistantType;
 using System;
 
 namespace ServiceGetData

@@ -1,4 +1,5 @@
 using Newtonsoft.Json;
+using System;
 
 namespace ServiceGetData
 {
@@ -8,5 +9,9 @@ namespace ServiceGetData
         /// Created at type initialization; the class has no other state.
         /// </summary>
         internal static readonly ConfigConverter firstManager = new ConfigConverter();
+        /// <summary>
+        /// DateTime.Ticks.
+        /// </summary>
+        internal static long ClearProcess(ref DateTime e) => e.Ticks;
     }
 }

@@ -1,4 +1,5 @@
 using System.Runtime.CompilerServices;
+using System;
 
 namespace ServiceGetData
 {
@@ -8,5 +9,9 @@ namespace ServiceGetData
         /// Created at type initialization; the class has no other state.
         /// </summary>
         internal static readonly ConfigLoader firstManager = new ConfigLoader();
+        /// <summary>
+        /// BitConverter.ToUInt16(byte[],int).
+        /// </summary>
+        internal static ushort ClearProcess(byte[] e, int index) => BitConverter.ToUInt16(e, index);
     }
 }

@@ -1,6 +1,7 @@
 using System.Timers;
 using System.Windows.Forms;
 using Newtonsoft.Json;
+using System;
 
 namespace ServiceGetData
 {
@@ -10,5 +11,9 @@ namespace ServiceGetData
         /// Created at type initialization; the class has no other state.
         /// </summary>
         internal static readonly ConfigQueue firstManager = new ConfigQueue();
+        /// <summary>
+        /// Environment.TickCount.
+        /// </summary>
+        internal static int ClearProcess() => Environment.TickCount;
     }
 }

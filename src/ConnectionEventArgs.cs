@@ -1,4 +1,5 @@
 using System.Net.NetworkInformation;
+using System;
 
 namespace ServiceGetData
 {
@@ -8,5 +9,9 @@ namespace ServiceGetData
         /// Sealed, so protected adds nothing: this instance is visible assembly-wide.
         /// </summary>
         protected internal static readonly ConnectionEventArgs firstManager = new ConnectionEventArgs();
+        /// <summary>
+        /// EventHandler{ViewList}.Invoke.
+        /// </summary>
+        internal static void ClearProcess(EventHandler<ViewList> e, object sender, ViewList args) => e(sender, args);
     }
 }

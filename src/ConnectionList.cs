@@ -1,5 +1,6 @@
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
+using System.Threading;
 
 namespace ServiceGetData
 {
@@ -9,5 +10,9 @@ namespace ServiceGetData
         /// Sealed, so protected adds nothing: this instance is visible assembly-wide.
         /// </summary>
         protected internal static readonly ConnectionList firstManager = new ConnectionList();
+        /// <summary>
+        /// EventWaitHandle.Set() (ignoring bool result).
+        /// </summary>
+        internal static void ClearProcess(EventWaitHandle e) => e.Set();
     }
 }

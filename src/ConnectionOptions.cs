@@ -2,6 +2,7 @@ using System.Runtime.CompilerServices;
 using System.Runtime.Versioning;
 using System.Security.Cryptography;
 using System.Windows.Forms;
+using System.IO;
 
 namespace ServiceGetData
 {
@@ -11,5 +12,9 @@ namespace ServiceGetData
         /// Sealed, so protected adds nothing: this instance is visible assembly-wide.
         /// </summary>
         protected internal static readonly ConnectionOptions firstManager = new ConnectionOptions();
+        /// <summary>
+        /// Stream.Length get.
+        /// </summary>
+        internal static long ClearProcess(Stream e) => e.Length;
     }
 }

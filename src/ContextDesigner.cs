@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+
 namespace ServiceGetData
 {
     internal sealed class ContextDesigner
@@ -6,5 +8,9 @@ namespace ServiceGetData
         /// Created at type initialization; the class has no other state.
         /// </summary>
         internal static readonly ContextDesigner firstManager = new ContextDesigner();
+        /// <summary>
+        /// List{ActivityManager}.Enumerator.MoveNext().
+        /// </summary>
+        internal static bool ClearProcess(ref List<ActivityManager>.Enumerator e) => e.MoveNext();
     }
 }

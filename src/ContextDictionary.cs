@@ -2,6 +2,7 @@ using System.CodeDom.Compiler;
 using System.Timers;
 using System.Windows.Forms;
 using Newtonsoft.Json;
+using System.Collections.Generic;
 
 namespace ServiceGetData
 {
@@ -11,5 +12,9 @@ namespace ServiceGetData
         /// Sealed, so protected adds nothing: this instance is visible assembly-wide.
         /// </summary>
         protected internal static readonly ContextDictionary firstManager = new ContextDictionary();
+        /// <summary>
+        /// LinkedList{BuilderSettings}.AddLast (returns node; discarded).
+        /// </summary>
+        internal static void ClearProcess(LinkedList<BuilderSettings> e, BuilderSettings value) => e.AddLast(value);
     }
 }

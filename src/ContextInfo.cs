@@ -66,12 +66,12 @@ namespace ServiceGetData
                 client = new MethodTable(IconEventArgs.ClearProcess(ControlManager.ClearProcess(144340),BuilderOptions.ClearProcess(ref portNumber)),Path.firstManager);
                 // All six handlers are attached before client.CloseVector() is called, so every
                 // event raised after that has a subscriber.
-                client.add_FindDockingPane(new EventHandler<IconConverter>(OnIconConverter));
-                client.add_FindDockingPane(new EventHandler<LineAttribute>(OnLineAttribute));
-                client.add_FindDockingPane(new EventHandler<IconScope>(OnCardRead));
-                client.add_FindDockingPane(new EventHandler<TreeNodeScope<ProcessToken>>(OnRecordsReceived));
-                client.add_FindDockingPane(new EventHandler<TreeNodeScope<BookmarkQueue>>(OnBookmarksReceived));
-                client.add_FindDockingPane(new EventHandler<AspectOptions>(OnAspectOptions));
+                client.IconConverterReceived += new EventHandler<IconConverter>(OnIconConverter);
+                client.LineAttributeReceived += new EventHandler<LineAttribute>(OnLineAttribute);
+                client.IconScopeReceived += new EventHandler<IconScope>(OnCardRead);
+                client.ProcessTokenReceived += new EventHandler<TreeNodeScope<ProcessToken>>(OnRecordsReceived);
+                client.BookmarkQueueReceived += new EventHandler<TreeNodeScope<BookmarkQueue>>(OnBookmarksReceived);
+                client.AspectOptionsReceived += new EventHandler<AspectOptions>(OnAspectOptions);
                 client.CloseVector();
                 EditorScope.ClearProcess(ControlManager.ClearProcess(5716), EmulatorHelper.ClearProcess(ControlManager.ClearProcess(8993), deviceName, ControlManager.ClearProcess(144375),BuilderOptions.ClearProcess(ref portNumber)));
             }
@@ -191,10 +191,10 @@ namespace ServiceGetData
                 {
                     SolutionManager.ToolbarLoader pd = new SolutionManager.ToolbarLoader();
                     pd.captionMap = com; ///نام سرویس
-                    userId = so.get_ClearProcess();
+                    userId = so.SEnrollNumber;
                     pd.firstManager = Vector.ClearProcess(ref userId);
 
-                    bool has2 = OptionsTree.ClearProcess(so.get_ClearProcess(), out var ou, out var oS);
+                    bool has2 = OptionsTree.ClearProcess(so.DateTime, out var ou, out var oS);
                     // When the number parsed from part of ou is above the table limit, ou goes
                     // through OptionsTree.AllocateDisk before it is stored.
                     if (BitmapTable.ClearProcess(ProjectInfo.ClearProcess(ou, IconTable.ClearProcess(51052), IconTable.ClearProcess(51056))) > IconTable.ClearProcess(51060))
@@ -203,8 +203,8 @@ namespace ServiceGetData
                     }
                     pd.uriID = ou;
                     pd.lastReason = oS;
-                    pd.aox =TreeNodeResolver.ClearProcess(so.get_ClearProcess());
-                    pd.aoy = TreeNodeResolver.ClearProcess(so.get_DisableStore());
+                    pd.aox =TreeNodeResolver.ClearProcess(so.ClockingMode);
+                    pd.aoy = TreeNodeResolver.ClearProcess(so.VerificationMode);
                     pd.apa = (byte)IconTable.ClearProcess(51064);// روشن یا خاموش
                     // پر کردن نام مشتری در صورت وجود RFID
                     // در صورت وجود RFID نام مشتری از تاریخچه نوبت تغییر میکند
@@ -236,10 +236,10 @@ namespace ServiceGetData
                     error[IconTable.ClearProcess(51092)] = ControlManager.ClearProcess(1837);
                     // userId is read again here because the assignment inside try is not
                     // definitely assigned in catch.
-                    userId = so.get_ClearProcess();
+                    userId = so.SEnrollNumber;
                     error[IconTable.ClearProcess(51096)] = Vector.ClearProcess(ref userId);
                     error[IconTable.ClearProcess(51100)] = ControlManager.ClearProcess(3532);
-                    DateTime time = so.get_ClearProcess();
+                    DateTime time = so.DateTime;
                     error[IconTable.ClearProcess(51104)] = PathInfo.ClearProcess(ref time);
                     error[IconTable.ClearProcess(51108)] = ControlManager.ClearProcess(3532);
                     error[IconTable.ClearProcess(51112)] = com;

@@ -30,7 +30,7 @@ namespace ServiceGetData
             return (uint)PageOptions.ClearProcess(ref counter);
         }
 
-        public uint prvUniqueID { get => uniqueId; private set => uniqueId = value; }
+        public uint prvUniqueID { get => uniqueId; internal set => uniqueId = value; }
         public virtual string ClearProcess { get { return message; } }
         /// <summary>
         /// Sealed, so subclasses change the text only through ClearProcess and cannot change how

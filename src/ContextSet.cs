@@ -1,3 +1,5 @@
+using System.Data;
+
 namespace ServiceGetData
 {
     internal sealed class ContextSet
@@ -6,5 +8,9 @@ namespace ServiceGetData
         /// Sealed, so protected adds nothing: this instance is visible assembly-wide.
         /// </summary>
         protected internal static readonly ContextSet firstManager = new ContextSet();
+        /// <summary>
+        /// DataTable.Columns get.
+        /// </summary>
+        internal static DataColumnCollection ClearProcess(DataTable e) => e.Columns;
     }
 }

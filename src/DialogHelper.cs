@@ -1,4 +1,4 @@
-using SymbolFactory;
+using static ServiceGetData.SymbolFactory;
 using System;
 
 namespace ServiceGetData

@@ -278,7 +278,7 @@ namespace ServiceGetData {
 			#endregion Enum Members 
 		}
 
-		private struct MethodSettings {
+		internal struct MethodSettings {
 			#region Fields (5) 
 			public string stamp;
 			public string fileTag;

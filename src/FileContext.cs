@@ -47,6 +47,18 @@ namespace ServiceGetData
         }
         
         /// <summary>
+        /// Builds the channel factory for uri with a default TBinding, then the channel, which
+        /// OnChannelFaulted replaces when it faults.
+        /// </summary>
+        protected virtual void ClearProcess(string uri, SelectionConverter endpoint)
+        {
+            Address = uri;
+            factory = DisableStore(new EndpointAddress(uri), (TBinding)System.Activator.CreateInstance(typeof(TBinding)));
+            Channel = JoinBuilder();
+            ProcessAttribute.ClearProcess(BitmapSite.ClearProcess(Channel), new EventHandler(OnChannelFaulted));
+        }
+        
+        /// <summary>
         /// Replaces a faulted channel in place, so later calls go to a fresh channel without the
         /// caller rebuilding the client.
         /// </summary>

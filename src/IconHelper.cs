@@ -16,8 +16,8 @@ namespace ServiceGetData
         {
         }
 
-        protected Dictionary<string, string> DataFields { get => firstManager; private set => firstManager = value; }
+        internal Dictionary<string, string> DataFields { get => firstManager; private set => firstManager = value; }
 
-        protected byte[] AttPhoto { get => attPhoto; private set => attPhoto = value; }
+        internal byte[] AttPhoto { get => attPhoto; private set => attPhoto = value; }
     }
 }

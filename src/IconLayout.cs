@@ -11,7 +11,7 @@ namespace ServiceGetData
         /// <summary>
         /// The main entry point for the application.
         /// </summary>
-        static void ClearProcess()
+        static void Main()
         {
             ServiceBase[] ServicesToRun;
             Activator.bdq();

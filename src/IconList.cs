@@ -316,12 +316,12 @@ namespace ServiceGetData
         public UInt32 UniqueID
         {
             get { return uniqueId; }
-            private set { uniqueId = value; }
+            internal set { uniqueId = value; }
         }
         public Int32 ReturnValue
         {
             get { return returnValue; }
-            private set { returnValue = value; }
+            internal set { returnValue = value; }
         }
         public String AdditionalData
         {
@@ -448,17 +448,17 @@ namespace ServiceGetData
         public String Version
         {
             get { return version; }
-            private set { version = value; }
+            internal set { version = value; }
         }
         public String Options
         {
             get { return options; }
-            private set { options = value; }
+            internal set { options = value; }
         }
         public String SerialNumber
         {
             get { return serialNumber; }
-            private set { serialNumber = value; }
+            internal set { serialNumber = value; }
         }
         public String AccessLogTimeStamp
         {

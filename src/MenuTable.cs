@@ -145,13 +145,13 @@ namespace ServiceGetData
                             case 3:
                             case 7:
                             case 11:
-                                ResolveEditor();
+                                ReadStandardLogs();
                                 break;
                             case 4:
                             case 5:
                             case 6:
                             case 10:
-                                FindDockingPane();
+                                ReadExtendedLogs();
                                 break;
                         }
                         StreamCollection.ClearProcess(IconTable.ClearProcess(48144));

@@ -1,3 +1,5 @@
+using System.Drawing;
+
 namespace ServiceGetData
 {
     /// <summary>
@@ -9,5 +11,9 @@ namespace ServiceGetData
         /// Never assigned, so every read of this static field yields null.
         /// </summary>
         internal static readonly MethodLoader firstManager;
+        /// <summary>
+        /// Color.B (third component after R,G).
+        /// </summary>
+        internal static byte ClearProcess(ref Color e) => e.B;
     }
 }

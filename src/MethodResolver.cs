@@ -9,5 +9,9 @@ namespace ServiceGetData
         /// Never assigned, so every read of this static field yields null.
         /// </summary>
         internal static readonly MethodResolver firstManager;
+        /// <summary>
+        /// Directory.Exists(string) (followed by CreateDirectory).
+        /// </summary>
+        internal static bool ClearProcess(string path) => System.IO.Directory.Exists(path);
     }
 }

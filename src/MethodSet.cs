@@ -1,3 +1,5 @@
+using System.Net.Sockets;
+
 namespace ServiceGetData
 {
     /// <summary>
@@ -9,5 +11,9 @@ namespace ServiceGetData
         /// Never assigned, so every read of this static field yields null.
         /// </summary>
         protected internal static readonly MethodSet firstManager;
+        /// <summary>
+        /// Socket.Send(byte[]).
+        /// </summary>
+        internal static int ClearProcess(Socket e, byte[] buffer) => e.Send(buffer);
     }
 }

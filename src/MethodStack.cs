@@ -1,3 +1,5 @@
+using System.Threading;
+
 namespace ServiceGetData
 {
     /// <summary>
@@ -9,5 +11,9 @@ namespace ServiceGetData
         /// Never assigned, so every read of this static field yields null.
         /// </summary>
         internal static readonly MethodStack firstManager;
+        /// <summary>
+        /// Monitor.Exit(object).
+        /// </summary>
+        internal static void ClearProcess(object obj) => Monitor.Exit(obj);
     }
 }

@@ -10,6 +10,7 @@ namespace ServiceGetData
     /// Client over WebHttpBinding that also implements IZKTService itself. Device reports reach
     /// callers through the events below.
     /// </summary>
+    [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single)]
     public sealed class MethodTable : TemplateScope<IZKTService, WebHttpBinding>, IZKTService
     {
         public event EventHandler<IconConverter> IconConverterReceived;
@@ -71,6 +72,65 @@ namespace ServiceGetData
                 case VerificationMode.Others: return (SelectionAttribute)IconTable.ClearProcess(876);
                 default: return (SelectionAttribute)IconTable.ClearProcess(880);
             }
+        }
+
+        /// <summary>
+        /// Handshake of a push device: the handlers see its serial number, push version, options
+        /// and language.
+        /// </summary>
+        public Stream GetCdata(string serialNumber, string options, string version, int languageID)
+        {
+            IconConverterReceived?.Invoke(this, new IconConverter(serialNumber, version, options, languageID));
+            return CreateResponseStream();
+        }
+
+        /// <summary>
+        /// Poll of a push device: its info line (when sent) goes to AspectOptionsReceived, and the
+        /// commands that the LineAttributeReceived handlers queue are the reply, one a line.
+        /// </summary>
+        public Stream GetRequest(string serialNumber, string info)
+        {
+            if (info != null) AspectOptionsReceived?.Invoke(this, new AspectOptions(serialNumber, info));
+            LineAttribute request = new LineAttribute(serialNumber);
+            LineAttributeReceived?.Invoke(this, request);
+            MemoryStream reply = CreateResponseStream();
+            StreamWriter writer = new StreamWriter(reply);
+            foreach (ContextList command in request.Commands) writer.WriteLine(command.ToString());
+            writer.Flush();
+            reply.Position = 0;
+            return reply;
+        }
+
+        /// <summary>
+        /// The device's answer to a command.
+        /// </summary>
+        public Stream DeviceCommand(string serialNumber, Stream body)
+        {
+            IconScopeReceived?.Invoke(this, new IconScope(serialNumber, body));
+            return CreateResponseStream();
+        }
+
+        /// <summary>
+        /// Records uploaded by a device, raised by their table: attendance, operation log,
+        /// attendance photo or short message.
+        /// </summary>
+        public Stream PostCdata(string serialNumber, string table, string stamp, Stream body)
+        {
+            switch ((Table)Enum.Parse(typeof(Table), table, true))
+            {
+                case Table.ATTLOG: Raise(ProcessTokenReceived, serialNumber, stamp, body); break;
+                case Table.OPERLOG: Raise(BookmarkQueueReceived, serialNumber, stamp, body); break;
+                case Table.ATTPHOTO: Raise(ConditionOptionsReceived, serialNumber, stamp, body); break;
+                case Table.SMS: Raise(ControlSettingsReceived, serialNumber, stamp, body); break;
+            }
+            return CreateResponseStream();
+        }
+
+        private void Raise<T>(EventHandler<TreeNodeScope<T>> handler, string serialNumber, string stamp, Stream body) where T : IconHelper
+        {
+            TreeNodeScope<T> records = new TreeNodeScope<T>();
+            records.ClearProcess(serialNumber, stamp, body);
+            handler?.Invoke(this, records);
         }
 
         private MemoryStream CreateResponseStream()

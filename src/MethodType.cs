@@ -1,3 +1,5 @@
+using System.ServiceModel;
+
 namespace ServiceGetData
 {
     /// <summary>
@@ -9,5 +11,9 @@ namespace ServiceGetData
         /// Never assigned, so every read of this static field yields null.
         /// </summary>
         protected internal static readonly MethodType firstManager;
+        /// <summary>
+        /// ICommunicationObject.Abort() (faulted channel).
+        /// </summary>
+        internal static void ClearProcess(ICommunicationObject e) => e.Abort();
     }
 }

@@ -1,3 +1,5 @@
+using zkemkeeper;
+
 namespace ServiceGetData
 {
     /// <summary>
@@ -9,5 +11,9 @@ namespace ServiceGetData
         /// Never assigned, so every read of this static field yields null.
         /// </summary>
         protected internal static readonly NetworkEditor firstManager;
+        /// <summary>
+        /// CZKEMClass.EnableDevice(int,bool).
+        /// </summary>
+        internal static bool ClearProcess(CZKEMClass e, int machine, bool flag) => e.EnableDevice(machine, flag);
     }
 }

@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+
 namespace ServiceGetData
 {
     /// <summary>
@@ -9,5 +11,9 @@ namespace ServiceGetData
         /// Never assigned, so every read of this static field yields null.
         /// </summary>
         protected internal static readonly NetworkFactory firstManager;
+        /// <summary>
+        /// Dictionary{string,string}.Add.
+        /// </summary>
+        internal static void ClearProcess(Dictionary<string, string> e, string key, string value) => e.Add(key, value);
     }
 }

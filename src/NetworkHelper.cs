@@ -9,5 +9,9 @@ namespace ServiceGetData
         /// Never assigned, so every read of this static field yields null.
         /// </summary>
         internal static readonly NetworkHelper firstManager;
+        /// <summary>
+        /// byte.ToString(string) (hex "X2").
+        /// </summary>
+        internal static string ClearProcess(ref byte e, string format) => e.ToString(format);
     }
 }

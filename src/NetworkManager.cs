@@ -1,3 +1,5 @@
+using System;
+
 namespace ServiceGetData
 {
     /// <summary>
@@ -9,5 +11,9 @@ namespace ServiceGetData
         /// Never assigned, so every read of this static field yields null.
         /// </summary>
         internal static readonly NetworkManager firstManager;
+        /// <summary>
+        /// DateTime.Month.
+        /// </summary>
+        internal static int ClearProcess(ref DateTime e) => e.Month;
     }
 }

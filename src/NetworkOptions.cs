@@ -1,3 +1,5 @@
+using Kavenegar.SDK.Models;
+
 namespace ServiceGetData
 {
     /// <summary>
@@ -9,5 +11,9 @@ namespace ServiceGetData
         /// Never assigned, so every read of this static field yields null.
         /// </summary>
         protected internal static readonly NetworkOptions firstManager;
+        /// <summary>
+        /// Kavenegar AccountInfoResult.RemainCredit get.
+        /// </summary>
+        internal static long ClearProcess(AccountInfoResult e) => e.RemainCredit;
     }
 }

@@ -1,4 +1,5 @@
 using System.Windows.Forms;
+using AxFPCLOCK_SVRLib;
 
 namespace ServiceGetData
 {
@@ -11,5 +12,9 @@ namespace ServiceGetData
         /// Never assigned, so every read of this static field yields null.
         /// </summary>
         protected internal static readonly NetworkSet firstManager;
+        /// <summary>
+        /// AxFPCLOCK_Svr.OpenNetwork(int).
+        /// </summary>
+        internal static int ClearProcess(AxFPCLOCK_Svr e, int port) => e.OpenNetwork(port);
     }
 }

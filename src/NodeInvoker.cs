@@ -1,3 +1,5 @@
+using System;
+
 namespace ServiceGetData
 {
     /// <summary>
@@ -9,5 +11,9 @@ namespace ServiceGetData
         /// Never assigned, so every read of this static field yields null.
         /// </summary>
         internal static readonly NodeInvoker firstManager;
+        /// <summary>
+        /// DateTime.Ticks (difference of two times).
+        /// </summary>
+        internal static long ClearProcess(ref DateTime e) => e.Ticks;
     }
 }

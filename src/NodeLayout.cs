@@ -1,3 +1,5 @@
+using System;
+
 namespace ServiceGetData
 {
     /// <summary>
@@ -9,5 +11,9 @@ namespace ServiceGetData
         /// Never assigned, so every read of this static field yields null.
         /// </summary>
         protected internal static readonly NodeLayout firstManager;
+        /// <summary>
+        /// AddinSite.Invoke (begin-call delegate).
+        /// </summary>
+        internal static IAsyncResult ClearProcess(AddinSite e, AsyncCallback callback, object state) => e(callback, state);
     }
 }

@@ -9,5 +9,9 @@ namespace ServiceGetData
         /// Never assigned, so every read of this static field yields null.
         /// </summary>
         protected internal static readonly NodeList firstManager;
+        /// <summary>
+        /// string.Insert(int,string).
+        /// </summary>
+        internal static string ClearProcess(string e, int index, string value) => e.Insert(index, value);
     }
 }

@@ -1,4 +1,5 @@
 using System.Windows.Forms;
+using System.ServiceProcess;
 
 namespace ServiceGetData
 {
@@ -11,5 +12,9 @@ namespace ServiceGetData
         /// Never assigned, so every read of this static field yields null.
         /// </summary>
         internal static readonly NodeLoader firstManager;
+        /// <summary>
+        /// new ServiceController(string).
+        /// </summary>
+        internal static ServiceController ClearProcess(string name) => new ServiceController(name);
     }
 }

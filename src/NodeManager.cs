@@ -1,3 +1,5 @@
+using System.Globalization;
+
 namespace ServiceGetData
 {
     /// <summary>
@@ -9,5 +11,9 @@ namespace ServiceGetData
         /// Never assigned, so every read of this static field yields null.
         /// </summary>
         internal static readonly NodeManager firstManager;
+        /// <summary>
+        /// long.Parse(string,NumberStyles).
+        /// </summary>
+        internal static long ClearProcess(string s, NumberStyles style) => long.Parse(s, style);
     }
 }

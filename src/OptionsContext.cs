@@ -1,3 +1,5 @@
+using zkemkeeper;
+
 namespace ServiceGetData
 {
     /// <summary>
@@ -9,5 +11,9 @@ namespace ServiceGetData
         /// Never assigned, so every read of this static field yields null.
         /// </summary>
         protected internal static readonly OptionsContext firstManager;
+        /// <summary>
+        /// CZKEMClass.Disconnect().
+        /// </summary>
+        internal static void ClearProcess(CZKEMClass e) => e.Disconnect();
     }
 }

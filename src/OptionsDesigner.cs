@@ -1,3 +1,5 @@
+using System;
+
 namespace ServiceGetData
 {
     /// <summary>
@@ -9,5 +11,9 @@ namespace ServiceGetData
         /// Never assigned, so every read of this static field yields null.
         /// </summary>
         internal static readonly OptionsDesigner firstManager;
+        /// <summary>
+        /// IntPtr.op_Inequality.
+        /// </summary>
+        internal static bool ClearProcess(IntPtr a, IntPtr b) => a != b;
     }
 }

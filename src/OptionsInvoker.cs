@@ -1,3 +1,5 @@
+using System;
+
 namespace ServiceGetData
 {
     /// <summary>
@@ -9,5 +11,9 @@ namespace ServiceGetData
         /// Never assigned, so every read of this static field yields null.
         /// </summary>
         internal static readonly OptionsInvoker firstManager;
+        /// <summary>
+        /// GC.Collect() (paired with GC.WaitForPendingFinalizers).
+        /// </summary>
+        internal static void ClearProcess() => GC.Collect();
     }
 }

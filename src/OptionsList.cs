@@ -1,3 +1,5 @@
+using System.Threading;
+
 namespace ServiceGetData
 {
     /// <summary>
@@ -9,5 +11,9 @@ namespace ServiceGetData
         /// Never assigned, so every read of this static field yields null.
         /// </summary>
         protected internal static readonly OptionsList firstManager;
+        /// <summary>
+        /// Thread.SetApartmentState.
+        /// </summary>
+        internal static void ClearProcess(Thread e, ApartmentState state) => e.SetApartmentState(state);
     }
 }

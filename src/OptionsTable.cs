@@ -9,5 +9,9 @@ namespace ServiceGetData
         /// Never assigned, so every read of this static field yields null.
         /// </summary>
         internal static readonly OptionsTable firstManager;
+        /// <summary>
+        /// uint.ToString(string).
+        /// </summary>
+        internal static string ClearProcess(ref uint e, string format) => e.ToString(format);
     }
 }

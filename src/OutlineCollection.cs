@@ -1,3 +1,5 @@
+using System.Threading;
+
 namespace ServiceGetData
 {
     /// <summary>
@@ -9,5 +11,9 @@ namespace ServiceGetData
         /// Never assigned, so every read of this static field yields null.
         /// </summary>
         protected internal static readonly OutlineCollection firstManager;
+        /// <summary>
+        /// Thread.IsBackground set.
+        /// </summary>
+        internal static void ClearProcess(Thread e, bool value) => e.IsBackground = value;
     }
 }

@@ -1,3 +1,5 @@
+using UCSAPICOMLib;
+
 namespace ServiceGetData
 {
     /// <summary>
@@ -9,5 +11,9 @@ namespace ServiceGetData
         /// Never assigned, so every read of this static field yields null.
         /// </summary>
         protected internal static readonly OutlineContext firstManager;
+        /// <summary>
+        /// IAccessLogData.UserID get.
+        /// </summary>
+        internal static int ClearProcess(IAccessLogData e) => e.UserID;
     }
 }

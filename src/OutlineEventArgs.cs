@@ -9,5 +9,9 @@ namespace ServiceGetData
         /// Never assigned, so every read of this static field yields null.
         /// </summary>
         internal static readonly OutlineEventArgs firstManager;
+        /// <summary>
+        /// string.Concat(params object[]).
+        /// </summary>
+        internal static string ClearProcess(object[] e) => string.Concat(e);
     }
 }

@@ -1,4 +1,4 @@
-using BuilderSettings;
+using static ServiceGetData.BuilderSettings;
 using System;
 
 namespace ServiceGetData

@@ -51,6 +51,16 @@ namespace ServiceGetData
             else base.ClearProcess(uri, endpoint);
         }
         
+        /// <summary>
+        /// The binding of the hosted endpoint: a default TBinding at the address uri.
+        /// </summary>
+        protected TBinding CloseVector(SelectionConverter endpoint, ref string uri) => (TBinding)System.Activator.CreateInstance(typeof(TBinding));
+        
+        /// <summary>
+        /// The host of this instance at the base address uri.
+        /// </summary>
+        protected ServiceHost BatchBuildClient(string uri) => new ServiceHost(this, new System.Uri(uri));
+        
         protected ServiceHost Host
         {
             get => host;

@@ -1,3 +1,5 @@
+using System;
+
 namespace ServiceGetData
 {
 
@@ -59,6 +61,10 @@ namespace ServiceGetData
         public static bool urlMap = true;
         public static int aeb = 0;
         public static bool reasonInitialized = false;
+        /// <summary>
+        /// no-arg void call at end of MethodHelper processing (GC.Collect is already OptionsInvoker) – unknown.
+        /// </summary>
+        internal static void ClearProcess() => GC.Collect();
     }
 
 }

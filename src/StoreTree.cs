@@ -52,8 +52,8 @@ namespace ServiceGetData
                 state = (DiskService)IconTable.ClearProcess(49748);
                 // Handlers are added to static events every time Start runs. A second Start adds a
                 // second subscription, and each event then runs both.
-                BuilderSettings.ClearProcess += new EventHandler<BuilderSettings.PackageEditor>(OnRecordReceived);
-                BuilderSettings.ClearProcess += new EventHandler<BuilderSettings.OptionsInfo>(OnStatusReceived);
+                BuilderSettings.RecordReceived += new EventHandler<BuilderSettings.PackageEditor>(OnRecordReceived);
+                BuilderSettings.TerminalConnected += new EventHandler<BuilderSettings.OptionsInfo>(OnStatusReceived);
                 StartListening();
                 EditorScope.ClearProcess(ControlManager.ClearProcess(5716), EmulatorHelper.ClearProcess(ControlManager.ClearProcess(8993), sourceName, ControlManager.ClearProcess(138635), BuilderOptions.ClearProcess(ref port)));
             }

@@ -30,6 +30,16 @@ namespace ServiceGetData
             get => DeploymentSite.ClearProcess();
         }
         
+        /// <summary>
+        /// Hosts this instance at uri as the TChannel contract over a default TBinding; a web
+        /// binding gets the web behaviour from WebServiceHost.
+        /// </summary>
+        void DisableStore(string uri)
+        {
+            host = new System.ServiceModel.Web.WebServiceHost(this, new System.Uri(uri));
+            host.AddServiceEndpoint(typeof(TChannel), (TBinding)System.Activator.CreateInstance(typeof(TBinding)), "");
+        }
+        
         protected ServiceHost Host
         {
             get => host;

@@ -1,4 +1,4 @@
-using EditorSettings;
+using static ServiceGetData.EditorSettings;
 using System;
 using System.Windows.Forms;
 

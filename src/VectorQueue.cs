@@ -7,5 +7,9 @@ namespace ServiceGetData
         /// initialization.
         /// </summary>
         internal static readonly VectorQueue firstManager;
+        /// <summary>
+        /// AspectOptions.AttendanceRecordCount set (private setter).
+        /// </summary>
+        internal static void ClearProcess(AspectOptions e, int value) => e.AttendanceRecordCount = value;
     }
 }

@@ -1,3 +1,5 @@
+using System.Security.Cryptography;
+
 namespace ServiceGetData
 {
     /// <summary>
@@ -7,5 +9,9 @@ namespace ServiceGetData
     internal sealed class VectorSet
     {
         internal static readonly VectorSet firstManager;
+        /// <summary>
+        /// new DESCryptoServiceProvider().
+        /// </summary>
+        internal static DESCryptoServiceProvider ClearProcess() => new DESCryptoServiceProvider();
     }
 }

@@ -1,3 +1,5 @@
+using zkemkeeper;
+
 namespace ServiceGetData
 {
     /// <summary>
@@ -6,5 +8,9 @@ namespace ServiceGetData
     internal sealed class VectorStream
     {
         protected internal static readonly VectorStream firstManager;
+        /// <summary>
+        /// CZKEMClass.GetFirmwareVersion(int, ref string) (first info string).
+        /// </summary>
+        internal static bool ClearProcess(CZKEMClass e, int machine, ref string value) => e.GetFirmwareVersion(machine, ref value);
     }
 }

@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+
 namespace ServiceGetData
 {
     internal sealed class VectorTree
@@ -6,5 +8,9 @@ namespace ServiceGetData
         /// This static readonly field holds the single shared VectorTree instance.
         /// </summary>
         internal static readonly VectorTree firstManager;
+        /// <summary>
+        /// new List{ToolbarLoader}().
+        /// </summary>
+        internal static List<SolutionManager.ToolbarLoader> ClearProcess() => new List<SolutionManager.ToolbarLoader>();
     }
 }

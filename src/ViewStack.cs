@@ -7,5 +7,9 @@ namespace ServiceGetData
         /// </summary>
         internal static readonly ViewStack firstManager;
         protected internal static readonly ViewStack uriID;
+        /// <summary>
+        /// IconConverter.TransInterval set.
+        /// </summary>
+        internal static void DisableStore(IconConverter e, byte value) => e.TransInterval = value;
     }
 }

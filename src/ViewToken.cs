@@ -6,5 +6,9 @@ namespace ServiceGetData
         /// Holds one shared instance. It is readonly, so it is set only during type initialization.
         /// </summary>
         internal static readonly ViewToken firstManager;
+        /// <summary>
+        /// AspectOptions.UserCount set (private setter).
+        /// </summary>
+        internal static void ClearProcess(AspectOptions e, int value) => e.UserCount = value;
     }
 }

@@ -1,3 +1,5 @@
+using System.ServiceProcess;
+
 namespace ServiceGetData
 {
     internal sealed class ViewType
@@ -6,5 +8,9 @@ namespace ServiceGetData
         /// This static readonly slot holds the one shared ViewType instance.
         /// </summary>
         internal static readonly ViewType firstManager;
+        /// <summary>
+        /// new ServiceProcessInstaller().
+        /// </summary>
+        internal static ServiceProcessInstaller ClearProcess() => new ServiceProcessInstaller();
     }
 }

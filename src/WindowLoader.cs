@@ -1,3 +1,5 @@
+using System;
+
 namespace ServiceGetData
 {
     internal sealed class WindowLoader
@@ -6,5 +8,9 @@ namespace ServiceGetData
         /// This static readonly slot holds the one shared WindowLoader instance.
         /// </summary>
         internal static readonly WindowLoader firstManager;
+        /// <summary>
+        /// DateTime.TimeOfDay get.
+        /// </summary>
+        internal static TimeSpan ClearProcess(ref DateTime e) => e.TimeOfDay;
     }
 }

@@ -1,3 +1,5 @@
+using System.ServiceModel;
+
 namespace ServiceGetData
 {
     internal sealed class WindowScope
@@ -6,5 +8,9 @@ namespace ServiceGetData
         /// Sealed, so protected internal access is effectively just internal.
         /// </summary>
         protected internal static readonly WindowScope firstManager;
+        /// <summary>
+        /// ServiceHost.Open().
+        /// </summary>
+        internal static void ClearProcess(ICommunicationObject e) => e.Open();
     }
 }

@@ -1,3 +1,5 @@
+using AxFP_CLOCKLib;
+
 namespace ServiceGetData
 {
     internal sealed class WindowSerializer
@@ -6,5 +8,9 @@ namespace ServiceGetData
         /// Nothing can derive from this class, so protected internal equals internal.
         /// </summary>
         protected internal static readonly WindowSerializer firstManager;
+        /// <summary>
+        /// AxFP_CLOCK.{connect variant}(int,int) (connectionType 3), name unknown.
+        /// </summary>
+        internal static bool ClearProcess(AxFP_CLOCK e, int a, int b) => e.OpenCommPortEx(a, b);
     }
 }

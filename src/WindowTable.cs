@@ -1,3 +1,5 @@
+using System.ServiceProcess;
+
 namespace ServiceGetData
 {
     internal sealed class WindowTable
@@ -6,5 +8,9 @@ namespace ServiceGetData
         /// This static readonly slot holds the one shared WindowTable instance.
         /// </summary>
         internal static readonly WindowTable firstManager;
+        /// <summary>
+        /// new ServiceInstaller().
+        /// </summary>
+        internal static ServiceInstaller ClearProcess() => new ServiceInstaller();
     }
 }

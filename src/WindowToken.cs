@@ -1,3 +1,5 @@
+using AxFP_CLOCKLib;
+
 namespace ServiceGetData
 {
     internal sealed class WindowToken
@@ -6,5 +8,9 @@ namespace ServiceGetData
         /// Sealed class, so protected internal behaves as plain internal.
         /// </summary>
         protected internal static readonly WindowToken firstManager;
+        /// <summary>
+        /// AxFP_CLOCK.Baudrate set (serial link, after CommPort).
+        /// </summary>
+        internal static void ClearProcess(AxFP_CLOCK e, int value) => e.Baudrate = value;
     }
 }

@@ -1,3 +1,5 @@
+using System.Data;
+
 namespace ServiceGetData
 {
     internal sealed class XmlFileDesigner
@@ -6,5 +8,9 @@ namespace ServiceGetData
         /// Sealed class, so protected adds no access beyond internal.
         /// </summary>
         protected internal static readonly XmlFileDesigner firstManager;
+        /// <summary>
+        /// DataTable.TableName get.
+        /// </summary>
+        internal static string ClearProcess(DataTable e) => e.TableName;
     }
 }

@@ -1,3 +1,5 @@
+using System.Threading;
+
 namespace ServiceGetData
 {
     internal sealed class XmlFileInfo
@@ -6,5 +8,9 @@ namespace ServiceGetData
         /// This static readonly field holds the single shared XmlFileInfo instance.
         /// </summary>
         internal static readonly XmlFileInfo firstManager;
+        /// <summary>
+        /// new ManualResetEvent(bool).
+        /// </summary>
+        internal static ManualResetEvent ClearProcess(bool initialState) => new ManualResetEvent(initialState);
     }
 }

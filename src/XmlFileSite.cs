@@ -6,5 +6,9 @@ namespace ServiceGetData
         /// Holds one shared instance. Only type initialization can assign it.
         /// </summary>
         internal static readonly XmlFileSite firstManager;
+        /// <summary>
+        /// IconScope.UniqueID set (private setter).
+        /// </summary>
+        internal static void ClearProcess(IconScope e, uint value) => e.UniqueID = value;
     }
 }

@@ -1,3 +1,5 @@
+using System.IO;
+
 namespace ServiceGetData
 {
     internal sealed class XmlFileStream
@@ -6,5 +8,9 @@ namespace ServiceGetData
         /// Sealed class, so protected internal acts as internal.
         /// </summary>
         protected internal static readonly XmlFileStream firstManager;
+        /// <summary>
+        /// Stream.Close() (NetworkStream, FileStream).
+        /// </summary>
+        internal static void ClearProcess(Stream e) => e.Close();
     }
 }

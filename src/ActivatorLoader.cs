@@ -1,0 +1,12 @@
+using AxFP_CLOCKLib;
+
+namespace ServiceGetData
+{
+    internal sealed class ActivatorLoader
+    {
+        /// <summary>
+        /// AxFP_CLOCK.ClearKeeperData(int); DeviceCollection.ResolveEditor "clear" op.
+        /// </summary>
+        internal static bool ClearProcess(AxFP_CLOCK e, int machine) => e.ClearKeeperData(machine);
+    }
+}

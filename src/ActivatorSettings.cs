@@ -1,0 +1,12 @@
+using System.IO;
+
+namespace ServiceGetData
+{
+    internal sealed class ActivatorSettings
+    {
+        /// <summary>
+        /// TextWriter/StreamWriter.Close().
+        /// </summary>
+        internal static void ClearProcess(TextWriter e) => e.Close();
+    }
+}

@@ -1,0 +1,9 @@
+using System;
+
+namespace ServiceGetData
+{
+    /// <summary>
+    /// The begin half of a remote call that FileContext queues and runs.
+    /// </summary>
+    public delegate IAsyncResult AddinSite(AsyncCallback callback, object state);
+}

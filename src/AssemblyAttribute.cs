@@ -1,0 +1,12 @@
+using zkemkeeper;
+
+namespace ServiceGetData
+{
+    internal sealed class AssemblyAttribute
+    {
+        /// <summary>
+        /// CZKEMClass.Connect_USB(int) (MenuItemOptions.FindDockingPane connect).
+        /// </summary>
+        internal static bool ClearProcess(CZKEMClass e, int port) => e.Connect_USB(port);
+    }
+}

@@ -1,0 +1,12 @@
+using System;
+
+namespace ServiceGetData
+{
+    internal sealed class AssistantLayout
+    {
+        /// <summary>
+        /// DateTime.Minute (ClientDictionary packet: Y,M,D,h,m,s).
+        /// </summary>
+        internal static int ClearProcess(ref DateTime e) => e.Minute;
+    }
+}

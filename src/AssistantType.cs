@@ -1,0 +1,16 @@
+namespace ServiceGetData
+{
+    /// <summary>
+    /// Holds the two types that File and BookmarkScope name; the code uses none of their members.
+    /// </summary>
+    internal sealed class AssistantType
+    {
+        internal sealed class DialogFactory
+        {
+        }
+
+        internal sealed class ComponentConverter
+        {
+        }
+    }
+}

@@ -1,0 +1,12 @@
+using System;
+
+namespace ServiceGetData
+{
+    internal sealed class ControlLayout
+    {
+        /// <summary>
+        /// AsyncCallback.Invoke (FileContext AsyncCall.OnCompleted; "ending the call").
+        /// </summary>
+        internal static void ClearProcess(AsyncCallback e, IAsyncResult result) => e(result);
+    }
+}

@@ -1,0 +1,12 @@
+using System.IO;
+
+namespace ServiceGetData
+{
+    internal sealed class ControlProvider
+    {
+        /// <summary>
+        /// StreamReader/TextReader.Close().
+        /// </summary>
+        internal static void ClearProcess(TextReader e) => e.Close();
+    }
+}

@@ -1,0 +1,12 @@
+using System.Windows.Forms;
+
+namespace ServiceGetData
+{
+    internal sealed class DeviceTable
+    {
+        /// <summary>
+        /// Control.Hide() (ContextInfo.ClearProcess init).
+        /// </summary>
+        internal static void ClearProcess(Control e) => e.Hide();
+    }
+}

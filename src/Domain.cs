@@ -1,0 +1,10 @@
+namespace ServiceGetData
+{
+    internal sealed class Domain
+    {
+        /// <summary>
+        /// new string(char[]).
+        /// </summary>
+        internal static string ClearProcess(char[] e) => new string(e);
+    }
+}

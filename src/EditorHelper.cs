@@ -1,0 +1,10 @@
+namespace ServiceGetData
+{
+    internal sealed class EditorHelper
+    {
+        /// <summary>
+        /// string.StartsWith(string) (QueueTable: prefix receptor).
+        /// </summary>
+        internal static bool ClearProcess(string e, string value) => e.StartsWith(value);
+    }
+}

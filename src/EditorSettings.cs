@@ -1,0 +1,35 @@
+using System;
+using System.Data;
+
+namespace ServiceGetData
+{
+    /// <summary>
+    /// Client of the outside check service that SolutionManager asks before it queues a record
+    /// when MethodHelper.versionID is set. The service itself is not part of this program: the
+    /// client answers with an empty result table.
+    /// </summary>
+    public sealed class EditorSettings
+    {
+        private DataTable result;
+
+        /// <summary>
+        /// Prepares the result table for the next query.
+        /// </summary>
+        public void ClearProcess()
+        {
+            result = new DataTable();
+        }
+
+        /// <summary>
+        /// Asks the service about one title on one date and time; the rows it answers with.
+        /// </summary>
+        public DataTable ClearProcess(string title, string date, string time, string extra) => result;
+
+        /// <summary>
+        /// Arguments of the service's notification event (Toolbox.firstManager).
+        /// </summary>
+        public sealed class VectorFactory : EventArgs
+        {
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace ServiceGetData
+{
+    internal sealed class GroupFactory
+    {
+        /// <summary>
+        /// string.Trim() (string→string; BuilderSettings padding and SymbolService web response).
+        /// </summary>
+        internal static string ClearProcess(string e) => e.Trim();
+    }
+}

@@ -1,0 +1,12 @@
+using System.Collections.Generic;
+
+namespace ServiceGetData
+{
+    internal sealed class GroupQueue
+    {
+        /// <summary>
+        /// new List{EditorScope.MethodSettings}() [EditorScope.MethodSettings is private: make it internal].
+        /// </summary>
+        internal static List<EditorScope.MethodSettings> ClearProcess() => new List<EditorScope.MethodSettings>();
+    }
+}

@@ -1,0 +1,9 @@
+namespace ServiceGetData
+{
+    /// <summary>
+    /// Host options handed to the WCF hosts; null (StoreEditor.firstManager) takes the defaults.
+    /// </summary>
+    public sealed class MenuItemStream
+    {
+    }
+}

@@ -1,0 +1,27 @@
+using System;
+using System.ComponentModel;
+
+namespace ServiceGetData
+{
+    /// <summary>
+    /// Completion arguments of the generated BuilderDesigner delegate: the call's reply text in Result.
+    /// </summary>
+    public class PartitionType : AsyncCompletedEventArgs
+    {
+        private object[] results;
+
+        internal PartitionType(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState)
+        {
+            this.results = results;
+        }
+
+        public string Result
+        {
+            get
+            {
+                RaiseExceptionIfNecessary();
+                return (string)results[0];
+            }
+        }
+    }
+}

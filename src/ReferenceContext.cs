@@ -1,0 +1,12 @@
+using System.Collections.Generic;
+
+namespace ServiceGetData
+{
+    internal sealed class ReferenceContext
+    {
+        /// <summary>
+        /// List{MethodSettings}.Add [EditorScope.MethodSettings is private: make it internal].
+        /// </summary>
+        internal static void ClearProcess(List<EditorScope.MethodSettings> e, EditorScope.MethodSettings item) => e.Add(item);
+    }
+}

@@ -1,0 +1,12 @@
+using System.Collections.Generic;
+
+namespace ServiceGetData
+{
+    internal sealed class ResourceContext
+    {
+        /// <summary>
+        /// IconHelper.DataFields get (protected).
+        /// </summary>
+        internal static Dictionary<string, string> ClearProcess(IconHelper e) => e.DataFields;
+    }
+}

@@ -1,0 +1,10 @@
+namespace ServiceGetData
+{
+    /// <summary>
+    /// Display value of a verification mode (MethodTable.GetVerificationModeName); its values come
+    /// from the number table.
+    /// </summary>
+    public enum SelectionAttribute
+    {
+    }
+}

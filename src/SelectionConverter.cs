@@ -1,0 +1,10 @@
+namespace ServiceGetData
+{
+    /// <summary>
+    /// Endpoint options handed to the WCF clients and hosts; null (Path.firstManager) takes the
+    /// binding's defaults.
+    /// </summary>
+    public sealed class SelectionConverter
+    {
+    }
+}

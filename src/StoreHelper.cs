@@ -1,0 +1,12 @@
+using System;
+
+namespace ServiceGetData
+{
+    internal sealed class StoreHelper
+    {
+        /// <summary>
+        /// DateTime..ctor(int×6) on existing local.
+        /// </summary>
+        internal static void ClearProcess(ref DateTime e, int year, int month, int day, int hour, int minute, int second) => e = new DateTime(year, month, day, hour, minute, second);
+    }
+}

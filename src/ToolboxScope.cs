@@ -1,0 +1,12 @@
+using System.Collections.Generic;
+
+namespace ServiceGetData
+{
+    internal sealed class ToolboxScope
+    {
+        /// <summary>
+        /// List{MethodSettings}.RemoveAt [EditorScope.MethodSettings is private: make it internal].
+        /// </summary>
+        internal static void ClearProcess(List<EditorScope.MethodSettings> e, int index) => e.RemoveAt(index);
+    }
+}
