@@ -230,6 +230,25 @@ namespace ServiceGetData
             return result;
         }
         /// <summary>
+        /// Handles one message: a message with a userID element is a clock-in record and raises
+        /// RecordReceived; any other announces a terminal and raises TerminalConnected. Each value
+        /// is the text of the element named like the event field.
+        /// </summary>
+        void ClearProcess(string message)
+        {
+            if (message.Contains("<userID>"))
+            {
+                PackageEditor record = new PackageEditor { userID = Element(message, "userID"), date = Element(message, "date"), time = Element(message, "time"), TerminalID = Element(message, "TerminalID") };
+                recordHandlers?.Invoke(this, record);
+            }
+            else
+            {
+                OptionsInfo terminal = new OptionsInfo { TerminalID = Element(message, "TerminalID"), serial = Element(message, "serial"), ip = Element(message, "ip"), TerminalType = Element(message, "TerminalType"), EventType = Element(message, "EventType") };
+                terminalHandlers?.Invoke(this, terminal);
+            }
+        }
+        string Element(string message, string name) => message.Contains("<" + name + ">") ? ClearProcess(message, "<" + name + ">", "</" + name + ">") : "";
+        /// <summary>
         /// start is just past the first startTag and the length is end minus start, so endTag has
         /// to occur after startTag.
         /// </summary>

@@ -371,6 +371,24 @@ namespace ServiceGetData
         }
 
         /// <summary>
+        /// Listener thread: connects afz to the unit at aen on port base.uriID; its replies then
+        /// arrive through ReceiveCallback.
+        /// </summary>
+        private void ReceiveLoop()
+        {
+            try { afz.Connect(aen, base.uriID); }
+            catch (Exception ex) { base.captionMap = DeploymentConverter.ClearProcess(ex); }
+        }
+
+        /// <summary>
+        /// One reply of the unit: marks the pending exchange of AllocateDisk as answered.
+        /// </summary>
+        private void ProcessPacket(byte[] data)
+        {
+            variableHandle = true;
+        }
+
+        /// <summary>
         /// Completes one receive and, unless the read count fails the threshold, posts the next one
         /// with the same state, so reads keep chaining on one buffer.
         /// </summary>

@@ -33,6 +33,17 @@ namespace ServiceGetData
             this.ClearProcess(IconTable.ClearProcess(1192) != 0);
         }
         /// <summary>
+        /// Runs once: stops the listener and disposes every client it accepted.
+        /// </summary>
+        private void ClearProcess(bool disposing)
+        {
+            if (!disposing || firstManager) return;
+            firstManager = true;
+            qe.Stop();
+            foreach (BuilderSettings client in clients.ToArray()) client.Dispose();
+            clients.Clear();
+        }
+        /// <summary>
         /// Accept callback: adopts the accepted socket and adds the client to the shared list; if
         /// either step throws, the client goes to BookmarkSettings instead.
         /// </summary>

@@ -596,6 +596,24 @@ namespace ServiceGetData
         }
 
         /// <summary>
+        /// Worker thread: until ClearProcess changes captionMap, connects to the clock and reads
+        /// its new records, once a second.
+        /// </summary>
+        private void JoinBuilder()
+        {
+            bool started = captionMap;
+            while (captionMap == started)
+            {
+                try
+                {
+                    if (bhi()) bhk();
+                }
+                catch (Exception ex) { EditorScope.ClearProcess(ControlManager.ClearProcess(5716), DeploymentConverter.ClearProcess(ex)); }
+                StreamCollection.ClearProcess(1000);
+            }
+        }
+
+        /// <summary>
         /// Runs on clockThread. Assigning clock is what ends the wait loop in DisableStore.
         /// </summary>
         private void CreateClock()

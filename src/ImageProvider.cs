@@ -180,6 +180,22 @@ namespace ServiceGetData
         }
 
 
+        /// <summary>
+        /// Starts the terminal server on port aif with the handlers above: a terminal that connects
+        /// is asked for its access log, and each access-log record becomes a queue entry.
+        /// </summary>
+        private void ClearProcess()
+        {
+            aid = new UCSAPI();
+            aie = DirectoryToken.ClearProcess(aid.AccessLogData);
+            aid.EventTerminalConnected += ClearProcess;
+            aid.EventTerminalDisconnected += DisableStore;
+            aid.EventTerminalStatus += JoinBuilder;
+            aid.EventRealTimeAccessLog += CloseVector;
+            aid.EventGetAccessLog += CloseVector;
+            aid.ServerStart(aif);
+        }
+
         private void RemoveImage()
         {
             ClearProcess();

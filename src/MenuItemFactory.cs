@@ -24,6 +24,18 @@ namespace ServiceGetData
             deviceNumber = e;
             ClearProcess();
         }
+        /// <summary>
+        /// Closes the push server: the record handler is removed, the network closed and the
+        /// control released, so the next ClearProcess starts a fresh one.
+        /// </summary>
+        public void DisableStore()
+        {
+            if (clockServer == null) return;
+            clockServer.OnReceiveGLogData -= new AxFPCLOCK_SVRLib._DFPCLOCK_SvrEvents_OnReceiveGLogDataEventHandler(OnReceiveGLogData);
+            clockServer.CloseNetwork(deviceNumber);
+            clockServer.Dispose();
+            clockServer = null;
+        }
         public void ClearProcess()
         {
             DisableStore();

@@ -675,6 +675,25 @@ namespace ServiceGetData
             }
         }
 
+        /// <summary>
+        /// Real-time thread: hands each attendance event of the device to the record handler
+        /// above until ClearProcess changes lastReason.
+        /// </summary>
+        private void JoinBuilder()
+        {
+            bool started = lastReason;
+            axCZKEM.OnAttTransactionEx += JoinBuilder;
+            while (lastReason == started) StreamCollection.ClearProcess(1000);
+        }
+
+        /// <summary>
+        /// Ends the real-time events of JoinBuilder.
+        /// </summary>
+        private void ResolveEditor()
+        {
+            axCZKEM.OnAttTransactionEx -= JoinBuilder;
+        }
+
         private void FindDockingPane()
         {
             // axCZKEM is assigned before the connect call, so the wait loop in DisableStore can

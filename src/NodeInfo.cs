@@ -136,6 +136,25 @@ namespace ServiceGetData
             EditorScope.DisableStore();
         }
 
+        /// <summary>
+        /// Start-up thread: reads the settings and opens the database, then starts the device
+        /// monitor, the handlers that take their own default port and every server in aik.
+        /// </summary>
+        private void ClearProcess()
+        {
+            try
+            {
+                if (!MethodHelper.ClearProcess()) return;
+                aiv = new SymbolFactory();
+                aiv.add_ClearProcess(new EventHandler<SymbolFactory.EditorCollection>(ClearProcess));
+                EmulatorInfo.ClearProcess();
+                aio.ClearProcess(aio.aif);
+                aim.ClearProcess();
+                foreach (ImageStack server in aik.Values) server.DisableStore();
+            }
+            catch (Exception ex) { EditorScope.ClearProcess(ControlManager.ClearProcess(5716), DeploymentConverter.ClearProcess(ex)); }
+        }
+
         protected override void OnStop()
         {
             DisableStore();

@@ -359,6 +359,21 @@ namespace ServiceGetData
             }
             else return false;
         }
+        /// <summary>
+        /// Sends a label text file to the terminal: each line holds a user id, then firstText, then
+        /// that user's label text. When every line is sent, afl shows secondText.
+        /// </summary>
+        private void ClearProcess(string file, string firstText, string secondText)
+        {
+            foreach (string line in System.IO.File.ReadAllLines(file))
+            {
+                int separator = line.IndexOf(firstText);
+                if (separator < 0 || !int.TryParse(line.Substring(0, separator), out int userId)) continue;
+                if (!ClearProcess(userId, line.Substring(separator + firstText.Length))) { ShowLastError(); return; }
+            }
+            afl = secondText;
+        }
+
         private void ShowLastError()
         {
             int errorCode = 0;

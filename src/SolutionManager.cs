@@ -25,6 +25,15 @@ namespace ServiceGetData
                 done = DisableStore(ActivatorInfo.ClearProcess(item.firstManager), item.uriID, item.lastReason, item.captionMap, alternate);
             return done;
         }
+        /// <summary>
+        /// The default save path: queues the record in aec, from which NodeToken sends it on.
+        /// </summary>
+        public bool ClearProcess(ToolbarLoader item, bool alternate, out byte status)
+        {
+            status = 0;
+            WindowEventArgs.ClearProcess(aec, item);
+            return true;
+        }
         public static bool aee = IconTable.ClearProcess(36676) != 0;
         public static bool uriID = IconTable.ClearProcess(36680) != 0;
         public static int ClearProcess(string code)

@@ -196,6 +196,36 @@ namespace ServiceGetData
             return IconContext.ClearProcess(ref color);
         }
 
+        /// <summary>
+        /// The rows as the XML of a table named tableName.
+        /// </summary>
+        public static string ClearProcess(DataRow[] rows, string tableName)
+        {
+            if (rows.Length == 0) return "";
+            DataTable table = rows[0].Table.Clone();
+            foreach (DataRow row in rows) table.ImportRow(row);
+            return CloseVector(table, tableName);
+        }
+
+        /// <summary>
+        /// The table as XML, under the name tableName.
+        /// </summary>
+        public static string CloseVector(DataTable columns, string tableName)
+        {
+            columns.TableName = tableName;
+            System.IO.StringWriter writer = new System.IO.StringWriter();
+            columns.WriteXml(writer);
+            return writer.ToString();
+        }
+
+        /// <summary>
+        /// Appends the rows of source, as XML of a table named tableName, to result.
+        /// </summary>
+        public static void ClearProcess(ref string result, DataTable source, string tableName)
+        {
+            result += ClearProcess(source.Select(), tableName);
+        }
+
         public static void ClearProcess(ref string dtbHtml, DataRow[] rows, string tableName = "mytable")
         {
             string tableXml = ClearProcess(rows, tableName);

@@ -31,6 +31,20 @@ namespace ServiceGetData
             }
         }
 
+        /// <summary>
+        /// Worker loop: runs until JoinBuilder changes running, noting the time of each pass in
+        /// lastTime.
+        /// </summary>
+        private void DisableStore()
+        {
+            bool started = running;
+            while (running == started)
+            {
+                lastTime = DateTime.Now;
+                Thread.Sleep(1000);
+            }
+        }
+
         public void JoinBuilder()
         {
             running = IconTable.ClearProcess(37720) != 0;

@@ -43,8 +43,6 @@ namespace zkemkeeper
 
 namespace UCSAPICOMLib
 {
-    public delegate void _IUCSAPIEvents_TerminalStatusEventHandler(int terminalId, int status);
-
     public interface IAccessLogData
     {
         int UserID { get; }
@@ -68,13 +66,16 @@ namespace UCSAPICOMLib
             public void GetAccessLogFromTerminal(int clientId, int terminalId, int logType) { }
         }
 
-        public event _IUCSAPIEvents_TerminalStatusEventHandler EventTerminalStatus;
-        public event Action<int> EventAccessLog;
+        public event Action<int, string> EventTerminalConnected;
+        public event Action<int> EventTerminalDisconnected;
+        public event Action<int, int, int, int, int> EventTerminalStatus;
+        public event Action<int> EventRealTimeAccessLog;
+        public event Action<int, int> EventGetAccessLog;
 
         public int ErrorCode { get; private set; } = NotConnected;
         public object AccessLogData { get; } = new AccessLog();
 
-        public void ServerStart(int maxTerminals, int port) => ErrorCode = NotConnected;
+        public void ServerStart(int port) => ErrorCode = NotConnected;
         public void ServerStop() { }
     }
 }
