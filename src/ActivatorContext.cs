@@ -1,27 +1,11 @@
 using System;
-using System.ComponentModel;
 
 namespace ServiceGetData
 {
     /// <summary>
-    /// Completion arguments of the generated ConfigSite delegate: the call's reply text in Result.
+    /// Arguments of the generated completion delegate ConfigSite; nothing raises it or reads them.
     /// </summary>
-    public class ActivatorContext : AsyncCompletedEventArgs
+    public sealed class ActivatorContext : EventArgs
     {
-        private object[] results;
-
-        internal ActivatorContext(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState)
-        {
-            this.results = results;
-        }
-
-        public string Result
-        {
-            get
-            {
-                RaiseExceptionIfNecessary();
-                return (string)results[0];
-            }
-        }
     }
 }

@@ -1,27 +1,11 @@
 using System;
-using System.ComponentModel;
 
 namespace ServiceGetData
 {
     /// <summary>
-    /// Completion arguments of the generated CommandTree delegate: the call's reply text in Result.
+    /// Arguments of the generated completion delegate CommandTree; nothing raises it or reads them.
     /// </summary>
-    public class ActivitySettings : AsyncCompletedEventArgs
+    public sealed class ActivitySettings : EventArgs
     {
-        private object[] results;
-
-        internal ActivitySettings(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState)
-        {
-            this.results = results;
-        }
-
-        public string Result
-        {
-            get
-            {
-                RaiseExceptionIfNecessary();
-                return (string)results[0];
-            }
-        }
     }
 }

@@ -1,27 +1,11 @@
 using System;
-using System.ComponentModel;
 
 namespace ServiceGetData
 {
     /// <summary>
-    /// Completion arguments of the generated NetworkService delegate: the call's reply text in Result.
+    /// Arguments of the generated completion delegate NetworkService; nothing raises it or reads them.
     /// </summary>
-    public class Device : AsyncCompletedEventArgs
+    public sealed class Device : EventArgs
     {
-        private object[] results;
-
-        internal Device(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState)
-        {
-            this.results = results;
-        }
-
-        public string Result
-        {
-            get
-            {
-                RaiseExceptionIfNecessary();
-                return (string)results[0];
-            }
-        }
     }
 }

@@ -1,27 +1,11 @@
 using System;
-using System.ComponentModel;
 
 namespace ServiceGetData
 {
     /// <summary>
-    /// Completion arguments of the generated NetworkLayout delegate: the call's reply text in Result.
+    /// Arguments of the generated completion delegate NetworkLayout; nothing raises it or reads them.
     /// </summary>
-    public class RegistryType : AsyncCompletedEventArgs
+    public sealed class RegistryType : EventArgs
     {
-        private object[] results;
-
-        internal RegistryType(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState)
-        {
-            this.results = results;
-        }
-
-        public string Result
-        {
-            get
-            {
-                RaiseExceptionIfNecessary();
-                return (string)results[0];
-            }
-        }
     }
 }

@@ -1,27 +1,11 @@
 using System;
-using System.ComponentModel;
 
 namespace ServiceGetData
 {
     /// <summary>
-    /// Completion arguments of the generated PackageFactory delegate: the call's reply text in Result.
+    /// Arguments of the generated completion delegate PackageFactory; nothing raises it or reads them.
     /// </summary>
-    public class StubService : AsyncCompletedEventArgs
+    public sealed class StubService : EventArgs
     {
-        private object[] results;
-
-        internal StubService(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState)
-        {
-            this.results = results;
-        }
-
-        public string Result
-        {
-            get
-            {
-                RaiseExceptionIfNecessary();
-                return (string)results[0];
-            }
-        }
     }
 }
