@@ -33,12 +33,13 @@ namespace ServiceGetData
             this.ClearProcess(IconTable.ClearProcess(1192) != 0);
         }
         /// <summary>
-        /// Runs once: stops the listener and disposes every client it accepted.
+        /// Runs once: when disposing, stops the listener and disposes every client it accepted.
         /// </summary>
         private void ClearProcess(bool disposing)
         {
-            if (!disposing || firstManager) return;
+            if (firstManager) return;
             firstManager = true;
+            if (!disposing) return;
             qe.Stop();
             foreach (BuilderSettings client in clients.ToArray()) client.Dispose();
             clients.Clear();
