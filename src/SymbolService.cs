@@ -213,9 +213,16 @@ namespace ServiceGetData
         public static string CloseVector(DataTable columns, string tableName)
         {
             columns.TableName = tableName;
-            System.IO.StringWriter writer = new System.IO.StringWriter();
-            columns.WriteXml(writer);
-            return writer.ToString();
+            System.IO.StringWriter writer = DatabaseStack.ClearProcess();
+            try
+            {
+                QueueLoader.ClearProcess(columns, writer);
+                return ActivatorInfo.ClearProcess(writer);
+            }
+            finally
+            {
+                FormSettings.ClearProcess(writer);
+            }
         }
 
         /// <summary>

@@ -41,7 +41,7 @@ namespace ServiceGetData
             while (running == started)
             {
                 lastTime = DateTime.Now;
-                Thread.Sleep(1000);
+                StreamCollection.ClearProcess(1000);
             }
         }
 
