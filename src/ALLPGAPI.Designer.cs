@@ -491,7 +491,7 @@ namespace ServiceGetData
     {
         internal static readonly PaneCollection firstManager;
         /// <summary>
-        /// new Stopwatch() (followed by Start → StartNew also possible).
+        /// new Stopwatch().
         /// </summary>
         internal static Stopwatch ClearProcess() => new Stopwatch();
     }
@@ -504,7 +504,7 @@ namespace ServiceGetData
     {
         protected internal static readonly PaneConverter firstManager;
         /// <summary>
-        /// List{MethodSettings}.Count [EditorScope.MethodSettings is private: make it internal].
+        /// List{MethodSettings}.Count.
         /// </summary>
         internal static int ClearProcess(List<EditorScope.MethodSettings> e) => e.Count;
     }
@@ -816,7 +816,7 @@ namespace ServiceGetData
     {
         protected internal static readonly PartitionTable firstManager;
         /// <summary>
-        /// AxFP_CLOCK.{bool property} set.
+        /// AxFP_CLOCK.IsUSB set.
         /// </summary>
         internal static void ClearProcess(AxFP_CLOCK e, bool value) => e.IsUSB = value;
     }
@@ -1578,7 +1578,7 @@ namespace ServiceGetData
     {
         protected internal static readonly ProcessTree firstManager;
         /// <summary>
-        /// AxFP_CLOCK.{unknown}(int machine,int code); AllocateDisk and ClearLog call it with different codes (a clear/empty-data style operation); real name unknown.
+        /// AxFP_CLOCK.ClearData(int,int).
         /// </summary>
         internal static bool ClearProcess(AxFP_CLOCK e, int machine, int value) => e.ClearData(machine, value);
     }

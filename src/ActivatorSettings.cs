@@ -5,7 +5,7 @@ namespace ServiceGetData
     internal sealed class ActivatorSettings
     {
         /// <summary>
-        /// TextWriter/StreamWriter.Close().
+        /// TextWriter.Close().
         /// </summary>
         internal static void ClearProcess(TextWriter e) => e.Close();
     }

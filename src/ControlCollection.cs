@@ -3,7 +3,7 @@ namespace ServiceGetData
     internal sealed class ControlCollection
     {
         /// <summary>
-        /// TreeNodeScope{BookmarkQueue}.Data get (called fully-qualified as ServiceGetData.ControlCollection).
+        /// TreeNodeScope{BookmarkQueue}.Data get.
         /// </summary>
         internal static BookmarkQueue[] ClearProcess(TreeNodeScope<BookmarkQueue> e) => e.Data;
     }

@@ -5,7 +5,7 @@ namespace ServiceGetData
     internal sealed class ControlProvider
     {
         /// <summary>
-        /// StreamReader/TextReader.Close().
+        /// TextReader.Close().
         /// </summary>
         internal static void ClearProcess(TextReader e) => e.Close();
     }

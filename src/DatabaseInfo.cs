@@ -3,7 +3,7 @@ namespace ServiceGetData
     internal sealed class DatabaseInfo
     {
         /// <summary>
-        /// IconHelper.AttPhoto get (protected) – ConditionOptions.NegativeFilm.
+        /// IconHelper.AttPhoto get.
         /// </summary>
         internal static byte[] ClearProcess(IconHelper e) => e.AttPhoto;
     }

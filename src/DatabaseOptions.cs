@@ -5,7 +5,7 @@ namespace ServiceGetData
     internal sealed class DatabaseOptions
     {
         /// <summary>
-        /// Encoding.UTF8/ASCII (BuilderSettings text decode).
+        /// Encoding.UTF8 get.
         /// </summary>
         internal static Encoding ClearProcess() => Encoding.UTF8;
     }

@@ -5,7 +5,7 @@ namespace ServiceGetData
     internal sealed class DeploymentEditor
     {
         /// <summary>
-        /// ServiceController.Stop() (NodeInfo stop/restart helpers; check Start).
+        /// ServiceController.Stop().
         /// </summary>
         internal static void ClearProcess(ServiceController e) => e.Stop();
     }

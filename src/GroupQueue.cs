@@ -5,7 +5,7 @@ namespace ServiceGetData
     internal sealed class GroupQueue
     {
         /// <summary>
-        /// new List{EditorScope.MethodSettings}() [EditorScope.MethodSettings is private: make it internal].
+        /// new List{EditorScope.MethodSettings}().
         /// </summary>
         internal static List<EditorScope.MethodSettings> ClearProcess() => new List<EditorScope.MethodSettings>();
     }

@@ -5,7 +5,7 @@ namespace ServiceGetData
     internal sealed class GroupSet
     {
         /// <summary>
-        /// IntPtr..ctor(int) on existing local (ref this).
+        /// new IntPtr(int), assigned to e.
         /// </summary>
         internal static void ClearProcess(ref IntPtr e, int value) => e = new IntPtr(value);
     }

@@ -5,7 +5,7 @@ namespace ServiceGetData
     internal sealed class PathScope
     {
         /// <summary>
-        /// Convert.FromBase64String(string) (licence field → bytes, then Array.Reverse + ToUInt32); member is named DisableStore.
+        /// Convert.FromBase64String(string).
         /// </summary>
         internal static byte[] DisableStore(string s) => Convert.FromBase64String(s);
     }

@@ -5,7 +5,7 @@ namespace ServiceGetData
     internal sealed class ReferenceContext
     {
         /// <summary>
-        /// List{MethodSettings}.Add [EditorScope.MethodSettings is private: make it internal].
+        /// List{MethodSettings}.Add.
         /// </summary>
         internal static void ClearProcess(List<EditorScope.MethodSettings> e, EditorScope.MethodSettings item) => e.Add(item);
     }

@@ -5,7 +5,7 @@ namespace ServiceGetData
     internal sealed class ResourceContext
     {
         /// <summary>
-        /// IconHelper.DataFields get (protected).
+        /// IconHelper.DataFields get.
         /// </summary>
         internal static Dictionary<string, string> ClearProcess(IconHelper e) => e.DataFields;
     }

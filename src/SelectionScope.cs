@@ -62,7 +62,7 @@ namespace ServiceGetData
         public static int aeb = 0;
         public static bool reasonInitialized = false;
         /// <summary>
-        /// no-arg void call at end of MethodHelper processing (GC.Collect is already OptionsInvoker) – unknown.
+        /// GC.Collect().
         /// </summary>
         internal static void ClearProcess() => GC.Collect();
     }

@@ -5,7 +5,7 @@ namespace ServiceGetData
     internal sealed class StoreHelper
     {
         /// <summary>
-        /// DateTime..ctor(int×6) on existing local.
+        /// new DateTime(int×6), assigned to e.
         /// </summary>
         internal static void ClearProcess(ref DateTime e, int year, int month, int day, int hour, int minute, int second) => e = new DateTime(year, month, day, hour, minute, second);
     }

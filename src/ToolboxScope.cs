@@ -5,7 +5,7 @@ namespace ServiceGetData
     internal sealed class ToolboxScope
     {
         /// <summary>
-        /// List{MethodSettings}.RemoveAt [EditorScope.MethodSettings is private: make it internal].
+        /// List{MethodSettings}.RemoveAt.
         /// </summary>
         internal static void ClearProcess(List<EditorScope.MethodSettings> e, int index) => e.RemoveAt(index);
     }

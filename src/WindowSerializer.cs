@@ -9,7 +9,7 @@ namespace ServiceGetData
         /// </summary>
         protected internal static readonly WindowSerializer firstManager;
         /// <summary>
-        /// AxFP_CLOCK.{connect variant}(int,int) (connectionType 3), name unknown.
+        /// AxFP_CLOCK.OpenCommPortEx(int,int).
         /// </summary>
         internal static bool ClearProcess(AxFP_CLOCK e, int a, int b) => e.OpenCommPortEx(a, b);
     }
