@@ -59,81 +59,84 @@ namespace ServiceGetData
             {
                 try
                 {
-                    Dictionary<string, MenuItemTree>.KeyCollection.Enumerator enumerator = GroupProvider.ClearProcess(MemorySite.ClearProcess(NodeInfo.aij));
-                    try
+                    lock (NodeInfo.aij)
                     {
-                        while (ResourceLayout.ClearProcess(ref enumerator))
+                        Dictionary<string, MenuItemTree>.KeyCollection.Enumerator enumerator = GroupProvider.ClearProcess(MemorySite.ClearProcess(NodeInfo.aij));
+                        try
                         {
-                            string key = PageDesigner.ClearProcess(ref enumerator);
-                            DateTime now = BookmarkType.ClearProcess();
-                            TimeSpan span = WindowLoader.ClearProcess(ref now);
-                            long elapsed = (long)ServerService.ClearProcess(ref span) - ConfigFactory.ClearProcess(NodeInfo.aij, key).aem;
-                            if (elapsed > IconTable.ClearProcess(37172))
+                            while (ResourceLayout.ClearProcess(ref enumerator))
                             {
-                                if (SelectionProvider.ClearProcess(NodeInfo.aij, key))
-                                    NodeInfo.ais.ClearProcess((uint)ConfigFactory.ClearProcess(NodeInfo.aij, key).firstManager, ControlManager.ClearProcess(127382));
-                                if (DatabaseSettings.ClearProcess(aew, key))
+                                string key = PageDesigner.ClearProcess(ref enumerator);
+                                DateTime now = BookmarkType.ClearProcess();
+                                TimeSpan span = WindowLoader.ClearProcess(ref now);
+                                long elapsed = (long)ServerService.ClearProcess(ref span) - ConfigFactory.ClearProcess(NodeInfo.aij, key).aem;
+                                if (elapsed > IconTable.ClearProcess(37172))
                                 {
-                                    string[] logParts = PageContext.ClearProcess(IconTable.ClearProcess(37176));
-                                    logParts[IconTable.ClearProcess(37180)] = ControlManager.ClearProcess(8993);
-                                    logParts[IconTable.ClearProcess(37184)] = ConfigFactory.ClearProcess(NodeInfo.aij, key).captionMap;
-                                    logParts[IconTable.ClearProcess(37188)] = ControlManager.ClearProcess(127403);
-                                    logParts[IconTable.ClearProcess(37192)] = key;
-                                    logParts[IconTable.ClearProcess(37196)] = ControlManager.ClearProcess(7904);
-                                    logParts[IconTable.ClearProcess(37200)] = Directory.ClearProcess(aew, key);
-                                    EditorScope.ClearProcess(ControlManager.ClearProcess(5716), BuilderTable.ClearProcess(logParts));
-                                    ProjectEditor.ClearProcess(aew, key);
+                                    if (SelectionProvider.ClearProcess(NodeInfo.aij, key))
+                                        NodeInfo.ais.ClearProcess((uint)ConfigFactory.ClearProcess(NodeInfo.aij, key).firstManager, ControlManager.ClearProcess(127382));
+                                    if (DatabaseSettings.ClearProcess(aew, key))
+                                    {
+                                        string[] logParts = PageContext.ClearProcess(IconTable.ClearProcess(37176));
+                                        logParts[IconTable.ClearProcess(37180)] = ControlManager.ClearProcess(8993);
+                                        logParts[IconTable.ClearProcess(37184)] = ConfigFactory.ClearProcess(NodeInfo.aij, key).captionMap;
+                                        logParts[IconTable.ClearProcess(37188)] = ControlManager.ClearProcess(127403);
+                                        logParts[IconTable.ClearProcess(37192)] = key;
+                                        logParts[IconTable.ClearProcess(37196)] = ControlManager.ClearProcess(7904);
+                                        logParts[IconTable.ClearProcess(37200)] = Directory.ClearProcess(aew, key);
+                                        EditorScope.ClearProcess(ControlManager.ClearProcess(5716), BuilderTable.ClearProcess(logParts));
+                                        ProjectEditor.ClearProcess(aew, key);
+                                    }
                                 }
-                            }
-                            else
-                            {
-                                if (SelectionProvider.ClearProcess(NodeInfo.aij, key))
-                                    NodeInfo.ais.ClearProcess((uint)ConfigFactory.ClearProcess(NodeInfo.aij, key).firstManager, ControlManager.ClearProcess(127442));
-                            }
+                                else
+                                {
+                                    if (SelectionProvider.ClearProcess(NodeInfo.aij, key))
+                                        NodeInfo.ais.ClearProcess((uint)ConfigFactory.ClearProcess(NodeInfo.aij, key).firstManager, ControlManager.ClearProcess(127442));
+                                }
 
-                            if (ConfigFactory.ClearProcess(NodeInfo.aij, key).firstManager == IconTable.ClearProcess(37204))
-                            {
-                                string[] queryParts = PageContext.ClearProcess(IconTable.ClearProcess(37208));
-                                queryParts[IconTable.ClearProcess(37212)] = ControlManager.ClearProcess(127451);
-                                queryParts[IconTable.ClearProcess(37216)] = ConfigFactory.ClearProcess(NodeInfo.aij, key).captionMap;
-                                queryParts[IconTable.ClearProcess(37220)] = ControlManager.ClearProcess(127550);
-                                queryParts[IconTable.ClearProcess(37224)] = ConfigFactory.ClearProcess(NodeInfo.aij, key).variableHandle;
-                                queryParts[IconTable.ClearProcess(37228)] = ControlManager.ClearProcess(324);
-                                System.Data.DataTable table = database.bex(BuilderTable.ClearProcess(queryParts));
-                                if (SymbolList.ClearProcess(LineEventArgs.ClearProcess(table)) == IconTable.ClearProcess(37232))
+                                if (ConfigFactory.ClearProcess(NodeInfo.aij, key).firstManager == IconTable.ClearProcess(37204))
                                 {
-                                    EditorScope.ClearProcess(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(ControlManager.ClearProcess(127591), ConfigFactory.ClearProcess(NodeInfo.aij, key).captionMap));
-                                    string[] insertParts = PageContext.ClearProcess(IconTable.ClearProcess(37236));
-                                    insertParts[IconTable.ClearProcess(37240)] = ControlManager.ClearProcess(127614);
-                                    insertParts[IconTable.ClearProcess(37244)] = ConfigFactory.ClearProcess(NodeInfo.aij, key).variableHandle;
-                                    insertParts[IconTable.ClearProcess(37248)] = ControlManager.ClearProcess(5150);
-                                    insertParts[IconTable.ClearProcess(37252)] = ConfigFactory.ClearProcess(NodeInfo.aij, key).captionMap;
-                                    insertParts[IconTable.ClearProcess(37256)] = ControlManager.ClearProcess(5150);
-                                    insertParts[IconTable.ClearProcess(37260)] = ConfigFactory.ClearProcess(NodeInfo.aij, key).aej;
-                                    insertParts[IconTable.ClearProcess(37264)] = ControlManager.ClearProcess(127846);
-                                    insertParts[IconTable.ClearProcess(37268)] = ConfigFactory.ClearProcess(NodeInfo.aij, key).variableHandle;
-                                    insertParts[IconTable.ClearProcess(37272)] = ControlManager.ClearProcess(5150);
-                                    insertParts[IconTable.ClearProcess(37276)] = ConfigFactory.ClearProcess(NodeInfo.aij, key).dataSet;
-                                    insertParts[IconTable.ClearProcess(37280)] = ControlManager.ClearProcess(127859);
-                                    string newId = database.ClearProcess(BuilderTable.ClearProcess(insertParts), ControlManager.ClearProcess(9951));
-                                    ConfigFactory.ClearProcess(NodeInfo.aij, key).firstManager = BitmapTable.ClearProcess(newId);
-                                    NodeInfo.ais.ClearProcess(ControlManager.ClearProcess(127882));
+                                    string[] queryParts = PageContext.ClearProcess(IconTable.ClearProcess(37208));
+                                    queryParts[IconTable.ClearProcess(37212)] = ControlManager.ClearProcess(127451);
+                                    queryParts[IconTable.ClearProcess(37216)] = ConfigFactory.ClearProcess(NodeInfo.aij, key).captionMap;
+                                    queryParts[IconTable.ClearProcess(37220)] = ControlManager.ClearProcess(127550);
+                                    queryParts[IconTable.ClearProcess(37224)] = ConfigFactory.ClearProcess(NodeInfo.aij, key).variableHandle;
+                                    queryParts[IconTable.ClearProcess(37228)] = ControlManager.ClearProcess(324);
+                                    System.Data.DataTable table = database.bex(BuilderTable.ClearProcess(queryParts));
+                                    if (SymbolList.ClearProcess(LineEventArgs.ClearProcess(table)) == IconTable.ClearProcess(37232))
+                                    {
+                                        EditorScope.ClearProcess(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(ControlManager.ClearProcess(127591), ConfigFactory.ClearProcess(NodeInfo.aij, key).captionMap));
+                                        string[] insertParts = PageContext.ClearProcess(IconTable.ClearProcess(37236));
+                                        insertParts[IconTable.ClearProcess(37240)] = ControlManager.ClearProcess(127614);
+                                        insertParts[IconTable.ClearProcess(37244)] = ConfigFactory.ClearProcess(NodeInfo.aij, key).variableHandle;
+                                        insertParts[IconTable.ClearProcess(37248)] = ControlManager.ClearProcess(5150);
+                                        insertParts[IconTable.ClearProcess(37252)] = ConfigFactory.ClearProcess(NodeInfo.aij, key).captionMap;
+                                        insertParts[IconTable.ClearProcess(37256)] = ControlManager.ClearProcess(5150);
+                                        insertParts[IconTable.ClearProcess(37260)] = ConfigFactory.ClearProcess(NodeInfo.aij, key).aej;
+                                        insertParts[IconTable.ClearProcess(37264)] = ControlManager.ClearProcess(127846);
+                                        insertParts[IconTable.ClearProcess(37268)] = ConfigFactory.ClearProcess(NodeInfo.aij, key).variableHandle;
+                                        insertParts[IconTable.ClearProcess(37272)] = ControlManager.ClearProcess(5150);
+                                        insertParts[IconTable.ClearProcess(37276)] = ConfigFactory.ClearProcess(NodeInfo.aij, key).dataSet;
+                                        insertParts[IconTable.ClearProcess(37280)] = ControlManager.ClearProcess(127859);
+                                        string newId = database.ClearProcess(BuilderTable.ClearProcess(insertParts), ControlManager.ClearProcess(9951));
+                                        ConfigFactory.ClearProcess(NodeInfo.aij, key).firstManager = BitmapTable.ClearProcess(newId);
+                                        NodeInfo.ais.ClearProcess(ControlManager.ClearProcess(127882));
+                                    }
                                 }
-                            }
-                            else
-                            {
-                                if (ConfigFactory.ClearProcess(NodeInfo.aij, key).aek)
+                                else
                                 {
-                                    database.ClearProcess(EmulatorHelper.ClearProcess(ControlManager.ClearProcess(127901), ConfigFactory.ClearProcess(NodeInfo.aij, key).aej, ControlManager.ClearProcess(127980), BuilderOptions.ClearProcess(ref ConfigFactory.ClearProcess(NodeInfo.aij, key).firstManager)), IconTable.ClearProcess(37284) != 0);
-                                    ConfigFactory.ClearProcess(NodeInfo.aij, key).aek = IconTable.ClearProcess(37288) != 0;
-                                    NodeInfo.ais.ClearProcess(ControlManager.ClearProcess(127882));
+                                    if (ConfigFactory.ClearProcess(NodeInfo.aij, key).aek)
+                                    {
+                                        database.ClearProcess(EmulatorHelper.ClearProcess(ControlManager.ClearProcess(127901), ConfigFactory.ClearProcess(NodeInfo.aij, key).aej, ControlManager.ClearProcess(127980), BuilderOptions.ClearProcess(ref ConfigFactory.ClearProcess(NodeInfo.aij, key).firstManager)), IconTable.ClearProcess(37284) != 0);
+                                        ConfigFactory.ClearProcess(NodeInfo.aij, key).aek = IconTable.ClearProcess(37288) != 0;
+                                        NodeInfo.ais.ClearProcess(ControlManager.ClearProcess(127882));
+                                    }
                                 }
                             }
                         }
-                    }
-                    finally
-                    {
-                        enumerator.Dispose();
+                        finally
+                        {
+                            enumerator.Dispose();
+                        }
                     }
                 }
                 catch (Exception ex)
@@ -148,50 +151,53 @@ namespace ServiceGetData
 
         public static void CloseVector(string group, string code)
         {
-            ProjectEditor.ClearProcess(aew, IconEventArgs.ClearProcess(group, code));
+            lock (NodeInfo.aij) ProjectEditor.ClearProcess(aew, IconEventArgs.ClearProcess(group, code));
         }
 
         public static void RemoveImage(string group, string code, string status, string info)
         {
             try
             {
-                if ((SelectionProvider.ClearProcess(NodeInfo.aij, IconEventArgs.ClearProcess(group, code)) ? 1 : 0) == IconTable.ClearProcess(37304))
+                lock (NodeInfo.aij)
                 {
-                    MenuItemTree entry = new MenuItemTree();
-                    entry.firstManager = IconTable.ClearProcess(37308);
-                    entry.captionMap = group;
-                    entry.aej = ControlManager.ClearProcess(128073);
-                    ActivatorSerializer.ClearProcess(NodeInfo.aij, IconEventArgs.ClearProcess(group, code), entry);
-                    EditorScope.ClearProcess(ControlManager.ClearProcess(5716), EmulatorHelper.ClearProcess(ControlManager.ClearProcess(128088), code, ControlManager.ClearProcess(7904), status));
-                }
-                ConfigFactory.ClearProcess(NodeInfo.aij, IconEventArgs.ClearProcess(group, code)).captionMap = group;
-                ConfigFactory.ClearProcess(NodeInfo.aij, IconEventArgs.ClearProcess(group, code)).variableHandle = code;
-                ConfigFactory.ClearProcess(NodeInfo.aij, IconEventArgs.ClearProcess(group, code)).dataSet = info;
-                if (ImageScope.ClearProcess(status, ""))
-                {
-                    if (ImageScope.ClearProcess(ConfigFactory.ClearProcess(NodeInfo.aij, IconEventArgs.ClearProcess(group, code)).aej, status))
+                    if ((SelectionProvider.ClearProcess(NodeInfo.aij, IconEventArgs.ClearProcess(group, code)) ? 1 : 0) == IconTable.ClearProcess(37304))
                     {
-                        ConfigFactory.ClearProcess(NodeInfo.aij, IconEventArgs.ClearProcess(group, code)).aej = status;
-                        ConfigFactory.ClearProcess(NodeInfo.aij, IconEventArgs.ClearProcess(group, code)).aek = IconTable.ClearProcess(37312) != 0;
+                        MenuItemTree entry = new MenuItemTree();
+                        entry.firstManager = IconTable.ClearProcess(37308);
+                        entry.captionMap = group;
+                        entry.aej = ControlManager.ClearProcess(128073);
+                        ActivatorSerializer.ClearProcess(NodeInfo.aij, IconEventArgs.ClearProcess(group, code), entry);
+                        EditorScope.ClearProcess(ControlManager.ClearProcess(5716), EmulatorHelper.ClearProcess(ControlManager.ClearProcess(128088), code, ControlManager.ClearProcess(7904), status));
                     }
-                }
-                MenuItemTree current = ConfigFactory.ClearProcess(NodeInfo.aij, IconEventArgs.ClearProcess(group, code));
-                DateTime now = BookmarkType.ClearProcess();
-                TimeSpan span = WindowLoader.ClearProcess(ref now);
-                current.aem = (long)ServerService.ClearProcess(ref span);
-                if ((DatabaseSettings.ClearProcess(aew, IconEventArgs.ClearProcess(group, code)) ? 1 : 0) == IconTable.ClearProcess(37316))
-                {
-                    string[] logParts = PageContext.ClearProcess(IconTable.ClearProcess(37320));
-                    logParts[IconTable.ClearProcess(37324)] = ControlManager.ClearProcess(8993);
-                    logParts[IconTable.ClearProcess(37328)] = group;
-                    logParts[IconTable.ClearProcess(37332)] = ControlManager.ClearProcess(128101);
-                    logParts[IconTable.ClearProcess(37336)] = code;
-                    logParts[IconTable.ClearProcess(37340)] = ControlManager.ClearProcess(7904);
-                    logParts[IconTable.ClearProcess(37344)] = status;
-                    logParts[IconTable.ClearProcess(37348)] = ControlManager.ClearProcess(7904);
-                    logParts[IconTable.ClearProcess(37352)] = info;
-                    EditorScope.ClearProcess(ControlManager.ClearProcess(5716), BuilderTable.ClearProcess(logParts));
-                    NetworkFactory.ClearProcess(aew, IconEventArgs.ClearProcess(group, code), status);
+                    ConfigFactory.ClearProcess(NodeInfo.aij, IconEventArgs.ClearProcess(group, code)).captionMap = group;
+                    ConfigFactory.ClearProcess(NodeInfo.aij, IconEventArgs.ClearProcess(group, code)).variableHandle = code;
+                    ConfigFactory.ClearProcess(NodeInfo.aij, IconEventArgs.ClearProcess(group, code)).dataSet = info;
+                    if (ImageScope.ClearProcess(status, ""))
+                    {
+                        if (ImageScope.ClearProcess(ConfigFactory.ClearProcess(NodeInfo.aij, IconEventArgs.ClearProcess(group, code)).aej, status))
+                        {
+                            ConfigFactory.ClearProcess(NodeInfo.aij, IconEventArgs.ClearProcess(group, code)).aej = status;
+                            ConfigFactory.ClearProcess(NodeInfo.aij, IconEventArgs.ClearProcess(group, code)).aek = IconTable.ClearProcess(37312) != 0;
+                        }
+                    }
+                    MenuItemTree current = ConfigFactory.ClearProcess(NodeInfo.aij, IconEventArgs.ClearProcess(group, code));
+                    DateTime now = BookmarkType.ClearProcess();
+                    TimeSpan span = WindowLoader.ClearProcess(ref now);
+                    current.aem = (long)ServerService.ClearProcess(ref span);
+                    if ((DatabaseSettings.ClearProcess(aew, IconEventArgs.ClearProcess(group, code)) ? 1 : 0) == IconTable.ClearProcess(37316))
+                    {
+                        string[] logParts = PageContext.ClearProcess(IconTable.ClearProcess(37320));
+                        logParts[IconTable.ClearProcess(37324)] = ControlManager.ClearProcess(8993);
+                        logParts[IconTable.ClearProcess(37328)] = group;
+                        logParts[IconTable.ClearProcess(37332)] = ControlManager.ClearProcess(128101);
+                        logParts[IconTable.ClearProcess(37336)] = code;
+                        logParts[IconTable.ClearProcess(37340)] = ControlManager.ClearProcess(7904);
+                        logParts[IconTable.ClearProcess(37344)] = status;
+                        logParts[IconTable.ClearProcess(37348)] = ControlManager.ClearProcess(7904);
+                        logParts[IconTable.ClearProcess(37352)] = info;
+                        EditorScope.ClearProcess(ControlManager.ClearProcess(5716), BuilderTable.ClearProcess(logParts));
+                        NetworkFactory.ClearProcess(aew, IconEventArgs.ClearProcess(group, code), status);
+                    }
                 }
             }
             catch (Exception ex)

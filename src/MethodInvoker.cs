@@ -62,10 +62,10 @@ namespace ServiceGetData
         public bool ClearProcess(string e)
         {
             filterID = e;
+            StreamReader sr = OptionsOptions.firstManager;
             try
             {
                 string folder = SolutionLayout.ClearProcess(SelectionList.ClearProcess());
-                StreamReader sr = OptionsOptions.firstManager;
 
                 if ((TreeNodeStream.ClearProcess(EmulatorHelper.ClearProcess(folder, ControlManager.ClearProcess(2806), filterID, ControlManager.ClearProcess(5981))) ? 1 : 0) == IconTable.ClearProcess(7168))
                 {
@@ -146,6 +146,7 @@ namespace ServiceGetData
             }
             catch
             {
+                if (sr != null) ControlProvider.ClearProcess(sr);
                 return IconTable.ClearProcess(7360) != 0;
             }
         }
@@ -268,8 +269,9 @@ namespace ServiceGetData
 
                 return IconTable.ClearProcess(7480) != 0;
             }
-            catch
+            catch (Exception e)
             {
+                EditorScope.JoinBuilder(ControlManager.ClearProcess(7885), DeploymentConverter.ClearProcess(e));
                 if (((int)EditorService.ClearProcess(sh) == IconTable.ClearProcess(7484) ? 1 : 0) == IconTable.ClearProcess(7488))
                 {
                     sg = IconTable.ClearProcess(7492) != 0;
@@ -471,14 +473,19 @@ namespace ServiceGetData
 
             //Connection object then we build the command object and after data Adapter.
             DataTable dt = ComponentStack.ClearProcess();
-            ToolbarInfo.ClearProcess(si, IconTable.ClearProcess(7804));
-            QueueProvider.ClearProcess(si, sqlstr);
+            try
+            {
+                ToolbarInfo.ClearProcess(si, IconTable.ClearProcess(7804));
+                QueueProvider.ClearProcess(si, sqlstr);
 
-            // This enables us to retrieve the data by our command object.
-            int guestRecords = Reference.ClearProcess(sj, dt);
-
-            // closing the connection.
-            if (f) bfa();
+                // This enables us to retrieve the data by our command object.
+                int guestRecords = Reference.ClearProcess(sj, dt);
+            }
+            finally
+            {
+                // closing the connection.
+                if (f) bfa();
+            }
             return dt;
         }
 
@@ -493,13 +500,18 @@ namespace ServiceGetData
 
             //Connection object then we build the command object and after data Adapter.
             DataSet dt = BookmarkConverter.ClearProcess();
-            QueueProvider.ClearProcess(si, sqlstr);
+            try
+            {
+                QueueProvider.ClearProcess(si, sqlstr);
 
-            // This enables us to retrieve the data by our command object.
-            AspectManager.ClearProcess(sj, dt, ControlManager.ClearProcess(8036));
-
-            // closing the connection.
-            if (f) bfa();
+                // This enables us to retrieve the data by our command object.
+                AspectManager.ClearProcess(sj, dt, ControlManager.ClearProcess(8036));
+            }
+            finally
+            {
+                // closing the connection.
+                if (f) bfa();
+            }
             return dt;
         }
 
@@ -526,13 +538,18 @@ namespace ServiceGetData
 
             //Connection object then we build the command object and after data Adapter.
             DataTable dt = ComponentStack.ClearProcess();
-            QueueProvider.ClearProcess(si, sqlstr);
+            try
+            {
+                QueueProvider.ClearProcess(si, sqlstr);
 
-            // This enables us to retrieve the data by our command object.
-            int guestRecords = Reference.ClearProcess(sj, dt);
-
-            // closing the connection.
-            if (f) bfa();
+                // This enables us to retrieve the data by our command object.
+                int guestRecords = Reference.ClearProcess(sj, dt);
+            }
+            finally
+            {
+                // closing the connection.
+                if (f) bfa();
+            }
 
             if (SymbolList.ClearProcess(LineEventArgs.ClearProcess(dt)) > IconTable.ClearProcess(7840))
             {
@@ -562,9 +579,9 @@ namespace ServiceGetData
             finally
             {
                 if (command != null) FormSettings.ClearProcess(command);
+                // closing the connection.
+                if (f) bfa();
             }
-            // closing the connection.
-            if (f) bfa();
 
             return returnedvalue;
         }
@@ -576,9 +593,16 @@ namespace ServiceGetData
             // Add the input parameter and set its properties
             SqlParameter parameterContentBinary = MenuContext.ClearProcess(DeviceEditor.ClearProcess(cmd), SymbolHelper.ClearProcess(ip, bytes));
 
-            ConnectionTree.ClearProcess(conn);
-            int returnedvalue = ReferenceStream.ClearProcess(cmd);
-            CommandCollection.ClearProcess(conn);
+            try
+            {
+                ConnectionTree.ClearProcess(conn);
+                int returnedvalue = ReferenceStream.ClearProcess(cmd);
+            }
+            finally
+            {
+                FormSettings.ClearProcess(cmd);
+                CommandCollection.ClearProcess(conn);
+            }
         }
 
         public void bfa()

@@ -61,11 +61,11 @@ namespace ServiceGetData {
 						rows = MenuStream.ClearProcess(source, PackageSet.ClearProcess(filterPrefix, (object)currentEntry.aoz, ControlManager.ClearProcess(5610)));
 						for (int r = IconTable.ClearProcess(6500); r < (int)FormDictionary.ClearProcess(rows); r += IconTable.ClearProcess(6520)) {
 							NodeInfo.aiv.ClearProcess(ActivatorInfo.ClearProcess(LineStack.ClearProcess(rows[r], ControlManager.ClearProcess(5513))), IconTable.ClearProcess(6504), packet);
-							packet = DeploymentFactory.ClearProcess(IconTable.ClearProcess(6508));
-							packet[IconTable.ClearProcess(6512)] = header;
-							offset = IconTable.ClearProcess(6516);
 						}
 						NodeInfo.aiv.ClearProcess(ControlManager.ClearProcess(5534), IconTable.ClearProcess(6524), packet);
+						packet = DeploymentFactory.ClearProcess(IconTable.ClearProcess(6508));
+						packet[IconTable.ClearProcess(6512)] = header;
+						offset = IconTable.ClearProcess(6516);
 					}
 					SolutionManager.ToolbarLoader groupEntry = ClientLoader.ClearProcess(SolutionManager.aec, index);
 					lastGroup = groupEntry.aoz;

@@ -349,7 +349,9 @@ namespace ServiceGetData
             while (true)
             {
                 bool found = IconTable.ClearProcess(8460) != 0;
-                int start = ImageManager.ClearProcess(html, MethodTree.ClearProcess(ControlManager.ClearProcess(8993), tbl, ControlManager.ClearProcess(7904)), end) + ImageToken.ClearProcess(tbl) + IconTable.ClearProcess(8456);
+                int open = ImageManager.ClearProcess(html, MethodTree.ClearProcess(ControlManager.ClearProcess(8993), tbl, ControlManager.ClearProcess(7904)), end);
+                if (open < 0) return found;
+                int start = open + ImageToken.ClearProcess(tbl) + IconTable.ClearProcess(8456);
                 end = ImageManager.ClearProcess(html, MethodTree.ClearProcess(ControlManager.ClearProcess(8996), tbl, ControlManager.ClearProcess(7904)), start);
                 string value = IconQueue.ClearProcess(html, start, end - start);
             }
