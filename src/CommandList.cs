@@ -85,9 +85,9 @@ namespace ServiceGetData
                         // dispatch and a direct call.
                         il.Emit(field.IsFamilyOrAssembly ? OpCodes.Callvirt : OpCodes.Call, method);
                         il.Emit(OpCodes.Ret);
-                        // The delegate is created as targetType itself, so that type must be a
-                        // delegate whose signature matches argumentTypes.
-                        proxy = dynamicMethod.CreateDelegate(targetType);
+                        // The delegate is created as the field's type, whose signature must match
+                        // argumentTypes.
+                        proxy = dynamicMethod.CreateDelegate(field.FieldType);
                     }
                     field.SetValue(null, proxy);
                 }

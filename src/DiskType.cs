@@ -74,7 +74,7 @@ namespace ServiceGetData
                     // the address loaded from argument 0.
                     il.Emit(OpCodes.Call, constructor);
                     il.Emit(OpCodes.Ret);
-                    proxy = dynamicMethod.CreateDelegate(targetType);
+                    proxy = dynamicMethod.CreateDelegate(field.FieldType);
                     field.SetValue(null, proxy);
                 }
                 catch (Exception) { }

@@ -40,7 +40,7 @@ namespace ServiceGetData {
 			entry.category = category;
 			entry.message = message;
 			entry.pending = IconTable.ClearProcess(6084) != 0;
-			ReferenceContext.ClearProcess(EditorScope.pendingItems, entry);
+			lock (EditorScope.pendingItems) ReferenceContext.ClearProcess(EditorScope.pendingItems, entry);
 		}
 
 		/// <summary>
@@ -76,17 +76,16 @@ namespace ServiceGetData {
 					try {
 						// MethodSettings is a struct, so item is a copy. Changes to item do not
 						// reach the list.
-						EditorScope.MethodSettings item = StubLoader.ClearProcess(EditorScope.pendingItems, IconTable.ClearProcess(6108));
+						EditorScope.MethodSettings item;
+						lock (EditorScope.pendingItems) item = StubLoader.ClearProcess(EditorScope.pendingItems, IconTable.ClearProcess(6108));
 						string stamp, path;
 						StreamWriter writer;
 						// Entries whose pending flag does not match are removed at 88 without
 						// being written.
 						if ((item.pending ? 1 : 0) == IconTable.ClearProcess(6112)) {
-							// The time on the written line is taken here, when the entry is
-							// written, not when it was queued.
-							DateTime now = BookmarkType.ClearProcess();
-							elapsed = WindowLoader.ClearProcess(ref now);
-							stamp = ProjectInfo.ClearProcess(elapsed.ToString(), IconTable.ClearProcess(6116), IconTable.ClearProcess(6120));
+							// The time on the written line is the one taken when the entry was
+							// queued.
+							stamp = item.stamp;
 							path = EmulatorHelper.ClearProcess(basePath, ControlManager.ClearProcess(4937), item.category, ControlManager.ClearProcess(2806));
 							// Creates the category folder when it is missing, so opening the
 							// writer does not fail on a new category.
@@ -107,11 +106,14 @@ namespace ServiceGetData {
 							parts[IconTable.ClearProcess(6152)] = stamp;
 							parts[IconTable.ClearProcess(6156)] = ControlManager.ClearProcess(4970);
 							parts[IconTable.ClearProcess(6160)] = item.message;
-							DomainInvoker.ClearProcess(target, BuilderTable.ClearProcess(parts));
-							ActivatorSettings.ClearProcess(writer);
+							try {
+								DomainInvoker.ClearProcess(target, BuilderTable.ClearProcess(parts));
+							} finally {
+								ActivatorSettings.ClearProcess(writer);
+							}
 							item.pending = IconTable.ClearProcess(6164) != 0;
-							ToolboxScope.ClearProcess(EditorScope.pendingItems, IconTable.ClearProcess(6168));
-						} else ToolboxScope.ClearProcess(EditorScope.pendingItems, IconTable.ClearProcess(6172));
+							lock (EditorScope.pendingItems) ToolboxScope.ClearProcess(EditorScope.pendingItems, IconTable.ClearProcess(6168));
+						} else lock (EditorScope.pendingItems) ToolboxScope.ClearProcess(EditorScope.pendingItems, IconTable.ClearProcess(6172));
 						StreamCollection.ClearProcess(IconTable.ClearProcess(6176));
 						elapsed = WindowContext.ClearProcess(watch);
 						// Time spent on this entry, from the stopwatch ticks and the divisor from

@@ -185,6 +185,10 @@ namespace ServiceGetData
             catch
             {
             }
+            finally
+            {
+                FormSettings.ClearProcess(service);
+            }
         }
 
         public static void DisableStore(string svrName, int timeoutMilliseconds)
@@ -198,6 +202,10 @@ namespace ServiceGetData
             }
             catch
             {
+            }
+            finally
+            {
+                FormSettings.ClearProcess(service);
             }
         }
 
@@ -222,6 +230,10 @@ namespace ServiceGetData
             }
             catch
             {
+            }
+            finally
+            {
+                FormSettings.ClearProcess(service);
             }
         }
         #endregion Methods

@@ -161,8 +161,9 @@ namespace ServiceGetData
 						result = QueueSerializer.ClearProcess(server, userName, password);
 						return IconTable.ClearProcess(52504) != 0;
 					}
-					catch
+					catch (Exception ex)
 					{
+						result = DeploymentConverter.ClearProcess(ex);
 						return IconTable.ClearProcess(52508) != 0;
 					}
 				}
@@ -207,9 +208,9 @@ namespace ServiceGetData
 								FormSettings.ClearProcess(table);
 						}
 					}
-					catch (Exception)
+					catch (Exception ex)
 					{
-						// result stays empty on this path.
+						result = DeploymentConverter.ClearProcess(ex);
 						return IconTable.ClearProcess(52544) != 0;
 					}
 				}
@@ -236,6 +237,7 @@ namespace ServiceGetData
 				this.succeeded = IconTable.ClearProcess(52552) != 0;
 				this.responseText = string.Empty;
 				Task sending = this.ClearProcess(userName, password, sender, url, receptor, message);
+				sending.Wait();
 				success = this.succeeded;
 				result = this.responseText;
 				return success;

@@ -75,8 +75,14 @@ namespace ServiceGetData
                 path = EmulatorHelper.ClearProcess(path, ControlManager.ClearProcess(2806), Context.ClearProcess(code, ControlManager.ClearProcess(1678), ""), ControlManager.ClearProcess(4948));
                 if ((TreeNodeStream.ClearProcess(path) ? 1 : 0) == IconTable.ClearProcess(36356)) XmlFileStream.ClearProcess(ResourceDictionary.ClearProcess(path));
                 System.IO.StreamWriter writer = TreeNodeTable.ClearProcess(path, IconTable.ClearProcess(36360) != 0);
-                DomainInvoker.ClearProcess(writer, BuilderTable.ClearProcess(new string[] { key, ControlManager.ClearProcess(124487), code, ControlManager.ClearProcess(124487), data, ControlManager.ClearProcess(124487), folder, ControlManager.ClearProcess(124487) }));
-                ActivatorSettings.ClearProcess(writer);
+                try
+                {
+                    DomainInvoker.ClearProcess(writer, BuilderTable.ClearProcess(new string[] { key, ControlManager.ClearProcess(124487), code, ControlManager.ClearProcess(124487), data, ControlManager.ClearProcess(124487), folder, ControlManager.ClearProcess(124487) }));
+                }
+                finally
+                {
+                    ActivatorSettings.ClearProcess(writer);
+                }
             }
             catch (Exception ex) { EditorScope.ClearProcess(ControlManager.ClearProcess(5684), MethodTree.ClearProcess(folder, ControlManager.ClearProcess(125865), DeploymentConverter.ClearProcess(ex))); }
             try
