@@ -249,15 +249,15 @@ namespace ServiceGetData
         }
         string Element(string message, string name) => message.Contains("<" + name + ">") ? ClearProcess(message, "<" + name + ">", "</" + name + ">") : "";
         /// <summary>
-        /// start is just past the first startTag and the length is end minus start, so endTag has
-        /// to occur after startTag.
+        /// start is just past the first startTag, end is the first endTag after it, and the length
+        /// is end minus start.
         /// </summary>
         public string ClearProcess(String text, String startTag, String endTag)
         {
             String source = text;
             String value;
             int start = DeviceType.ClearProcess(source, startTag) + ImageToken.ClearProcess(startTag);
-            int end = DeviceType.ClearProcess(source, endTag);
+            int end = ImageManager.ClearProcess(source, endTag, start);
             value = ProjectInfo.ClearProcess(source, start, end - start);
             return value;
         }

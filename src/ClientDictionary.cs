@@ -49,6 +49,11 @@ namespace ServiceGetData
         /// Read by reference in RemoveImage(byte, byte) and reset in ResolveEditor(string, string).
         /// </summary>
         private ushort sequenceNumber; 
+        /// <summary>
+        /// Set while a receive chain runs on afz. ReceiveCallback posts each next receive, so a
+        /// command posts one only when no chain runs.
+        /// </summary>
+        private bool receiving;
         private DataTable glyphTable; 
 
         /// <summary>
@@ -347,14 +352,19 @@ namespace ServiceGetData
         private bool AllocateDisk()
         {
             variableHandle = IconTable.ClearProcess(41752) != 0;
-            // The receive is posted in the same call right after the send. packet must already
-            // hold the finished frame, checksum included, before this runs.
+            // Unless a receive chain already runs, the receive is posted in the same call right
+            // after the send. packet must already hold the finished frame, checksum included,
+            // before this runs.
             MethodSet.ClearProcess(afz, packet);
-            StreamAttribute state = new StreamAttribute();
-            state.firstManager = afz;
-            // The receive asks for bdd bytes into bde, which is exactly bdd long, so the offset
-            // passed must leave room for that count.
-            TreeNodeQueue.ClearProcess(afz, state.bde, IconTable.ClearProcess(41756), StreamAttribute.bdd, (SocketFlags)IconTable.ClearProcess(41760), new AsyncCallback(ReceiveCallback), state);
+            if (!receiving)
+            {
+                StreamAttribute state = new StreamAttribute();
+                state.firstManager = afz;
+                // The receive asks for bdd bytes into bde, which is exactly bdd long, so the offset
+                // passed must leave room for that count.
+                TreeNodeQueue.ClearProcess(afz, state.bde, IconTable.ClearProcess(41756), StreamAttribute.bdd, (SocketFlags)IconTable.ClearProcess(41760), new AsyncCallback(ReceiveCallback), state);
+                receiving = true;
+            }
             // Nothing in this loop sets variableHandle, so only the receive path can change it.
             // Without that, the loop runs until waitTicks reaches the floor.
             while (waitTicks > IconTable.ClearProcess(41780)) {
@@ -402,8 +412,10 @@ namespace ServiceGetData
                 // posting, which ends the chain.
                 if (PcitureStream.ClearProcess(socket, result) > IconTable.ClearProcess(41784))
                     ProcessPacket(state.bde);
-                else
+                else {
+                    receiving = false;
                     return;
+                }
             } catch (Exception ex) {
                 // A failure while processing is stored in captionMap, and the next receive is
                 // still posted below.
@@ -412,6 +424,7 @@ namespace ServiceGetData
             try {
                 TreeNodeQueue.ClearProcess(socket, state.bde, IconTable.ClearProcess(41788), StreamAttribute.bdd, (SocketFlags)IconTable.ClearProcess(41792), new AsyncCallback(ReceiveCallback), state);
             } catch {
+                receiving = false;
                 base.captionMap = ControlManager.ClearProcess(56939);
             }
         }
@@ -436,9 +449,13 @@ namespace ServiceGetData
             variableHandle = IconTable.ClearProcess(42520) != 0;
             waitTicks = IconTable.ClearProcess(42524);
             MethodSet.ClearProcess(afz, packet);
-            StreamAttribute state = new StreamAttribute();
-            state.firstManager = afz;
-            TreeNodeQueue.ClearProcess(afz, state.bde, IconTable.ClearProcess(42528), StreamAttribute.bdd, (SocketFlags)IconTable.ClearProcess(42532), new AsyncCallback(ReceiveCallback), state);
+            if (!receiving)
+            {
+                StreamAttribute state = new StreamAttribute();
+                state.firstManager = afz;
+                TreeNodeQueue.ClearProcess(afz, state.bde, IconTable.ClearProcess(42528), StreamAttribute.bdd, (SocketFlags)IconTable.ClearProcess(42532), new AsyncCallback(ReceiveCallback), state);
+                receiving = true;
+            }
         }
 
         private bool BatchBuildClient()

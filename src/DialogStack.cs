@@ -245,54 +245,60 @@ namespace ServiceGetData
                     EditorScope.ClearProcess(ControlManager.ClearProcess(5716), PackageSet.ClearProcess(aen, ControlManager.ClearProcess(137398), (object)num4));
                     // amiext2 walks the block one record at a time. Every path through the body
                     // must advance it exactly once.
-                    for (int i = IconTable.ClearProcess(49120); i < num4; i += IconTable.ClearProcess(49204))
+                    try
                     {
-                        WindowStack designProperty = ConfigStack.ClearProcess(QueueFactory.ClearProcess(amiext2, recordType));
-                        // Only records whose lu is one of the listed values are stored. All others
-                        // are only stepped over.
-                        if ((byte)((designProperty.lu == IconTable.ClearProcess(49124) || designProperty.lu == IconTable.ClearProcess(49128) || designProperty.lu == IconTable.ClearProcess(49132) || designProperty.lu == IconTable.ClearProcess(49136)) ? IconTable.ClearProcess(49144) : ((designProperty.lu == IconTable.ClearProcess(49140)) ? 1 : 0)) != 0)
+                        for (int i = IconTable.ClearProcess(49120); i < num4; i += IconTable.ClearProcess(49204))
                         {
-                            string projectName = TemplateDictionary.ClearProcess(ActionSettings.ClearProcess(BookmarkToken.ClearProcess(), designProperty.lt), XmlFileManager.ClearProcess(IconTable.ClearProcess(49148)));
-                            if (ImageToken.ClearProcess(projectName) == IconTable.ClearProcess(49152))
+                            WindowStack designProperty = ConfigStack.ClearProcess(QueueFactory.ClearProcess(amiext2, recordType));
+                            // Only records whose lu is one of the listed values are stored. All others
+                            // are only stepped over.
+                            if ((byte)((designProperty.lu == IconTable.ClearProcess(49124) || designProperty.lu == IconTable.ClearProcess(49128) || designProperty.lu == IconTable.ClearProcess(49132) || designProperty.lu == IconTable.ClearProcess(49136)) ? IconTable.ClearProcess(49144) : ((designProperty.lu == IconTable.ClearProcess(49140)) ? 1 : 0)) != 0)
                             {
-                                // Advances here because continue skips the advance at the end of
-                                // the loop. Without it, the next pass would reread the same
-                                // record.
-                                amiext2 = FileStack.ClearProcess(ProjectStack.ClearProcess(amiext2) + recordSize);
-                                continue;
+                                string projectName = TemplateDictionary.ClearProcess(ActionSettings.ClearProcess(BookmarkToken.ClearProcess(), designProperty.lt), XmlFileManager.ClearProcess(IconTable.ClearProcess(49148)));
+                                if (ImageToken.ClearProcess(projectName) == IconTable.ClearProcess(49152))
+                                {
+                                    // Advances here because continue skips the advance at the end of
+                                    // the loop. Without it, the next pass would reread the same
+                                    // record.
+                                    amiext2 = FileStack.ClearProcess(ProjectStack.ClearProcess(amiext2) + recordSize);
+                                    continue;
+                                }
+                                string text;
+                                string fullPath;
+                                // Converts baseTime plus the record offset into the two strings stored
+                                // with the record.
+                                OptionsTree.ClearProcess(ControlTree.ClearProcess(ref baseTime, (uint)((int)designProperty.uriID + IconTable.ClearProcess(49156) + IconTable.ClearProcess(49160))), out text, out fullPath);
+                                SolutionManager.ToolbarLoader toolbarLoader = default(SolutionManager.ToolbarLoader);
+                                toolbarLoader.firstManager = projectName;
+                                toolbarLoader.uriID = text;
+                                toolbarLoader.lastReason = fullPath;
+                                toolbarLoader.aox = IconTable.ClearProcess(49164);
+                                toolbarLoader.captionMap = aen;
+                                toolbarLoader.aoz = base.firstManager;
+                                toolbarLoader.aoy = (byte)IconTable.ClearProcess(49168);
+                                byte type;
+                                // Uses the same field values as the live callback, so downloaded and
+                                // live punches are stored alike. Keep both in step.
+                                bool flag = recordStore.ClearProcess(toolbarLoader, aeo, aep, out type);
+                                string[] lineParts = PageContext.ClearProcess(IconTable.ClearProcess(49172));
+                                // Shifted index, used only in the progress line "index / num4".
+                                int index = i + IconTable.ClearProcess(49180);
+                                lineParts[IconTable.ClearProcess(49176)] = BuilderOptions.ClearProcess(ref index);
+                                lineParts[IconTable.ClearProcess(49184)] = ControlManager.ClearProcess(1678);
+                                lineParts[IconTable.ClearProcess(49188)] = BuilderStack.ClearProcess(ref num4);
+                                lineParts[IconTable.ClearProcess(49192)] = ControlManager.ClearProcess(136411);
+                                lineParts[IconTable.ClearProcess(49196)] = text;
+                                NodeInfo.ais.ClearProcess((uint)base.firstManager, BuilderTable.ClearProcess(lineParts));
+                                // Counts stored records. Skipped or filtered ones are not counted.
+                                lastReason += IconTable.ClearProcess(49200);
                             }
-                            string text;
-                            string fullPath;
-                            // Converts baseTime plus the record offset into the two strings stored
-                            // with the record.
-                            OptionsTree.ClearProcess(ControlTree.ClearProcess(ref baseTime, (uint)((int)designProperty.uriID + IconTable.ClearProcess(49156) + IconTable.ClearProcess(49160))), out text, out fullPath);
-                            SolutionManager.ToolbarLoader toolbarLoader = default(SolutionManager.ToolbarLoader);
-                            toolbarLoader.firstManager = projectName;
-                            toolbarLoader.uriID = text;
-                            toolbarLoader.lastReason = fullPath;
-                            toolbarLoader.aox = IconTable.ClearProcess(49164);
-                            toolbarLoader.captionMap = aen;
-                            toolbarLoader.aoz = base.firstManager;
-                            toolbarLoader.aoy = (byte)IconTable.ClearProcess(49168);
-                            byte type;
-                            // Uses the same field values as the live callback, so downloaded and
-                            // live punches are stored alike. Keep both in step.
-                            bool flag = recordStore.ClearProcess(toolbarLoader, aeo, aep, out type);
-                            string[] lineParts = PageContext.ClearProcess(IconTable.ClearProcess(49172));
-                            // Shifted index, used only in the progress line "index / num4".
-                            int index = i + IconTable.ClearProcess(49180);
-                            lineParts[IconTable.ClearProcess(49176)] = BuilderOptions.ClearProcess(ref index);
-                            lineParts[IconTable.ClearProcess(49184)] = ControlManager.ClearProcess(1678);
-                            lineParts[IconTable.ClearProcess(49188)] = BuilderStack.ClearProcess(ref num4);
-                            lineParts[IconTable.ClearProcess(49192)] = ControlManager.ClearProcess(136411);
-                            lineParts[IconTable.ClearProcess(49196)] = text;
-                            NodeInfo.ais.ClearProcess((uint)base.firstManager, BuilderTable.ClearProcess(lineParts));
-                            // Counts stored records. Skipped or filtered ones are not counted.
-                            lastReason += IconTable.ClearProcess(49200);
+                            amiext2 = FileStack.ClearProcess(ProjectStack.ClearProcess(amiext2) + recordSize);
                         }
-                        amiext2 = FileStack.ClearProcess(ProjectStack.ClearProcess(amiext2) + recordSize);
                     }
-                    DirectoryConverter.DisableStore(cook);
+                    finally
+                    {
+                        DirectoryConverter.DisableStore(cook);
+                    }
                 }
             }
             if (ActivityProvider.ClearProcess(amiext, IntPtr.Zero))

@@ -93,7 +93,6 @@ namespace ServiceGetData
             if (face == IconTable.ClearProcess(51244))
             {//به عنوان هدفون
                 JoinBuilder(supplier1, supplier2);
-                JoinBuilder(supplier1, supplier2);
 
             }
             /// *********************** LogString for access control

@@ -271,9 +271,11 @@ namespace ServiceGetData
             do
             {
                 // Each batch is written directly after the records already received. With 16-byte
-                // records and 3 records in, the next batch starts at byte offset 48.
+                // records and 3 records in, the next batch starts at byte offset 48. A batch asks
+                // for no more records than the buffer has room for, and a full buffer ends the
+                // reads.
                 GroupSet.ClearProcess(ref batchPointer, AssistantProvider.ClearProcess(ref buffer) + received * recordSize);
-                batchCount = IconTable.ClearProcess(48232);
+                batchCount = Math.Min(IconTable.ClearProcess(48232), totalCount - received);
                 if (received == IconTable.ClearProcess(48236))
                 {
                     // The first batch uses BatchBuildClient and later batches use OrderMenu. Both
@@ -294,62 +296,68 @@ namespace ServiceGetData
                 // received counts records across all batches, and the loop below reads exactly
                 // that many from the buffer.
                 received += batchCount;
-            } while ((batchCount < batchLimit ? 1 : 0) == IconTable.ClearProcess(48256));
+            } while ((batchCount < batchLimit ? 1 : 0) == IconTable.ClearProcess(48256) && received < totalCount);
 
             EditorScope.ClearProcess(ControlManager.ClearProcess(5716), MethodTree.ClearProcess(aen, ControlManager.ClearProcess(136378), BuilderOptions.ClearProcess(ref received)));
             int index = IconTable.ClearProcess(48260);
-            while (index < received)
+            try
             {
-                AspectDesigner.NetworkStream record = (AspectDesigner.NetworkStream)QueueFactory.ClearProcess(new IntPtr(AssistantProvider.ClearProcess(ref buffer) + index * recordSize), PartitionManager.ClearProcess(typeof(AspectDesigner.NetworkStream).TypeHandle));
-                string logDate, logTime;
-                OptionsTree.ClearProcess(ControlTree.ClearProcess(ref baseDate, record.bbp), out logDate, out logTime);
-
-                string[] progress = PageContext.ClearProcess(IconTable.ClearProcess(48264));
-                // position is index plus a looked-up offset and is shown against received in the
-                // progress line.
-                int position = index + IconTable.ClearProcess(48272);
-                progress[IconTable.ClearProcess(48268)] = BuilderOptions.ClearProcess(ref position);
-                progress[IconTable.ClearProcess(48276)] = ControlManager.ClearProcess(1678);
-                progress[IconTable.ClearProcess(48280)] = BuilderOptions.ClearProcess(ref received);
-                progress[IconTable.ClearProcess(48284)] = ControlManager.ClearProcess(136411);
-                progress[IconTable.ClearProcess(48288)] = logDate;
-                NodeInfo.ais.ClearProcess((uint)base.firstManager, BuilderTable.ClearProcess(progress));
-
-                // A record's firstManager is first tested against eleven looked-up values and then
-                // against a twelfth. Each branch yields a looked-up flag, and only a false result
-                // lets the record through.
-                bool skipRecord = (!(record.firstManager != IconTable.ClearProcess(48292) && record.firstManager != IconTable.ClearProcess(48296) && record.firstManager != IconTable.ClearProcess(48300) && record.firstManager != IconTable.ClearProcess(48304) && record.firstManager != IconTable.ClearProcess(48308) && record.firstManager != IconTable.ClearProcess(48312) && record.firstManager != IconTable.ClearProcess(48316) && record.firstManager != IconTable.ClearProcess(48320) && record.firstManager != IconTable.ClearProcess(48324) && record.firstManager != IconTable.ClearProcess(48328) && record.firstManager != IconTable.ClearProcess(48332))
-                    ? IconTable.ClearProcess(48344)
-                    : ((record.firstManager == IconTable.ClearProcess(48336) ? 1 : 0) == IconTable.ClearProcess(48340) ? 1 : 0)) != 0;
-                if (!skipRecord)
+                while (index < received)
                 {
-                    // bbq is checked against a lower bound and an upper bound, both compared as
-                    // unsigned. Only a record inside both bounds is stored.
-                    bool outOfRange = (record.bbq < (uint)IconTable.ClearProcess(48348)
-                        ? IconTable.ClearProcess(48360)
-                        : ((record.bbq > (uint)IconTable.ClearProcess(48352) ? 1 : 0) == IconTable.ClearProcess(48356) ? 1 : 0)) != 0;
-                    if (!outOfRange)
+                    AspectDesigner.NetworkStream record = (AspectDesigner.NetworkStream)QueueFactory.ClearProcess(new IntPtr(AssistantProvider.ClearProcess(ref buffer) + index * recordSize), PartitionManager.ClearProcess(typeof(AspectDesigner.NetworkStream).TypeHandle));
+                    string logDate, logTime;
+                    OptionsTree.ClearProcess(ControlTree.ClearProcess(ref baseDate, record.bbp), out logDate, out logTime);
+
+                    string[] progress = PageContext.ClearProcess(IconTable.ClearProcess(48264));
+                    // position is index plus a looked-up offset and is shown against received in the
+                    // progress line.
+                    int position = index + IconTable.ClearProcess(48272);
+                    progress[IconTable.ClearProcess(48268)] = BuilderOptions.ClearProcess(ref position);
+                    progress[IconTable.ClearProcess(48276)] = ControlManager.ClearProcess(1678);
+                    progress[IconTable.ClearProcess(48280)] = BuilderOptions.ClearProcess(ref received);
+                    progress[IconTable.ClearProcess(48284)] = ControlManager.ClearProcess(136411);
+                    progress[IconTable.ClearProcess(48288)] = logDate;
+                    NodeInfo.ais.ClearProcess((uint)base.firstManager, BuilderTable.ClearProcess(progress));
+
+                    // A record's firstManager is first tested against eleven looked-up values and then
+                    // against a twelfth. Each branch yields a looked-up flag, and only a false result
+                    // lets the record through.
+                    bool skipRecord = (!(record.firstManager != IconTable.ClearProcess(48292) && record.firstManager != IconTable.ClearProcess(48296) && record.firstManager != IconTable.ClearProcess(48300) && record.firstManager != IconTable.ClearProcess(48304) && record.firstManager != IconTable.ClearProcess(48308) && record.firstManager != IconTable.ClearProcess(48312) && record.firstManager != IconTable.ClearProcess(48316) && record.firstManager != IconTable.ClearProcess(48320) && record.firstManager != IconTable.ClearProcess(48324) && record.firstManager != IconTable.ClearProcess(48328) && record.firstManager != IconTable.ClearProcess(48332))
+                        ? IconTable.ClearProcess(48344)
+                        : ((record.firstManager == IconTable.ClearProcess(48336) ? 1 : 0) == IconTable.ClearProcess(48340) ? 1 : 0)) != 0;
+                    if (!skipRecord)
                     {
-                        SolutionManager.ToolbarLoader entry = default(SolutionManager.ToolbarLoader);
-                        entry.firstManager = BuilderStack.ClearProcess(ref record.bbq);
-                        entry.uriID = logDate;
-                        entry.lastReason = logTime;
-                        entry.aox = IconTable.ClearProcess(48364);
-                        entry.captionMap = aen;
-                        entry.aoz = base.firstManager;
-                        entry.aoy = (byte)IconTable.ClearProcess(48368);
-                        byte saveStatus;
-                        recordStore.ClearProcess(entry, aeo, aep, out saveStatus);
-                        // base.lastReason is the base class member, not this class's private
-                        // lastReason that marks where the read window starts. It grows by a
-                        // looked-up step once for each stored entry. Skipped and out-of-range
-                        // records leave it unchanged.
-                        base.lastReason = base.lastReason + IconTable.ClearProcess(48372);
+                        // bbq is checked against a lower bound and an upper bound, both compared as
+                        // unsigned. Only a record inside both bounds is stored.
+                        bool outOfRange = (record.bbq < (uint)IconTable.ClearProcess(48348)
+                            ? IconTable.ClearProcess(48360)
+                            : ((record.bbq > (uint)IconTable.ClearProcess(48352) ? 1 : 0) == IconTable.ClearProcess(48356) ? 1 : 0)) != 0;
+                        if (!outOfRange)
+                        {
+                            SolutionManager.ToolbarLoader entry = default(SolutionManager.ToolbarLoader);
+                            entry.firstManager = BuilderStack.ClearProcess(ref record.bbq);
+                            entry.uriID = logDate;
+                            entry.lastReason = logTime;
+                            entry.aox = IconTable.ClearProcess(48364);
+                            entry.captionMap = aen;
+                            entry.aoz = base.firstManager;
+                            entry.aoy = (byte)IconTable.ClearProcess(48368);
+                            byte saveStatus;
+                            recordStore.ClearProcess(entry, aeo, aep, out saveStatus);
+                            // base.lastReason is the base class member, not this class's private
+                            // lastReason that marks where the read window starts. It grows by a
+                            // looked-up step once for each stored entry. Skipped and out-of-range
+                            // records leave it unchanged.
+                            base.lastReason = base.lastReason + IconTable.ClearProcess(48372);
+                        }
                     }
+                    index += IconTable.ClearProcess(48376);
                 }
-                index += IconTable.ClearProcess(48376);
             }
-            QueueOptions.ClearProcess(buffer);
+            finally
+            {
+                QueueOptions.ClearProcess(buffer);
+            }
             // The private lastReason becomes this read's end value, so the next read starts where
             // this one stopped. Only a read where every batch succeeded gets here. The failure
             // return above leaves lastReason as it was, so the same range is asked for again.
@@ -386,7 +394,7 @@ namespace ServiceGetData
             do
             {
                 GroupSet.ClearProcess(ref batchPointer, AssistantProvider.ClearProcess(ref buffer) + received * recordSize);
-                batchCount = IconTable.ClearProcess(48428);
+                batchCount = Math.Min(IconTable.ClearProcess(48428), totalCount - received);
                 if (received == IconTable.ClearProcess(48432))
                 {
                     result = AspectDesigner.OrderDeployment(uriID, lastReason, elapsed + IconTable.ClearProcess(48436), ref batchCount, batchPointer);
@@ -402,62 +410,68 @@ namespace ServiceGetData
                     return IconTable.ClearProcess(48448) != 0;
                 }
                 received += batchCount;
-            } while ((batchCount < batchLimit ? 1 : 0) == IconTable.ClearProcess(48452));
+            } while ((batchCount < batchLimit ? 1 : 0) == IconTable.ClearProcess(48452) && received < totalCount);
 
             EditorScope.ClearProcess(ControlManager.ClearProcess(5716), MethodTree.ClearProcess(aen, ControlManager.ClearProcess(136378), BuilderOptions.ClearProcess(ref received)));
             int index = IconTable.ClearProcess(48456);
-            while (index < received)
+            try
             {
-                AspectDesigner.OutlineTree record = (AspectDesigner.OutlineTree)QueueFactory.ClearProcess(new IntPtr(AssistantProvider.ClearProcess(ref buffer) + index * recordSize), PartitionManager.ClearProcess(typeof(AspectDesigner.OutlineTree).TypeHandle));
-                string logDate, logTime;
-                OptionsTree.ClearProcess(ControlTree.ClearProcess(ref baseDate, record.bbt), out logDate, out logTime);
-
-                string[] progress = PageContext.ClearProcess(IconTable.ClearProcess(48460));
-                int position = index + IconTable.ClearProcess(48468);
-                progress[IconTable.ClearProcess(48464)] = BuilderOptions.ClearProcess(ref position);
-                progress[IconTable.ClearProcess(48472)] = ControlManager.ClearProcess(1678);
-                progress[IconTable.ClearProcess(48476)] = BuilderOptions.ClearProcess(ref received);
-                progress[IconTable.ClearProcess(48480)] = ControlManager.ClearProcess(136411);
-                progress[IconTable.ClearProcess(48484)] = logDate;
-                NodeInfo.ais.ClearProcess((uint)base.firstManager, BuilderTable.ClearProcess(progress));
-
-                bool skipRecord = (!(record.firstManager != IconTable.ClearProcess(48488) && record.firstManager != IconTable.ClearProcess(48492) && record.firstManager != IconTable.ClearProcess(48496) && record.firstManager != IconTable.ClearProcess(48500) && record.firstManager != IconTable.ClearProcess(48504) && record.firstManager != IconTable.ClearProcess(48508) && record.firstManager != IconTable.ClearProcess(48512) && record.firstManager != IconTable.ClearProcess(48516) && record.firstManager != IconTable.ClearProcess(48520) && record.firstManager != IconTable.ClearProcess(48524) && record.firstManager != IconTable.ClearProcess(48528))
-                    ? IconTable.ClearProcess(48540)
-                    : ((record.firstManager == IconTable.ClearProcess(48532) ? 1 : 0) == IconTable.ClearProcess(48536) ? 1 : 0)) != 0;
-                if (!skipRecord)
+                while (index < received)
                 {
-                    bool outOfRange = (record.bbu < (uint)IconTable.ClearProcess(48544)
-                        ? IconTable.ClearProcess(48556)
-                        : ((record.bbu > (uint)IconTable.ClearProcess(48548) ? 1 : 0) == IconTable.ClearProcess(48552) ? 1 : 0)) != 0;
-                    if (!outOfRange)
-                    {
-                        SolutionManager.ToolbarLoader entry = default(SolutionManager.ToolbarLoader);
-                        entry.firstManager = BuilderStack.ClearProcess(ref record.bbu);
-                        entry.uriID = logDate;
-                        entry.lastReason = logTime;
-                        entry.aox = IconTable.ClearProcess(48560);
-                        entry.captionMap = aen;
-                        entry.aoz = base.firstManager;
-                        entry.aoy = (byte)IconTable.ClearProcess(48564);
-                        byte saveStatus;
-                        recordStore.ClearProcess(entry, aeo, aep, out saveStatus);
+                    AspectDesigner.OutlineTree record = (AspectDesigner.OutlineTree)QueueFactory.ClearProcess(new IntPtr(AssistantProvider.ClearProcess(ref buffer) + index * recordSize), PartitionManager.ClearProcess(typeof(AspectDesigner.OutlineTree).TypeHandle));
+                    string logDate, logTime;
+                    OptionsTree.ClearProcess(ControlTree.ClearProcess(ref baseDate, record.bbt), out logDate, out logTime);
 
-                        // The extended path sends a second progress line after each stored entry,
-                        // as well as the one sent before the checks.
-                        string[] savedProgress = PageContext.ClearProcess(IconTable.ClearProcess(48568));
-                        position = index + IconTable.ClearProcess(48576);
-                        savedProgress[IconTable.ClearProcess(48572)] = BuilderOptions.ClearProcess(ref position);
-                        savedProgress[IconTable.ClearProcess(48580)] = ControlManager.ClearProcess(1678);
-                        savedProgress[IconTable.ClearProcess(48584)] = BuilderOptions.ClearProcess(ref received);
-                        savedProgress[IconTable.ClearProcess(48588)] = ControlManager.ClearProcess(136411);
-                        savedProgress[IconTable.ClearProcess(48592)] = logDate;
-                        NodeInfo.ais.ClearProcess((uint)base.firstManager, BuilderTable.ClearProcess(savedProgress));
-                        base.lastReason = base.lastReason + IconTable.ClearProcess(48596);
+                    string[] progress = PageContext.ClearProcess(IconTable.ClearProcess(48460));
+                    int position = index + IconTable.ClearProcess(48468);
+                    progress[IconTable.ClearProcess(48464)] = BuilderOptions.ClearProcess(ref position);
+                    progress[IconTable.ClearProcess(48472)] = ControlManager.ClearProcess(1678);
+                    progress[IconTable.ClearProcess(48476)] = BuilderOptions.ClearProcess(ref received);
+                    progress[IconTable.ClearProcess(48480)] = ControlManager.ClearProcess(136411);
+                    progress[IconTable.ClearProcess(48484)] = logDate;
+                    NodeInfo.ais.ClearProcess((uint)base.firstManager, BuilderTable.ClearProcess(progress));
+
+                    bool skipRecord = (!(record.firstManager != IconTable.ClearProcess(48488) && record.firstManager != IconTable.ClearProcess(48492) && record.firstManager != IconTable.ClearProcess(48496) && record.firstManager != IconTable.ClearProcess(48500) && record.firstManager != IconTable.ClearProcess(48504) && record.firstManager != IconTable.ClearProcess(48508) && record.firstManager != IconTable.ClearProcess(48512) && record.firstManager != IconTable.ClearProcess(48516) && record.firstManager != IconTable.ClearProcess(48520) && record.firstManager != IconTable.ClearProcess(48524) && record.firstManager != IconTable.ClearProcess(48528))
+                        ? IconTable.ClearProcess(48540)
+                        : ((record.firstManager == IconTable.ClearProcess(48532) ? 1 : 0) == IconTable.ClearProcess(48536) ? 1 : 0)) != 0;
+                    if (!skipRecord)
+                    {
+                        bool outOfRange = (record.bbu < (uint)IconTable.ClearProcess(48544)
+                            ? IconTable.ClearProcess(48556)
+                            : ((record.bbu > (uint)IconTable.ClearProcess(48548) ? 1 : 0) == IconTable.ClearProcess(48552) ? 1 : 0)) != 0;
+                        if (!outOfRange)
+                        {
+                            SolutionManager.ToolbarLoader entry = default(SolutionManager.ToolbarLoader);
+                            entry.firstManager = BuilderStack.ClearProcess(ref record.bbu);
+                            entry.uriID = logDate;
+                            entry.lastReason = logTime;
+                            entry.aox = IconTable.ClearProcess(48560);
+                            entry.captionMap = aen;
+                            entry.aoz = base.firstManager;
+                            entry.aoy = (byte)IconTable.ClearProcess(48564);
+                            byte saveStatus;
+                            recordStore.ClearProcess(entry, aeo, aep, out saveStatus);
+
+                            // The extended path sends a second progress line after each stored entry,
+                            // as well as the one sent before the checks.
+                            string[] savedProgress = PageContext.ClearProcess(IconTable.ClearProcess(48568));
+                            position = index + IconTable.ClearProcess(48576);
+                            savedProgress[IconTable.ClearProcess(48572)] = BuilderOptions.ClearProcess(ref position);
+                            savedProgress[IconTable.ClearProcess(48580)] = ControlManager.ClearProcess(1678);
+                            savedProgress[IconTable.ClearProcess(48584)] = BuilderOptions.ClearProcess(ref received);
+                            savedProgress[IconTable.ClearProcess(48588)] = ControlManager.ClearProcess(136411);
+                            savedProgress[IconTable.ClearProcess(48592)] = logDate;
+                            NodeInfo.ais.ClearProcess((uint)base.firstManager, BuilderTable.ClearProcess(savedProgress));
+                            base.lastReason = base.lastReason + IconTable.ClearProcess(48596);
+                        }
                     }
+                    index += IconTable.ClearProcess(48600);
                 }
-                index += IconTable.ClearProcess(48600);
             }
-            QueueOptions.ClearProcess(buffer);
+            finally
+            {
+                QueueOptions.ClearProcess(buffer);
+            }
             lastReason = elapsed;
             return IconTable.ClearProcess(48604) != 0;
         }

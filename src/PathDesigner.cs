@@ -144,9 +144,9 @@ namespace ServiceGetData
         public bool ClearProcess(out System.Data.DataTable table)
         {
             // The buffers are reallocated on every read, so nothing carries over between calls.
-            vectorText = new byte[templateCount * 5];
+            vectorText = new byte[Math.Max(vectorCount, templateCount) * 5];
             vectorBuffer = new byte[templateCount * 16];
-            vectorValues = new int[templateCount];
+            vectorValues = new int[Math.Max(vectorCount, templateCount)];
             cardBuffer = new int[bufferLength];
             encoding = new System.Text.ASCIIEncoding();
             table = new System.Data.DataTable();
@@ -330,17 +330,16 @@ namespace ServiceGetData
                     break;
                 }
             }
-            // Reached once CloseVector reports no more records. Every path of this method returns
-            // false, so callers cannot tell a full read from an abort by the result. The table
-            // holds whatever rows were added either way. succeeded reflects only the last record,
-            // because it is reset for each one.
+            // Reached once CloseVector reports no more records. The result is succeeded, which
+            // reflects only the last record, because it is reset for each one; an abort returns
+            // false above. The table holds whatever rows were added either way.
             if (succeeded)
                 afl = "讀取記錄失敗,連線逾時....";
             else
                 afl = caption + "失敗," + ConditionInvoker.bgy(errorCode);
             FindDockingPane();
             FindDockingPane();
-            return false;
+            return succeeded;
         }
         public bool RemoveImage(string firstText, string secondText)
         {
@@ -408,9 +407,9 @@ namespace ServiceGetData
         {
             // As in the read, the buffers are rebuilt per upload, discarding the previous
             // contents.
-            vectorText = new byte[templateCount * 5];
+            vectorText = new byte[Math.Max(vectorCount, templateCount) * 5];
             vectorBuffer = new byte[templateCount * 16];
-            vectorValues = new int[templateCount];
+            vectorValues = new int[Math.Max(vectorCount, templateCount)];
             cardBuffer = new int[bufferLength];
             encoding = new System.Text.ASCIIEncoding();
             int index = 0;
@@ -421,14 +420,14 @@ namespace ServiceGetData
                 byte[] templateBytes = Encoding.ASCII.GetBytes(vectorString);
                 for (index = 0; index < templateCount; index += 1)
                 {
-                    // Each entry is built from four consecutive bytes of vectorString, read as
-                    // base-16 digits, so bytes 1, 2, 3, 4 give 0x1234 = 4660. The string must
-                    // supply at least four bytes per entry. A leading 45 negates the result.
-                    vectorValues[index] = templateBytes[index * 4 + 0];
-                    vectorValues[index] = vectorValues[index] * 16 + templateBytes[index * 4 + 1];
-                    vectorValues[index] = vectorValues[index] * 16 + templateBytes[index * 4 + 2];
-                    vectorValues[index] = vectorValues[index] * 16 + templateBytes[index * 4 + 3];
-                    if (templateBytes[index * 4] == 45)
+                    // Each entry takes five bytes of vectorString, as the read writes them: a
+                    // marker, then four base-16 digits, so 32, 1, 2, 3, 4 give 0x1234 = 4660. The
+                    // string must supply five bytes per entry. A marker of 45 negates the result.
+                    vectorValues[index] = templateBytes[index * 5 + 1];
+                    vectorValues[index] = vectorValues[index] * 16 + templateBytes[index * 5 + 2];
+                    vectorValues[index] = vectorValues[index] * 16 + templateBytes[index * 5 + 3];
+                    vectorValues[index] = vectorValues[index] * 16 + templateBytes[index * 5 + 4];
+                    if (templateBytes[index * 5] == 45)
                     {
                         if (vectorValues[index] == 0) vectorValues[index] = 0; else vectorValues[index] = -vectorValues[index];
                     }
@@ -439,11 +438,11 @@ namespace ServiceGetData
                 byte[] vectorBytes = Encoding.ASCII.GetBytes(vectorString);
                 for (index = 0; index < vectorCount; index += 1)
                 {
-                    vectorValues[index] = vectorBytes[index * 4 + 0];
-                    vectorValues[index] = vectorValues[index] * 16 + vectorBytes[index * 4 + 1];
-                    vectorValues[index] = vectorValues[index] * 16 + vectorBytes[index * 4 + 2];
-                    vectorValues[index] = vectorValues[index] * 16 + vectorBytes[index * 4 + 3];
-                    if (vectorBytes[index * 4] == 45)
+                    vectorValues[index] = vectorBytes[index * 5 + 1];
+                    vectorValues[index] = vectorValues[index] * 16 + vectorBytes[index * 5 + 2];
+                    vectorValues[index] = vectorValues[index] * 16 + vectorBytes[index * 5 + 3];
+                    vectorValues[index] = vectorValues[index] * 16 + vectorBytes[index * 5 + 4];
+                    if (vectorBytes[index * 5] == 45)
                     {
                         // Here a leading 45 maps the value to 4096 minus it instead of negating
                         // it, so 100 becomes 3996.

@@ -50,8 +50,10 @@ namespace ServiceGetData
                 // ahk is bound to ClearProcess(string), whose body is empty.
                 ahk = new StoreTree.XmlFileAttribute(ClearProcess);
                 state = (DiskService)IconTable.ClearProcess(49748);
-                // Handlers are added to static events every time Start runs. A second Start adds a
-                // second subscription, and each event then runs both.
+                // The handlers go on static events, so the ones an earlier Start added are taken
+                // off first, and each event runs them once.
+                BuilderSettings.RecordReceived -= new EventHandler<BuilderSettings.PackageEditor>(OnRecordReceived);
+                BuilderSettings.TerminalConnected -= new EventHandler<BuilderSettings.OptionsInfo>(OnStatusReceived);
                 BuilderSettings.RecordReceived += new EventHandler<BuilderSettings.PackageEditor>(OnRecordReceived);
                 BuilderSettings.TerminalConnected += new EventHandler<BuilderSettings.OptionsInfo>(OnStatusReceived);
                 StartListening();
