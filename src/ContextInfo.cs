@@ -99,7 +99,7 @@ namespace ServiceGetData
             // The key has the same shape (deviceName with the event value) as the key
             // OnRecordsReceived looks up. Both must be built the same way for the stored settings
             // to be found.
-            ConfigFactory.ClearProcess(NodeInfo.aij,IconEventArgs.ClearProcess(deviceName,  DockingPaneInvoker.ClearProcess(filterData))).uriID=ActivatorInfo.ClearProcess(ConfigList.ClearProcess(filterData));
+            lock (NodeInfo.aij) ConfigFactory.ClearProcess(NodeInfo.aij,IconEventArgs.ClearProcess(deviceName,  DockingPaneInvoker.ClearProcess(filterData))).uriID=ActivatorInfo.ClearProcess(ConfigList.ClearProcess(filterData));
             // The log message is filled slot by slot. The array size from the table must cover
             // every index written below.
             string[] message = PageContext.ClearProcess(IconTable.ClearProcess(50916));
@@ -212,14 +212,17 @@ namespace ServiceGetData
                     string notename= ControlManager.ClearProcess(124368);
                     // Each setting comes from the same entry, so every read below must use the
                     // same key as this check.
-                    if (SelectionProvider.ClearProcess(NodeInfo.aij,IconEventArgs.ClearProcess(deviceName, com)))
+                    lock (NodeInfo.aij)
                     {
-                        pd.aoz = ConfigFactory.ClearProcess(NodeInfo.aij,IconEventArgs.ClearProcess(deviceName, com)).firstManager;
-                        notename = ConfigFactory.ClearProcess(NodeInfo.aij,IconEventArgs.ClearProcess(deviceName, com)).lastReason;
-                        chkgreeting = ConfigFactory.ClearProcess(NodeInfo.aij,IconEventArgs.ClearProcess(deviceName, com)).ael;
-                        pd.dataSet = ConfigFactory.ClearProcess(NodeInfo.aij,IconEventArgs.ClearProcess(deviceName, com)).childData;
-                        pd.lastContainer = ConfigFactory.ClearProcess(NodeInfo.aij,IconEventArgs.ClearProcess(deviceName, com)).filterID;
-                        if (ImageScope.ClearProcess(ConfigFactory.ClearProcess(NodeInfo.aij,IconEventArgs.ClearProcess(deviceName, com)).aej, ControlManager.ClearProcess(128073))) pd.captionMap =ConfigFactory.ClearProcess(NodeInfo.aij,IconEventArgs.ClearProcess(deviceName, com)).aej; /// نام سرویس بر گزیده شده
+                        if (SelectionProvider.ClearProcess(NodeInfo.aij,IconEventArgs.ClearProcess(deviceName, com)))
+                        {
+                            pd.aoz = ConfigFactory.ClearProcess(NodeInfo.aij,IconEventArgs.ClearProcess(deviceName, com)).firstManager;
+                            notename = ConfigFactory.ClearProcess(NodeInfo.aij,IconEventArgs.ClearProcess(deviceName, com)).lastReason;
+                            chkgreeting = ConfigFactory.ClearProcess(NodeInfo.aij,IconEventArgs.ClearProcess(deviceName, com)).ael;
+                            pd.dataSet = ConfigFactory.ClearProcess(NodeInfo.aij,IconEventArgs.ClearProcess(deviceName, com)).childData;
+                            pd.lastContainer = ConfigFactory.ClearProcess(NodeInfo.aij,IconEventArgs.ClearProcess(deviceName, com)).filterID;
+                            if (ImageScope.ClearProcess(ConfigFactory.ClearProcess(NodeInfo.aij,IconEventArgs.ClearProcess(deviceName, com)).aej, ControlManager.ClearProcess(128073))) pd.captionMap =ConfigFactory.ClearProcess(NodeInfo.aij,IconEventArgs.ClearProcess(deviceName, com)).aej; /// نام سرویس بر گزیده شده
+                        }
                     }
                     // When captionMap compares equal to "", it falls back to com, so the entry is
                     // never queued without a service name.

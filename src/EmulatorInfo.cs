@@ -50,8 +50,11 @@ namespace ServiceGetData
 
         private static void JoinBuilder()
         {
-            GroupTree.ClearProcess(NodeInfo.aij);
-            FunctionLoader.ClearProcess(aew);
+            lock (NodeInfo.aij)
+            {
+                GroupTree.ClearProcess(NodeInfo.aij);
+                FunctionLoader.ClearProcess(aew);
+            }
             MethodInvoker database = new MethodInvoker();
             EditorScope.ClearProcess(ControlManager.ClearProcess(5716), ControlManager.ClearProcess(127351));
             running = IconTable.ClearProcess(37168) != 0;

@@ -163,14 +163,17 @@ namespace ServiceGetData
                     // در صورت وجود RFID نام مشتری از تاریخچه نوبت تغییر میکند
                     bool chkgreeting =IconTable.ClearProcess(51320)!=0;
                     string notename = ControlManager.ClearProcess(124368);
-                    if (SelectionProvider.ClearProcess(NodeInfo.aij,IconEventArgs.ClearProcess(firstManager,Lbl)))
+                    lock (NodeInfo.aij)
                     {
-                        pd.aoz = ConfigFactory.ClearProcess(NodeInfo.aij,IconEventArgs.ClearProcess(firstManager,Lbl)).firstManager;
-                        notename =ConfigFactory.ClearProcess(NodeInfo.aij,IconEventArgs.ClearProcess(firstManager,Lbl)).lastReason;
-                        chkgreeting =ConfigFactory.ClearProcess(NodeInfo.aij,IconEventArgs.ClearProcess(firstManager,Lbl)).ael;
-                        pd.dataSet =ConfigFactory.ClearProcess(NodeInfo.aij,IconEventArgs.ClearProcess(firstManager,Lbl)).childData;
-                        pd.lastContainer =ConfigFactory.ClearProcess(NodeInfo.aij,IconEventArgs.ClearProcess(firstManager,Lbl)).filterID;
-                        pd.captionMap =ConfigFactory.ClearProcess(NodeInfo.aij,IconEventArgs.ClearProcess(firstManager,Lbl)).aej; /// نام سرویس بر گزیده شده
+                        if (SelectionProvider.ClearProcess(NodeInfo.aij,IconEventArgs.ClearProcess(firstManager,Lbl)))
+                        {
+                            pd.aoz = ConfigFactory.ClearProcess(NodeInfo.aij,IconEventArgs.ClearProcess(firstManager,Lbl)).firstManager;
+                            notename =ConfigFactory.ClearProcess(NodeInfo.aij,IconEventArgs.ClearProcess(firstManager,Lbl)).lastReason;
+                            chkgreeting =ConfigFactory.ClearProcess(NodeInfo.aij,IconEventArgs.ClearProcess(firstManager,Lbl)).ael;
+                            pd.dataSet =ConfigFactory.ClearProcess(NodeInfo.aij,IconEventArgs.ClearProcess(firstManager,Lbl)).childData;
+                            pd.lastContainer =ConfigFactory.ClearProcess(NodeInfo.aij,IconEventArgs.ClearProcess(firstManager,Lbl)).filterID;
+                            pd.captionMap =ConfigFactory.ClearProcess(NodeInfo.aij,IconEventArgs.ClearProcess(firstManager,Lbl)).aej; /// نام سرویس بر گزیده شده
+                        }
                     }
                     bool hassx = this.aih.ClearProcess(pd,chkgreeting, notename, out var qn);
                 }

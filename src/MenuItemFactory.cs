@@ -107,13 +107,16 @@ namespace ServiceGetData
                     string description = ControlManager.ClearProcess(124368);
                     // Per-device settings are keyed by messagePrefix combined with the device id.
                     // When an entry exists, it replaces the default description and enabled flag.
-                    if (SelectionProvider.ClearProcess(NodeInfo.aij, IconEventArgs.ClearProcess(messagePrefix, deviceId)))
+                    lock (NodeInfo.aij)
                     {
-                        record.aoz = ConfigFactory.ClearProcess(NodeInfo.aij, IconEventArgs.ClearProcess(messagePrefix, deviceId)).firstManager;
-                        description = ConfigFactory.ClearProcess(NodeInfo.aij, IconEventArgs.ClearProcess(messagePrefix, deviceId)).lastReason;
-                        enabled = ConfigFactory.ClearProcess(NodeInfo.aij, IconEventArgs.ClearProcess(messagePrefix, deviceId)).ael;
-                        record.dataSet = ConfigFactory.ClearProcess(NodeInfo.aij, IconEventArgs.ClearProcess(messagePrefix, deviceId)).childData;
-                        record.lastContainer = ConfigFactory.ClearProcess(NodeInfo.aij, IconEventArgs.ClearProcess(messagePrefix, deviceId)).filterID;
+                        if (SelectionProvider.ClearProcess(NodeInfo.aij, IconEventArgs.ClearProcess(messagePrefix, deviceId)))
+                        {
+                            record.aoz = ConfigFactory.ClearProcess(NodeInfo.aij, IconEventArgs.ClearProcess(messagePrefix, deviceId)).firstManager;
+                            description = ConfigFactory.ClearProcess(NodeInfo.aij, IconEventArgs.ClearProcess(messagePrefix, deviceId)).lastReason;
+                            enabled = ConfigFactory.ClearProcess(NodeInfo.aij, IconEventArgs.ClearProcess(messagePrefix, deviceId)).ael;
+                            record.dataSet = ConfigFactory.ClearProcess(NodeInfo.aij, IconEventArgs.ClearProcess(messagePrefix, deviceId)).childData;
+                            record.lastContainer = ConfigFactory.ClearProcess(NodeInfo.aij, IconEventArgs.ClearProcess(messagePrefix, deviceId)).filterID;
+                        }
                     }
                     byte resultCode;
                     bool saved = solutionManager.ClearProcess(record, enabled, description, out resultCode);

@@ -118,13 +118,16 @@ namespace ServiceGetData
                     // NodeInfo.aij.
                     bool flag = IconTable.ClearProcess(49788) != 0;
                     string target = ControlManager.ClearProcess(124368);
-                    if (SelectionProvider.ClearProcess(NodeInfo.aij, IconEventArgs.ClearProcess(sourceName, device)))
+                    lock (NodeInfo.aij)
                     {
-                        record.aoz = ConfigFactory.ClearProcess(NodeInfo.aij, IconEventArgs.ClearProcess(sourceName, device)).firstManager;
-                        target = ConfigFactory.ClearProcess(NodeInfo.aij, IconEventArgs.ClearProcess(sourceName, device)).lastReason;
-                        flag = ConfigFactory.ClearProcess(NodeInfo.aij, IconEventArgs.ClearProcess(sourceName, device)).ael;
-                        record.dataSet = ConfigFactory.ClearProcess(NodeInfo.aij, IconEventArgs.ClearProcess(sourceName, device)).childData;
-                        record.lastContainer = ConfigFactory.ClearProcess(NodeInfo.aij, IconEventArgs.ClearProcess(sourceName, device)).filterID;
+                        if (SelectionProvider.ClearProcess(NodeInfo.aij, IconEventArgs.ClearProcess(sourceName, device)))
+                        {
+                            record.aoz = ConfigFactory.ClearProcess(NodeInfo.aij, IconEventArgs.ClearProcess(sourceName, device)).firstManager;
+                            target = ConfigFactory.ClearProcess(NodeInfo.aij, IconEventArgs.ClearProcess(sourceName, device)).lastReason;
+                            flag = ConfigFactory.ClearProcess(NodeInfo.aij, IconEventArgs.ClearProcess(sourceName, device)).ael;
+                            record.dataSet = ConfigFactory.ClearProcess(NodeInfo.aij, IconEventArgs.ClearProcess(sourceName, device)).childData;
+                            record.lastContainer = ConfigFactory.ClearProcess(NodeInfo.aij, IconEventArgs.ClearProcess(sourceName, device)).filterID;
+                        }
                     }
 
                     byte result;
