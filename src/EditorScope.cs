@@ -80,7 +80,7 @@ namespace ServiceGetData {
 						lock (EditorScope.pendingItems) item = StubLoader.ClearProcess(EditorScope.pendingItems, IconTable.ClearProcess(6108));
 						string stamp, path;
 						StreamWriter writer;
-						// Entries whose pending flag does not match are removed at 88 without
+						// Entries whose pending flag does not match are removed below without
 						// being written.
 						if ((item.pending ? 1 : 0) == IconTable.ClearProcess(6112)) {
 							// The time on the written line is the one taken when the entry was
