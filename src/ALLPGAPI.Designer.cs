@@ -504,9 +504,9 @@ namespace ServiceGetData
     {
         protected internal static readonly PaneConverter firstManager;
         /// <summary>
-        /// List{MethodSettings}.Count.
+        /// List{Entry}.Count.
         /// </summary>
-        internal static int ClearProcess(List<EditorScope.MethodSettings> e) => e.Count;
+        internal static int ClearProcess(List<Logger.Entry> e) => e.Count;
     }
 }
 

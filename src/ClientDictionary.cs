@@ -111,14 +111,14 @@ namespace ServiceGetData
         /// end regardless.
         /// </summary>
         private void CloseVector() {
-            NodeInfo.ais.ClearProcess((uint)base.firstManager, ControlManager.ClearProcess(134608));
-            EditorScope.ClearProcess(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(aen, ControlManager.ClearProcess(134629)));
+            GetDataService.ais.ClearProcess((uint)base.firstManager, ControlManager.ClearProcess(134608));
+            Logger.Log(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(aen, ControlManager.ClearProcess(134629)));
             string errorText = "";
             try {
                 TemplateType.ClearProcess(afz, IconTable.ClearProcess(41120) != 0);
             } catch {
                 errorText = ControlManager.ClearProcess(403);
-                EditorScope.ClearProcess(ControlManager.ClearProcess(5716), MethodTree.ClearProcess(aen, ControlManager.ClearProcess(134652), errorText));
+                Logger.Log(ControlManager.ClearProcess(5716), MethodTree.ClearProcess(aen, ControlManager.ClearProcess(134652), errorText));
             }
             try {
                 // Shutdown is attempted only when this check on afz passes.
@@ -127,14 +127,14 @@ namespace ServiceGetData
                 }
             } catch {
                 errorText = ControlManager.ClearProcess(406);
-                EditorScope.ClearProcess(ControlManager.ClearProcess(5716), MethodTree.ClearProcess(aen, ControlManager.ClearProcess(134652), errorText));
+                Logger.Log(ControlManager.ClearProcess(5716), MethodTree.ClearProcess(aen, ControlManager.ClearProcess(134652), errorText));
             }
             try {
                 // afz is replaced last, so the steps above still act on the old socket.
                 afz = TemplateAttribute.firstManager;
             } catch {
                 errorText = ControlManager.ClearProcess(409);
-                EditorScope.ClearProcess(ControlManager.ClearProcess(5716), MethodTree.ClearProcess(aen, ControlManager.ClearProcess(134652), errorText));
+                Logger.Log(ControlManager.ClearProcess(5716), MethodTree.ClearProcess(aen, ControlManager.ClearProcess(134652), errorText));
             }
             lastReason = IconTable.ClearProcess(41128) != 0;
         } 

@@ -73,9 +73,9 @@ namespace ServiceGetData
                 client.BookmarkQueueReceived += new EventHandler<TreeNodeScope<BookmarkQueue>>(OnBookmarksReceived);
                 client.AspectOptionsReceived += new EventHandler<AspectOptions>(OnAspectOptions);
                 client.CloseVector();
-                EditorScope.ClearProcess(ControlManager.ClearProcess(5716), EmulatorHelper.ClearProcess(ControlManager.ClearProcess(8993), deviceName, ControlManager.ClearProcess(144375),BuilderOptions.ClearProcess(ref portNumber)));
+                Logger.Log(ControlManager.ClearProcess(5716), EmulatorHelper.ClearProcess(ControlManager.ClearProcess(8993), deviceName, ControlManager.ClearProcess(144375),BuilderOptions.ClearProcess(ref portNumber)));
             }
-            catch (Exception ex) { EditorScope.ClearProcess(ControlManager.ClearProcess(5716), EmulatorHelper.ClearProcess(ControlManager.ClearProcess(8993), deviceName, ControlManager.ClearProcess(144444),DeploymentConverter.ClearProcess(ex))); }
+            catch (Exception ex) { Logger.Log(ControlManager.ClearProcess(5716), EmulatorHelper.ClearProcess(ControlManager.ClearProcess(8993), deviceName, ControlManager.ClearProcess(144444),DeploymentConverter.ClearProcess(ex))); }
         }
 
         /// <summary>
@@ -91,7 +91,7 @@ namespace ServiceGetData
         #region Event Handlers (6) 
 
         /// <summary>
-        /// Logs the event and stores its value on the NodeInfo.aij entry for this device.
+        /// Logs the event and stores its value on the GetDataService.DeviceStatuses entry for this device.
         /// </summary>
         private void OnAspectOptions(object sender, AspectOptions filterData)
         {
@@ -99,7 +99,7 @@ namespace ServiceGetData
             // The key has the same shape (deviceName with the event value) as the key
             // OnRecordsReceived looks up. Both must be built the same way for the stored settings
             // to be found.
-            lock (NodeInfo.aij) ConfigFactory.ClearProcess(NodeInfo.aij,IconEventArgs.ClearProcess(deviceName,  DockingPaneInvoker.ClearProcess(filterData))).uriID=ActivatorInfo.ClearProcess(ConfigList.ClearProcess(filterData));
+            lock (GetDataService.DeviceStatuses) ConfigFactory.ClearProcess(GetDataService.DeviceStatuses,IconEventArgs.ClearProcess(deviceName,  DockingPaneInvoker.ClearProcess(filterData))).uriID=ActivatorInfo.ClearProcess(ConfigList.ClearProcess(filterData));
             // The log message is filled slot by slot. The array size from the table must cover
             // every index written below.
             string[] message = PageContext.ClearProcess(IconTable.ClearProcess(50916));
@@ -108,7 +108,7 @@ namespace ServiceGetData
             message[IconTable.ClearProcess(50928)] = DockingPaneInvoker.ClearProcess(filterData);
             message[IconTable.ClearProcess(50932)] = ControlManager.ClearProcess(144480);
             message[IconTable.ClearProcess(50936)] = ActivatorInfo.ClearProcess(ConfigList.ClearProcess(filterData));
-            EditorScope.ClearProcess(ControlManager.ClearProcess(144461), BuilderTable.ClearProcess(message));
+            Logger.Log(ControlManager.ClearProcess(144461), BuilderTable.ClearProcess(message));
         }
 
         /// <summary>
@@ -160,7 +160,7 @@ namespace ServiceGetData
             message[IconTable.ClearProcess(51020)] = ToolbarContext.ClearProcess(bReadData);
             // The log line is written before the queue call below, so a read is logged even if
             // that call fails.
-            EditorScope.ClearProcess(ControlManager.ClearProcess(144461), BuilderTable.ClearProcess(message));
+            Logger.Log(ControlManager.ClearProcess(144461), BuilderTable.ClearProcess(message));
             EmulatorInfo.RemoveImage(deviceName, StubContext.ClearProcess(bReadData), RFID, StubContext.ClearProcess(bReadData));
         }
 
@@ -181,7 +181,7 @@ namespace ServiceGetData
             // entries that succeed.
             int count = (int)TemplateSet.ClearProcess(FileSerializer.ClearProcess(sisd));
             message[IconTable.ClearProcess(51044)] = BuilderOptions.ClearProcess(ref count);
-            EditorScope.ClearProcess(ControlManager.ClearProcess(144461), BuilderTable.ClearProcess(message));
+            Logger.Log(ControlManager.ClearProcess(144461), BuilderTable.ClearProcess(message));
             ProcessToken[] sisdd = FileSerializer.ClearProcess(sisd);
             for (int i = IconTable.ClearProcess(51048); i < (int)TemplateSet.ClearProcess(sisdd); i += IconTable.ClearProcess(51120))
             {
@@ -212,16 +212,16 @@ namespace ServiceGetData
                     string notename= ControlManager.ClearProcess(124368);
                     // Each setting comes from the same entry, so every read below must use the
                     // same key as this check.
-                    lock (NodeInfo.aij)
+                    lock (GetDataService.DeviceStatuses)
                     {
-                        if (SelectionProvider.ClearProcess(NodeInfo.aij,IconEventArgs.ClearProcess(deviceName, com)))
+                        if (SelectionProvider.ClearProcess(GetDataService.DeviceStatuses,IconEventArgs.ClearProcess(deviceName, com)))
                         {
-                            pd.aoz = ConfigFactory.ClearProcess(NodeInfo.aij,IconEventArgs.ClearProcess(deviceName, com)).firstManager;
-                            notename = ConfigFactory.ClearProcess(NodeInfo.aij,IconEventArgs.ClearProcess(deviceName, com)).lastReason;
-                            chkgreeting = ConfigFactory.ClearProcess(NodeInfo.aij,IconEventArgs.ClearProcess(deviceName, com)).ael;
-                            pd.dataSet = ConfigFactory.ClearProcess(NodeInfo.aij,IconEventArgs.ClearProcess(deviceName, com)).childData;
-                            pd.lastContainer = ConfigFactory.ClearProcess(NodeInfo.aij,IconEventArgs.ClearProcess(deviceName, com)).filterID;
-                            if (ImageScope.ClearProcess(ConfigFactory.ClearProcess(NodeInfo.aij,IconEventArgs.ClearProcess(deviceName, com)).aej, ControlManager.ClearProcess(128073))) pd.captionMap =ConfigFactory.ClearProcess(NodeInfo.aij,IconEventArgs.ClearProcess(deviceName, com)).aej; /// نام سرویس بر گزیده شده
+                            pd.aoz = ConfigFactory.ClearProcess(GetDataService.DeviceStatuses,IconEventArgs.ClearProcess(deviceName, com)).firstManager;
+                            notename = ConfigFactory.ClearProcess(GetDataService.DeviceStatuses,IconEventArgs.ClearProcess(deviceName, com)).lastReason;
+                            chkgreeting = ConfigFactory.ClearProcess(GetDataService.DeviceStatuses,IconEventArgs.ClearProcess(deviceName, com)).ael;
+                            pd.dataSet = ConfigFactory.ClearProcess(GetDataService.DeviceStatuses,IconEventArgs.ClearProcess(deviceName, com)).childData;
+                            pd.lastContainer = ConfigFactory.ClearProcess(GetDataService.DeviceStatuses,IconEventArgs.ClearProcess(deviceName, com)).filterID;
+                            if (ImageScope.ClearProcess(ConfigFactory.ClearProcess(GetDataService.DeviceStatuses,IconEventArgs.ClearProcess(deviceName, com)).aej, ControlManager.ClearProcess(128073))) pd.captionMap =ConfigFactory.ClearProcess(GetDataService.DeviceStatuses,IconEventArgs.ClearProcess(deviceName, com)).aej; /// نام سرویس بر گزیده شده
                         }
                     }
                     // When captionMap compares equal to "", it falls back to com, so the entry is
@@ -247,7 +247,7 @@ namespace ServiceGetData
                     error[IconTable.ClearProcess(51108)] = ControlManager.ClearProcess(3532);
                     error[IconTable.ClearProcess(51112)] = com;
                     error[IconTable.ClearProcess(51116)] = ControlManager.ClearProcess(3613);
-                    EditorScope.ClearProcess(ControlManager.ClearProcess(5716), BuilderTable.ClearProcess(error));
+                    Logger.Log(ControlManager.ClearProcess(5716), BuilderTable.ClearProcess(error));
                 }
             }
         }

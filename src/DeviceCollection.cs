@@ -79,7 +79,7 @@ namespace ServiceGetData
             {
                 if ((object)workerThread == (object)NetworkSettings.firstManager)
                 {
-                    NodeInfo.ais.ClearProcess((uint)base.firstManager, ControlManager.ClearProcess(134333));
+                    GetDataService.ais.ClearProcess((uint)base.firstManager, ControlManager.ClearProcess(134333));
                     clockThread = FileScope.ClearProcess(new ThreadStart(CreateClock));
                     // Apartment state and the background flag are set before the thread is
                     // started.
@@ -166,7 +166,7 @@ namespace ServiceGetData
                 }
                 catch (Exception ex)
                 {
-                    EditorScope.ClearProcess(ControlManager.ClearProcess(5716), MethodTree.ClearProcess(aen, ControlManager.ClearProcess(137788), DeploymentConverter.ClearProcess(ex)));
+                    Logger.Log(ControlManager.ClearProcess(5716), MethodTree.ClearProcess(aen, ControlManager.ClearProcess(137788), DeploymentConverter.ClearProcess(ex)));
                 }
                 port = base.uriID;
                 password = aeu;
@@ -268,7 +268,7 @@ namespace ServiceGetData
             if ((found ? 1 : 0) == IconTable.ClearProcess(49492))
             {
                 string error = ReadError();
-                EditorScope.ClearProcess(ControlManager.ClearProcess(5716), MethodTree.ClearProcess(aen, ControlManager.ClearProcess(137795), error));
+                Logger.Log(ControlManager.ClearProcess(5716), MethodTree.ClearProcess(aen, ControlManager.ClearProcess(137795), error));
                 return IconTable.ClearProcess(49496) != 0;
             }
             else
@@ -340,16 +340,16 @@ namespace ServiceGetData
         /// </summary>
         public bool RemoveImage(string startDate, string endDate)
         {
-            NodeInfo.ais.ClearProcess((uint)base.firstManager, ControlManager.ClearProcess(137852));
+            GetDataService.ais.ClearProcess((uint)base.firstManager, ControlManager.ClearProcess(137852));
             BatchBuildClient();
-            EditorScope.ClearProcess(ControlManager.ClearProcess(5716), PackageSet.ClearProcess(aen, ControlManager.ClearProcess(137875), (object)agz));
+            Logger.Log(ControlManager.ClearProcess(5716), PackageSet.ClearProcess(aen, ControlManager.ClearProcess(137875), (object)agz));
             bool found = AddinFactory.ClearProcess(clock, agz);
             if ((found ? 1 : 0) == IconTable.ClearProcess(49544))
             {
                 string error = ReadError();
                 // On a failed read the device is still released before the error is logged.
                 bool disabled = OrderDeployment();
-                EditorScope.ClearProcess(ControlManager.ClearProcess(5716), MethodTree.ClearProcess(aen, ControlManager.ClearProcess(137914), error));
+                Logger.Log(ControlManager.ClearProcess(5716), MethodTree.ClearProcess(aen, ControlManager.ClearProcess(137914), error));
                 return IconTable.ClearProcess(49548) != 0;
             }
             else
@@ -367,8 +367,8 @@ namespace ServiceGetData
                 } while (found);
                 bool released = OrderDeployment();
                 ahg = EmulatorLoader.ClearProcess(entries);
-                NodeInfo.ais.ClearProcess((uint)base.firstManager, IconEventArgs.ClearProcess(ControlManager.ClearProcess(137971), BuilderOptions.ClearProcess(ref ahg)));
-                EditorScope.ClearProcess(ControlManager.ClearProcess(5716), MethodTree.ClearProcess(aen, ControlManager.ClearProcess(138002), BuilderOptions.ClearProcess(ref ahg)));
+                GetDataService.ais.ClearProcess((uint)base.firstManager, IconEventArgs.ClearProcess(ControlManager.ClearProcess(137971), BuilderOptions.ClearProcess(ref ahg)));
+                Logger.Log(ControlManager.ClearProcess(5716), MethodTree.ClearProcess(aen, ControlManager.ClearProcess(138002), BuilderOptions.ClearProcess(ref ahg)));
                 // ahf is reset here, so in this method it counts only the current download. It
                 // increases for every entry, including those outside the date range.
                 ahf = IconTable.ClearProcess(49552);
@@ -417,7 +417,7 @@ namespace ServiceGetData
                             parts[IconTable.ClearProcess(49612)] = BuilderOptions.ClearProcess(ref ahg);
                             parts[IconTable.ClearProcess(49616)] = ControlManager.ClearProcess(136411);
                             parts[IconTable.ClearProcess(49620)] = record.uriID;
-                            NodeInfo.ais.ClearProcess((uint)base.firstManager, BuilderTable.ClearProcess(parts));
+                            GetDataService.ais.ClearProcess((uint)base.firstManager, BuilderTable.ClearProcess(parts));
                             bool saved = recordManager.ClearProcess(record, aeo, aep, out result);
                         }
                     }
@@ -430,7 +430,7 @@ namespace ServiceGetData
                 // ahh and the completion message are set only on the path where the read
                 // succeeded.
                 ahh = ControlManager.ClearProcess(132631);
-                NodeInfo.ais.ClearProcess((uint)base.firstManager, ControlManager.ClearProcess(127442));
+                GetDataService.ais.ClearProcess((uint)base.firstManager, ControlManager.ClearProcess(127442));
                 return IconTable.ClearProcess(49624) != 0;
             }
         }
@@ -463,7 +463,7 @@ namespace ServiceGetData
         /// </summary>
         public bool FindDockingPane()
         {
-            NodeInfo.ais.ClearProcess((uint)base.firstManager, ControlManager.ClearProcess(134534));
+            GetDataService.ais.ClearProcess((uint)base.firstManager, ControlManager.ClearProcess(134534));
             bool success;
             success = BatchBuildClient();
             if ((success ? 1 : 0) == IconTable.ClearProcess(49628))
@@ -484,7 +484,7 @@ namespace ServiceGetData
 
             // Logs base.captionMap even on failure, when it still holds whatever value it had
             // before this call.
-            EditorScope.ClearProcess(ControlManager.ClearProcess(5716), MethodTree.ClearProcess(aen, ControlManager.ClearProcess(138048), base.captionMap));
+            Logger.Log(ControlManager.ClearProcess(5716), MethodTree.ClearProcess(aen, ControlManager.ClearProcess(138048), base.captionMap));
             bool released;
             released = OrderDeployment();
             return success;
@@ -608,7 +608,7 @@ namespace ServiceGetData
                 {
                     if (bhi()) bhk();
                 }
-                catch (Exception ex) { EditorScope.ClearProcess(ControlManager.ClearProcess(5716), DeploymentConverter.ClearProcess(ex)); }
+                catch (Exception ex) { Logger.Log(ControlManager.ClearProcess(5716), DeploymentConverter.ClearProcess(ex)); }
                 StreamCollection.ClearProcess(1000);
             }
         }

@@ -104,14 +104,14 @@ namespace ServiceGetData
                 {
                     if ((ags ? 1 : 0) == IconTable.ClearProcess(48920))
                     {
-                        NodeInfo.ais.ClearProcess((uint)base.firstManager, ControlManager.ClearProcess(134384));
+                        GetDataService.ais.ClearProcess((uint)base.firstManager, ControlManager.ClearProcess(134384));
                         ags = Connect();
                         // Pauses after each connect attempt, whatever the outcome.
                         StreamCollection.ClearProcess(IconTable.ClearProcess(48924));
                     }
                     if (ags)
                     {
-                        EditorScope.ClearProcess(ControlManager.ClearProcess(5716), PackageSet.ClearProcess(aen, ControlManager.ClearProcess(136883), (object)firstManager));
+                        Logger.Log(ControlManager.ClearProcess(5716), PackageSet.ClearProcess(aen, ControlManager.ClearProcess(136883), (object)firstManager));
                         if (MethodHelper.queryCount) CloseVector();
 
                         ResolveEditor();
@@ -121,8 +121,8 @@ namespace ServiceGetData
                     }
                     else
                     {
-                        NodeInfo.ais.ClearProcess((uint)base.firstManager, ControlManager.ClearProcess(136205));
-                        EditorScope.ClearProcess(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(aen, ControlManager.ClearProcess(136906)));
+                        GetDataService.ais.ClearProcess((uint)base.firstManager, ControlManager.ClearProcess(136205));
+                        Logger.Log(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(aen, ControlManager.ClearProcess(136906)));
                         // Pauses before the next attempt so an unreachable clock does not make the
                         // loop spin.
                         StreamCollection.ClearProcess(IconTable.ClearProcess(48928));
@@ -130,7 +130,7 @@ namespace ServiceGetData
                 }
                 catch (Exception ex)
                 {
-                    EditorScope.ClearProcess(ControlManager.ClearProcess(5716), MethodTree.ClearProcess(aen, ControlManager.ClearProcess(136931), DeploymentConverter.ClearProcess(ex)));
+                    Logger.Log(ControlManager.ClearProcess(5716), MethodTree.ClearProcess(aen, ControlManager.ClearProcess(136931), DeploymentConverter.ClearProcess(ex)));
                     // Resets the connected flag so the next pass reconnects from scratch, after
                     // the disconnect below.
                     ags = IconTable.ClearProcess(48932) != 0;
@@ -139,7 +139,7 @@ namespace ServiceGetData
                 }
             }
             int firstDateP = DirectoryConverter.CloseVector(deviceHandle, firstManager);
-            EditorScope.ClearProcess(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(aen, ControlManager.ClearProcess(136958)));
+            Logger.Log(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(aen, ControlManager.ClearProcess(136958)));
         }
 
         /// <summary>
@@ -160,7 +160,7 @@ namespace ServiceGetData
             if ((int)uricaption == IconTable.ClearProcess(48952))
             {
                 captionMap = MethodTree.ClearProcess(ControlManager.ClearProcess(137030), aen, ControlManager.ClearProcess(137047));
-                EditorScope.ClearProcess(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(aen, ControlManager.ClearProcess(137066)));
+                Logger.Log(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(aen, ControlManager.ClearProcess(137066)));
                 MethodInvoker @do = new MethodInvoker();
                 object[] parts = PartitionQueue.ClearProcess(IconTable.ClearProcess(48956));
                 parts[IconTable.ClearProcess(48960)] = ControlManager.ClearProcess(137087);
@@ -173,7 +173,7 @@ namespace ServiceGetData
             }
             StreamCollection.ClearProcess(IconTable.ClearProcess(48988));
             captionMap = MethodTree.ClearProcess(ControlManager.ClearProcess(137030), aen, ControlManager.ClearProcess(137193));
-            EditorScope.ClearProcess(ControlManager.ClearProcess(5716), PackageSet.ClearProcess(aen, ControlManager.ClearProcess(137214), (object)uricaption));
+            Logger.Log(ControlManager.ClearProcess(5716), PackageSet.ClearProcess(aen, ControlManager.ClearProcess(137214), (object)uricaption));
             return IconTable.ClearProcess(48992) != 0;
         }
 
@@ -184,7 +184,7 @@ namespace ServiceGetData
         /// </summary>
         private void CloseVector()
         {
-            NodeInfo.ais.ClearProcess((uint)base.firstManager, ControlManager.ClearProcess(134534));
+            GetDataService.ais.ClearProcess((uint)base.firstManager, ControlManager.ClearProcess(134534));
             DateTime now = BookmarkType.ClearProcess();
             long nowTicks = ConfigConverter.ClearProcess(ref now);
             now = new DateTime(IconTable.ClearProcess(48996), IconTable.ClearProcess(49000), IconTable.ClearProcess(49004), IconTable.ClearProcess(49008), IconTable.ClearProcess(49012), IconTable.ClearProcess(49016), IconTable.ClearProcess(49020), (DateTimeKind)IconTable.ClearProcess(49024));
@@ -192,11 +192,11 @@ namespace ServiceGetData
             BuilderTree uricaption = (BuilderTree)DirectoryConverter.JoinBuilder(deviceHandle, firstManager, num);
             if (((int)uricaption == IconTable.ClearProcess(49032) ? 1 : 0) == IconTable.ClearProcess(49036))
             {
-                EditorScope.ClearProcess(ControlManager.ClearProcess(5716), PackageSet.ClearProcess(aen, ControlManager.ClearProcess(137237), (object)uricaption));
+                Logger.Log(ControlManager.ClearProcess(5716), PackageSet.ClearProcess(aen, ControlManager.ClearProcess(137237), (object)uricaption));
             }
             else
             {
-                EditorScope.ClearProcess(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(aen, ControlManager.ClearProcess(137280)));
+                Logger.Log(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(aen, ControlManager.ClearProcess(137280)));
             }
         }
 
@@ -206,13 +206,13 @@ namespace ServiceGetData
             {
                 return;
             }
-            NodeInfo.ais.ClearProcess((uint)base.firstManager, ControlManager.ClearProcess(136514));
+            GetDataService.ais.ClearProcess((uint)base.firstManager, ControlManager.ClearProcess(136514));
             BuilderTree uricaption = (BuilderTree)DirectoryConverter.AllocateDialog(deviceHandle, firstManager);
             if (((int)uricaption == IconTable.ClearProcess(49044) ? 1 : 0) == IconTable.ClearProcess(49048))
             {
-                EditorScope.ClearProcess(ControlManager.ClearProcess(5716), PackageSet.ClearProcess(aen, ControlManager.ClearProcess(137311), (object)uricaption));
+                Logger.Log(ControlManager.ClearProcess(5716), PackageSet.ClearProcess(aen, ControlManager.ClearProcess(137311), (object)uricaption));
             }
-            EditorScope.ClearProcess(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(aen, ControlManager.ClearProcess(137346)));
+            Logger.Log(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(aen, ControlManager.ClearProcess(137346)));
         }
 
         /// <summary>
@@ -223,8 +223,8 @@ namespace ServiceGetData
         {
             int num = SolutionManager.ClearProcess(BuilderOptions.ClearProcess(ref ((ImageStack)this).firstManager)) - IconTable.ClearProcess(49052);
             long num2 = num * IconTable.ClearProcess(49056) + IconTable.ClearProcess(49060);
-            EditorScope.ClearProcess(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(aen, ControlManager.ClearProcess(137369)));
-            NodeInfo.ais.ClearProcess((uint)base.firstManager, ControlManager.ClearProcess(136634));
+            Logger.Log(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(aen, ControlManager.ClearProcess(137369)));
+            GetDataService.ais.ClearProcess((uint)base.firstManager, ControlManager.ClearProcess(136634));
             DateTime now = BookmarkType.ClearProcess();
             long nowTicks = ConfigConverter.ClearProcess(ref now);
             now = new DateTime(IconTable.ClearProcess(49064), IconTable.ClearProcess(49068), IconTable.ClearProcess(49072), IconTable.ClearProcess(49076), IconTable.ClearProcess(49080), IconTable.ClearProcess(49084), IconTable.ClearProcess(49088), (DateTimeKind)IconTable.ClearProcess(49092));
@@ -242,7 +242,7 @@ namespace ServiceGetData
                 if (num4 > (uint)IconTable.ClearProcess(49116))
                 {
                     IntPtr amiext2 = cook;
-                    EditorScope.ClearProcess(ControlManager.ClearProcess(5716), PackageSet.ClearProcess(aen, ControlManager.ClearProcess(137398), (object)num4));
+                    Logger.Log(ControlManager.ClearProcess(5716), PackageSet.ClearProcess(aen, ControlManager.ClearProcess(137398), (object)num4));
                     // amiext2 walks the block one record at a time. Every path through the body
                     // must advance it exactly once.
                     try
@@ -288,7 +288,7 @@ namespace ServiceGetData
                                 lineParts[IconTable.ClearProcess(49188)] = BuilderStack.ClearProcess(ref num4);
                                 lineParts[IconTable.ClearProcess(49192)] = ControlManager.ClearProcess(136411);
                                 lineParts[IconTable.ClearProcess(49196)] = text;
-                                NodeInfo.ais.ClearProcess((uint)base.firstManager, BuilderTable.ClearProcess(lineParts));
+                                GetDataService.ais.ClearProcess((uint)base.firstManager, BuilderTable.ClearProcess(lineParts));
                                 // Counts stored records. Skipped or filtered ones are not counted.
                                 lastReason += IconTable.ClearProcess(49200);
                             }
@@ -306,7 +306,7 @@ namespace ServiceGetData
                 QueueOptions.ClearProcess(amiext);
             }
             SolutionManager.bfy(BuilderOptions.ClearProcess(ref ((ImageStack)this).firstManager));
-            EditorScope.ClearProcess(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(aen, ControlManager.ClearProcess(137431)));
+            Logger.Log(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(aen, ControlManager.ClearProcess(137431)));
         }
 
         /// <summary>
@@ -316,13 +316,13 @@ namespace ServiceGetData
         /// </summary>
         private void FindDockingPane()
         {
-            EditorScope.ClearProcess(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(aen, ControlManager.ClearProcess(137456)));
-            NodeInfo.ais.ClearProcess((uint)base.firstManager, ControlManager.ClearProcess(136634));
+            Logger.Log(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(aen, ControlManager.ClearProcess(137456)));
+            GetDataService.ais.ClearProcess((uint)base.firstManager, ControlManager.ClearProcess(136634));
             logCallback = new DirectoryConverter.OutlineConverter(JoinBuilder);
             BuilderTree uricaption = (BuilderTree)DirectoryConverter.ClearProcess(deviceHandle, firstManager, logCallback);
             if (((int)uricaption == IconTable.ClearProcess(49208) ? 1 : 0) == IconTable.ClearProcess(49212))
             {
-                EditorScope.ClearProcess(ControlManager.ClearProcess(5716), PackageSet.ClearProcess(aen, ControlManager.ClearProcess(137483), (object)uricaption));
+                Logger.Log(ControlManager.ClearProcess(5716), PackageSet.ClearProcess(aen, ControlManager.ClearProcess(137483), (object)uricaption));
             }
             // Polls the stop flag with a pause, so a stop takes effect within one pause.
             for (; (uriID ? 1 : 0) == IconTable.ClearProcess(49220); )
@@ -332,10 +332,10 @@ namespace ServiceGetData
             uricaption = (BuilderTree)DirectoryConverter.NavigateProcess(deviceHandle, firstManager);
             if (((int)uricaption == IconTable.ClearProcess(49224) ? 1 : 0) == IconTable.ClearProcess(49228))
             {
-                EditorScope.ClearProcess(ControlManager.ClearProcess(5716), PackageSet.ClearProcess(aen, ControlManager.ClearProcess(137483), (object)uricaption));
+                Logger.Log(ControlManager.ClearProcess(5716), PackageSet.ClearProcess(aen, ControlManager.ClearProcess(137483), (object)uricaption));
             }
             logCallback = null;
-            EditorScope.ClearProcess(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(aen, ControlManager.ClearProcess(137506)));
+            Logger.Log(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(aen, ControlManager.ClearProcess(137506)));
         }
 
         /// <summary>

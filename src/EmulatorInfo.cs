@@ -20,28 +20,28 @@ namespace ServiceGetData
             running = IconTable.ClearProcess(37164) != 0;
             try
             {
-                NodeInfo.aim.DisableStore();
+                GetDataService.aim.DisableStore();
             }
             catch
             {
             }
             try
             {
-                NodeInfo.ain.DisableStore();
+                GetDataService.ain.DisableStore();
             }
             catch
             {
             }
             try
             {
-                NodeInfo.aio.DisableStore();
+                GetDataService.aio.DisableStore();
             }
             catch
             {
             }
             try
             {
-                NodeInfo.aip.DisableStore();
+                GetDataService.aip.DisableStore();
             }
             catch
             {
@@ -50,21 +50,21 @@ namespace ServiceGetData
 
         private static void JoinBuilder()
         {
-            lock (NodeInfo.aij)
+            lock (GetDataService.DeviceStatuses)
             {
-                GroupTree.ClearProcess(NodeInfo.aij);
+                GroupTree.ClearProcess(GetDataService.DeviceStatuses);
                 FunctionLoader.ClearProcess(aew);
             }
             MethodInvoker database = new MethodInvoker();
-            EditorScope.ClearProcess(ControlManager.ClearProcess(5716), ControlManager.ClearProcess(127351));
+            Logger.Log(ControlManager.ClearProcess(5716), ControlManager.ClearProcess(127351));
             running = IconTable.ClearProcess(37168) != 0;
             while ((running ? 1 : 0) == IconTable.ClearProcess(37300))
             {
                 try
                 {
-                    lock (NodeInfo.aij)
+                    lock (GetDataService.DeviceStatuses)
                     {
-                        Dictionary<string, MenuItemTree>.KeyCollection.Enumerator enumerator = GroupProvider.ClearProcess(MemorySite.ClearProcess(NodeInfo.aij));
+                        Dictionary<string, MenuItemTree>.KeyCollection.Enumerator enumerator = GroupProvider.ClearProcess(MemorySite.ClearProcess(GetDataService.DeviceStatuses));
                         try
                         {
                             while (ResourceLayout.ClearProcess(ref enumerator))
@@ -72,66 +72,66 @@ namespace ServiceGetData
                                 string key = PageDesigner.ClearProcess(ref enumerator);
                                 DateTime now = BookmarkType.ClearProcess();
                                 TimeSpan span = WindowLoader.ClearProcess(ref now);
-                                long elapsed = (long)ServerService.ClearProcess(ref span) - ConfigFactory.ClearProcess(NodeInfo.aij, key).aem;
+                                long elapsed = (long)ServerService.ClearProcess(ref span) - ConfigFactory.ClearProcess(GetDataService.DeviceStatuses, key).aem;
                                 if (elapsed > IconTable.ClearProcess(37172))
                                 {
-                                    if (SelectionProvider.ClearProcess(NodeInfo.aij, key))
-                                        NodeInfo.ais.ClearProcess((uint)ConfigFactory.ClearProcess(NodeInfo.aij, key).firstManager, ControlManager.ClearProcess(127382));
+                                    if (SelectionProvider.ClearProcess(GetDataService.DeviceStatuses, key))
+                                        GetDataService.ais.ClearProcess((uint)ConfigFactory.ClearProcess(GetDataService.DeviceStatuses, key).firstManager, ControlManager.ClearProcess(127382));
                                     if (DatabaseSettings.ClearProcess(aew, key))
                                     {
                                         string[] logParts = PageContext.ClearProcess(IconTable.ClearProcess(37176));
                                         logParts[IconTable.ClearProcess(37180)] = ControlManager.ClearProcess(8993);
-                                        logParts[IconTable.ClearProcess(37184)] = ConfigFactory.ClearProcess(NodeInfo.aij, key).captionMap;
+                                        logParts[IconTable.ClearProcess(37184)] = ConfigFactory.ClearProcess(GetDataService.DeviceStatuses, key).captionMap;
                                         logParts[IconTable.ClearProcess(37188)] = ControlManager.ClearProcess(127403);
                                         logParts[IconTable.ClearProcess(37192)] = key;
                                         logParts[IconTable.ClearProcess(37196)] = ControlManager.ClearProcess(7904);
                                         logParts[IconTable.ClearProcess(37200)] = Directory.ClearProcess(aew, key);
-                                        EditorScope.ClearProcess(ControlManager.ClearProcess(5716), BuilderTable.ClearProcess(logParts));
+                                        Logger.Log(ControlManager.ClearProcess(5716), BuilderTable.ClearProcess(logParts));
                                         ProjectEditor.ClearProcess(aew, key);
                                     }
                                 }
                                 else
                                 {
-                                    if (SelectionProvider.ClearProcess(NodeInfo.aij, key))
-                                        NodeInfo.ais.ClearProcess((uint)ConfigFactory.ClearProcess(NodeInfo.aij, key).firstManager, ControlManager.ClearProcess(127442));
+                                    if (SelectionProvider.ClearProcess(GetDataService.DeviceStatuses, key))
+                                        GetDataService.ais.ClearProcess((uint)ConfigFactory.ClearProcess(GetDataService.DeviceStatuses, key).firstManager, ControlManager.ClearProcess(127442));
                                 }
 
-                                if (ConfigFactory.ClearProcess(NodeInfo.aij, key).firstManager == IconTable.ClearProcess(37204))
+                                if (ConfigFactory.ClearProcess(GetDataService.DeviceStatuses, key).firstManager == IconTable.ClearProcess(37204))
                                 {
                                     string[] queryParts = PageContext.ClearProcess(IconTable.ClearProcess(37208));
                                     queryParts[IconTable.ClearProcess(37212)] = ControlManager.ClearProcess(127451);
-                                    queryParts[IconTable.ClearProcess(37216)] = ConfigFactory.ClearProcess(NodeInfo.aij, key).captionMap;
+                                    queryParts[IconTable.ClearProcess(37216)] = ConfigFactory.ClearProcess(GetDataService.DeviceStatuses, key).captionMap;
                                     queryParts[IconTable.ClearProcess(37220)] = ControlManager.ClearProcess(127550);
-                                    queryParts[IconTable.ClearProcess(37224)] = ConfigFactory.ClearProcess(NodeInfo.aij, key).variableHandle;
+                                    queryParts[IconTable.ClearProcess(37224)] = ConfigFactory.ClearProcess(GetDataService.DeviceStatuses, key).variableHandle;
                                     queryParts[IconTable.ClearProcess(37228)] = ControlManager.ClearProcess(324);
                                     System.Data.DataTable table = database.bex(BuilderTable.ClearProcess(queryParts));
                                     if (SymbolList.ClearProcess(LineEventArgs.ClearProcess(table)) == IconTable.ClearProcess(37232))
                                     {
-                                        EditorScope.ClearProcess(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(ControlManager.ClearProcess(127591), ConfigFactory.ClearProcess(NodeInfo.aij, key).captionMap));
+                                        Logger.Log(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(ControlManager.ClearProcess(127591), ConfigFactory.ClearProcess(GetDataService.DeviceStatuses, key).captionMap));
                                         string[] insertParts = PageContext.ClearProcess(IconTable.ClearProcess(37236));
                                         insertParts[IconTable.ClearProcess(37240)] = ControlManager.ClearProcess(127614);
-                                        insertParts[IconTable.ClearProcess(37244)] = ConfigFactory.ClearProcess(NodeInfo.aij, key).variableHandle;
+                                        insertParts[IconTable.ClearProcess(37244)] = ConfigFactory.ClearProcess(GetDataService.DeviceStatuses, key).variableHandle;
                                         insertParts[IconTable.ClearProcess(37248)] = ControlManager.ClearProcess(5150);
-                                        insertParts[IconTable.ClearProcess(37252)] = ConfigFactory.ClearProcess(NodeInfo.aij, key).captionMap;
+                                        insertParts[IconTable.ClearProcess(37252)] = ConfigFactory.ClearProcess(GetDataService.DeviceStatuses, key).captionMap;
                                         insertParts[IconTable.ClearProcess(37256)] = ControlManager.ClearProcess(5150);
-                                        insertParts[IconTable.ClearProcess(37260)] = ConfigFactory.ClearProcess(NodeInfo.aij, key).aej;
+                                        insertParts[IconTable.ClearProcess(37260)] = ConfigFactory.ClearProcess(GetDataService.DeviceStatuses, key).aej;
                                         insertParts[IconTable.ClearProcess(37264)] = ControlManager.ClearProcess(127846);
-                                        insertParts[IconTable.ClearProcess(37268)] = ConfigFactory.ClearProcess(NodeInfo.aij, key).variableHandle;
+                                        insertParts[IconTable.ClearProcess(37268)] = ConfigFactory.ClearProcess(GetDataService.DeviceStatuses, key).variableHandle;
                                         insertParts[IconTable.ClearProcess(37272)] = ControlManager.ClearProcess(5150);
-                                        insertParts[IconTable.ClearProcess(37276)] = ConfigFactory.ClearProcess(NodeInfo.aij, key).dataSet;
+                                        insertParts[IconTable.ClearProcess(37276)] = ConfigFactory.ClearProcess(GetDataService.DeviceStatuses, key).dataSet;
                                         insertParts[IconTable.ClearProcess(37280)] = ControlManager.ClearProcess(127859);
                                         string newId = database.ClearProcess(BuilderTable.ClearProcess(insertParts), ControlManager.ClearProcess(9951));
-                                        ConfigFactory.ClearProcess(NodeInfo.aij, key).firstManager = BitmapTable.ClearProcess(newId);
-                                        NodeInfo.ais.ClearProcess(ControlManager.ClearProcess(127882));
+                                        ConfigFactory.ClearProcess(GetDataService.DeviceStatuses, key).firstManager = BitmapTable.ClearProcess(newId);
+                                        GetDataService.ais.ClearProcess(ControlManager.ClearProcess(127882));
                                     }
                                 }
                                 else
                                 {
-                                    if (ConfigFactory.ClearProcess(NodeInfo.aij, key).aek)
+                                    if (ConfigFactory.ClearProcess(GetDataService.DeviceStatuses, key).aek)
                                     {
-                                        database.ClearProcess(EmulatorHelper.ClearProcess(ControlManager.ClearProcess(127901), ConfigFactory.ClearProcess(NodeInfo.aij, key).aej, ControlManager.ClearProcess(127980), BuilderOptions.ClearProcess(ref ConfigFactory.ClearProcess(NodeInfo.aij, key).firstManager)), IconTable.ClearProcess(37284) != 0);
-                                        ConfigFactory.ClearProcess(NodeInfo.aij, key).aek = IconTable.ClearProcess(37288) != 0;
-                                        NodeInfo.ais.ClearProcess(ControlManager.ClearProcess(127882));
+                                        database.ClearProcess(EmulatorHelper.ClearProcess(ControlManager.ClearProcess(127901), ConfigFactory.ClearProcess(GetDataService.DeviceStatuses, key).aej, ControlManager.ClearProcess(127980), BuilderOptions.ClearProcess(ref ConfigFactory.ClearProcess(GetDataService.DeviceStatuses, key).firstManager)), IconTable.ClearProcess(37284) != 0);
+                                        ConfigFactory.ClearProcess(GetDataService.DeviceStatuses, key).aek = IconTable.ClearProcess(37288) != 0;
+                                        GetDataService.ais.ClearProcess(ControlManager.ClearProcess(127882));
                                     }
                                 }
                             }
@@ -144,46 +144,46 @@ namespace ServiceGetData
                 }
                 catch (Exception ex)
                 {
-                    EditorScope.ClearProcess(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(ControlManager.ClearProcess(128009), DeploymentConverter.ClearProcess(ex)));
+                    Logger.Log(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(ControlManager.ClearProcess(128009), DeploymentConverter.ClearProcess(ex)));
                     StreamCollection.ClearProcess(IconTable.ClearProcess(37292));
                 }
                 StreamCollection.ClearProcess(IconTable.ClearProcess(37296));
             }
-            EditorScope.ClearProcess(ControlManager.ClearProcess(5716), ControlManager.ClearProcess(128044));
+            Logger.Log(ControlManager.ClearProcess(5716), ControlManager.ClearProcess(128044));
         }
 
         public static void CloseVector(string group, string code)
         {
-            lock (NodeInfo.aij) ProjectEditor.ClearProcess(aew, IconEventArgs.ClearProcess(group, code));
+            lock (GetDataService.DeviceStatuses) ProjectEditor.ClearProcess(aew, IconEventArgs.ClearProcess(group, code));
         }
 
         public static void RemoveImage(string group, string code, string status, string info)
         {
             try
             {
-                lock (NodeInfo.aij)
+                lock (GetDataService.DeviceStatuses)
                 {
-                    if ((SelectionProvider.ClearProcess(NodeInfo.aij, IconEventArgs.ClearProcess(group, code)) ? 1 : 0) == IconTable.ClearProcess(37304))
+                    if ((SelectionProvider.ClearProcess(GetDataService.DeviceStatuses, IconEventArgs.ClearProcess(group, code)) ? 1 : 0) == IconTable.ClearProcess(37304))
                     {
                         MenuItemTree entry = new MenuItemTree();
                         entry.firstManager = IconTable.ClearProcess(37308);
                         entry.captionMap = group;
                         entry.aej = ControlManager.ClearProcess(128073);
-                        ActivatorSerializer.ClearProcess(NodeInfo.aij, IconEventArgs.ClearProcess(group, code), entry);
-                        EditorScope.ClearProcess(ControlManager.ClearProcess(5716), EmulatorHelper.ClearProcess(ControlManager.ClearProcess(128088), code, ControlManager.ClearProcess(7904), status));
+                        ActivatorSerializer.ClearProcess(GetDataService.DeviceStatuses, IconEventArgs.ClearProcess(group, code), entry);
+                        Logger.Log(ControlManager.ClearProcess(5716), EmulatorHelper.ClearProcess(ControlManager.ClearProcess(128088), code, ControlManager.ClearProcess(7904), status));
                     }
-                    ConfigFactory.ClearProcess(NodeInfo.aij, IconEventArgs.ClearProcess(group, code)).captionMap = group;
-                    ConfigFactory.ClearProcess(NodeInfo.aij, IconEventArgs.ClearProcess(group, code)).variableHandle = code;
-                    ConfigFactory.ClearProcess(NodeInfo.aij, IconEventArgs.ClearProcess(group, code)).dataSet = info;
+                    ConfigFactory.ClearProcess(GetDataService.DeviceStatuses, IconEventArgs.ClearProcess(group, code)).captionMap = group;
+                    ConfigFactory.ClearProcess(GetDataService.DeviceStatuses, IconEventArgs.ClearProcess(group, code)).variableHandle = code;
+                    ConfigFactory.ClearProcess(GetDataService.DeviceStatuses, IconEventArgs.ClearProcess(group, code)).dataSet = info;
                     if (ImageScope.ClearProcess(status, ""))
                     {
-                        if (ImageScope.ClearProcess(ConfigFactory.ClearProcess(NodeInfo.aij, IconEventArgs.ClearProcess(group, code)).aej, status))
+                        if (ImageScope.ClearProcess(ConfigFactory.ClearProcess(GetDataService.DeviceStatuses, IconEventArgs.ClearProcess(group, code)).aej, status))
                         {
-                            ConfigFactory.ClearProcess(NodeInfo.aij, IconEventArgs.ClearProcess(group, code)).aej = status;
-                            ConfigFactory.ClearProcess(NodeInfo.aij, IconEventArgs.ClearProcess(group, code)).aek = IconTable.ClearProcess(37312) != 0;
+                            ConfigFactory.ClearProcess(GetDataService.DeviceStatuses, IconEventArgs.ClearProcess(group, code)).aej = status;
+                            ConfigFactory.ClearProcess(GetDataService.DeviceStatuses, IconEventArgs.ClearProcess(group, code)).aek = IconTable.ClearProcess(37312) != 0;
                         }
                     }
-                    MenuItemTree current = ConfigFactory.ClearProcess(NodeInfo.aij, IconEventArgs.ClearProcess(group, code));
+                    MenuItemTree current = ConfigFactory.ClearProcess(GetDataService.DeviceStatuses, IconEventArgs.ClearProcess(group, code));
                     DateTime now = BookmarkType.ClearProcess();
                     TimeSpan span = WindowLoader.ClearProcess(ref now);
                     current.aem = (long)ServerService.ClearProcess(ref span);
@@ -198,7 +198,7 @@ namespace ServiceGetData
                         logParts[IconTable.ClearProcess(37344)] = status;
                         logParts[IconTable.ClearProcess(37348)] = ControlManager.ClearProcess(7904);
                         logParts[IconTable.ClearProcess(37352)] = info;
-                        EditorScope.ClearProcess(ControlManager.ClearProcess(5716), BuilderTable.ClearProcess(logParts));
+                        Logger.Log(ControlManager.ClearProcess(5716), BuilderTable.ClearProcess(logParts));
                         NetworkFactory.ClearProcess(aew, IconEventArgs.ClearProcess(group, code), status);
                     }
                 }
@@ -216,7 +216,7 @@ namespace ServiceGetData
                 errorParts[IconTable.ClearProcess(37388)] = info;
                 errorParts[IconTable.ClearProcess(37392)] = ControlManager.ClearProcess(620);
                 errorParts[IconTable.ClearProcess(37396)] = DeploymentConverter.ClearProcess(ex);
-                EditorScope.ClearProcess(ControlManager.ClearProcess(5684), BuilderTable.ClearProcess(errorParts));
+                Logger.Log(ControlManager.ClearProcess(5684), BuilderTable.ClearProcess(errorParts));
             }
         }
     }

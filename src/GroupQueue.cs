@@ -5,8 +5,8 @@ namespace ServiceGetData
     internal sealed class GroupQueue
     {
         /// <summary>
-        /// new List{EditorScope.MethodSettings}().
+        /// new List{Logger.Entry}().
         /// </summary>
-        internal static List<EditorScope.MethodSettings> ClearProcess() => new List<EditorScope.MethodSettings>();
+        internal static List<Logger.Entry> ClearProcess() => new List<Logger.Entry>();
     }
 }

@@ -8,7 +8,7 @@ namespace ServiceGetData
     {
         #region Fields (8)
         /// <summary>
-        /// Also used as the device name in the log and as the first part of the NodeInfo.aij key.
+        /// Also used as the device name in the log and as the first part of the GetDataService.DeviceStatuses key.
         /// </summary>
         private string firstManager = ControlManager.ClearProcess(144669);
         public UCSAPI aid;
@@ -122,13 +122,13 @@ namespace ServiceGetData
         }
 
         /// <summary>
-        /// While NodeInfo.firstManager is true, the event is only logged and no queue entry is
-        /// made. NodeInfo.DisableStore sets that flag before shutting down.
+        /// While GetDataService.Stopping is true, the event is only logged and no queue entry is
+        /// made. GetDataService.StopAll sets that flag before shutting down.
         /// </summary>
         private void CloseVector(int functionCol, int appustate)
         {
             EmulatorInfo.RemoveImage(firstManager,BuilderOptions.ClearProcess(ref appustate), "", "");
-            if (NodeInfo.firstManager)
+            if (GetDataService.Stopping)
             {
             }
             else
@@ -138,7 +138,7 @@ namespace ServiceGetData
 
         /// <summary>
         /// Builds a queue entry from the current access-log record. Unlike ContextInfo, captionMap
-        /// is always replaced whenever an NodeInfo.aij entry exists.
+        /// is always replaced whenever an GetDataService.DeviceStatuses entry exists.
         /// </summary>
         private void RemoveImage(int functionCol)
         {
@@ -163,22 +163,22 @@ namespace ServiceGetData
                     // در صورت وجود RFID نام مشتری از تاریخچه نوبت تغییر میکند
                     bool chkgreeting =IconTable.ClearProcess(51320)!=0;
                     string notename = ControlManager.ClearProcess(124368);
-                    lock (NodeInfo.aij)
+                    lock (GetDataService.DeviceStatuses)
                     {
-                        if (SelectionProvider.ClearProcess(NodeInfo.aij,IconEventArgs.ClearProcess(firstManager,Lbl)))
+                        if (SelectionProvider.ClearProcess(GetDataService.DeviceStatuses,IconEventArgs.ClearProcess(firstManager,Lbl)))
                         {
-                            pd.aoz = ConfigFactory.ClearProcess(NodeInfo.aij,IconEventArgs.ClearProcess(firstManager,Lbl)).firstManager;
-                            notename =ConfigFactory.ClearProcess(NodeInfo.aij,IconEventArgs.ClearProcess(firstManager,Lbl)).lastReason;
-                            chkgreeting =ConfigFactory.ClearProcess(NodeInfo.aij,IconEventArgs.ClearProcess(firstManager,Lbl)).ael;
-                            pd.dataSet =ConfigFactory.ClearProcess(NodeInfo.aij,IconEventArgs.ClearProcess(firstManager,Lbl)).childData;
-                            pd.lastContainer =ConfigFactory.ClearProcess(NodeInfo.aij,IconEventArgs.ClearProcess(firstManager,Lbl)).filterID;
-                            pd.captionMap =ConfigFactory.ClearProcess(NodeInfo.aij,IconEventArgs.ClearProcess(firstManager,Lbl)).aej; /// نام سرویس بر گزیده شده
+                            pd.aoz = ConfigFactory.ClearProcess(GetDataService.DeviceStatuses,IconEventArgs.ClearProcess(firstManager,Lbl)).firstManager;
+                            notename =ConfigFactory.ClearProcess(GetDataService.DeviceStatuses,IconEventArgs.ClearProcess(firstManager,Lbl)).lastReason;
+                            chkgreeting =ConfigFactory.ClearProcess(GetDataService.DeviceStatuses,IconEventArgs.ClearProcess(firstManager,Lbl)).ael;
+                            pd.dataSet =ConfigFactory.ClearProcess(GetDataService.DeviceStatuses,IconEventArgs.ClearProcess(firstManager,Lbl)).childData;
+                            pd.lastContainer =ConfigFactory.ClearProcess(GetDataService.DeviceStatuses,IconEventArgs.ClearProcess(firstManager,Lbl)).filterID;
+                            pd.captionMap =ConfigFactory.ClearProcess(GetDataService.DeviceStatuses,IconEventArgs.ClearProcess(firstManager,Lbl)).aej; /// نام سرویس بر گزیده شده
                         }
                     }
                     bool hassx = this.aih.ClearProcess(pd,chkgreeting, notename, out var qn);
                 }
             }
-            catch (Exception ex) { EditorScope.ClearProcess(ControlManager.ClearProcess(5716), EmulatorHelper.ClearProcess(ControlManager.ClearProcess(8993), firstManager, ControlManager.ClearProcess(144586),DeploymentConverter.ClearProcess(ex))); }
+            catch (Exception ex) { Logger.Log(ControlManager.ClearProcess(5716), EmulatorHelper.ClearProcess(ControlManager.ClearProcess(8993), firstManager, ControlManager.ClearProcess(144586),DeploymentConverter.ClearProcess(ex))); }
         }
 
 

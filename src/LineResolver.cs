@@ -5,8 +5,8 @@ namespace ServiceGetData
     internal sealed class LineResolver
     {
         /// <summary>
-        /// new Dictionary{string,ToolboxEditor}(int).
+        /// new Dictionary{string,Worker}(int).
         /// </summary>
-        internal static Dictionary<string, ToolboxEditor> ClearProcess(int capacity) => new Dictionary<string, ToolboxEditor>(capacity);
+        internal static Dictionary<string, Worker> ClearProcess(int capacity) => new Dictionary<string, Worker>(capacity);
     }
 }

@@ -39,7 +39,7 @@ namespace ServiceGetData
         public void ClearProcess()
         {
             DisableStore();
-            EditorScope.ClearProcess(ControlManager.ClearProcess(5716), MethodTree.ClearProcess(ControlManager.ClearProcess(8993), messagePrefix, ControlManager.ClearProcess(138745)));
+            Logger.Log(ControlManager.ClearProcess(5716), MethodTree.ClearProcess(ControlManager.ClearProcess(8993), messagePrefix, ControlManager.ClearProcess(138745)));
             try
             {
                 // The record handler is registered before connecting so that records sent right
@@ -56,12 +56,12 @@ namespace ServiceGetData
                 if (connectResult == IconTable.ClearProcess(49832))
                 {
                     message = IconEventArgs.ClearProcess(ControlManager.ClearProcess(138758), BuilderOptions.ClearProcess(ref deviceNumber));
-                    EditorScope.ClearProcess(ControlManager.ClearProcess(5716), EmulatorHelper.ClearProcess(ControlManager.ClearProcess(8993), messagePrefix, ControlManager.ClearProcess(7904), message));
+                    Logger.Log(ControlManager.ClearProcess(5716), EmulatorHelper.ClearProcess(ControlManager.ClearProcess(8993), messagePrefix, ControlManager.ClearProcess(7904), message));
                 }
                 else
                 {
                     message = IconEventArgs.ClearProcess(ControlManager.ClearProcess(138795), BuilderOptions.ClearProcess(ref connectResult));
-                    EditorScope.ClearProcess(ControlManager.ClearProcess(5716), EmulatorHelper.ClearProcess(ControlManager.ClearProcess(8993), messagePrefix, ControlManager.ClearProcess(7904), message));
+                    Logger.Log(ControlManager.ClearProcess(5716), EmulatorHelper.ClearProcess(ControlManager.ClearProcess(8993), messagePrefix, ControlManager.ClearProcess(7904), message));
                     return;
                 }
             }
@@ -69,7 +69,7 @@ namespace ServiceGetData
             {
                 // Setup errors are logged, not rethrown, so a failed start leaves the form running
                 // without a connection.
-                EditorScope.ClearProcess(ControlManager.ClearProcess(5716), EmulatorHelper.ClearProcess(ControlManager.ClearProcess(8993), messagePrefix, ControlManager.ClearProcess(138864), DeploymentConverter.ClearProcess(ex)));
+                Logger.Log(ControlManager.ClearProcess(5716), EmulatorHelper.ClearProcess(ControlManager.ClearProcess(8993), messagePrefix, ControlManager.ClearProcess(138864), DeploymentConverter.ClearProcess(ex)));
             }
         }
         /// <summary>
@@ -107,15 +107,15 @@ namespace ServiceGetData
                     string description = ControlManager.ClearProcess(124368);
                     // Per-device settings are keyed by messagePrefix combined with the device id.
                     // When an entry exists, it replaces the default description and enabled flag.
-                    lock (NodeInfo.aij)
+                    lock (GetDataService.DeviceStatuses)
                     {
-                        if (SelectionProvider.ClearProcess(NodeInfo.aij, IconEventArgs.ClearProcess(messagePrefix, deviceId)))
+                        if (SelectionProvider.ClearProcess(GetDataService.DeviceStatuses, IconEventArgs.ClearProcess(messagePrefix, deviceId)))
                         {
-                            record.aoz = ConfigFactory.ClearProcess(NodeInfo.aij, IconEventArgs.ClearProcess(messagePrefix, deviceId)).firstManager;
-                            description = ConfigFactory.ClearProcess(NodeInfo.aij, IconEventArgs.ClearProcess(messagePrefix, deviceId)).lastReason;
-                            enabled = ConfigFactory.ClearProcess(NodeInfo.aij, IconEventArgs.ClearProcess(messagePrefix, deviceId)).ael;
-                            record.dataSet = ConfigFactory.ClearProcess(NodeInfo.aij, IconEventArgs.ClearProcess(messagePrefix, deviceId)).childData;
-                            record.lastContainer = ConfigFactory.ClearProcess(NodeInfo.aij, IconEventArgs.ClearProcess(messagePrefix, deviceId)).filterID;
+                            record.aoz = ConfigFactory.ClearProcess(GetDataService.DeviceStatuses, IconEventArgs.ClearProcess(messagePrefix, deviceId)).firstManager;
+                            description = ConfigFactory.ClearProcess(GetDataService.DeviceStatuses, IconEventArgs.ClearProcess(messagePrefix, deviceId)).lastReason;
+                            enabled = ConfigFactory.ClearProcess(GetDataService.DeviceStatuses, IconEventArgs.ClearProcess(messagePrefix, deviceId)).ael;
+                            record.dataSet = ConfigFactory.ClearProcess(GetDataService.DeviceStatuses, IconEventArgs.ClearProcess(messagePrefix, deviceId)).childData;
+                            record.lastContainer = ConfigFactory.ClearProcess(GetDataService.DeviceStatuses, IconEventArgs.ClearProcess(messagePrefix, deviceId)).filterID;
                         }
                     }
                     byte resultCode;
@@ -124,7 +124,7 @@ namespace ServiceGetData
             }
             catch (Exception ex)
             {
-                EditorScope.ClearProcess(ControlManager.ClearProcess(5716), EmulatorHelper.ClearProcess(ControlManager.ClearProcess(8993), messagePrefix, ControlManager.ClearProcess(138707), DeploymentConverter.ClearProcess(ex)));
+                Logger.Log(ControlManager.ClearProcess(5716), EmulatorHelper.ClearProcess(ControlManager.ClearProcess(8993), messagePrefix, ControlManager.ClearProcess(138707), DeploymentConverter.ClearProcess(ex)));
             }
             try
             {
@@ -134,7 +134,7 @@ namespace ServiceGetData
             }
             catch (Exception ex)
             {
-                EditorScope.ClearProcess(ControlManager.ClearProcess(5716), EmulatorHelper.ClearProcess(ControlManager.ClearProcess(8993), messagePrefix, ControlManager.ClearProcess(138707), DeploymentConverter.ClearProcess(ex)));
+                Logger.Log(ControlManager.ClearProcess(5716), EmulatorHelper.ClearProcess(ControlManager.ClearProcess(8993), messagePrefix, ControlManager.ClearProcess(138707), DeploymentConverter.ClearProcess(ex)));
             }
         }
     }

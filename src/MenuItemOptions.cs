@@ -119,7 +119,7 @@ namespace ServiceGetData
                     }
 
 
-                    NodeInfo.ais.ClearProcess((uint)base.firstManager, ControlManager.ClearProcess(134333));
+                    GetDataService.ais.ClearProcess((uint)base.firstManager, ControlManager.ClearProcess(134333));
                     // The connecting thread is created and started before the real-time thread.
                     // The wait below holds DisableStore until that thread has assigned axCZKEM.
                     uriID = FileScope.ClearProcess(new ThreadStart(FindDockingPane));
@@ -220,7 +220,7 @@ namespace ServiceGetData
             {
                 // The error is logged and the method carries on. The returned text is still built,
                 // holding empty strings for any value not read.
-                EditorScope.ClearProcess(ControlManager.ClearProcess(5716), MethodTree.ClearProcess(aen, ControlManager.ClearProcess(143511), DeploymentConverter.ClearProcess(ex)));
+                Logger.Log(ControlManager.ClearProcess(5716), MethodTree.ClearProcess(aen, ControlManager.ClearProcess(143511), DeploymentConverter.ClearProcess(ex)));
             }
 
             // The array alternates fixed text with the three values read above.
@@ -258,7 +258,7 @@ namespace ServiceGetData
             }
             catch (Exception ex)
             {
-                EditorScope.ClearProcess(ControlManager.ClearProcess(5716), MethodTree.ClearProcess(aen, ControlManager.ClearProcess(143611), DeploymentConverter.ClearProcess(ex)));
+                Logger.Log(ControlManager.ClearProcess(5716), MethodTree.ClearProcess(aen, ControlManager.ClearProcess(143611), DeploymentConverter.ClearProcess(ex)));
             }
 
             result = MethodTree.ClearProcess(ControlManager.ClearProcess(143668), BuilderOptions.ClearProcess(ref recordCount), ControlManager.ClearProcess(8971));
@@ -286,11 +286,11 @@ namespace ServiceGetData
             ahv = AssistantSite.ClearProcess(device, aen, base.uriID);
             if (ahv)
             {
-                NodeInfo.ais.ClearProcess((uint)base.firstManager, ControlManager.ClearProcess(127442));
+                GetDataService.ais.ClearProcess((uint)base.firstManager, ControlManager.ClearProcess(127442));
             }
             else
             {
-                NodeInfo.ais.ClearProcess((uint)base.firstManager, ControlManager.ClearProcess(127382));
+                GetDataService.ais.ClearProcess((uint)base.firstManager, ControlManager.ClearProcess(127382));
             }
             if (ahv)
             {
@@ -321,8 +321,8 @@ namespace ServiceGetData
                     // cleared, and the method goes straight to the closing steps.
                     if (recordCount > IconTable.ClearProcess(50504))
                     {
-                        NodeInfo.ais.ClearProcess((uint)base.firstManager, IconEventArgs.ClearProcess(ControlManager.ClearProcess(143716), BuilderOptions.ClearProcess(ref recordCount)));
-                        EditorScope.ClearProcess(ControlManager.ClearProcess(5716), MethodTree.ClearProcess(aen, ControlManager.ClearProcess(143749), BuilderOptions.ClearProcess(ref recordCount)));
+                        GetDataService.ais.ClearProcess((uint)base.firstManager, IconEventArgs.ClearProcess(ControlManager.ClearProcess(143716), BuilderOptions.ClearProcess(ref recordCount)));
+                        Logger.Log(ControlManager.ClearProcess(5716), MethodTree.ClearProcess(aen, ControlManager.ClearProcess(143749), BuilderOptions.ClearProcess(ref recordCount)));
                         // If AssistantContext fails, MenuStack fills errorCode, and that code is
                         // neither logged nor returned.
                         if (AssistantContext.ClearProcess(device, aes))
@@ -337,7 +337,7 @@ namespace ServiceGetData
                                 {
                                     break;
                                 }
-                                NodeInfo.aiq = IconTable.ClearProcess(50508);
+                                GetDataService.aiq = IconTable.ClearProcess(50508);
 
                                 string enroll = enrollNumber;
                                 base.captionMap = ControlManager.ClearProcess(403);
@@ -382,8 +382,8 @@ namespace ServiceGetData
                                 {
                                     break;
                                 }
-                                NodeInfo.aiq = IconTable.ClearProcess(50540);
-                                NodeToken token = NodeInfo.ais;
+                                GetDataService.aiq = IconTable.ClearProcess(50540);
+                                NodeToken token = GetDataService.ais;
                                 int machine = base.firstManager;
                                 string[] parts = PageContext.ClearProcess(IconTable.ClearProcess(50544));
                                 parts[IconTable.ClearProcess(50548)] = BuilderOptions.ClearProcess(ref index);
@@ -395,14 +395,14 @@ namespace ServiceGetData
                                 byte status;
                                 attendanceStore.ClearProcess(ClientLoader.ClearProcess(records, index), aeo, aep, out status);
                             }
-                            EditorScope.ClearProcess(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(aen, ControlManager.ClearProcess(143782)));
+                            Logger.Log(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(aen, ControlManager.ClearProcess(143782)));
 
                             // The device log is cleared only when aer is set, and aer is reset
                             // right after. Each time aer is set, it allows one clearing, done
                             // after every kept record has been passed to attendanceStore.
                             if (aer)
                             {
-                                NodeInfo.ais.ClearProcess((uint)base.firstManager, ControlManager.ClearProcess(136514));
+                                GetDataService.ais.ClearProcess((uint)base.firstManager, ControlManager.ClearProcess(136514));
                                 // If the connection was lost during the save loop, the method
                                 // returns here. The device log is then left as it is, and the
                                 // closing steps below do not run on this path.
@@ -415,7 +415,7 @@ namespace ServiceGetData
                                 // MenuStack fills errorCode.
                                 if (FileTree.ClearProcess(device, aes))
                                 {
-                                    EditorScope.ClearProcess(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(aen, ControlManager.ClearProcess(143813)));
+                                    Logger.Log(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(aen, ControlManager.ClearProcess(143813)));
                                     PageEditor.ClearProcess(device, aes);
                                 }
                                 else
@@ -437,7 +437,7 @@ namespace ServiceGetData
                     // The log entry is written after MenuStack, so it carries the error code
                     // reported for the failed count read.
                     MenuStack.ClearProcess(device, ref errorCode);
-                    EditorScope.ClearProcess(ControlManager.ClearProcess(5716), MethodTree.ClearProcess(aen, ControlManager.ClearProcess(143840), BuilderOptions.ClearProcess(ref errorCode)));
+                    Logger.Log(ControlManager.ClearProcess(5716), MethodTree.ClearProcess(aen, ControlManager.ClearProcess(143840), BuilderOptions.ClearProcess(ref errorCode)));
                 }
                 NetworkEditor.ClearProcess(device, aes, IconTable.ClearProcess(50600) != 0);
                 NetworkEditor.ClearProcess(device, aes, IconTable.ClearProcess(50604) != 0);
@@ -445,7 +445,7 @@ namespace ServiceGetData
                 OptionsContext.ClearProcess(device);
                 OptionsContext.ClearProcess(device);
                 OptionsContext.ClearProcess(device);
-                NodeInfo.ais.ClearProcess((uint)base.firstManager, ControlManager.ClearProcess(136205));
+                GetDataService.ais.ClearProcess((uint)base.firstManager, ControlManager.ClearProcess(136205));
                 // ahv is reset after the device object is released, and result is set only on this
                 // connected path. A failed connect returns the value set at the top.
                 ahv = IconTable.ClearProcess(50608) != 0;
@@ -472,15 +472,15 @@ namespace ServiceGetData
             NetworkEditor.ClearProcess(axCZKEM, aes, IconTable.ClearProcess(50668) != 0);
             NetworkEditor.ClearProcess(axCZKEM, aes, IconTable.ClearProcess(50672) != 0);
             NetworkEditor.ClearProcess(axCZKEM, aes, IconTable.ClearProcess(50676) != 0);
-            EditorScope.ClearProcess(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(aen, ControlManager.ClearProcess(143884)));
+            Logger.Log(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(aen, ControlManager.ClearProcess(143884)));
             int recordCount = IconTable.ClearProcess(50680);
             int errorCode = IconTable.ClearProcess(50684);
             if (VectorContext.ClearProcess(axCZKEM, aes, IconTable.ClearProcess(50688), ref recordCount))
             {
-                NodeInfo.ais.ClearProcess((uint)base.firstManager, IconEventArgs.ClearProcess(ControlManager.ClearProcess(143716), BuilderOptions.ClearProcess(ref recordCount)));
+                GetDataService.ais.ClearProcess((uint)base.firstManager, IconEventArgs.ClearProcess(ControlManager.ClearProcess(143716), BuilderOptions.ClearProcess(ref recordCount)));
                 if (recordCount > IconTable.ClearProcess(50692))
                 {
-                    EditorScope.ClearProcess(ControlManager.ClearProcess(5716), MethodTree.ClearProcess(aen, ControlManager.ClearProcess(143925), BuilderOptions.ClearProcess(ref recordCount)));
+                    Logger.Log(ControlManager.ClearProcess(5716), MethodTree.ClearProcess(aen, ControlManager.ClearProcess(143925), BuilderOptions.ClearProcess(ref recordCount)));
                     // This separator array and the split of deviceText do not change anything used
                     // later in the method.
                     bool readOk = IconTable.ClearProcess(50696) != 0;
@@ -512,16 +512,16 @@ namespace ServiceGetData
                     if (readOk)
                     {
                         NetworkEditor.ClearProcess(axCZKEM, aes, IconTable.ClearProcess(50716) != 0);
-                        EditorScope.ClearProcess(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(aen, ControlManager.ClearProcess(144019)));
+                        Logger.Log(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(aen, ControlManager.ClearProcess(144019)));
                         NetworkEditor.ClearProcess(axCZKEM, aes, IconTable.ClearProcess(50720) != 0);
                         // base.lastReason is reset here before counting, so the log after the loop
                         // reports the records kept by this run only.
                         base.lastReason = IconTable.ClearProcess(50724);
                         List<SolutionManager.ToolbarLoader> records = VectorTree.ClearProcess();
-                        EditorScope.ClearProcess(ControlManager.ClearProcess(5716), PackageSet.ClearProcess(aen, ControlManager.ClearProcess(144058), (object)recordCount));
+                        Logger.Log(ControlManager.ClearProcess(5716), PackageSet.ClearProcess(aen, ControlManager.ClearProcess(144058), (object)recordCount));
                         while (ReferenceTable.ClearProcess(axCZKEM, aes, ref enrollNumber, ref verifyMode, ref inOutMode, ref year, ref month, ref day, ref hour, ref minute, ref second, ref workCode))
                         {
-                            NodeInfo.aiq = IconTable.ClearProcess(50728);
+                            GetDataService.aiq = IconTable.ClearProcess(50728);
                             string enroll = enrollNumber;
                             base.captionMap = ControlManager.ClearProcess(403);
                             string date = "";
@@ -556,15 +556,15 @@ namespace ServiceGetData
                         logParts[IconTable.ClearProcess(50764)] = ControlManager.ClearProcess(144105);
                         logParts[IconTable.ClearProcess(50768)] = base.lastReason;
                         logParts[IconTable.ClearProcess(50772)] = ControlManager.ClearProcess(144120);
-                        EditorScope.ClearProcess(logCategory, OutlineEventArgs.ClearProcess(logParts));
+                        Logger.Log(logCategory, OutlineEventArgs.ClearProcess(logParts));
                         for (int index = IconTable.ClearProcess(50776); index < recordCount; index += IconTable.ClearProcess(50812))
                         {
                             if (lastReason)
                             {
                                 break;
                             }
-                            NodeInfo.aiq = IconTable.ClearProcess(50780);
-                            NodeToken token = NodeInfo.ais;
+                            GetDataService.aiq = IconTable.ClearProcess(50780);
+                            NodeToken token = GetDataService.ais;
                             int machine = base.firstManager;
                             string[] parts = PageContext.ClearProcess(IconTable.ClearProcess(50784));
                             byte status;
@@ -585,8 +585,8 @@ namespace ServiceGetData
                         // again.
                         if (aer)
                         {
-                            NodeInfo.ais.ClearProcess((uint)base.firstManager, ControlManager.ClearProcess(136514));
-                            EditorScope.ClearProcess(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(aen, ControlManager.ClearProcess(144137)));
+                            GetDataService.ais.ClearProcess((uint)base.firstManager, ControlManager.ClearProcess(136514));
+                            Logger.Log(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(aen, ControlManager.ClearProcess(144137)));
                             if (ahv)
                             {
                                 NetworkEditor.ClearProcess(axCZKEM, aes, IconTable.ClearProcess(50816) != 0);
@@ -610,7 +610,7 @@ namespace ServiceGetData
                         result = IconTable.ClearProcess(50828) != 0;
                         MenuStack.ClearProcess(axCZKEM, ref errorCode);
 
-                        EditorScope.ClearProcess(ControlManager.ClearProcess(5716), MethodTree.ClearProcess(aen, ControlManager.ClearProcess(144172), BuilderOptions.ClearProcess(ref errorCode)));
+                        Logger.Log(ControlManager.ClearProcess(5716), MethodTree.ClearProcess(aen, ControlManager.ClearProcess(144172), BuilderOptions.ClearProcess(ref errorCode)));
                     }
                 }
             }
@@ -618,14 +618,14 @@ namespace ServiceGetData
             {
                 MenuStack.ClearProcess(axCZKEM, ref errorCode);
                 result = IconTable.ClearProcess(50836) != 0;
-                EditorScope.ClearProcess(ControlManager.ClearProcess(5716), MethodTree.ClearProcess(aen, ControlManager.ClearProcess(144195), BuilderOptions.ClearProcess(ref errorCode)));
+                Logger.Log(ControlManager.ClearProcess(5716), MethodTree.ClearProcess(aen, ControlManager.ClearProcess(144195), BuilderOptions.ClearProcess(ref errorCode)));
             }
             // These closing NetworkEditor calls run on every path through bhq, including failed
             // reads and an empty log.
             NetworkEditor.ClearProcess(axCZKEM, aes, IconTable.ClearProcess(50840) != 0);
 
             NetworkEditor.ClearProcess(axCZKEM, aes, IconTable.ClearProcess(50844) != 0);
-            EditorScope.ClearProcess(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(aen, ControlManager.ClearProcess(144218)));
+            Logger.Log(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(aen, ControlManager.ClearProcess(144218)));
             OptionsInvoker.ClearProcess();
             ContextTree.ClearProcess();
             OptionsInvoker.ClearProcess();
@@ -671,7 +671,7 @@ namespace ServiceGetData
             }
             catch (Exception ex)
             {
-                EditorScope.ClearProcess(ControlManager.ClearProcess(5716), MethodTree.ClearProcess(aen, ControlManager.ClearProcess(144317), DeploymentConverter.ClearProcess(ex)));
+                Logger.Log(ControlManager.ClearProcess(5716), MethodTree.ClearProcess(aen, ControlManager.ClearProcess(144317), DeploymentConverter.ClearProcess(ex)));
             }
         }
 

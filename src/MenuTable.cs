@@ -100,7 +100,7 @@ namespace ServiceGetData
                     // is written to this class's uriID.
                     if ((IsConnected ? 1 : 0) == IconTable.ClearProcess(48100))
                     {
-                        NodeInfo.ais.ClearProcess((uint)base.firstManager, ControlManager.ClearProcess(134384));
+                        GetDataService.ais.ClearProcess((uint)base.firstManager, ControlManager.ClearProcess(134384));
                         IsConnected = AspectDesigner.ClearProcess(aen, base.uriID, ref uriID) == IconTable.ClearProcess(48104);
                         StreamCollection.ClearProcess(IconTable.ClearProcess(48108));
                     }
@@ -111,7 +111,7 @@ namespace ServiceGetData
                         int infoResult = AspectDesigner.ClearProcess(uriID, ref firstManager, ref DeviceType);
                         if ((uint)infoResult > (uint)IconTable.ClearProcess(48112))
                         {
-                            EditorScope.ClearProcess(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(aen, ControlManager.ClearProcess(136108)));
+                            Logger.Log(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(aen, ControlManager.ClearProcess(136108)));
                             IsConnected = IconTable.ClearProcess(48116) != 0;
                         }
                     }
@@ -124,7 +124,7 @@ namespace ServiceGetData
                         parts[IconTable.ClearProcess(48132)] = firstManager;
                         parts[IconTable.ClearProcess(48136)] = ControlManager.ClearProcess(136178);
                         parts[IconTable.ClearProcess(48140)] = DeviceType;
-                        EditorScope.ClearProcess(category, OutlineEventArgs.ClearProcess(parts));
+                        Logger.Log(category, OutlineEventArgs.ClearProcess(parts));
                         if (MethodHelper.queryCount)
                         {
                             AllocateDisk();
@@ -158,8 +158,8 @@ namespace ServiceGetData
                     }
                     else
                     {
-                        NodeInfo.ais.ClearProcess((uint)base.firstManager, ControlManager.ClearProcess(136205));
-                        EditorScope.ClearProcess(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(aen, ControlManager.ClearProcess(136226)));
+                        GetDataService.ais.ClearProcess((uint)base.firstManager, ControlManager.ClearProcess(136205));
+                        Logger.Log(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(aen, ControlManager.ClearProcess(136226)));
                         StreamCollection.ClearProcess(IconTable.ClearProcess(48148));
                         // Closing the old handle may throw. The empty catch keeps that from
                         // reaching the outer handler.
@@ -181,7 +181,7 @@ namespace ServiceGetData
                 {
                     // Any exception in a pass is logged and IsConnected is reset, and the loop
                     // carries on. An exception never ends the worker while IsRunning holds.
-                    EditorScope.ClearProcess(ControlManager.ClearProcess(5716), MethodTree.ClearProcess(aen, ControlManager.ClearProcess(136251), DeploymentConverter.ClearProcess(ex)));
+                    Logger.Log(ControlManager.ClearProcess(5716), MethodTree.ClearProcess(aen, ControlManager.ClearProcess(136251), DeploymentConverter.ClearProcess(ex)));
                     IsConnected = IconTable.ClearProcess(48156) != 0;
                     StreamCollection.ClearProcess(IconTable.ClearProcess(48160));
                 }
@@ -236,7 +236,7 @@ namespace ServiceGetData
         private bool ReadStandardLogs()
         {
             IntPtr batchPointer = IntPtr.Zero;
-            EditorScope.ClearProcess(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(aen, ControlManager.ClearProcess(136280)));
+            Logger.Log(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(aen, ControlManager.ClearProcess(136280)));
             int batchCount = IconTable.ClearProcess(48180);
             int totalCount = IconTable.ClearProcess(48184);
             int received = IconTable.ClearProcess(48188);
@@ -290,7 +290,7 @@ namespace ServiceGetData
                 {
                     // The buffer is freed before returning so a failed batch does not leak it.
                     QueueOptions.ClearProcess(buffer);
-                    EditorScope.ClearProcess(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(aen, ControlManager.ClearProcess(136315)));
+                    Logger.Log(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(aen, ControlManager.ClearProcess(136315)));
                     return IconTable.ClearProcess(48252) != 0;
                 }
                 // received counts records across all batches, and the loop below reads exactly
@@ -298,7 +298,7 @@ namespace ServiceGetData
                 received += batchCount;
             } while ((batchCount < batchLimit ? 1 : 0) == IconTable.ClearProcess(48256) && received < totalCount);
 
-            EditorScope.ClearProcess(ControlManager.ClearProcess(5716), MethodTree.ClearProcess(aen, ControlManager.ClearProcess(136378), BuilderOptions.ClearProcess(ref received)));
+            Logger.Log(ControlManager.ClearProcess(5716), MethodTree.ClearProcess(aen, ControlManager.ClearProcess(136378), BuilderOptions.ClearProcess(ref received)));
             int index = IconTable.ClearProcess(48260);
             try
             {
@@ -317,7 +317,7 @@ namespace ServiceGetData
                     progress[IconTable.ClearProcess(48280)] = BuilderOptions.ClearProcess(ref received);
                     progress[IconTable.ClearProcess(48284)] = ControlManager.ClearProcess(136411);
                     progress[IconTable.ClearProcess(48288)] = logDate;
-                    NodeInfo.ais.ClearProcess((uint)base.firstManager, BuilderTable.ClearProcess(progress));
+                    GetDataService.ais.ClearProcess((uint)base.firstManager, BuilderTable.ClearProcess(progress));
 
                     // A record's firstManager is first tested against eleven looked-up values and then
                     // against a twelfth. Each branch yields a looked-up flag, and only a false result
@@ -372,7 +372,7 @@ namespace ServiceGetData
         private bool ReadExtendedLogs()
         {
             IntPtr batchPointer = IntPtr.Zero;
-            EditorScope.ClearProcess(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(aen, ControlManager.ClearProcess(136416)));
+            Logger.Log(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(aen, ControlManager.ClearProcess(136416)));
             int batchCount = IconTable.ClearProcess(48384);
             int totalCount = IconTable.ClearProcess(48388);
             int received = IconTable.ClearProcess(48392);
@@ -406,13 +406,13 @@ namespace ServiceGetData
                 if ((uint)result > (uint)IconTable.ClearProcess(48444))
                 {
                     QueueOptions.ClearProcess(buffer);
-                    EditorScope.ClearProcess(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(aen, ControlManager.ClearProcess(136451)));
+                    Logger.Log(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(aen, ControlManager.ClearProcess(136451)));
                     return IconTable.ClearProcess(48448) != 0;
                 }
                 received += batchCount;
             } while ((batchCount < batchLimit ? 1 : 0) == IconTable.ClearProcess(48452) && received < totalCount);
 
-            EditorScope.ClearProcess(ControlManager.ClearProcess(5716), MethodTree.ClearProcess(aen, ControlManager.ClearProcess(136378), BuilderOptions.ClearProcess(ref received)));
+            Logger.Log(ControlManager.ClearProcess(5716), MethodTree.ClearProcess(aen, ControlManager.ClearProcess(136378), BuilderOptions.ClearProcess(ref received)));
             int index = IconTable.ClearProcess(48456);
             try
             {
@@ -429,7 +429,7 @@ namespace ServiceGetData
                     progress[IconTable.ClearProcess(48476)] = BuilderOptions.ClearProcess(ref received);
                     progress[IconTable.ClearProcess(48480)] = ControlManager.ClearProcess(136411);
                     progress[IconTable.ClearProcess(48484)] = logDate;
-                    NodeInfo.ais.ClearProcess((uint)base.firstManager, BuilderTable.ClearProcess(progress));
+                    GetDataService.ais.ClearProcess((uint)base.firstManager, BuilderTable.ClearProcess(progress));
 
                     bool skipRecord = (!(record.firstManager != IconTable.ClearProcess(48488) && record.firstManager != IconTable.ClearProcess(48492) && record.firstManager != IconTable.ClearProcess(48496) && record.firstManager != IconTable.ClearProcess(48500) && record.firstManager != IconTable.ClearProcess(48504) && record.firstManager != IconTable.ClearProcess(48508) && record.firstManager != IconTable.ClearProcess(48512) && record.firstManager != IconTable.ClearProcess(48516) && record.firstManager != IconTable.ClearProcess(48520) && record.firstManager != IconTable.ClearProcess(48524) && record.firstManager != IconTable.ClearProcess(48528))
                         ? IconTable.ClearProcess(48540)
@@ -461,7 +461,7 @@ namespace ServiceGetData
                             savedProgress[IconTable.ClearProcess(48584)] = BuilderOptions.ClearProcess(ref received);
                             savedProgress[IconTable.ClearProcess(48588)] = ControlManager.ClearProcess(136411);
                             savedProgress[IconTable.ClearProcess(48592)] = logDate;
-                            NodeInfo.ais.ClearProcess((uint)base.firstManager, BuilderTable.ClearProcess(savedProgress));
+                            GetDataService.ais.ClearProcess((uint)base.firstManager, BuilderTable.ClearProcess(savedProgress));
                             base.lastReason = base.lastReason + IconTable.ClearProcess(48596);
                         }
                     }
@@ -485,17 +485,17 @@ namespace ServiceGetData
             {
                 int count = IconTable.ClearProcess(48612);
                 int result = AspectDesigner.DisableStore(uriID, IconTable.ClearProcess(48616), ref count);
-                NodeInfo.ais.ClearProcess((uint)base.firstManager, ControlManager.ClearProcess(136514));
+                GetDataService.ais.ClearProcess((uint)base.firstManager, ControlManager.ClearProcess(136514));
                 if ((uint)result > (uint)IconTable.ClearProcess(48620))
                 {
-                    EditorScope.ClearProcess(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(aen, ControlManager.ClearProcess(136537)));
+                    Logger.Log(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(aen, ControlManager.ClearProcess(136537)));
                 }
                 else
                 {
                     // aer changes only when the clear succeeds. On failure it keeps its value, so
                     // if it was set, JoinBuilder tries the clear again on the next pass.
                     aer = IconTable.ClearProcess(48624) != 0;
-                    EditorScope.ClearProcess(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(aen, ControlManager.ClearProcess(136574)));
+                    Logger.Log(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(aen, ControlManager.ClearProcess(136574)));
                 }
             }
         }
@@ -518,8 +518,8 @@ namespace ServiceGetData
             {
                 if (IsConnected)
                 {
-                    NodeInfo.ais.ClearProcess((uint)base.firstManager, ControlManager.ClearProcess(134534));
-                    EditorScope.ClearProcess(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(aen, ControlManager.ClearProcess(136788)));
+                    GetDataService.ais.ClearProcess((uint)base.firstManager, ControlManager.ClearProcess(134534));
+                    Logger.Log(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(aen, ControlManager.ClearProcess(136788)));
                     shifted = BookmarkType.ClearProcess();
                     long nowTicks = ConfigConverter.ClearProcess(ref shifted);
                     shifted = new DateTime(IconTable.ClearProcess(48792), IconTable.ClearProcess(48796), IconTable.ClearProcess(48800));
@@ -531,7 +531,7 @@ namespace ServiceGetData
                     RemoveImage(DeviceType, uriID, IconTable.ClearProcess(48816) != 0, IconTable.ClearProcess(48820));
                     if ((uint)result > (uint)IconTable.ClearProcess(48824))
                     {
-                        EditorScope.ClearProcess(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(aen, ControlManager.ClearProcess(136821)));
+                        Logger.Log(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(aen, ControlManager.ClearProcess(136821)));
                     }
                 }
             }

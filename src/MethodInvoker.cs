@@ -207,7 +207,7 @@ namespace ServiceGetData
             if ((CloseVector() ? 1 : 0) == IconTable.ClearProcess(7440))
             {
                 //write log
-                if (sk) EditorScope.ClearProcess(ControlManager.ClearProcess(7182), ControlManager.ClearProcess(7195));
+                if (sk) Logger.Log(ControlManager.ClearProcess(7182), ControlManager.ClearProcess(7195));
 
                 return IconTable.ClearProcess(7444) != 0;
             }
@@ -229,7 +229,7 @@ namespace ServiceGetData
                     else
                     {
                         //write log
-                        if (sk) EditorScope.ClearProcess(ControlManager.ClearProcess(7182), ControlManager.ClearProcess(7294));
+                        if (sk) Logger.Log(ControlManager.ClearProcess(7182), ControlManager.ClearProcess(7294));
 
                         return IconTable.ClearProcess(7452) != 0;
                     }
@@ -237,7 +237,7 @@ namespace ServiceGetData
                 else
                 {
                     //write log
-                    if (sk) EditorScope.ClearProcess(ControlManager.ClearProcess(7182), ControlManager.ClearProcess(7339));
+                    if (sk) Logger.Log(ControlManager.ClearProcess(7182), ControlManager.ClearProcess(7339));
 
                     return IconTable.ClearProcess(7456) != 0;
                 }
@@ -250,7 +250,7 @@ namespace ServiceGetData
             if (DisableStore()) return IconTable.ClearProcess(7460) != 0;
 
             //write log
-            if (sk) EditorScope.ClearProcess(ControlManager.ClearProcess(7182), ControlManager.ClearProcess(7384));
+            if (sk) Logger.Log(ControlManager.ClearProcess(7182), ControlManager.ClearProcess(7384));
 
             return IconTable.ClearProcess(7464) != 0;
         }
@@ -271,7 +271,7 @@ namespace ServiceGetData
             }
             catch (Exception e)
             {
-                EditorScope.JoinBuilder(ControlManager.ClearProcess(7885), DeploymentConverter.ClearProcess(e));
+                Logger.Write(ControlManager.ClearProcess(7885), DeploymentConverter.ClearProcess(e));
                 if (((int)EditorService.ClearProcess(sh) == IconTable.ClearProcess(7484) ? 1 : 0) == IconTable.ClearProcess(7488))
                 {
                     sg = IconTable.ClearProcess(7492) != 0;
@@ -376,7 +376,7 @@ namespace ServiceGetData
                 else
                 {
                     //write log
-                    EditorScope.ClearProcess(ControlManager.ClearProcess(5716), ControlManager.ClearProcess(7783));
+                    Logger.Log(ControlManager.ClearProcess(5716), ControlManager.ClearProcess(7783));
 
                     return "";
                 }
@@ -386,7 +386,7 @@ namespace ServiceGetData
             catch (Exception e)
             {
                 //write log
-                EditorScope.ClearProcess(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(ControlManager.ClearProcess(7834), DeploymentConverter.ClearProcess(e)));
+                Logger.Log(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(ControlManager.ClearProcess(7834), DeploymentConverter.ClearProcess(e)));
 
                 return "";
             }
@@ -407,7 +407,7 @@ namespace ServiceGetData
             }
             catch (Exception e)
             {
-                EditorScope.JoinBuilder(ControlManager.ClearProcess(7885), DeploymentConverter.ClearProcess(e));
+                Logger.Write(ControlManager.ClearProcess(7885), DeploymentConverter.ClearProcess(e));
 
                 if (((int)EditorService.ClearProcess(sh) == IconTable.ClearProcess(7712) ? 1 : 0) == IconTable.ClearProcess(7716))
                 {

@@ -5,8 +5,8 @@ namespace ServiceGetData
     internal sealed class ReferenceContext
     {
         /// <summary>
-        /// List{MethodSettings}.Add.
+        /// List{Entry}.Add.
         /// </summary>
-        internal static void ClearProcess(List<EditorScope.MethodSettings> e, EditorScope.MethodSettings item) => e.Add(item);
+        internal static void ClearProcess(List<Logger.Entry> e, Logger.Entry item) => e.Add(item);
     }
 }

@@ -7,16 +7,16 @@ namespace ServiceGetData
 {
     public sealed class Server
     {
-        Timer firstManager;
-        int br;
+        Timer timer;
+        int period;
 
         public Server(int deviceId, int period)
         {
             this.DeviceID = deviceId;
-            this.br = period;
-            // Constructed without a due time or period, so the timer stays idle until ClearProcess
+            this.period = period;
+            // Constructed without a due time or period, so the timer stays idle until Start
             // arms it with the stored period.
-            firstManager = new Timer(OnTimerElapsed);
+            timer = new Timer(OnTimerElapsed);
             this.Event = new ManualResetEvent(IconTable.ClearProcess(820) != 0);
             this.ConnectionState = (OutlineTable)IconTable.ClearProcess(824);
         }
@@ -32,10 +32,10 @@ namespace ServiceGetData
         /// Sets the connection state first, then starts the timer, so a tick never comes before
         /// this state change.
         /// </summary>
-        public void ClearProcess()
+        public void Start()
         {
             this.ConnectionState = (OutlineTable)IconTable.ClearProcess(812);
-            bool br = DirectoryInvoker.ClearProcess(firstManager, this.br, IconTable.ClearProcess(816));
+            bool changed = DirectoryInvoker.ClearProcess(timer, this.period, IconTable.ClearProcess(816));
         }
         public int DeviceID { get; private set; }
         public ContextList Command { get; set; }

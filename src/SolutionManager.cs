@@ -84,7 +84,7 @@ namespace ServiceGetData
                     ActivatorSettings.ClearProcess(writer);
                 }
             }
-            catch (Exception ex) { EditorScope.ClearProcess(ControlManager.ClearProcess(5684), MethodTree.ClearProcess(folder, ControlManager.ClearProcess(125865), DeploymentConverter.ClearProcess(ex))); }
+            catch (Exception ex) { Logger.Log(ControlManager.ClearProcess(5684), MethodTree.ClearProcess(folder, ControlManager.ClearProcess(125865), DeploymentConverter.ClearProcess(ex))); }
             try
             {
                 bool failed = IconTable.ClearProcess(36400) != 0;
@@ -99,7 +99,7 @@ namespace ServiceGetData
                 }
                 else
                 {
-                    EditorScope.ClearProcess(ControlManager.ClearProcess(5684), MethodTree.ClearProcess(folder, ControlManager.ClearProcess(126047), condition));
+                    Logger.Log(ControlManager.ClearProcess(5684), MethodTree.ClearProcess(folder, ControlManager.ClearProcess(126047), condition));
                     failed = IconTable.ClearProcess(36416) != 0;
                 }
                 ServerType.ClearProcess(table);
@@ -117,11 +117,11 @@ namespace ServiceGetData
                         DomainInvoker.ClearProcess(writer, BuilderTable.ClearProcess(new string[] { code, ControlManager.ClearProcess(124487), data, ControlManager.ClearProcess(124487), key, ControlManager.ClearProcess(124487), result }));
                         ActivatorSettings.ClearProcess(writer);
                     }
-                    catch (Exception ex) { EditorScope.ClearProcess(ControlManager.ClearProcess(5684), MethodTree.ClearProcess(folder, ControlManager.ClearProcess(125865), DeploymentConverter.ClearProcess(ex))); }
+                    catch (Exception ex) { Logger.Log(ControlManager.ClearProcess(5684), MethodTree.ClearProcess(folder, ControlManager.ClearProcess(125865), DeploymentConverter.ClearProcess(ex))); }
                 }
                 return IconTable.ClearProcess(36500) != 0;
             }
-            catch (Exception ex) { EditorScope.ClearProcess(ControlManager.ClearProcess(5684), MethodTree.ClearProcess(folder, ControlManager.ClearProcess(126099), DeploymentConverter.ClearProcess(ex))); return IconTable.ClearProcess(36504) != 0; }
+            catch (Exception ex) { Logger.Log(ControlManager.ClearProcess(5684), MethodTree.ClearProcess(folder, ControlManager.ClearProcess(126099), DeploymentConverter.ClearProcess(ex))); return IconTable.ClearProcess(36504) != 0; }
         }
         public static string ClearProcess(string title, int limit, string code, string data)
         {

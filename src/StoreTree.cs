@@ -57,11 +57,11 @@ namespace ServiceGetData
                 BuilderSettings.RecordReceived += new EventHandler<BuilderSettings.PackageEditor>(OnRecordReceived);
                 BuilderSettings.TerminalConnected += new EventHandler<BuilderSettings.OptionsInfo>(OnStatusReceived);
                 StartListening();
-                EditorScope.ClearProcess(ControlManager.ClearProcess(5716), EmulatorHelper.ClearProcess(ControlManager.ClearProcess(8993), sourceName, ControlManager.ClearProcess(138635), BuilderOptions.ClearProcess(ref port)));
+                Logger.Log(ControlManager.ClearProcess(5716), EmulatorHelper.ClearProcess(ControlManager.ClearProcess(8993), sourceName, ControlManager.ClearProcess(138635), BuilderOptions.ClearProcess(ref port)));
             }
             catch (Exception ex)
             {
-                EditorScope.ClearProcess(ControlManager.ClearProcess(5716), EmulatorHelper.ClearProcess(ControlManager.ClearProcess(8993), sourceName, ControlManager.ClearProcess(138674), DeploymentConverter.ClearProcess(ex)));
+                Logger.Log(ControlManager.ClearProcess(5716), EmulatorHelper.ClearProcess(ControlManager.ClearProcess(8993), sourceName, ControlManager.ClearProcess(138674), DeploymentConverter.ClearProcess(ex)));
             }
         }
 
@@ -115,18 +115,18 @@ namespace ServiceGetData
                     record.captionMap = detail;
                     record.aoy = (byte)IconTable.ClearProcess(49784);
                     // These defaults for flag and target are used when the device is not found in
-                    // NodeInfo.aij.
+                    // GetDataService.DeviceStatuses.
                     bool flag = IconTable.ClearProcess(49788) != 0;
                     string target = ControlManager.ClearProcess(124368);
-                    lock (NodeInfo.aij)
+                    lock (GetDataService.DeviceStatuses)
                     {
-                        if (SelectionProvider.ClearProcess(NodeInfo.aij, IconEventArgs.ClearProcess(sourceName, device)))
+                        if (SelectionProvider.ClearProcess(GetDataService.DeviceStatuses, IconEventArgs.ClearProcess(sourceName, device)))
                         {
-                            record.aoz = ConfigFactory.ClearProcess(NodeInfo.aij, IconEventArgs.ClearProcess(sourceName, device)).firstManager;
-                            target = ConfigFactory.ClearProcess(NodeInfo.aij, IconEventArgs.ClearProcess(sourceName, device)).lastReason;
-                            flag = ConfigFactory.ClearProcess(NodeInfo.aij, IconEventArgs.ClearProcess(sourceName, device)).ael;
-                            record.dataSet = ConfigFactory.ClearProcess(NodeInfo.aij, IconEventArgs.ClearProcess(sourceName, device)).childData;
-                            record.lastContainer = ConfigFactory.ClearProcess(NodeInfo.aij, IconEventArgs.ClearProcess(sourceName, device)).filterID;
+                            record.aoz = ConfigFactory.ClearProcess(GetDataService.DeviceStatuses, IconEventArgs.ClearProcess(sourceName, device)).firstManager;
+                            target = ConfigFactory.ClearProcess(GetDataService.DeviceStatuses, IconEventArgs.ClearProcess(sourceName, device)).lastReason;
+                            flag = ConfigFactory.ClearProcess(GetDataService.DeviceStatuses, IconEventArgs.ClearProcess(sourceName, device)).ael;
+                            record.dataSet = ConfigFactory.ClearProcess(GetDataService.DeviceStatuses, IconEventArgs.ClearProcess(sourceName, device)).childData;
+                            record.lastContainer = ConfigFactory.ClearProcess(GetDataService.DeviceStatuses, IconEventArgs.ClearProcess(sourceName, device)).filterID;
                         }
                     }
 
@@ -138,7 +138,7 @@ namespace ServiceGetData
             {
                 // Exceptions are logged inside the handler, so one bad event does not reach the
                 // event source.
-                EditorScope.ClearProcess(ControlManager.ClearProcess(5716), EmulatorHelper.ClearProcess(ControlManager.ClearProcess(8993), sourceName, ControlManager.ClearProcess(138707), DeploymentConverter.ClearProcess(ex)));
+                Logger.Log(ControlManager.ClearProcess(5716), EmulatorHelper.ClearProcess(ControlManager.ClearProcess(8993), sourceName, ControlManager.ClearProcess(138707), DeploymentConverter.ClearProcess(ex)));
             }
         }
 

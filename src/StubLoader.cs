@@ -5,8 +5,8 @@ namespace ServiceGetData
     internal sealed class StubLoader
     {
         /// <summary>
-        /// List{MethodSettings}.this[int] get.
+        /// List{Entry}.this[int] get.
         /// </summary>
-        internal static EditorScope.MethodSettings ClearProcess(List<EditorScope.MethodSettings> e, int index) => e[index];
+        internal static Logger.Entry ClearProcess(List<Logger.Entry> e, int index) => e[index];
     }
 }

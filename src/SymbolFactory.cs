@@ -188,7 +188,7 @@ namespace ServiceGetData
             }
         }
         /// <summary>
-        /// Sends raw bytes to the configured host on casPort. Failures are passed to EditorScope
+        /// Sends raw bytes to the configured host on casPort. Failures are passed to Logger
         /// only when ImageScope accepts the host; otherwise they are dropped.
         /// </summary>
         public void ClearProcess(byte[] data)
@@ -213,7 +213,7 @@ namespace ServiceGetData
                 {
                     // This call runs inside the catch, so an exception thrown here reaches the
                     // caller.
-                    EditorScope.ClearProcess(ControlManager.ClearProcess(5684), MethodTree.ClearProcess(host, ControlManager.ClearProcess(5926), DeploymentConverter.ClearProcess(ex)));
+                    Logger.Log(ControlManager.ClearProcess(5684), MethodTree.ClearProcess(host, ControlManager.ClearProcess(5926), DeploymentConverter.ClearProcess(ex)));
                 }
             }
         }
@@ -241,7 +241,7 @@ namespace ServiceGetData
             {
                 if (ImageScope.ClearProcess(targetHost, ControlManager.ClearProcess(5534)))
                 {
-                    EditorScope.ClearProcess(ControlManager.ClearProcess(5684), MethodTree.ClearProcess(targetHost, ControlManager.ClearProcess(5926), DeploymentConverter.ClearProcess(ex)));
+                    Logger.Log(ControlManager.ClearProcess(5684), MethodTree.ClearProcess(targetHost, ControlManager.ClearProcess(5926), DeploymentConverter.ClearProcess(ex)));
                 }
             }
         }

@@ -5,8 +5,8 @@ namespace ServiceGetData
     internal sealed class ToolboxScope
     {
         /// <summary>
-        /// List{MethodSettings}.RemoveAt.
+        /// List{Entry}.RemoveAt.
         /// </summary>
-        internal static void ClearProcess(List<EditorScope.MethodSettings> e, int index) => e.RemoveAt(index);
+        internal static void ClearProcess(List<Logger.Entry> e, int index) => e.RemoveAt(index);
     }
 }

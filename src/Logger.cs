@@ -9,20 +9,20 @@ using System.Windows.Forms;
 
 namespace ServiceGetData {
 	/// <summary>
-	/// Static logger. Callers queue entries with ClearProcess(category, message), and one worker
-	/// thread started by ClearProcess(basePath) writes them to files. The list is shared between
+	/// Static logger. Callers queue entries with Log(category, message), and one worker
+	/// thread started by Start(basePath) writes them to files. The list is shared between
 	/// callers and that thread.
 	/// </summary>
-	public sealed class EditorScope {
+	public sealed class Logger {
 		#region Constructors (1) 
 		private static double lastElapsed;
 
 		/// <summary>
 		/// Creates the list before any entry can be queued.
 		/// </summary>
-		static EditorScope() {
-			EditorScope.pendingItems = GroupQueue.ClearProcess();
-			EditorScope.isRunning = IconTable.ClearProcess(6416) != 0;
+		static Logger() {
+			Logger.pendingItems = GroupQueue.ClearProcess();
+			Logger.isRunning = IconTable.ClearProcess(6416) != 0;
 		}
 
 		#endregion Constructors 
@@ -31,53 +31,53 @@ namespace ServiceGetData {
 		/// <summary>
 		/// Queues only, so callers never wait on file I/O.
 		/// </summary>
-		public static void ClearProcess(string category, string message) {
-			EditorScope.MethodSettings entry;
-			entry = default(EditorScope.MethodSettings);
+		public static void Log(string category, string message) {
+			Logger.Entry entry;
+			entry = default(Logger.Entry);
 			DateTime now = BookmarkType.ClearProcess();
 			entry.stamp = ProjectInfo.ClearProcess(WindowLoader.ClearProcess(ref now).ToString(), IconTable.ClearProcess(6076), IconTable.ClearProcess(6080));
 			entry.fileTag = OptionsTree.CloseVector();
 			entry.category = category;
 			entry.message = message;
 			entry.pending = IconTable.ClearProcess(6084) != 0;
-			lock (EditorScope.pendingItems) ReferenceContext.ClearProcess(EditorScope.pendingItems, entry);
+			lock (Logger.pendingItems) ReferenceContext.ClearProcess(Logger.pendingItems, entry);
 		}
 
 		/// <summary>
 		/// Starts the writer thread. When basePath matches the empty string,
 		/// AspectList.ClearProcess supplies the folder. Each call starts another thread on the same
-		/// list and replaces rj.
+		/// list and replaces writerThread.
 		/// </summary>
-		public static void ClearProcess(string basePath = "") {
-			EditorScope.BuilderSet worker = new EditorScope.BuilderSet();
+		public static void Start(string basePath = "") {
+			Logger.Writer worker = new Logger.Writer();
 			worker.basePath = basePath;
 			if (AddinCollection.ClearProcess(worker.basePath, "")) worker.basePath = AspectList.ClearProcess();
-			EditorScope.rj = FileScope.ClearProcess(new ThreadStart(worker.ClearProcess));
-			OutlineCollection.ClearProcess(EditorScope.rj, IconTable.ClearProcess(6088) != 0);
-			OptionsList.ClearProcess(EditorScope.rj, (ApartmentState)IconTable.ClearProcess(6092));
-			SelectionSettings.ClearProcess(EditorScope.rj);
+			Logger.writerThread = FileScope.ClearProcess(new ThreadStart(worker.Run));
+			OutlineCollection.ClearProcess(Logger.writerThread, IconTable.ClearProcess(6088) != 0);
+			OptionsList.ClearProcess(Logger.writerThread, (ApartmentState)IconTable.ClearProcess(6092));
+			SelectionSettings.ClearProcess(Logger.writerThread);
 		}
 
 		/// <summary>
-		/// Worker loop. It runs until DisableStore() changes isRunning and handles at most one
+		/// Worker loop. It runs until Stop() changes isRunning and handles at most one
 		/// entry per pass. When the list is not long enough, it sleeps instead.
 		/// </summary>
-		private static void DisableStore(string basePath) {
+		private static void WriteLoop(string basePath) {
 			Stopwatch watch = PaneCollection.ClearProcess();
 			ReferenceToken.ClearProcess(watch);
-			EditorScope.isRunning = IconTable.ClearProcess(6096) != 0;
-			EditorScope.firstManager = IconTable.ClearProcess(6100);
-			while ((EditorScope.isRunning ? 1 : 0) == IconTable.ClearProcess(6224)) {
+			Logger.isRunning = IconTable.ClearProcess(6096) != 0;
+			Logger.writtenCount = IconTable.ClearProcess(6100);
+			while ((Logger.isRunning ? 1 : 0) == IconTable.ClearProcess(6224)) {
 				long startTicks;
 				TimeSpan elapsed = WindowContext.ClearProcess(watch);
 
 				startTicks = MenuItemContext.ClearProcess(ref elapsed);
-				if (PaneConverter.ClearProcess(EditorScope.pendingItems) > IconTable.ClearProcess(6104)) {
+				if (PaneConverter.ClearProcess(Logger.pendingItems) > IconTable.ClearProcess(6104)) {
 					try {
-						// MethodSettings is a struct, so item is a copy. Changes to item do not
+						// Entry is a struct, so item is a copy. Changes to item do not
 						// reach the list.
-						EditorScope.MethodSettings item;
-						lock (EditorScope.pendingItems) item = StubLoader.ClearProcess(EditorScope.pendingItems, IconTable.ClearProcess(6108));
+						Logger.Entry item;
+						lock (Logger.pendingItems) item = StubLoader.ClearProcess(Logger.pendingItems, IconTable.ClearProcess(6108));
 						string stamp, path;
 						StreamWriter writer;
 						// Entries whose pending flag does not match are removed below without
@@ -112,18 +112,18 @@ namespace ServiceGetData {
 								ActivatorSettings.ClearProcess(writer);
 							}
 							item.pending = IconTable.ClearProcess(6164) != 0;
-							lock (EditorScope.pendingItems) ToolboxScope.ClearProcess(EditorScope.pendingItems, IconTable.ClearProcess(6168));
-						} else lock (EditorScope.pendingItems) ToolboxScope.ClearProcess(EditorScope.pendingItems, IconTable.ClearProcess(6172));
+							lock (Logger.pendingItems) ToolboxScope.ClearProcess(Logger.pendingItems, IconTable.ClearProcess(6168));
+						} else lock (Logger.pendingItems) ToolboxScope.ClearProcess(Logger.pendingItems, IconTable.ClearProcess(6172));
 						StreamCollection.ClearProcess(IconTable.ClearProcess(6176));
 						elapsed = WindowContext.ClearProcess(watch);
 						// Time spent on this entry, from the stopwatch ticks and the divisor from
-						// IconTable.bdo. It is stored in rh.
+						// IconTable.bdo. It is stored in lastDuration.
 						double seconds = (MenuItemContext.ClearProcess(ref elapsed) - startTicks) / IconTable.bdo(6180);
-						EditorScope.rh = GroupDesigner.ClearProcess(ref seconds);
+						Logger.lastDuration = GroupDesigner.ClearProcess(ref seconds);
 						// Counts handled entries. The count restarts each time the worker starts.
-						EditorScope.firstManager += IconTable.ClearProcess(6188);
+						Logger.writtenCount += IconTable.ClearProcess(6188);
 					} catch (Exception ex) {
-						// Errors go into uriID rather than back into the queue, so a failing write
+						// Errors go into lastError rather than back into the queue, so a failing write
 						// cannot add more entries. The entry stays in the list because removal
 						// happens inside the try, so it is tried again on a later pass.
 						string[] errorParts = PageContext.ClearProcess(IconTable.ClearProcess(6192));
@@ -134,7 +134,7 @@ namespace ServiceGetData {
 						errorParts[IconTable.ClearProcess(6208)] = ControlManager.ClearProcess(4970);
 
 						errorParts[IconTable.ClearProcess(6212)] = DeploymentConverter.ClearProcess(ex);
-						EditorScope.uriID = BuilderTable.ClearProcess(errorParts);
+						Logger.lastError = BuilderTable.ClearProcess(errorParts);
 						StreamCollection.ClearProcess(IconTable.ClearProcess(6216));
 					}
 				} else StreamCollection.ClearProcess(IconTable.ClearProcess(6220));
@@ -145,8 +145,8 @@ namespace ServiceGetData {
 		/// Only requests a stop. The loop ends after its current pass, and entries still in the
 		/// list are not written.
 		/// </summary>
-		public static void DisableStore() {
-			EditorScope.isRunning = IconTable.ClearProcess(6228) != 0;
+		public static void Stop() {
+			Logger.isRunning = IconTable.ClearProcess(6228) != 0;
 		}
 
 		/// <summary>
@@ -154,7 +154,7 @@ namespace ServiceGetData {
 		/// used depends on whether subject matches a fixed string. Only the second shape includes
 		/// ToolboxToken.captionMap. kind is sent as its integer value.
 		/// </summary>
-		public static void ClearProcess(string subject, EditorScope.EditorInfo kind, string detail, string note) {
+		public static void LogEvent(string subject, Logger.EventKind kind, string detail, string note) {
 			MethodInvoker invoker = new MethodInvoker();
 			int kindValue;
 			if (AddinCollection.ClearProcess(subject, ControlManager.ClearProcess(4985))) {
@@ -210,7 +210,7 @@ namespace ServiceGetData {
 		/// Logs text under a fixed category. If building the full line throws, a shorter line with
 		/// the same replacement in text is logged instead.
 		/// </summary>
-		public static void JoinBuilder(string text) {
+		public static void Write(string text) {
 			try {
 				string category = ControlManager.ClearProcess(5330);
 				string[] parts = PageContext.ClearProcess(IconTable.ClearProcess(6376));
@@ -223,17 +223,17 @@ namespace ServiceGetData {
 				parts[IconTable.ClearProcess(6404)] = ControlManager.ClearProcess(5385);
 				parts[IconTable.ClearProcess(6408)] = Context.ClearProcess(text, ControlManager.ClearProcess(5406), ControlManager.ClearProcess(475));
 				parts[IconTable.ClearProcess(6412)] = ControlManager.ClearProcess(5411);
-				ClearProcess(category, BuilderTable.ClearProcess(parts));
+				Log(category, BuilderTable.ClearProcess(parts));
 			} catch {
-				ClearProcess(ControlManager.ClearProcess(5330), MethodTree.ClearProcess(ControlManager.ClearProcess(5424), Context.ClearProcess(text, ControlManager.ClearProcess(5406), ControlManager.ClearProcess(475)), ControlManager.ClearProcess(5411)));
+				Log(ControlManager.ClearProcess(5330), MethodTree.ClearProcess(ControlManager.ClearProcess(5424), Context.ClearProcess(text, ControlManager.ClearProcess(5406), ControlManager.ClearProcess(475)), ControlManager.ClearProcess(5411)));
 			}
 		}
 
 		/// <summary>
-		/// Same as ClearProcess(category, message).
+		/// Same as Log(category, message).
 		/// </summary>
-		public static void JoinBuilder(string category, string message) {
-			ClearProcess(category, message);
+		public static void Write(string category, string message) {
+			Log(category, message);
 		}
 		#endregion Methods 
 
@@ -241,19 +241,19 @@ namespace ServiceGetData {
 		/// <summary>
 		/// Carries basePath into the worker, because ThreadStart takes no arguments.
 		/// </summary>
-		private sealed class BuilderSet {
+		private sealed class Writer {
 			#region Fields (1) 
 			public string basePath;
 			#endregion Fields 
 
 			#region Constructors (1) 
-			public BuilderSet() {
+			public Writer() {
 			}
 			#endregion Constructors 
 
 			#region Methods (1) 
-			internal void ClearProcess() {
-				EditorScope.DisableStore(this.basePath);
+			internal void Run() {
+				Logger.WriteLoop(this.basePath);
 			}
 			#endregion Methods 
 		}
@@ -262,7 +262,7 @@ namespace ServiceGetData {
 		/// These numbers are sent as integers with each event, so renumbering changes what is
 		/// stored.
 		/// </summary>
-		public enum EditorInfo : int {
+		public enum EventKind : int {
 			#region Enum Members (13) 
 			firstManager = 1,
 			uriID = 2,
@@ -280,7 +280,7 @@ namespace ServiceGetData {
 			#endregion Enum Members 
 		}
 
-		internal struct MethodSettings {
+		internal struct Entry {
 			#region Fields (5) 
 			public string stamp;
 			public string fileTag;
@@ -290,11 +290,11 @@ namespace ServiceGetData {
 			#endregion Fields 
 		}
 		#endregion Nested Classes 
-		public static int firstManager;
-		public static string rh;
-		public static string uriID;
-		public static Thread rj;
-		private static List<EditorScope.MethodSettings> pendingItems;
+		public static int writtenCount;
+		public static string lastDuration;
+		public static string lastError;
+		public static Thread writerThread;
+		private static List<Logger.Entry> pendingItems;
 		private static bool isRunning;
 	}
 }

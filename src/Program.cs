@@ -4,9 +4,9 @@ using System.ServiceProcess;
 namespace ServiceGetData
 {
     /// <summary>
-    /// Process entry point that hands a NodeInfo instance to the service runtime.
+    /// Process entry point that hands a GetDataService instance to the service runtime.
     /// </summary>
-    internal static class IconLayout
+    internal static class Program
     {
         /// <summary>
         /// The main entry point for the application.
@@ -16,7 +16,7 @@ namespace ServiceGetData
             ServiceBase[] ServicesToRun;
             Activator.bdq();
             ServicesToRun =PartitionInvoker.ClearProcess(IconTable.ClearProcess(51860));
-            ServicesToRun[IconTable.ClearProcess(51864)]=new NodeInfo();
+            ServicesToRun[IconTable.ClearProcess(51864)]=new GetDataService();
             PathEditor.ClearProcess(ServicesToRun);
         }
     }

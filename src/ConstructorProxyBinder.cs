@@ -8,20 +8,20 @@ namespace ServiceGetData
     /// Binds static delegate fields to a constructor that runs on storage the caller supplies,
     /// rather than on a newly allocated object.
     /// </summary>
-    internal sealed class DiskType
+    internal sealed class ConstructorProxyBinder
     {
         private static readonly ModuleHandle moduleHandle;
 
-        static DiskType()
+        static ConstructorProxyBinder()
         {
             if (Type.GetTypeFromHandle(DiskList.ClearProcess()) != null) moduleHandle = Assembly.GetExecutingAssembly().GetModules()[0].ModuleHandle;
         }
 
-        public DiskType()
+        public ConstructorProxyBinder()
         {
         }
 
-        public static void ClearProcess(int typeToken, int methodToken, int ownerToken)
+        public static void Bind(int typeToken, int methodToken, int ownerToken)
         {
             Type targetType; ConstructorInfo constructor; object resolved;
             try

@@ -2,9 +2,9 @@ using System;
 using System.Threading;
 namespace ServiceGetData
 {
-    public sealed partial class ToolboxEditor
+    public sealed partial class Worker
     {
-        public string firstManager;
+        public string name;
         public string uriID;
         public bool aex;
         public string lastReason;
@@ -12,30 +12,30 @@ namespace ServiceGetData
         private DateTime lastTime;
         private bool running;
 
-        public ToolboxEditor()
+        public Worker()
         {
-            firstManager = "";
+            name = "";
             uriID = "";
             lastTime = new DateTime(IconTable.ClearProcess(37724), IconTable.ClearProcess(37728), IconTable.ClearProcess(37732), IconTable.ClearProcess(37736), IconTable.ClearProcess(37740), IconTable.ClearProcess(37744));
             running = IconTable.ClearProcess(37748) != 0;
         }
 
-        public void ClearProcess()
+        public void Start()
         {
             running = IconTable.ClearProcess(37404) != 0;
-            worker = FileScope.ClearProcess(new ThreadStart(DisableStore));
+            worker = FileScope.ClearProcess(new ThreadStart(Run));
             if ((SolutionConverter.ClearProcess(worker) ? 1 : 0) == IconTable.ClearProcess(37408))
             {
-                ToolboxType.ClearProcess(worker, firstManager);
+                ToolboxType.ClearProcess(worker, name);
                 SelectionSettings.ClearProcess(worker);
             }
         }
 
         /// <summary>
-        /// Worker loop: runs until JoinBuilder changes running, noting the time of each pass in
+        /// Worker loop: runs until Stop changes running, noting the time of each pass in
         /// lastTime.
         /// </summary>
-        private void DisableStore()
+        private void Run()
         {
             bool started = running;
             while (running == started)
@@ -45,7 +45,7 @@ namespace ServiceGetData
             }
         }
 
-        public void JoinBuilder()
+        public void Stop()
         {
             running = IconTable.ClearProcess(37720) != 0;
         }

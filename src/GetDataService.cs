@@ -10,33 +10,33 @@ using System.Net.Security;
 
 namespace ServiceGetData
 {
-    public sealed partial class NodeInfo : ServiceBase
+    public sealed partial class GetDataService : ServiceBase
     {
         #region Fields (17)
         /// <summary>
         /// Read by ImageProvider.CloseVector to decide whether events may still create queue
         /// entries.
         /// </summary>
-        public static bool firstManager;
-        private System.Threading.Thread aii;
+        public static bool Stopping;
+        private System.Threading.Thread startThread;
         /// <summary>
         /// Per-device and per-service settings, keyed by device name with service name. Both
         /// handler classes read them.
         /// </summary>
-        public static Dictionary<string, MenuItemTree> aij;
-        public static Dictionary<string, ImageStack> aik;
-        public static Dictionary<string, ToolboxEditor> ail;
+        public static Dictionary<string, MenuItemTree> DeviceStatuses;
+        public static Dictionary<string, ImageStack> Servers;
+        public static Dictionary<string, Worker> Workers;
         public static MenuItemFactory aim;
         public static ContextInfo ain;
         public static ImageProvider aio;
         public static StoreTree aip;
         public int ait = IconTable.ClearProcess(51832);
         public static int aiq;
-        public static string air;
-        public static string uriID;
+        public static string StartDate;
+        public static string StartTime;
         public static NodeToken ais;
         public static bool aiu;
-        private System.ComponentModel.IContainer aiw =AssemblyResolver.firstManager;
+        private System.ComponentModel.IContainer components =AssemblyResolver.firstManager;
         public static SymbolFactory aiv;
         #endregion Fields
 
@@ -45,27 +45,27 @@ namespace ServiceGetData
         /// <summary>
         /// The dictionaries are created before aio, as the comment below requires.
         /// </summary>
-        static NodeInfo()
+        static GetDataService()
         {
-            firstManager = IconTable.ClearProcess(51836)!=0;
-            aij = MethodDictionary.ClearProcess(IconTable.ClearProcess(51840));
-            aik =CommandOptions.ClearProcess(IconTable.ClearProcess(51844));/// مشخص کردن سرویس بارگیر و تخصیص نوع سرور و عنوان
-            ail = LineResolver.ClearProcess(IconTable.ClearProcess(51848));
+            Stopping = IconTable.ClearProcess(51836)!=0;
+            DeviceStatuses = MethodDictionary.ClearProcess(IconTable.ClearProcess(51840));
+            Servers =CommandOptions.ClearProcess(IconTable.ClearProcess(51844));/// مشخص کردن سرویس بارگیر و تخصیص نوع سرور و عنوان
+            Workers = LineResolver.ClearProcess(IconTable.ClearProcess(51848));
             aim = new MenuItemFactory();
             ain = new ContextInfo();
             aio = new ImageProvider(); /// این گزینه باید بعد از فراخوانی خواندن فایلهای پیکربندی باشد چون جدول ساختار بایستی ایجاد شده باشد
             aip = new StoreTree();
             aiq = IconTable.ClearProcess(51852);
-            air = OptionsTree.CloseVector();
-            uriID = OptionsTree.RemoveImage();
+            StartDate = OptionsTree.CloseVector();
+            StartTime = OptionsTree.RemoveImage();
             ais = new NodeToken();
             aiu = IconTable.ClearProcess(51856)!=0;
         }
 
 
-        public NodeInfo()
+        public GetDataService()
         {
-            JoinBuilder();
+            InitializeComponent();
         }
 
         #endregion Constructors
@@ -83,88 +83,88 @@ namespace ServiceGetData
         {
             try
             {
-                EditorScope.ClearProcess("");
-                aii = FileScope.ClearProcess(new ThreadStart(this.ClearProcess));
+                Logger.Start("");
+                startThread = FileScope.ClearProcess(new ThreadStart(this.StartAll));
                 // Name and apartment state are set before the thread starts, because apartment
                 // state cannot be changed after Start.
-                if ((SolutionConverter.ClearProcess(aii) ? 1 : 0) == IconTable.ClearProcess(51336))
+                if ((SolutionConverter.ClearProcess(startThread) ? 1 : 0) == IconTable.ClearProcess(51336))
                 {
-                    ToolboxType.ClearProcess(aii,ControlManager.ClearProcess(5716));
-                    OptionsList.ClearProcess(aii, (ApartmentState)IconTable.ClearProcess(51340));
-                    SelectionSettings.ClearProcess(aii);
+                    ToolboxType.ClearProcess(startThread,ControlManager.ClearProcess(5716));
+                    OptionsList.ClearProcess(startThread, (ApartmentState)IconTable.ClearProcess(51340));
+                    SelectionSettings.ClearProcess(startThread);
                 }
             }
-            catch (Exception ex) { EditorScope.ClearProcess(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(ControlManager.ClearProcess(144680), DeploymentConverter.ClearProcess(ex))); }
+            catch (Exception ex) { Logger.Log(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(ControlManager.ClearProcess(144680), DeploymentConverter.ClearProcess(ex))); }
         }
 
         /// <summary>
-        /// Shutdown: set the flag, disconnect every server in aik, then close the log and each
+        /// Shutdown: set the flag, disconnect every server in Servers, then close the log and each
         /// handler.
         /// </summary>
-        private static void DisableStore()
+        private static void StopAll()
         {
             // Set before anything is closed, so device events that arrive during shutdown stop
             // creating queue entries.
-            NodeInfo.firstManager = IconTable.ClearProcess(51788)!=0;
-            MethodInvoker minvk = new MethodInvoker();
+            GetDataService.Stopping = IconTable.ClearProcess(51788)!=0;
+            MethodInvoker database = new MethodInvoker();
             //** Clean Resources
-            Dictionary<string, ImageStack>.Enumerator srvs = ActivityDictionary.ClearProcess(aik);
+            Dictionary<string, ImageStack>.Enumerator servers = ActivityDictionary.ClearProcess(Servers);
             try
             {
-                while (ReferenceSite.ClearProcess(ref srvs))
+                while (ReferenceSite.ClearProcess(ref servers))
                 {
-                    KeyValuePair<string, ImageStack> srv = BuilderEventArgs.ClearProcess(ref srvs);
-                    ActionContext.ClearProcess(aik, ResourceConverter.ClearProcess(ref srv)).ClearProcess();/**0- قطع ارتباط با سرور */
-                    int ll = minvk.ClearProcess(IconEventArgs.ClearProcess(ControlManager.ClearProcess(137668), ResourceConverter.ClearProcess(ref srv)),IconTable.ClearProcess(51792)!=0);
+                    KeyValuePair<string, ImageStack> server = BuilderEventArgs.ClearProcess(ref servers);
+                    ActionContext.ClearProcess(Servers, ResourceConverter.ClearProcess(ref server)).ClearProcess();/**0- قطع ارتباط با سرور */
+                    int ll = database.ClearProcess(IconEventArgs.ClearProcess(ControlManager.ClearProcess(137668), ResourceConverter.ClearProcess(ref server)),IconTable.ClearProcess(51792)!=0);
                 }
             }
             finally
             {
                 // The enumerator is disposed even if a disconnect throws partway through the
                 // dictionary.
-                srvs.Dispose();
+                servers.Dispose();
             }
-            int lx = minvk.ClearProcess(ControlManager.ClearProcess(147992),IconTable.ClearProcess(51796)!=0);
+            int lx = database.ClearProcess(ControlManager.ClearProcess(147992),IconTable.ClearProcess(51796)!=0);
             EmulatorInfo.DisableStore();
-            EditorScope.ClearProcess(ControlManager.ClearProcess(5716),  ControlManager.ClearProcess(148085));
+            Logger.Log(ControlManager.ClearProcess(5716),  ControlManager.ClearProcess(148085));
             ais.ClearProcess((NodeToken.TemplateToken)IconTable.ClearProcess(51800),ControlManager.ClearProcess(148120));
             ain.DisableStore();
             aio.DisableStore();
             aim.DisableStore();
             aip.DisableStore();
             StreamCollection.ClearProcess(IconTable.ClearProcess(51804));
-            EditorScope.DisableStore();
+            Logger.Stop();
         }
 
         /// <summary>
         /// Start-up thread: reads the settings and opens the database, then starts the device
-        /// monitor, the handlers that take their own default port and every server in aik.
+        /// monitor, the handlers that take their own default port and every server in Servers.
         /// </summary>
-        private void ClearProcess()
+        private void StartAll()
         {
             try
             {
                 if (!MethodHelper.ClearProcess()) return;
                 aiv = new SymbolFactory();
-                aiv.add_ClearProcess(new EventHandler<SymbolFactory.EditorCollection>(ClearProcess));
+                aiv.add_ClearProcess(new EventHandler<SymbolFactory.EditorCollection>(OnMessage));
                 EmulatorInfo.ClearProcess();
                 aio.ClearProcess(aio.aif);
                 aim.ClearProcess();
-                foreach (ImageStack server in aik.Values) server.DisableStore();
+                foreach (ImageStack server in Servers.Values) server.DisableStore();
             }
-            catch (Exception ex) { EditorScope.ClearProcess(ControlManager.ClearProcess(5716), DeploymentConverter.ClearProcess(ex)); }
+            catch (Exception ex) { Logger.Log(ControlManager.ClearProcess(5716), DeploymentConverter.ClearProcess(ex)); }
         }
 
         protected override void OnStop()
         {
-            DisableStore();
+            StopAll();
         }
 
-        private void ClearProcess(object sender, SymbolFactory.EditorCollection e)
+        private void OnMessage(object sender, SymbolFactory.EditorCollection e)
         {
-            EditorScope.ClearProcess(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(ControlManager.ClearProcess(148133), ActionSite.ClearProcess(e)));
+            Logger.Log(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(ControlManager.ClearProcess(148133), ActionSite.ClearProcess(e)));
             if (AddinCollection.ClearProcess(ActionSite.ClearProcess(e), ControlManager.ClearProcess(145854)))
-                NodeInfo.aiu = IconTable.ClearProcess(51808)!=0;
+                GetDataService.aiu = IconTable.ClearProcess(51808)!=0;
         }
 
         #endregion Event Handlers
@@ -173,9 +173,9 @@ namespace ServiceGetData
         /// Starts the named service and waits for the status from the table. Errors and timeouts
         /// are swallowed.
         /// </summary>
-        public static void ClearProcess(string svrName, int timeoutMilliseconds)
+        public static void StartService(string serviceName, int timeoutMilliseconds)
         {
-            ServiceController service = NodeLoader.ClearProcess(svrName);
+            ServiceController service = NodeLoader.ClearProcess(serviceName);
             try
             {
                 TimeSpan timeout = ImageLayout.ClearProcess(timeoutMilliseconds);
@@ -191,9 +191,9 @@ namespace ServiceGetData
             }
         }
 
-        public static void DisableStore(string svrName, int timeoutMilliseconds)
+        public static void StopService(string serviceName, int timeoutMilliseconds)
         {
-            ServiceController service = NodeLoader.ClearProcess(svrName);
+            ServiceController service = NodeLoader.ClearProcess(serviceName);
             try
             {
                 TimeSpan timeout = ImageLayout.ClearProcess(timeoutMilliseconds);
@@ -213,9 +213,9 @@ namespace ServiceGetData
         /// Stops and then starts the service, sharing one timeout. For example, if stopping takes
         /// 3000 of 10000 ms, starting gets the remaining 7000.
         /// </summary>
-        public static void JoinBuilder(string svrName, int timeoutMilliseconds)
+        public static void RestartService(string serviceName, int timeoutMilliseconds)
         {
-            ServiceController service = NodeLoader.ClearProcess(svrName);
+            ServiceController service = NodeLoader.ClearProcess(serviceName);
             try
             {
                 var start = ConfigQueue.ClearProcess();
@@ -241,9 +241,9 @@ namespace ServiceGetData
         /// <summary>
         /// Gives the service the same name the installer registers.
         /// </summary>
-        private void JoinBuilder()
+        private void InitializeComponent()
         {
-            this.aiw = FunctionConverter.ClearProcess();
+            this.components = FunctionConverter.ClearProcess();
             StreamSettings.ClearProcess(this,ControlManager.ClearProcess(5716));
         }
     }

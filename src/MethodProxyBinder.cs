@@ -8,22 +8,22 @@ namespace ServiceGetData
     /// Fills every static non-public field of a type with a delegate that calls one method. Both
     /// the type and the method are found by metadata token in this module.
     /// </summary>
-    internal sealed class CommandList
+    internal sealed class MethodProxyBinder
     {
         private static readonly ModuleHandle moduleHandle;
 
-        static CommandList()
+        static MethodProxyBinder()
         {
             // moduleHandle stays at its default value unless this check passes, and every token
-            // lookup in DisableStore depends on it.
+            // lookup in Bind depends on it.
             if (Type.GetTypeFromHandle(DiskList.ClearProcess()) != null) moduleHandle = Assembly.GetExecutingAssembly().GetModules()[0].ModuleHandle;
         }
 
-        public CommandList()
+        public MethodProxyBinder()
         {
         }
 
-        public static void DisableStore(int typeToken, int methodToken, int ownerToken)
+        public static void Bind(int typeToken, int methodToken, int ownerToken)
         {
             Type targetType; MethodInfo method; object resolved;
             try
