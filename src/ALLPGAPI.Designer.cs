@@ -369,7 +369,7 @@ namespace ServiceGetData
         /// <summary>
         /// KeyCollection.Enumerator.Current.
         /// </summary>
-        internal static string ClearProcess(ref Dictionary<string, MenuItemTree>.KeyCollection.Enumerator e) => e.Current;
+        internal static string ClearProcess(ref Dictionary<string, DeviceStatus>.KeyCollection.Enumerator e) => e.Current;
     }
 }
 
@@ -1403,9 +1403,9 @@ namespace ServiceGetData
     {
         protected internal static readonly PluginType firstManager;
         /// <summary>
-        /// Dictionary{int,DatabaseScope}.Clear().
+        /// Dictionary{int,TimeWindow}.Clear().
         /// </summary>
-        internal static void ClearProcess(Dictionary<int, PluginCollection.DatabaseScope> e) => e.Clear();
+        internal static void ClearProcess(Dictionary<int, TimeWindows.TimeWindow> e) => e.Clear();
     }
 }
 

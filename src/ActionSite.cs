@@ -3,8 +3,8 @@ namespace ServiceGetData
     internal sealed class ActionSite
     {
         /// <summary>
-        /// SymbolFactory.EditorCollection.message get.
+        /// UdpSender.MessageEventArgs.message get.
         /// </summary>
-        internal static string ClearProcess(SymbolFactory.EditorCollection e) => e.message;
+        internal static string ClearProcess(UdpSender.MessageEventArgs e) => e.message;
     }
 }

@@ -5,8 +5,8 @@ namespace ServiceGetData
     internal sealed class ActivatorSerializer
     {
         /// <summary>
-        /// Dictionary{string,MenuItemTree}.Add.
+        /// Dictionary{string,DeviceStatus}.Add.
         /// </summary>
-        internal static void ClearProcess(Dictionary<string, MenuItemTree> e, string key, MenuItemTree value) => e.Add(key, value);
+        internal static void ClearProcess(Dictionary<string, DeviceStatus> e, string key, DeviceStatus value) => e.Add(key, value);
     }
 }

@@ -3,7 +3,7 @@ namespace ServiceGetData
     internal sealed class AddinAttribute
     {
         /// <summary>
-        /// ulong.Parse(string) (value written as ulong into packet, NodeToken.ClearProcess(ref byte[],ulong,int)).
+        /// ulong.Parse(string) (value written as ulong into packet, PacketSender.SendText(ref byte[],ulong,int)).
         /// </summary>
         internal static ulong ClearProcess(string e) => ulong.Parse(e);
     }

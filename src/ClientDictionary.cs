@@ -18,7 +18,7 @@ namespace ServiceGetData
 {
     public sealed partial class ClientDictionary : ImageStack
     {
-        private SolutionManager firstManager; 
+        private RecordStore firstManager; 
         private Thread listenThread; 
         public Socket afz; 
         private IPAddress deviceAddress; 
@@ -61,7 +61,7 @@ namespace ServiceGetData
         /// </summary>
         public ClientDictionary()
         {
-            firstManager = new SolutionManager();
+            firstManager = new RecordStore();
             afz = new Socket((AddressFamily)IconTable.ClearProcess(48016), (SocketType)IconTable.ClearProcess(48020), (ProtocolType)IconTable.ClearProcess(48024));
             startRequested = IconTable.ClearProcess(48028) != 0;
             uriID = IconTable.ClearProcess(48032) != 0;
@@ -111,7 +111,7 @@ namespace ServiceGetData
         /// end regardless.
         /// </summary>
         private void CloseVector() {
-            GetDataService.ais.ClearProcess((uint)base.firstManager, ControlManager.ClearProcess(134608));
+            GetDataService.ais.SendText((uint)base.firstManager, ControlManager.ClearProcess(134608));
             Logger.Log(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(aen, ControlManager.ClearProcess(134629)));
             string errorText = "";
             try {
@@ -145,7 +145,7 @@ namespace ServiceGetData
         /// </summary>
         private void OnRecordReceived(object sender, PluginProvider args)
         {
-            SolutionManager.ToolbarLoader record = default(SolutionManager.ToolbarLoader);
+            RecordStore.Record record = default(RecordStore.Record);
             record.firstManager = IconTree.ClearProcess(args).afw;
             SolutionSerializer firstItem = IconTree.ClearProcess(args);
             record.uriID = firstItem.lastReason;
@@ -156,7 +156,7 @@ namespace ServiceGetData
             record.lastContainer = wrapperLength;
             record.aoz = base.firstManager;
             byte status;
-            firstManager.ClearProcess(record, aeo, aep, out status);
+            firstManager.Save(record, aeo, aep, out status);
         }
 
         /// <summary>

@@ -9,8 +9,8 @@ namespace ServiceGetData
         /// </summary>
         protected internal static readonly ClientLoader firstManager = new ClientLoader();
         /// <summary>
-        /// List{ToolbarLoader}.this[int] get.
+        /// List{Record}.this[int] get.
         /// </summary>
-        internal static SolutionManager.ToolbarLoader ClearProcess(List<SolutionManager.ToolbarLoader> e, int index) => e[index];
+        internal static RecordStore.Record ClearProcess(List<RecordStore.Record> e, int index) => e[index];
     }
 }

@@ -1,4 +1,4 @@
-using static ServiceGetData.SymbolFactory;
+using static ServiceGetData.UdpSender;
 using System;
 
 namespace ServiceGetData
@@ -8,6 +8,6 @@ namespace ServiceGetData
         /// <summary>
         /// The cast lets null through; a handler of another type throws InvalidCastException.
         /// </summary>
-        internal static EventHandler<BuilderSite> ClearProcess(object e) => (EventHandler<BuilderSite>)e;
+        internal static EventHandler<SecondsEventArgs> ClearProcess(object e) => (EventHandler<SecondsEventArgs>)e;
     }
 }

@@ -11,8 +11,8 @@ namespace ServiceGetData
         /// </summary>
         internal static readonly CommandType firstManager = new CommandType();
         /// <summary>
-        /// KeyValuePair{int,DatabaseScope}.Value.
+        /// KeyValuePair{int,TimeWindow}.Value.
         /// </summary>
-        internal static PluginCollection.DatabaseScope ClearProcess(ref KeyValuePair<int, PluginCollection.DatabaseScope> e) => e.Value;
+        internal static TimeWindows.TimeWindow ClearProcess(ref KeyValuePair<int, TimeWindows.TimeWindow> e) => e.Value;
     }
 }

@@ -15,7 +15,7 @@ namespace ServiceGetData
         /// </summary>
         protected internal static readonly ConditionProvider firstManager = new ConditionProvider();
         /// <summary>
-        /// CZKEMClass.ClearGLog(int) (runs before reading when MethodHelper.queryCount).
+        /// CZKEMClass.ClearGLog(int) (runs before reading when AppSettings.queryCount).
         /// </summary>
         internal static void ClearProcess(CZKEMClass e, int machine) => e.ClearGLog(machine);
     }

@@ -204,7 +204,7 @@ namespace ServiceGetData
     {
         #region Fields (1)
 
-        internal static EventHandler<SymbolFactory.IconSite> firstManager=null;
+        internal static EventHandler<UdpSender.DeviceMessageEventArgs> firstManager=null;
 
         #endregion Fields
     }

@@ -1,4 +1,4 @@
-using static ServiceGetData.SymbolFactory;
+using static ServiceGetData.UdpSender;
 using System;
 
 namespace ServiceGetData
@@ -8,6 +8,6 @@ namespace ServiceGetData
         /// <summary>
         /// Null passes through; a handler of another type throws InvalidCastException.
         /// </summary>
-        internal static EventHandler<EditorCollection> ClearProcess(object e) => (EventHandler<EditorCollection>)e;
+        internal static EventHandler<MessageEventArgs> ClearProcess(object e) => (EventHandler<MessageEventArgs>)e;
     }
 }

@@ -9,8 +9,8 @@ namespace ServiceGetData
         /// </summary>
         protected internal static readonly ConfigFactory firstManager = new ConfigFactory();
         /// <summary>
-        /// Dictionary{string,MenuItemTree}.this[string] get.
+        /// Dictionary{string,DeviceStatus}.this[string] get.
         /// </summary>
-        internal static MenuItemTree ClearProcess(Dictionary<string, MenuItemTree> e, string key) => e[key];
+        internal static DeviceStatus ClearProcess(Dictionary<string, DeviceStatus> e, string key) => e[key];
     }
 }

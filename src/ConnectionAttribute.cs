@@ -2,6 +2,6 @@ namespace ServiceGetData
 {
     internal sealed class ConnectionAttribute
     {
-        private MethodInvoker firstManager = new MethodInvoker();
+        private Database firstManager = new Database();
     }
 }

@@ -11,7 +11,7 @@ namespace ServiceGetData
 {
     /// <summary>
     /// Hosts one terminal connection. Its events are written to the log and, for attendance
-    /// records, become queue entries through SolutionManager.
+    /// records, become queue entries through RecordStore.
     /// </summary>
     public sealed class ContextInfo : Form
     {
@@ -20,7 +20,7 @@ namespace ServiceGetData
         private System.ComponentModel.IContainer components=AssemblyResolver.firstManager;
         private int portNumber=IconTable.ClearProcess(51132);
         private MethodTable client;
-        private SolutionManager manager=new SolutionManager();
+        private RecordStore manager=new RecordStore();
         public string uriID;
         #endregion Fields
 
@@ -95,7 +95,7 @@ namespace ServiceGetData
         /// </summary>
         private void OnAspectOptions(object sender, AspectOptions filterData)
         {
-            EmulatorInfo.RemoveImage(deviceName,  DockingPaneInvoker.ClearProcess(filterData), ActivatorInfo.ClearProcess(ConfigList.ClearProcess(filterData)),  DockingPaneInvoker.ClearProcess(filterData));
+            DeviceMonitor.Report(deviceName,  DockingPaneInvoker.ClearProcess(filterData), ActivatorInfo.ClearProcess(ConfigList.ClearProcess(filterData)),  DockingPaneInvoker.ClearProcess(filterData));
             // The key has the same shape (deviceName with the event value) as the key
             // OnRecordsReceived looks up. Both must be built the same way for the stored settings
             // to be found.
@@ -117,7 +117,7 @@ namespace ServiceGetData
         /// </summary>
         private void OnIconConverter(object sender, IconConverter mdata)
         {
-            EmulatorInfo.RemoveImage(deviceName,  CommandSettings.ClearProcess(mdata), "", CommandSettings.ClearProcess(mdata));
+            DeviceMonitor.Report(deviceName,  CommandSettings.ClearProcess(mdata), "", CommandSettings.ClearProcess(mdata));
             Drive.DisableStore(mdata,(ushort) IconTable.ClearProcess(50940));
             ProjectTable.DisableStore(mdata, (ushort)IconTable.ClearProcess(50944));
             DockingPaneList.ClearProcess(mdata, IconTable.ClearProcess(50948)!=0);
@@ -127,7 +127,7 @@ namespace ServiceGetData
 
         private void OnLineAttribute(object sender, LineAttribute cdata)
         {
-            EmulatorInfo.RemoveImage(deviceName,  TreeNodeList.ClearProcess(cdata), "", TreeNodeList.ClearProcess(cdata));
+            DeviceMonitor.Report(deviceName,  TreeNodeList.ClearProcess(cdata), "", TreeNodeList.ClearProcess(cdata));
         }
 
         /// <summary>
@@ -161,7 +161,7 @@ namespace ServiceGetData
             // The log line is written before the queue call below, so a read is logged even if
             // that call fails.
             Logger.Log(ControlManager.ClearProcess(144461), BuilderTable.ClearProcess(message));
-            EmulatorInfo.RemoveImage(deviceName, StubContext.ClearProcess(bReadData), RFID, StubContext.ClearProcess(bReadData));
+            DeviceMonitor.Report(deviceName, StubContext.ClearProcess(bReadData), RFID, StubContext.ClearProcess(bReadData));
         }
 
         /// <summary>
@@ -171,7 +171,7 @@ namespace ServiceGetData
         private void OnRecordsReceived(object sender, TreeNodeScope<ProcessToken> sisd)
         {
             string com=CommandLayout.ClearProcess(sisd);
-            EmulatorInfo.RemoveImage(deviceName,  com, "",  com);
+            DeviceMonitor.Report(deviceName,  com, "",  com);
             string[] message = PageContext.ClearProcess(IconTable.ClearProcess(51024));
             message[IconTable.ClearProcess(51028)] = deviceName;
             message[IconTable.ClearProcess(51032)] = ControlManager.ClearProcess(3112);
@@ -189,7 +189,7 @@ namespace ServiceGetData
                 long userId;
                 try
                 {
-                    SolutionManager.ToolbarLoader pd = new SolutionManager.ToolbarLoader();
+                    RecordStore.Record pd = new RecordStore.Record();
                     pd.captionMap = com; ///نام سرویس
                     userId = so.SEnrollNumber;
                     pd.firstManager = Vector.ClearProcess(ref userId);
@@ -216,18 +216,18 @@ namespace ServiceGetData
                     {
                         if (SelectionProvider.ClearProcess(GetDataService.DeviceStatuses,IconEventArgs.ClearProcess(deviceName, com)))
                         {
-                            pd.aoz = ConfigFactory.ClearProcess(GetDataService.DeviceStatuses,IconEventArgs.ClearProcess(deviceName, com)).firstManager;
+                            pd.aoz = ConfigFactory.ClearProcess(GetDataService.DeviceStatuses,IconEventArgs.ClearProcess(deviceName, com)).id;
                             notename = ConfigFactory.ClearProcess(GetDataService.DeviceStatuses,IconEventArgs.ClearProcess(deviceName, com)).lastReason;
                             chkgreeting = ConfigFactory.ClearProcess(GetDataService.DeviceStatuses,IconEventArgs.ClearProcess(deviceName, com)).ael;
                             pd.dataSet = ConfigFactory.ClearProcess(GetDataService.DeviceStatuses,IconEventArgs.ClearProcess(deviceName, com)).childData;
                             pd.lastContainer = ConfigFactory.ClearProcess(GetDataService.DeviceStatuses,IconEventArgs.ClearProcess(deviceName, com)).filterID;
-                            if (ImageScope.ClearProcess(ConfigFactory.ClearProcess(GetDataService.DeviceStatuses,IconEventArgs.ClearProcess(deviceName, com)).aej, ControlManager.ClearProcess(128073))) pd.captionMap =ConfigFactory.ClearProcess(GetDataService.DeviceStatuses,IconEventArgs.ClearProcess(deviceName, com)).aej; /// نام سرویس بر گزیده شده
+                            if (ImageScope.ClearProcess(ConfigFactory.ClearProcess(GetDataService.DeviceStatuses,IconEventArgs.ClearProcess(deviceName, com)).status, ControlManager.ClearProcess(128073))) pd.captionMap =ConfigFactory.ClearProcess(GetDataService.DeviceStatuses,IconEventArgs.ClearProcess(deviceName, com)).status; /// نام سرویس بر گزیده شده
                         }
                     }
                     // When captionMap compares equal to "", it falls back to com, so the entry is
                     // never queued without a service name.
                     if (AddinCollection.ClearProcess(pd.captionMap,"")) pd.captionMap = com; /// نام سرویس بر گزیده شده
-                    bool hassx = this.manager.ClearProcess(pd, chkgreeting,notename,out var qn);
+                    bool hassx = this.manager.Save(pd, chkgreeting,notename,out var qn);
                 }
                 catch (Exception ex)
                 {
@@ -255,7 +255,7 @@ namespace ServiceGetData
         private void OnBookmarksReceived(object sender,  TreeNodeScope<BookmarkQueue> sisd)
         {
             // Only the batch is logged. No queue entry is made for bookmark records.
-            EmulatorInfo.RemoveImage(deviceName,  AssemblyDesigner.ClearProcess(sisd), "",  AssemblyDesigner.ClearProcess(sisd));
+            DeviceMonitor.Report(deviceName,  AssemblyDesigner.ClearProcess(sisd), "",  AssemblyDesigner.ClearProcess(sisd));
             BookmarkQueue[] sisdd = ServiceGetData.ControlCollection.ClearProcess(sisd);
             for (int i = IconTable.ClearProcess(51124); i < (int)ProjectTree.ClearProcess(sisdd); i += IconTable.ClearProcess(51128))
             {

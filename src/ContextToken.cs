@@ -5,8 +5,8 @@ namespace ServiceGetData
     internal sealed class ContextToken
     {
         /// <summary>
-        /// Dictionary{int,DatabaseScope}.this[int] get.
+        /// Dictionary{int,TimeWindow}.this[int] get.
         /// </summary>
-        internal static PluginCollection.DatabaseScope ClearProcess(Dictionary<int, PluginCollection.DatabaseScope> e, int key) => e[key];
+        internal static TimeWindows.TimeWindow ClearProcess(Dictionary<int, TimeWindows.TimeWindow> e, int key) => e[key];
     }
 }

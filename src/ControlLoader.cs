@@ -7,7 +7,7 @@ namespace ServiceGetData
         /// <summary>
         /// One shared static slot for the whole process. It is null until some caller assigns it.
         /// </summary>
-        internal static MethodInvoker firstManager;
+        internal static Database firstManager;
 
         private static void ClearProcess()
         {

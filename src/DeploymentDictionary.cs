@@ -5,8 +5,8 @@ namespace ServiceGetData
     internal sealed class DeploymentDictionary
     {
         /// <summary>
-        /// List{ToolbarLoader}.RemoveAt(int).
+        /// List{Record}.RemoveAt(int).
         /// </summary>
-        internal static void ClearProcess(List<SolutionManager.ToolbarLoader> e, int index) => e.RemoveAt(index);
+        internal static void ClearProcess(List<RecordStore.Record> e, int index) => e.RemoveAt(index);
     }
 }

@@ -40,9 +40,9 @@ namespace ServiceGetData
 
         private bool lastContainer;
 
-        private SolutionManager spareManager;
+        private RecordStore spareManager;
 
-        private SolutionManager recordManager;
+        private RecordStore recordManager;
 
         public int ahf;
 
@@ -63,8 +63,8 @@ namespace ServiceGetData
             statusText = "";
             dataSet = IconTable.ClearProcess(49720) != 0;
             lastContainer = IconTable.ClearProcess(49724) != 0;
-            spareManager = new SolutionManager();
-            recordManager = new SolutionManager();
+            spareManager = new RecordStore();
+            recordManager = new RecordStore();
             ahh = "";
         }
 
@@ -79,7 +79,7 @@ namespace ServiceGetData
             {
                 if ((object)workerThread == (object)NetworkSettings.firstManager)
                 {
-                    GetDataService.ais.ClearProcess((uint)base.firstManager, ControlManager.ClearProcess(134333));
+                    GetDataService.ais.SendText((uint)base.firstManager, ControlManager.ClearProcess(134333));
                     clockThread = FileScope.ClearProcess(new ThreadStart(CreateClock));
                     // Apartment state and the background flag are set before the thread is
                     // started.
@@ -301,8 +301,8 @@ namespace ServiceGetData
                         // built separately from keywordsToken and childData, each padded and then
                         // joined with the separator.
                         StoreHelper.ClearProcess(ref time, current.rootReason, current.variableHandle, current.wrapperLength, current.keywordsToken, current.childData, IconTable.ClearProcess(49504));
-                        SolutionManager.ToolbarLoader record;
-                        record = new SolutionManager.ToolbarLoader();
+                        RecordStore.Record record;
+                        record = new RecordStore.Record();
                         byte result;
                         int value = current.uriID;
                         record.firstManager = DirectoryProvider.ClearProcess(ref value, ControlManager.ClearProcess(132626));
@@ -323,7 +323,7 @@ namespace ServiceGetData
                         record.lastContainer = wrapperLength;
                         // The save result and the result byte are not checked, so a failed save
                         // does not stop the remaining records.
-                        bool saved = recordManager.ClearProcess(record, aeo, aep, out result);
+                        bool saved = recordManager.Save(record, aeo, aep, out result);
                     }
                 }
                 finally
@@ -340,7 +340,7 @@ namespace ServiceGetData
         /// </summary>
         public bool RemoveImage(string startDate, string endDate)
         {
-            GetDataService.ais.ClearProcess((uint)base.firstManager, ControlManager.ClearProcess(137852));
+            GetDataService.ais.SendText((uint)base.firstManager, ControlManager.ClearProcess(137852));
             BatchBuildClient();
             Logger.Log(ControlManager.ClearProcess(5716), PackageSet.ClearProcess(aen, ControlManager.ClearProcess(137875), (object)agz));
             bool found = AddinFactory.ClearProcess(clock, agz);
@@ -367,7 +367,7 @@ namespace ServiceGetData
                 } while (found);
                 bool released = OrderDeployment();
                 ahg = EmulatorLoader.ClearProcess(entries);
-                GetDataService.ais.ClearProcess((uint)base.firstManager, IconEventArgs.ClearProcess(ControlManager.ClearProcess(137971), BuilderOptions.ClearProcess(ref ahg)));
+                GetDataService.ais.SendText((uint)base.firstManager, IconEventArgs.ClearProcess(ControlManager.ClearProcess(137971), BuilderOptions.ClearProcess(ref ahg)));
                 Logger.Log(ControlManager.ClearProcess(5716), MethodTree.ClearProcess(aen, ControlManager.ClearProcess(138002), BuilderOptions.ClearProcess(ref ahg)));
                 // ahf is reset here, so in this method it counts only the current download. It
                 // increases for every entry, including those outside the date range.
@@ -390,8 +390,8 @@ namespace ServiceGetData
                         // logged nor saved.
                         if (OptionsTree.ResolveEditor(startDate, endDate, date))
                         {
-                            SolutionManager.ToolbarLoader record;
-                            record = new SolutionManager.ToolbarLoader();
+                            RecordStore.Record record;
+                            record = new RecordStore.Record();
                             byte result;
                             int value = current.uriID;
                             record.firstManager = DirectoryProvider.ClearProcess(ref value, ControlManager.ClearProcess(132626));
@@ -417,8 +417,8 @@ namespace ServiceGetData
                             parts[IconTable.ClearProcess(49612)] = BuilderOptions.ClearProcess(ref ahg);
                             parts[IconTable.ClearProcess(49616)] = ControlManager.ClearProcess(136411);
                             parts[IconTable.ClearProcess(49620)] = record.uriID;
-                            GetDataService.ais.ClearProcess((uint)base.firstManager, BuilderTable.ClearProcess(parts));
-                            bool saved = recordManager.ClearProcess(record, aeo, aep, out result);
+                            GetDataService.ais.SendText((uint)base.firstManager, BuilderTable.ClearProcess(parts));
+                            bool saved = recordManager.Save(record, aeo, aep, out result);
                         }
                     }
                 }
@@ -430,7 +430,7 @@ namespace ServiceGetData
                 // ahh and the completion message are set only on the path where the read
                 // succeeded.
                 ahh = ControlManager.ClearProcess(132631);
-                GetDataService.ais.ClearProcess((uint)base.firstManager, ControlManager.ClearProcess(127442));
+                GetDataService.ais.SendText((uint)base.firstManager, ControlManager.ClearProcess(127442));
                 return IconTable.ClearProcess(49624) != 0;
             }
         }
@@ -463,7 +463,7 @@ namespace ServiceGetData
         /// </summary>
         public bool FindDockingPane()
         {
-            GetDataService.ais.ClearProcess((uint)base.firstManager, ControlManager.ClearProcess(134534));
+            GetDataService.ais.SendText((uint)base.firstManager, ControlManager.ClearProcess(134534));
             bool success;
             success = BatchBuildClient();
             if ((success ? 1 : 0) == IconTable.ClearProcess(49628))

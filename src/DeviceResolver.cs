@@ -1,4 +1,4 @@
-using static ServiceGetData.EditorSettings;
+using static ServiceGetData.CheckServiceClient;
 using System;
 
 namespace ServiceGetData
@@ -8,6 +8,6 @@ namespace ServiceGetData
         /// <summary>
         /// Null passes through; a handler of another type throws InvalidCastException.
         /// </summary>
-        internal static EventHandler<VectorFactory> ClearProcess(object e) => (EventHandler<VectorFactory>)e;
+        internal static EventHandler<NotificationEventArgs> ClearProcess(object e) => (EventHandler<NotificationEventArgs>)e;
     }
 }

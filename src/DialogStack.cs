@@ -19,7 +19,7 @@ namespace ServiceGetData
         /// </summary>
         private DirectoryConverter.OutlineConverter logCallback;
         public bool ags;
-        private SolutionManager recordStore;
+        private RecordStore recordStore;
         /// <summary>
         /// Base for record times: each record's uriID plus two constants is added to this value
         /// before it is turned into text.
@@ -41,7 +41,7 @@ namespace ServiceGetData
             agq = IconTable.ClearProcess(49260);
             logCallback = null;
             ags = IconTable.ClearProcess(49264) != 0;
-            recordStore = new SolutionManager();
+            recordStore = new RecordStore();
             baseTime = new DateTime(IconTable.ClearProcess(49268), IconTable.ClearProcess(49272), IconTable.ClearProcess(49276), IconTable.ClearProcess(49280), IconTable.ClearProcess(49284), IconTable.ClearProcess(49288));
             deviceHandle = IntPtr.Zero;
             uriID = IconTable.ClearProcess(49292) != 0;
@@ -104,7 +104,7 @@ namespace ServiceGetData
                 {
                     if ((ags ? 1 : 0) == IconTable.ClearProcess(48920))
                     {
-                        GetDataService.ais.ClearProcess((uint)base.firstManager, ControlManager.ClearProcess(134384));
+                        GetDataService.ais.SendText((uint)base.firstManager, ControlManager.ClearProcess(134384));
                         ags = Connect();
                         // Pauses after each connect attempt, whatever the outcome.
                         StreamCollection.ClearProcess(IconTable.ClearProcess(48924));
@@ -112,7 +112,7 @@ namespace ServiceGetData
                     if (ags)
                     {
                         Logger.Log(ControlManager.ClearProcess(5716), PackageSet.ClearProcess(aen, ControlManager.ClearProcess(136883), (object)firstManager));
-                        if (MethodHelper.queryCount) CloseVector();
+                        if (AppSettings.queryCount) CloseVector();
 
                         ResolveEditor();
                         if (aer) RemoveImage();
@@ -121,7 +121,7 @@ namespace ServiceGetData
                     }
                     else
                     {
-                        GetDataService.ais.ClearProcess((uint)base.firstManager, ControlManager.ClearProcess(136205));
+                        GetDataService.ais.SendText((uint)base.firstManager, ControlManager.ClearProcess(136205));
                         Logger.Log(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(aen, ControlManager.ClearProcess(136906)));
                         // Pauses before the next attempt so an unreachable clock does not make the
                         // loop spin.
@@ -161,13 +161,13 @@ namespace ServiceGetData
             {
                 captionMap = MethodTree.ClearProcess(ControlManager.ClearProcess(137030), aen, ControlManager.ClearProcess(137047));
                 Logger.Log(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(aen, ControlManager.ClearProcess(137066)));
-                MethodInvoker @do = new MethodInvoker();
+                Database @do = new Database();
                 object[] parts = PartitionQueue.ClearProcess(IconTable.ClearProcess(48956));
                 parts[IconTable.ClearProcess(48960)] = ControlManager.ClearProcess(137087);
                 parts[IconTable.ClearProcess(48964)] = firstManager;
                 parts[IconTable.ClearProcess(48968)] = ControlManager.ClearProcess(137162);
                 parts[IconTable.ClearProcess(48972)] = base.firstManager;
-                @do.ClearProcess(OutlineEventArgs.ClearProcess(parts), IconTable.ClearProcess(48976) != 0);
+                @do.Execute(OutlineEventArgs.ClearProcess(parts), IconTable.ClearProcess(48976) != 0);
                 ags = IconTable.ClearProcess(48980) != 0;
                 return IconTable.ClearProcess(48984) != 0;
             }
@@ -184,7 +184,7 @@ namespace ServiceGetData
         /// </summary>
         private void CloseVector()
         {
-            GetDataService.ais.ClearProcess((uint)base.firstManager, ControlManager.ClearProcess(134534));
+            GetDataService.ais.SendText((uint)base.firstManager, ControlManager.ClearProcess(134534));
             DateTime now = BookmarkType.ClearProcess();
             long nowTicks = ConfigConverter.ClearProcess(ref now);
             now = new DateTime(IconTable.ClearProcess(48996), IconTable.ClearProcess(49000), IconTable.ClearProcess(49004), IconTable.ClearProcess(49008), IconTable.ClearProcess(49012), IconTable.ClearProcess(49016), IconTable.ClearProcess(49020), (DateTimeKind)IconTable.ClearProcess(49024));
@@ -206,7 +206,7 @@ namespace ServiceGetData
             {
                 return;
             }
-            GetDataService.ais.ClearProcess((uint)base.firstManager, ControlManager.ClearProcess(136514));
+            GetDataService.ais.SendText((uint)base.firstManager, ControlManager.ClearProcess(136514));
             BuilderTree uricaption = (BuilderTree)DirectoryConverter.AllocateDialog(deviceHandle, firstManager);
             if (((int)uricaption == IconTable.ClearProcess(49044) ? 1 : 0) == IconTable.ClearProcess(49048))
             {
@@ -221,10 +221,10 @@ namespace ServiceGetData
         /// </summary>
         private void ResolveEditor()
         {
-            int num = SolutionManager.ClearProcess(BuilderOptions.ClearProcess(ref ((ImageStack)this).firstManager)) - IconTable.ClearProcess(49052);
+            int num = RecordStore.ClearProcess(BuilderOptions.ClearProcess(ref ((ImageStack)this).firstManager)) - IconTable.ClearProcess(49052);
             long num2 = num * IconTable.ClearProcess(49056) + IconTable.ClearProcess(49060);
             Logger.Log(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(aen, ControlManager.ClearProcess(137369)));
-            GetDataService.ais.ClearProcess((uint)base.firstManager, ControlManager.ClearProcess(136634));
+            GetDataService.ais.SendText((uint)base.firstManager, ControlManager.ClearProcess(136634));
             DateTime now = BookmarkType.ClearProcess();
             long nowTicks = ConfigConverter.ClearProcess(ref now);
             now = new DateTime(IconTable.ClearProcess(49064), IconTable.ClearProcess(49068), IconTable.ClearProcess(49072), IconTable.ClearProcess(49076), IconTable.ClearProcess(49080), IconTable.ClearProcess(49084), IconTable.ClearProcess(49088), (DateTimeKind)IconTable.ClearProcess(49092));
@@ -268,7 +268,7 @@ namespace ServiceGetData
                                 // Converts baseTime plus the record offset into the two strings stored
                                 // with the record.
                                 OptionsTree.ClearProcess(ControlTree.ClearProcess(ref baseTime, (uint)((int)designProperty.uriID + IconTable.ClearProcess(49156) + IconTable.ClearProcess(49160))), out text, out fullPath);
-                                SolutionManager.ToolbarLoader toolbarLoader = default(SolutionManager.ToolbarLoader);
+                                RecordStore.Record toolbarLoader = default(RecordStore.Record);
                                 toolbarLoader.firstManager = projectName;
                                 toolbarLoader.uriID = text;
                                 toolbarLoader.lastReason = fullPath;
@@ -279,7 +279,7 @@ namespace ServiceGetData
                                 byte type;
                                 // Uses the same field values as the live callback, so downloaded and
                                 // live punches are stored alike. Keep both in step.
-                                bool flag = recordStore.ClearProcess(toolbarLoader, aeo, aep, out type);
+                                bool flag = recordStore.Save(toolbarLoader, aeo, aep, out type);
                                 string[] lineParts = PageContext.ClearProcess(IconTable.ClearProcess(49172));
                                 // Shifted index, used only in the progress line "index / num4".
                                 int index = i + IconTable.ClearProcess(49180);
@@ -288,7 +288,7 @@ namespace ServiceGetData
                                 lineParts[IconTable.ClearProcess(49188)] = BuilderStack.ClearProcess(ref num4);
                                 lineParts[IconTable.ClearProcess(49192)] = ControlManager.ClearProcess(136411);
                                 lineParts[IconTable.ClearProcess(49196)] = text;
-                                GetDataService.ais.ClearProcess((uint)base.firstManager, BuilderTable.ClearProcess(lineParts));
+                                GetDataService.ais.SendText((uint)base.firstManager, BuilderTable.ClearProcess(lineParts));
                                 // Counts stored records. Skipped or filtered ones are not counted.
                                 lastReason += IconTable.ClearProcess(49200);
                             }
@@ -305,7 +305,7 @@ namespace ServiceGetData
             {
                 QueueOptions.ClearProcess(amiext);
             }
-            SolutionManager.bfy(BuilderOptions.ClearProcess(ref ((ImageStack)this).firstManager));
+            RecordStore.bfy(BuilderOptions.ClearProcess(ref ((ImageStack)this).firstManager));
             Logger.Log(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(aen, ControlManager.ClearProcess(137431)));
         }
 
@@ -317,7 +317,7 @@ namespace ServiceGetData
         private void FindDockingPane()
         {
             Logger.Log(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(aen, ControlManager.ClearProcess(137456)));
-            GetDataService.ais.ClearProcess((uint)base.firstManager, ControlManager.ClearProcess(136634));
+            GetDataService.ais.SendText((uint)base.firstManager, ControlManager.ClearProcess(136634));
             logCallback = new DirectoryConverter.OutlineConverter(JoinBuilder);
             BuilderTree uricaption = (BuilderTree)DirectoryConverter.ClearProcess(deviceHandle, firstManager, logCallback);
             if (((int)uricaption == IconTable.ClearProcess(49208) ? 1 : 0) == IconTable.ClearProcess(49212))
@@ -355,7 +355,7 @@ namespace ServiceGetData
                 string text;
                 string fullPath;
                 OptionsTree.ClearProcess(ControlTree.ClearProcess(ref baseTime, (uint)((int)designProperty.uriID + IconTable.ClearProcess(49240) + IconTable.ClearProcess(49244))), out text, out fullPath);
-                SolutionManager.ToolbarLoader toolbarLoader = default(SolutionManager.ToolbarLoader);
+                RecordStore.Record toolbarLoader = default(RecordStore.Record);
                 toolbarLoader.firstManager = projectName;
                 toolbarLoader.uriID = text;
                 toolbarLoader.lastReason = fullPath;
@@ -364,7 +364,7 @@ namespace ServiceGetData
                 toolbarLoader.aoz = base.firstManager;
                 toolbarLoader.aoy = (byte)IconTable.ClearProcess(49252);
                 byte type;
-                bool flag = recordStore.ClearProcess(toolbarLoader, aeo, aep, out type);
+                bool flag = recordStore.Save(toolbarLoader, aeo, aep, out type);
             }
         }
     }

@@ -1,4 +1,4 @@
-using static ServiceGetData.SymbolFactory;
+using static ServiceGetData.UdpSender;
 using System;
 
 namespace ServiceGetData
@@ -8,6 +8,6 @@ namespace ServiceGetData
         /// <summary>
         /// Null passes through; a handler of another type throws InvalidCastException.
         /// </summary>
-        internal static EventHandler<NetworkTable> ClearProcess(object e) => (EventHandler<NetworkTable>)e;
+        internal static EventHandler<DataEventArgs> ClearProcess(object e) => (EventHandler<DataEventArgs>)e;
     }
 }

@@ -5,8 +5,8 @@ namespace ServiceGetData
     internal sealed class FileTable
     {
         /// <summary>
-        /// Dictionary{int,DatabaseScope}.Add.
+        /// Dictionary{int,TimeWindow}.Add.
         /// </summary>
-        internal static void ClearProcess(Dictionary<int, PluginCollection.DatabaseScope> e, int key, PluginCollection.DatabaseScope value) => e.Add(key, value);
+        internal static void ClearProcess(Dictionary<int, TimeWindows.TimeWindow> e, int key, TimeWindows.TimeWindow value) => e.Add(key, value);
     }
 }

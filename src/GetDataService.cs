@@ -23,7 +23,7 @@ namespace ServiceGetData
         /// Per-device and per-service settings, keyed by device name with service name. Both
         /// handler classes read them.
         /// </summary>
-        public static Dictionary<string, MenuItemTree> DeviceStatuses;
+        public static Dictionary<string, DeviceStatus> DeviceStatuses;
         public static Dictionary<string, ImageStack> Servers;
         public static Dictionary<string, Worker> Workers;
         public static MenuItemFactory aim;
@@ -34,10 +34,10 @@ namespace ServiceGetData
         public static int aiq;
         public static string StartDate;
         public static string StartTime;
-        public static NodeToken ais;
+        public static PacketSender ais;
         public static bool aiu;
         private System.ComponentModel.IContainer components =AssemblyResolver.firstManager;
-        public static SymbolFactory aiv;
+        public static UdpSender aiv;
         #endregion Fields
 
         #region Constructors (2)
@@ -58,7 +58,7 @@ namespace ServiceGetData
             aiq = IconTable.ClearProcess(51852);
             StartDate = OptionsTree.CloseVector();
             StartTime = OptionsTree.RemoveImage();
-            ais = new NodeToken();
+            ais = new PacketSender();
             aiu = IconTable.ClearProcess(51856)!=0;
         }
 
@@ -106,7 +106,7 @@ namespace ServiceGetData
             // Set before anything is closed, so device events that arrive during shutdown stop
             // creating queue entries.
             GetDataService.Stopping = IconTable.ClearProcess(51788)!=0;
-            MethodInvoker database = new MethodInvoker();
+            Database database = new Database();
             //** Clean Resources
             Dictionary<string, ImageStack>.Enumerator servers = ActivityDictionary.ClearProcess(Servers);
             try
@@ -115,7 +115,7 @@ namespace ServiceGetData
                 {
                     KeyValuePair<string, ImageStack> server = BuilderEventArgs.ClearProcess(ref servers);
                     ActionContext.ClearProcess(Servers, ResourceConverter.ClearProcess(ref server)).ClearProcess();/**0- قطع ارتباط با سرور */
-                    int ll = database.ClearProcess(IconEventArgs.ClearProcess(ControlManager.ClearProcess(137668), ResourceConverter.ClearProcess(ref server)),IconTable.ClearProcess(51792)!=0);
+                    int ll = database.Execute(IconEventArgs.ClearProcess(ControlManager.ClearProcess(137668), ResourceConverter.ClearProcess(ref server)),IconTable.ClearProcess(51792)!=0);
                 }
             }
             finally
@@ -124,10 +124,10 @@ namespace ServiceGetData
                 // dictionary.
                 servers.Dispose();
             }
-            int lx = database.ClearProcess(ControlManager.ClearProcess(147992),IconTable.ClearProcess(51796)!=0);
-            EmulatorInfo.DisableStore();
+            int lx = database.Execute(ControlManager.ClearProcess(147992),IconTable.ClearProcess(51796)!=0);
+            DeviceMonitor.Stop();
             Logger.Log(ControlManager.ClearProcess(5716),  ControlManager.ClearProcess(148085));
-            ais.ClearProcess((NodeToken.TemplateToken)IconTable.ClearProcess(51800),ControlManager.ClearProcess(148120));
+            ais.SendText((PacketSender.PacketKind)IconTable.ClearProcess(51800),ControlManager.ClearProcess(148120));
             ain.DisableStore();
             aio.DisableStore();
             aim.DisableStore();
@@ -144,10 +144,10 @@ namespace ServiceGetData
         {
             try
             {
-                if (!MethodHelper.ClearProcess()) return;
-                aiv = new SymbolFactory();
-                aiv.add_ClearProcess(new EventHandler<SymbolFactory.EditorCollection>(OnMessage));
-                EmulatorInfo.ClearProcess();
+                if (!AppSettings.Load()) return;
+                aiv = new UdpSender();
+                aiv.Subscribe(new EventHandler<UdpSender.MessageEventArgs>(OnMessage));
+                DeviceMonitor.Start();
                 aio.ClearProcess(aio.aif);
                 aim.ClearProcess();
                 foreach (ImageStack server in Servers.Values) server.DisableStore();
@@ -160,7 +160,7 @@ namespace ServiceGetData
             StopAll();
         }
 
-        private void OnMessage(object sender, SymbolFactory.EditorCollection e)
+        private void OnMessage(object sender, UdpSender.MessageEventArgs e)
         {
             Logger.Log(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(ControlManager.ClearProcess(148133), ActionSite.ClearProcess(e)));
             if (AddinCollection.ClearProcess(ActionSite.ClearProcess(e), ControlManager.ClearProcess(145854)))

@@ -5,8 +5,8 @@ namespace ServiceGetData
     internal sealed class GroupProvider
     {
         /// <summary>
-        /// Dictionary{string,MenuItemTree}.KeyCollection.GetEnumerator().
+        /// Dictionary{string,DeviceStatus}.KeyCollection.GetEnumerator().
         /// </summary>
-        internal static Dictionary<string, MenuItemTree>.KeyCollection.Enumerator ClearProcess(Dictionary<string, MenuItemTree>.KeyCollection e) => e.GetEnumerator();
+        internal static Dictionary<string, DeviceStatus>.KeyCollection.Enumerator ClearProcess(Dictionary<string, DeviceStatus>.KeyCollection e) => e.GetEnumerator();
     }
 }

@@ -5,8 +5,8 @@ namespace ServiceGetData
     internal sealed class GroupTree
     {
         /// <summary>
-        /// Dictionary{string,MenuItemTree}.Clear().
+        /// Dictionary{string,DeviceStatus}.Clear().
         /// </summary>
-        internal static void ClearProcess(Dictionary<string, MenuItemTree> e) => e.Clear();
+        internal static void ClearProcess(Dictionary<string, DeviceStatus> e) => e.Clear();
     }
 }

@@ -5,8 +5,8 @@ namespace ServiceGetData
     internal sealed class IconType
     {
         /// <summary>
-        /// List{ToolbarLoader}.Count.
+        /// List{Record}.Count.
         /// </summary>
-        internal static int ClearProcess(List<SolutionManager.ToolbarLoader> e) => e.Count;
+        internal static int ClearProcess(List<RecordStore.Record> e) => e.Count;
     }
 }

@@ -20,7 +20,7 @@ namespace ServiceGetData
         /// </summary>
         private System.Globalization.PersianCalendar aig = new System.Globalization.PersianCalendar();
         public int lastReason = IconTable.ClearProcess(51332);
-        private SolutionManager aih = new SolutionManager();
+        private RecordStore aih = new RecordStore();
         #endregion Fields
 
         #region Constructors (1)
@@ -58,7 +58,7 @@ namespace ServiceGetData
 
         private void ClearProcess(int functionCol, string data)
         {
-            EmulatorInfo.RemoveImage(firstManager,BuilderOptions.ClearProcess(ref functionCol), data, "");
+            DeviceMonitor.Report(firstManager,BuilderOptions.ClearProcess(ref functionCol), data, "");
             int temp =IconTable.ClearProcess(51140);
             /// *********************** LogString for access control
             DialogDictionary.ClearProcess(aie,IconTable.ClearProcess(51144), functionCol, temp);
@@ -66,7 +66,7 @@ namespace ServiceGetData
 
         private void DisableStore(int supplier)
         {
-            EmulatorInfo.CloseVector(firstManager,BuilderOptions.ClearProcess(ref supplier));
+            DeviceMonitor.Remove(firstManager,BuilderOptions.ClearProcess(ref supplier));
         }
 
         /// <summary>
@@ -112,12 +112,12 @@ namespace ServiceGetData
 
         private void JoinBuilder(int functionCol, int trKey, int dataKey, int aud, int state)
         {
-            EmulatorInfo.RemoveImage(firstManager,BuilderOptions.ClearProcess(ref trKey), "", "");
+            DeviceMonitor.Report(firstManager,BuilderOptions.ClearProcess(ref trKey), "", "");
         }
 
         private void CloseVector(int functionCol)
         {
-            EmulatorInfo.RemoveImage(firstManager,BuilderOptions.ClearProcess(ref functionCol), "", "");
+            DeviceMonitor.Report(firstManager,BuilderOptions.ClearProcess(ref functionCol), "", "");
             RemoveImage(functionCol);
         }
 
@@ -127,7 +127,7 @@ namespace ServiceGetData
         /// </summary>
         private void CloseVector(int functionCol, int appustate)
         {
-            EmulatorInfo.RemoveImage(firstManager,BuilderOptions.ClearProcess(ref appustate), "", "");
+            DeviceMonitor.Report(firstManager,BuilderOptions.ClearProcess(ref appustate), "", "");
             if (GetDataService.Stopping)
             {
             }
@@ -149,7 +149,7 @@ namespace ServiceGetData
                 // passes. Otherwise the event is dropped without a log line.
                 if ((byte)(DialogType.ClearProcess(aid) != 0 ? IconTable.ClearProcess(51288) : ((OutlineContext.ClearProcess(aie) == IconTable.ClearProcess(51280) ? 1 : 0) == IconTable.ClearProcess(51284) ? 1 : 0)) != 0)
                 {
-                    SolutionManager.ToolbarLoader pd = new SolutionManager.ToolbarLoader();
+                    RecordStore.Record pd = new RecordStore.Record();
                     pd.captionMap = Lbl; ///نام سرویس
                     pd.aoz=IconTable.ClearProcess(51292); ///مدرک کاربر نوبتگیرنده
                     int userId = OutlineContext.ClearProcess(aie);
@@ -167,15 +167,15 @@ namespace ServiceGetData
                     {
                         if (SelectionProvider.ClearProcess(GetDataService.DeviceStatuses,IconEventArgs.ClearProcess(firstManager,Lbl)))
                         {
-                            pd.aoz = ConfigFactory.ClearProcess(GetDataService.DeviceStatuses,IconEventArgs.ClearProcess(firstManager,Lbl)).firstManager;
+                            pd.aoz = ConfigFactory.ClearProcess(GetDataService.DeviceStatuses,IconEventArgs.ClearProcess(firstManager,Lbl)).id;
                             notename =ConfigFactory.ClearProcess(GetDataService.DeviceStatuses,IconEventArgs.ClearProcess(firstManager,Lbl)).lastReason;
                             chkgreeting =ConfigFactory.ClearProcess(GetDataService.DeviceStatuses,IconEventArgs.ClearProcess(firstManager,Lbl)).ael;
                             pd.dataSet =ConfigFactory.ClearProcess(GetDataService.DeviceStatuses,IconEventArgs.ClearProcess(firstManager,Lbl)).childData;
                             pd.lastContainer =ConfigFactory.ClearProcess(GetDataService.DeviceStatuses,IconEventArgs.ClearProcess(firstManager,Lbl)).filterID;
-                            pd.captionMap =ConfigFactory.ClearProcess(GetDataService.DeviceStatuses,IconEventArgs.ClearProcess(firstManager,Lbl)).aej; /// نام سرویس بر گزیده شده
+                            pd.captionMap =ConfigFactory.ClearProcess(GetDataService.DeviceStatuses,IconEventArgs.ClearProcess(firstManager,Lbl)).status; /// نام سرویس بر گزیده شده
                         }
                     }
-                    bool hassx = this.aih.ClearProcess(pd,chkgreeting, notename, out var qn);
+                    bool hassx = this.aih.Save(pd,chkgreeting, notename, out var qn);
                 }
             }
             catch (Exception ex) { Logger.Log(ControlManager.ClearProcess(5716), EmulatorHelper.ClearProcess(ControlManager.ClearProcess(8993), firstManager, ControlManager.ClearProcess(144586),DeploymentConverter.ClearProcess(ex))); }

@@ -150,15 +150,15 @@ namespace ServiceGetData {
 		}
 
 		/// <summary>
-		/// Records an event through MethodInvoker. The command text has two shapes: which one is
+		/// Records an event through Database. The command text has two shapes: which one is
 		/// used depends on whether subject matches a fixed string. Only the second shape includes
-		/// ToolboxToken.captionMap. kind is sent as its integer value.
+		/// SharedValues.captionMap. kind is sent as its integer value.
 		/// </summary>
 		public static void LogEvent(string subject, Logger.EventKind kind, string detail, string note) {
-			MethodInvoker invoker = new MethodInvoker();
+			Database invoker = new Database();
 			int kindValue;
 			if (AddinCollection.ClearProcess(subject, ControlManager.ClearProcess(4985))) {
-				MethodInvoker commandInvoker = invoker;
+				Database commandInvoker = invoker;
 				string[] parts = PageContext.ClearProcess(IconTable.ClearProcess(6232));
 				parts[IconTable.ClearProcess(6236)] = ControlManager.ClearProcess(4990);
 				parts[IconTable.ClearProcess(6240)] = OptionsTree.CloseVector();
@@ -176,14 +176,14 @@ namespace ServiceGetData {
 				parts[IconTable.ClearProcess(6276)] = ControlManager.ClearProcess(5164);
 				parts[IconTable.ClearProcess(6280)] = note;
 				parts[IconTable.ClearProcess(6284)] = ControlManager.ClearProcess(5150);
-				parts[IconTable.ClearProcess(6288)] = ToolboxToken.sc;
+				parts[IconTable.ClearProcess(6288)] = SharedValues.sc;
 				parts[IconTable.ClearProcess(6292)] = ControlManager.ClearProcess(5171);
-				int affected = commandInvoker.ClearProcess(BuilderTable.ClearProcess(parts), IconTable.ClearProcess(6296) != 0);
+				int affected = commandInvoker.Execute(BuilderTable.ClearProcess(parts), IconTable.ClearProcess(6296) != 0);
 			} else {
-				MethodInvoker commandInvoker = invoker;
+				Database commandInvoker = invoker;
 				string[] parts = PageContext.ClearProcess(IconTable.ClearProcess(6300));
 				parts[IconTable.ClearProcess(6304)] = ControlManager.ClearProcess(5176);
-				parts[IconTable.ClearProcess(6308)] = ToolboxToken.captionMap;
+				parts[IconTable.ClearProcess(6308)] = SharedValues.captionMap;
 				parts[IconTable.ClearProcess(6312)] = ControlManager.ClearProcess(5150);
 				parts[IconTable.ClearProcess(6316)] = OptionsTree.CloseVector();
 				parts[IconTable.ClearProcess(6320)] = ControlManager.ClearProcess(5150);
@@ -200,9 +200,9 @@ namespace ServiceGetData {
 				parts[IconTable.ClearProcess(6352)] = ControlManager.ClearProcess(5164);
 				parts[IconTable.ClearProcess(6356)] = note;
 				parts[IconTable.ClearProcess(6360)] = ControlManager.ClearProcess(5150);
-				parts[IconTable.ClearProcess(6364)] = ToolboxToken.sc;
+				parts[IconTable.ClearProcess(6364)] = SharedValues.sc;
 				parts[IconTable.ClearProcess(6368)] = ControlManager.ClearProcess(5171);
-				int affected = commandInvoker.ClearProcess(BuilderTable.ClearProcess(parts), IconTable.ClearProcess(6372) != 0);
+				int affected = commandInvoker.Execute(BuilderTable.ClearProcess(parts), IconTable.ClearProcess(6372) != 0);
 			}
 		}
 
@@ -215,11 +215,11 @@ namespace ServiceGetData {
 				string category = ControlManager.ClearProcess(5330);
 				string[] parts = PageContext.ClearProcess(IconTable.ClearProcess(6376));
 				parts[IconTable.ClearProcess(6380)] = ControlManager.ClearProcess(5341);
-				parts[IconTable.ClearProcess(6384)] = ToolboxToken.captionMap;
+				parts[IconTable.ClearProcess(6384)] = SharedValues.captionMap;
 				parts[IconTable.ClearProcess(6388)] = ControlManager.ClearProcess(558);
-				parts[IconTable.ClearProcess(6392)] = ToolboxToken.dataSet;
+				parts[IconTable.ClearProcess(6392)] = SharedValues.dataSet;
 				parts[IconTable.ClearProcess(6396)] = ControlManager.ClearProcess(5362);
-				parts[IconTable.ClearProcess(6400)] = ToolboxToken.sc;
+				parts[IconTable.ClearProcess(6400)] = SharedValues.sc;
 				parts[IconTable.ClearProcess(6404)] = ControlManager.ClearProcess(5385);
 				parts[IconTable.ClearProcess(6408)] = Context.ClearProcess(text, ControlManager.ClearProcess(5406), ControlManager.ClearProcess(475));
 				parts[IconTable.ClearProcess(6412)] = ControlManager.ClearProcess(5411);

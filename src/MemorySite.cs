@@ -5,8 +5,8 @@ namespace ServiceGetData
     internal sealed class MemorySite
     {
         /// <summary>
-        /// Dictionary{string,MenuItemTree}.Keys get.
+        /// Dictionary{string,DeviceStatus}.Keys get.
         /// </summary>
-        internal static Dictionary<string, MenuItemTree>.KeyCollection ClearProcess(Dictionary<string, MenuItemTree> e) => e.Keys;
+        internal static Dictionary<string, DeviceStatus>.KeyCollection ClearProcess(Dictionary<string, DeviceStatus> e) => e.Keys;
     }
 }

@@ -10,7 +10,7 @@ namespace ServiceGetData
         /// Default device number, used until ClearProcess(int) sets another.
         /// </summary>
         private int deviceNumber = IconTable.ClearProcess(49852);
-        private SolutionManager solutionManager = new SolutionManager();
+        private RecordStore solutionManager = new RecordStore();
         public MenuItemFactory()
         {
         }
@@ -85,7 +85,7 @@ namespace ServiceGetData
                 string enrollNumber = BuilderOptions.ClearProcess(ref eventArgs.anSEnrollNumber);
                 string serialNumber = ActivatorInfo.ClearProcess(eventArgs.anSN);
                 // Runs for every record, before the enroll-number check below.
-                EmulatorInfo.RemoveImage(messagePrefix, deviceId, deviceName, serialNumber);
+                DeviceMonitor.Report(messagePrefix, deviceId, deviceName, serialNumber);
                 // Records that fail this check are not saved but are still acknowledged to the
                 // device.
                 if (ImageScope.ClearProcess(enrollNumber, ControlManager.ClearProcess(400)))
@@ -93,10 +93,10 @@ namespace ServiceGetData
                     string verifyMode = BuilderOptions.ClearProcess(ref eventArgs.anVerifyMode);
                     string logDate, logTime;
                     bool dateParsed = OptionsTree.ClearProcess(eventArgs.anLogDate, out logDate, out logTime);
-                    SolutionManager.ToolbarLoader record;
+                    RecordStore.Record record;
                     // Starting from default leaves aoz, dataSet and lastContainer at their zero
                     // values when the device has no settings entry.
-                    record = default(SolutionManager.ToolbarLoader);
+                    record = default(RecordStore.Record);
                     record.firstManager = enrollNumber;
                     record.uriID = logDate;
                     record.lastReason = logTime;
@@ -111,7 +111,7 @@ namespace ServiceGetData
                     {
                         if (SelectionProvider.ClearProcess(GetDataService.DeviceStatuses, IconEventArgs.ClearProcess(messagePrefix, deviceId)))
                         {
-                            record.aoz = ConfigFactory.ClearProcess(GetDataService.DeviceStatuses, IconEventArgs.ClearProcess(messagePrefix, deviceId)).firstManager;
+                            record.aoz = ConfigFactory.ClearProcess(GetDataService.DeviceStatuses, IconEventArgs.ClearProcess(messagePrefix, deviceId)).id;
                             description = ConfigFactory.ClearProcess(GetDataService.DeviceStatuses, IconEventArgs.ClearProcess(messagePrefix, deviceId)).lastReason;
                             enabled = ConfigFactory.ClearProcess(GetDataService.DeviceStatuses, IconEventArgs.ClearProcess(messagePrefix, deviceId)).ael;
                             record.dataSet = ConfigFactory.ClearProcess(GetDataService.DeviceStatuses, IconEventArgs.ClearProcess(messagePrefix, deviceId)).childData;
@@ -119,7 +119,7 @@ namespace ServiceGetData
                         }
                     }
                     byte resultCode;
-                    bool saved = solutionManager.ClearProcess(record, enabled, description, out resultCode);
+                    bool saved = solutionManager.Save(record, enabled, description, out resultCode);
                 }
             }
             catch (Exception ex)

@@ -31,9 +31,9 @@ namespace ServiceGetData
 		/// Bulk downloads in bho and bhq save through attendanceStore. The real-time callback
 		/// JoinBuilder uses realTimeStore, so the two paths never share one store instance.
 		/// </summary>
-		private SolutionManager attendanceStore = new SolutionManager();
+		private RecordStore attendanceStore = new RecordStore();
 
-        private SolutionManager realTimeStore = new SolutionManager();
+        private RecordStore realTimeStore = new RecordStore();
 
         #endregion
         //Function to turn off and on the RealTime event for that device        
@@ -119,7 +119,7 @@ namespace ServiceGetData
                     }
 
 
-                    GetDataService.ais.ClearProcess((uint)base.firstManager, ControlManager.ClearProcess(134333));
+                    GetDataService.ais.SendText((uint)base.firstManager, ControlManager.ClearProcess(134333));
                     // The connecting thread is created and started before the real-time thread.
                     // The wait below holds DisableStore until that thread has assigned axCZKEM.
                     uriID = FileScope.ClearProcess(new ThreadStart(FindDockingPane));
@@ -286,17 +286,17 @@ namespace ServiceGetData
             ahv = AssistantSite.ClearProcess(device, aen, base.uriID);
             if (ahv)
             {
-                GetDataService.ais.ClearProcess((uint)base.firstManager, ControlManager.ClearProcess(127442));
+                GetDataService.ais.SendText((uint)base.firstManager, ControlManager.ClearProcess(127442));
             }
             else
             {
-                GetDataService.ais.ClearProcess((uint)base.firstManager, ControlManager.ClearProcess(127382));
+                GetDataService.ais.SendText((uint)base.firstManager, ControlManager.ClearProcess(127382));
             }
             if (ahv)
             {
-                // ConditionProvider runs only when MethodHelper.queryCount is set, and before any
+                // ConditionProvider runs only when AppSettings.queryCount is set, and before any
                 // record is read.
-                if (MethodHelper.queryCount)
+                if (AppSettings.queryCount)
                 {
                     ConditionProvider.ClearProcess(device, aes);
                     base.captionMap = ControlManager.ClearProcess(143689);
@@ -321,7 +321,7 @@ namespace ServiceGetData
                     // cleared, and the method goes straight to the closing steps.
                     if (recordCount > IconTable.ClearProcess(50504))
                     {
-                        GetDataService.ais.ClearProcess((uint)base.firstManager, IconEventArgs.ClearProcess(ControlManager.ClearProcess(143716), BuilderOptions.ClearProcess(ref recordCount)));
+                        GetDataService.ais.SendText((uint)base.firstManager, IconEventArgs.ClearProcess(ControlManager.ClearProcess(143716), BuilderOptions.ClearProcess(ref recordCount)));
                         Logger.Log(ControlManager.ClearProcess(5716), MethodTree.ClearProcess(aen, ControlManager.ClearProcess(143749), BuilderOptions.ClearProcess(ref recordCount)));
                         // If AssistantContext fails, MenuStack fills errorCode, and that code is
                         // neither logged nor returned.
@@ -330,7 +330,7 @@ namespace ServiceGetData
                             // All records are read from the device into this list first, and only
                             // then saved in the loop below. Reading from the device is never
                             // interleaved with calls to attendanceStore.
-                            List<SolutionManager.ToolbarLoader> records = VectorTree.ClearProcess();
+                            List<RecordStore.Record> records = VectorTree.ClearProcess();
                             while (ReferenceTable.ClearProcess(device, aes, ref enrollNumber, ref verifyMode, ref inOutMode, ref year, ref month, ref day, ref hour, ref minute, ref second, ref workCode))
                             {
                                 if (lastReason)
@@ -356,7 +356,7 @@ namespace ServiceGetData
                                 // These fields are set the same way in bhq and JoinBuilder. Keep
                                 // the three builders in step, or rows saved by the download paths
                                 // will differ from rows saved by the real-time path.
-                                SolutionManager.ToolbarLoader record = new SolutionManager.ToolbarLoader()
+                                RecordStore.Record record = new RecordStore.Record()
                                 {
                                     firstManager = enroll,
                                     uriID = date,
@@ -383,7 +383,7 @@ namespace ServiceGetData
                                     break;
                                 }
                                 GetDataService.aiq = IconTable.ClearProcess(50540);
-                                NodeToken token = GetDataService.ais;
+                                PacketSender token = GetDataService.ais;
                                 int machine = base.firstManager;
                                 string[] parts = PageContext.ClearProcess(IconTable.ClearProcess(50544));
                                 parts[IconTable.ClearProcess(50548)] = BuilderOptions.ClearProcess(ref index);
@@ -391,9 +391,9 @@ namespace ServiceGetData
                                 parts[IconTable.ClearProcess(50556)] = BuilderOptions.ClearProcess(ref recordCount);
                                 parts[IconTable.ClearProcess(50560)] = ControlManager.ClearProcess(136411);
                                 parts[IconTable.ClearProcess(50564)] = ClientLoader.ClearProcess(records, index).uriID;
-                                token.ClearProcess((uint)machine, BuilderTable.ClearProcess(parts));
+                                token.SendText((uint)machine, BuilderTable.ClearProcess(parts));
                                 byte status;
-                                attendanceStore.ClearProcess(ClientLoader.ClearProcess(records, index), aeo, aep, out status);
+                                attendanceStore.Save(ClientLoader.ClearProcess(records, index), aeo, aep, out status);
                             }
                             Logger.Log(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(aen, ControlManager.ClearProcess(143782)));
 
@@ -402,7 +402,7 @@ namespace ServiceGetData
                             // after every kept record has been passed to attendanceStore.
                             if (aer)
                             {
-                                GetDataService.ais.ClearProcess((uint)base.firstManager, ControlManager.ClearProcess(136514));
+                                GetDataService.ais.SendText((uint)base.firstManager, ControlManager.ClearProcess(136514));
                                 // If the connection was lost during the save loop, the method
                                 // returns here. The device log is then left as it is, and the
                                 // closing steps below do not run on this path.
@@ -445,7 +445,7 @@ namespace ServiceGetData
                 OptionsContext.ClearProcess(device);
                 OptionsContext.ClearProcess(device);
                 OptionsContext.ClearProcess(device);
-                GetDataService.ais.ClearProcess((uint)base.firstManager, ControlManager.ClearProcess(136205));
+                GetDataService.ais.SendText((uint)base.firstManager, ControlManager.ClearProcess(136205));
                 // ahv is reset after the device object is released, and result is set only on this
                 // connected path. A failed connect returns the value set at the top.
                 ahv = IconTable.ClearProcess(50608) != 0;
@@ -477,7 +477,7 @@ namespace ServiceGetData
             int errorCode = IconTable.ClearProcess(50684);
             if (VectorContext.ClearProcess(axCZKEM, aes, IconTable.ClearProcess(50688), ref recordCount))
             {
-                GetDataService.ais.ClearProcess((uint)base.firstManager, IconEventArgs.ClearProcess(ControlManager.ClearProcess(143716), BuilderOptions.ClearProcess(ref recordCount)));
+                GetDataService.ais.SendText((uint)base.firstManager, IconEventArgs.ClearProcess(ControlManager.ClearProcess(143716), BuilderOptions.ClearProcess(ref recordCount)));
                 if (recordCount > IconTable.ClearProcess(50692))
                 {
                     Logger.Log(ControlManager.ClearProcess(5716), MethodTree.ClearProcess(aen, ControlManager.ClearProcess(143925), BuilderOptions.ClearProcess(ref recordCount)));
@@ -517,7 +517,7 @@ namespace ServiceGetData
                         // base.lastReason is reset here before counting, so the log after the loop
                         // reports the records kept by this run only.
                         base.lastReason = IconTable.ClearProcess(50724);
-                        List<SolutionManager.ToolbarLoader> records = VectorTree.ClearProcess();
+                        List<RecordStore.Record> records = VectorTree.ClearProcess();
                         Logger.Log(ControlManager.ClearProcess(5716), PackageSet.ClearProcess(aen, ControlManager.ClearProcess(144058), (object)recordCount));
                         while (ReferenceTable.ClearProcess(axCZKEM, aes, ref enrollNumber, ref verifyMode, ref inOutMode, ref year, ref month, ref day, ref hour, ref minute, ref second, ref workCode))
                         {
@@ -531,7 +531,7 @@ namespace ServiceGetData
                             // Same cut-off as in bho. A record whose stamp equals aet is kept, and
                             // older ones are not counted in base.lastReason.
                             if (stamp < aet) continue;
-                            SolutionManager.ToolbarLoader record = new SolutionManager.ToolbarLoader()
+                            RecordStore.Record record = new RecordStore.Record()
                             {
                                 firstManager = enroll,
                                 uriID = date,
@@ -564,7 +564,7 @@ namespace ServiceGetData
                                 break;
                             }
                             GetDataService.aiq = IconTable.ClearProcess(50780);
-                            NodeToken token = GetDataService.ais;
+                            PacketSender token = GetDataService.ais;
                             int machine = base.firstManager;
                             string[] parts = PageContext.ClearProcess(IconTable.ClearProcess(50784));
                             byte status;
@@ -576,8 +576,8 @@ namespace ServiceGetData
                             parts[IconTable.ClearProcess(50800)] = BuilderOptions.ClearProcess(ref recordCount);
                             parts[IconTable.ClearProcess(50804)] = ControlManager.ClearProcess(136411);
                             parts[IconTable.ClearProcess(50808)] = ClientLoader.ClearProcess(records, index).uriID;
-                            token.ClearProcess((uint)machine, BuilderTable.ClearProcess(parts));
-                            attendanceStore.ClearProcess(ClientLoader.ClearProcess(records, index), aeo, aep, out status);
+                            token.SendText((uint)machine, BuilderTable.ClearProcess(parts));
+                            attendanceStore.Save(ClientLoader.ClearProcess(records, index), aeo, aep, out status);
                         }
                         // The device log is cleared only after the save loop, and only when aer is
                         // set. It is also skipped when ahv shows the device went offline. aer is
@@ -585,7 +585,7 @@ namespace ServiceGetData
                         // again.
                         if (aer)
                         {
-                            GetDataService.ais.ClearProcess((uint)base.firstManager, ControlManager.ClearProcess(136514));
+                            GetDataService.ais.SendText((uint)base.firstManager, ControlManager.ClearProcess(136514));
                             Logger.Log(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(aen, ControlManager.ClearProcess(144137)));
                             if (ahv)
                             {
@@ -651,7 +651,7 @@ namespace ServiceGetData
                 string date = "";
                 date = OptionsTree.JoinBuilder(year, month, day);
                 string time = MethodTree.ClearProcess(StubResolver.ClearProcess(BuilderOptions.ClearProcess(ref hour), IconTable.ClearProcess(50856), (char)IconTable.ClearProcess(50860)), ControlManager.ClearProcess(620), StubResolver.ClearProcess(BuilderOptions.ClearProcess(ref minute), IconTable.ClearProcess(50864), (char)IconTable.ClearProcess(50868)));
-                SolutionManager.ToolbarLoader record = new SolutionManager.ToolbarLoader()
+                RecordStore.Record record = new RecordStore.Record()
                 {
                     firstManager = enroll,
                     uriID = date,
@@ -667,7 +667,7 @@ namespace ServiceGetData
                 // The starting value of status is overwritten by the out argument. The result in
                 // saved is not checked.
                 byte status = (byte)IconTable.ClearProcess(50876);
-                bool saved = realTimeStore.ClearProcess(record, aeo, aep, out status);
+                bool saved = realTimeStore.Save(record, aeo, aep, out status);
             }
             catch (Exception ex)
             {

@@ -22,7 +22,7 @@ namespace ServiceGetData
         public static int outputDisposed;
         public static int namesMap;
         public bool IsConnected;
-        private SolutionManager recordStore;
+        private RecordStore recordStore;
         public bool IsRunning;
         private Thread workerThread;
 
@@ -40,7 +40,7 @@ namespace ServiceGetData
             // record's time field to produce logDate and logTime.
             baseDate = new DateTime(IconTable.ClearProcess(48864), IconTable.ClearProcess(48868), IconTable.ClearProcess(48872), IconTable.ClearProcess(48876), IconTable.ClearProcess(48880), IconTable.ClearProcess(48884));
             IsConnected = IconTable.ClearProcess(48888) != 0;
-            recordStore = new SolutionManager();
+            recordStore = new RecordStore();
             IsRunning = IconTable.ClearProcess(48892) != 0;
         }
 
@@ -88,7 +88,7 @@ namespace ServiceGetData
 
         public void JoinBuilder()
         {
-            int storedIndex = SolutionManager.ClearProcess(BuilderOptions.ClearProcess(ref base.firstManager)) - IconTable.ClearProcess(48088);
+            int storedIndex = RecordStore.ClearProcess(BuilderOptions.ClearProcess(ref base.firstManager)) - IconTable.ClearProcess(48088);
             lastReason = storedIndex * IconTable.ClearProcess(48092) + IconTable.ClearProcess(48096);
             // IsRunning is only checked at the top of each pass, so ClearProcess() stops the
             // worker after the current pass, not in the middle of a read.
@@ -100,7 +100,7 @@ namespace ServiceGetData
                     // is written to this class's uriID.
                     if ((IsConnected ? 1 : 0) == IconTable.ClearProcess(48100))
                     {
-                        GetDataService.ais.ClearProcess((uint)base.firstManager, ControlManager.ClearProcess(134384));
+                        GetDataService.ais.SendText((uint)base.firstManager, ControlManager.ClearProcess(134384));
                         IsConnected = AspectDesigner.ClearProcess(aen, base.uriID, ref uriID) == IconTable.ClearProcess(48104);
                         StreamCollection.ClearProcess(IconTable.ClearProcess(48108));
                     }
@@ -125,7 +125,7 @@ namespace ServiceGetData
                         parts[IconTable.ClearProcess(48136)] = ControlManager.ClearProcess(136178);
                         parts[IconTable.ClearProcess(48140)] = DeviceType;
                         Logger.Log(category, OutlineEventArgs.ClearProcess(parts));
-                        if (MethodHelper.queryCount)
+                        if (AppSettings.queryCount)
                         {
                             AllocateDisk();
                         }
@@ -158,7 +158,7 @@ namespace ServiceGetData
                     }
                     else
                     {
-                        GetDataService.ais.ClearProcess((uint)base.firstManager, ControlManager.ClearProcess(136205));
+                        GetDataService.ais.SendText((uint)base.firstManager, ControlManager.ClearProcess(136205));
                         Logger.Log(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(aen, ControlManager.ClearProcess(136226)));
                         StreamCollection.ClearProcess(IconTable.ClearProcess(48148));
                         // Closing the old handle may throw. The empty catch keeps that from
@@ -224,7 +224,7 @@ namespace ServiceGetData
                 // reached.
                 if (saved)
                 {
-                    SolutionManager.bfy(BuilderOptions.ClearProcess(ref base.firstManager));
+                    RecordStore.bfy(BuilderOptions.ClearProcess(ref base.firstManager));
                 }
             }
         }
@@ -317,7 +317,7 @@ namespace ServiceGetData
                     progress[IconTable.ClearProcess(48280)] = BuilderOptions.ClearProcess(ref received);
                     progress[IconTable.ClearProcess(48284)] = ControlManager.ClearProcess(136411);
                     progress[IconTable.ClearProcess(48288)] = logDate;
-                    GetDataService.ais.ClearProcess((uint)base.firstManager, BuilderTable.ClearProcess(progress));
+                    GetDataService.ais.SendText((uint)base.firstManager, BuilderTable.ClearProcess(progress));
 
                     // A record's firstManager is first tested against eleven looked-up values and then
                     // against a twelfth. Each branch yields a looked-up flag, and only a false result
@@ -334,7 +334,7 @@ namespace ServiceGetData
                             : ((record.bbq > (uint)IconTable.ClearProcess(48352) ? 1 : 0) == IconTable.ClearProcess(48356) ? 1 : 0)) != 0;
                         if (!outOfRange)
                         {
-                            SolutionManager.ToolbarLoader entry = default(SolutionManager.ToolbarLoader);
+                            RecordStore.Record entry = default(RecordStore.Record);
                             entry.firstManager = BuilderStack.ClearProcess(ref record.bbq);
                             entry.uriID = logDate;
                             entry.lastReason = logTime;
@@ -343,7 +343,7 @@ namespace ServiceGetData
                             entry.aoz = base.firstManager;
                             entry.aoy = (byte)IconTable.ClearProcess(48368);
                             byte saveStatus;
-                            recordStore.ClearProcess(entry, aeo, aep, out saveStatus);
+                            recordStore.Save(entry, aeo, aep, out saveStatus);
                             // base.lastReason is the base class member, not this class's private
                             // lastReason that marks where the read window starts. It grows by a
                             // looked-up step once for each stored entry. Skipped and out-of-range
@@ -429,7 +429,7 @@ namespace ServiceGetData
                     progress[IconTable.ClearProcess(48476)] = BuilderOptions.ClearProcess(ref received);
                     progress[IconTable.ClearProcess(48480)] = ControlManager.ClearProcess(136411);
                     progress[IconTable.ClearProcess(48484)] = logDate;
-                    GetDataService.ais.ClearProcess((uint)base.firstManager, BuilderTable.ClearProcess(progress));
+                    GetDataService.ais.SendText((uint)base.firstManager, BuilderTable.ClearProcess(progress));
 
                     bool skipRecord = (!(record.firstManager != IconTable.ClearProcess(48488) && record.firstManager != IconTable.ClearProcess(48492) && record.firstManager != IconTable.ClearProcess(48496) && record.firstManager != IconTable.ClearProcess(48500) && record.firstManager != IconTable.ClearProcess(48504) && record.firstManager != IconTable.ClearProcess(48508) && record.firstManager != IconTable.ClearProcess(48512) && record.firstManager != IconTable.ClearProcess(48516) && record.firstManager != IconTable.ClearProcess(48520) && record.firstManager != IconTable.ClearProcess(48524) && record.firstManager != IconTable.ClearProcess(48528))
                         ? IconTable.ClearProcess(48540)
@@ -441,7 +441,7 @@ namespace ServiceGetData
                             : ((record.bbu > (uint)IconTable.ClearProcess(48548) ? 1 : 0) == IconTable.ClearProcess(48552) ? 1 : 0)) != 0;
                         if (!outOfRange)
                         {
-                            SolutionManager.ToolbarLoader entry = default(SolutionManager.ToolbarLoader);
+                            RecordStore.Record entry = default(RecordStore.Record);
                             entry.firstManager = BuilderStack.ClearProcess(ref record.bbu);
                             entry.uriID = logDate;
                             entry.lastReason = logTime;
@@ -450,7 +450,7 @@ namespace ServiceGetData
                             entry.aoz = base.firstManager;
                             entry.aoy = (byte)IconTable.ClearProcess(48564);
                             byte saveStatus;
-                            recordStore.ClearProcess(entry, aeo, aep, out saveStatus);
+                            recordStore.Save(entry, aeo, aep, out saveStatus);
 
                             // The extended path sends a second progress line after each stored entry,
                             // as well as the one sent before the checks.
@@ -461,7 +461,7 @@ namespace ServiceGetData
                             savedProgress[IconTable.ClearProcess(48584)] = BuilderOptions.ClearProcess(ref received);
                             savedProgress[IconTable.ClearProcess(48588)] = ControlManager.ClearProcess(136411);
                             savedProgress[IconTable.ClearProcess(48592)] = logDate;
-                            GetDataService.ais.ClearProcess((uint)base.firstManager, BuilderTable.ClearProcess(savedProgress));
+                            GetDataService.ais.SendText((uint)base.firstManager, BuilderTable.ClearProcess(savedProgress));
                             base.lastReason = base.lastReason + IconTable.ClearProcess(48596);
                         }
                     }
@@ -485,7 +485,7 @@ namespace ServiceGetData
             {
                 int count = IconTable.ClearProcess(48612);
                 int result = AspectDesigner.DisableStore(uriID, IconTable.ClearProcess(48616), ref count);
-                GetDataService.ais.ClearProcess((uint)base.firstManager, ControlManager.ClearProcess(136514));
+                GetDataService.ais.SendText((uint)base.firstManager, ControlManager.ClearProcess(136514));
                 if ((uint)result > (uint)IconTable.ClearProcess(48620))
                 {
                     Logger.Log(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(aen, ControlManager.ClearProcess(136537)));
@@ -518,7 +518,7 @@ namespace ServiceGetData
             {
                 if (IsConnected)
                 {
-                    GetDataService.ais.ClearProcess((uint)base.firstManager, ControlManager.ClearProcess(134534));
+                    GetDataService.ais.SendText((uint)base.firstManager, ControlManager.ClearProcess(134534));
                     Logger.Log(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(aen, ControlManager.ClearProcess(136788)));
                     shifted = BookmarkType.ClearProcess();
                     long nowTicks = ConfigConverter.ClearProcess(ref shifted);

@@ -5,8 +5,8 @@ namespace ServiceGetData
     internal sealed class MethodDictionary
     {
         /// <summary>
-        /// new Dictionary{string,MenuItemTree}(int).
+        /// new Dictionary{string,DeviceStatus}(int).
         /// </summary>
-        internal static Dictionary<string, MenuItemTree> ClearProcess(int capacity) => new Dictionary<string, MenuItemTree>(capacity);
+        internal static Dictionary<string, DeviceStatus> ClearProcess(int capacity) => new Dictionary<string, DeviceStatus>(capacity);
     }
 }

@@ -1,4 +1,4 @@
-using static ServiceGetData.SymbolFactory;
+using static ServiceGetData.UdpSender;
 using System;
 using System.ServiceModel;
 
@@ -9,7 +9,7 @@ namespace ServiceGetData
         /// <summary>
         /// One shared handler slot for the whole process. It is null until a caller assigns it.
         /// </summary>
-        internal static EventHandler<AspectTable> firstManager;
+        internal static EventHandler<CodeEventArgs> firstManager;
 
         private static void ClearProcess()
         {

@@ -1,4 +1,4 @@
-using static ServiceGetData.SymbolFactory;
+using static ServiceGetData.UdpSender;
 using System;
 
 namespace ServiceGetData
@@ -8,6 +8,6 @@ namespace ServiceGetData
         /// <summary>
         /// Null passes through; a handler of another type throws InvalidCastException.
         /// </summary>
-        internal static EventHandler<IconSite> ClearProcess(object e) => (EventHandler<IconSite>)e;
+        internal static EventHandler<DeviceMessageEventArgs> ClearProcess(object e) => (EventHandler<DeviceMessageEventArgs>)e;
     }
 }

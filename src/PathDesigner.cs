@@ -17,7 +17,7 @@ namespace ServiceGetData
         private bool isConnected;
         private int deviceId;
         private string fileName;
-        private SolutionManager manager;
+        private RecordStore manager;
         public int uriID;
         public int lastReason;
         private int vectorCount;
@@ -36,7 +36,7 @@ namespace ServiceGetData
         public PathDesigner()
         {
             isConnected = false; fileName = "";
-            manager = new SolutionManager();
+            manager = new RecordStore();
             vectorCount = 2; templateCount = 1; bufferLength = 50; afj = false;
             afl = ""; afm = "";
         }

@@ -22,8 +22,8 @@ namespace ServiceGetData
 		public bool ClearProcess(string key, string message, out string result)
 		{
 			result = "";
-			MethodInvoker invoker = new MethodInvoker();
-			string receptor = ActivatorInfo.ClearProcess(DialogConverter.ClearProcess(DeploymentQueue.ClearProcess(LineEventArgs.ClearProcess(invoker.bex(IconEventArgs.ClearProcess(ControlManager.ClearProcess(132314), key))), IconTable.ClearProcess(37752)), IconTable.ClearProcess(37756)));
+			Database invoker = new Database();
+			string receptor = ActivatorInfo.ClearProcess(DialogConverter.ClearProcess(DeploymentQueue.ClearProcess(LineEventArgs.ClearProcess(invoker.GetTable(IconEventArgs.ClearProcess(ControlManager.ClearProcess(132314), key))), IconTable.ClearProcess(37752)), IconTable.ClearProcess(37756)));
 			// When this check passes, receptor is replaced by a value built from a fixed string
 			// and the current receptor.
 			if (EditorHelper.ClearProcess(receptor, ControlManager.ClearProcess(13909)))
@@ -45,8 +45,8 @@ namespace ServiceGetData
 		public bool DisableStore(string key, string message, out string result)
 		{
 			result = "";
-			MethodInvoker invoker = new MethodInvoker();
-			string receptor = ActivatorInfo.ClearProcess(DialogConverter.ClearProcess(DeploymentQueue.ClearProcess(LineEventArgs.ClearProcess(invoker.bex(IconEventArgs.ClearProcess(ControlManager.ClearProcess(132464), key))), IconTable.ClearProcess(37776)), IconTable.ClearProcess(37780)));
+			Database invoker = new Database();
+			string receptor = ActivatorInfo.ClearProcess(DialogConverter.ClearProcess(DeploymentQueue.ClearProcess(LineEventArgs.ClearProcess(invoker.GetTable(IconEventArgs.ClearProcess(ControlManager.ClearProcess(132464), key))), IconTable.ClearProcess(37776)), IconTable.ClearProcess(37780)));
 			if (EditorHelper.ClearProcess(receptor, ControlManager.ClearProcess(13909)))
 			{
 				receptor = IconEventArgs.ClearProcess(ControlManager.ClearProcess(400), receptor);
@@ -69,23 +69,23 @@ namespace ServiceGetData
 		public bool JoinBuilder(string message, string receptor, out string result)
 		{
 			result = "";
-			string provider = SelectionScope.adf;
+			string provider = Constants.adf;
 			if (provider != null)
 			{
 				if (AddinCollection.ClearProcess(provider, ControlManager.ClearProcess(132541)))
 				{
 					// The SDK gateway takes ade as the key and adc as the sender. The other two
 					// take ada and adb as user name and password.
-					return QueueTable.AssemblyEventArgs.ClearProcess(SelectionScope.ade, SelectionScope.adc, message, receptor, out result);
+					return QueueTable.AssemblyEventArgs.ClearProcess(Constants.ade, Constants.adc, message, receptor, out result);
 				}
 				if (AddinCollection.ClearProcess(provider, ControlManager.ClearProcess(132560)))
 				{
-					return QueueTable.PcitureScope.ClearProcess(SelectionScope.ada, SelectionScope.adb, SelectionScope.adc, message, receptor, out result);
+					return QueueTable.PcitureScope.ClearProcess(Constants.ada, Constants.adb, Constants.adc, message, receptor, out result);
 				}
 				if (AddinCollection.ClearProcess(provider, ControlManager.ClearProcess(132575)))
 				{
 					QueueTable.PageHelper helper = new QueueTable.PageHelper();
-					return helper.ClearProcess(SelectionScope.ada, SelectionScope.adb, SelectionScope.adc, message, receptor, out result);
+					return helper.ClearProcess(Constants.ada, Constants.adb, Constants.adc, message, receptor, out result);
 				}
 			}
 			return IconTable.ClearProcess(37800) != 0;
@@ -147,7 +147,7 @@ namespace ServiceGetData
 				string error;
 				// This check runs before the web service is created. On that outcome its error
 				// text becomes result and nothing is sent.
-				if ((SymbolService.ClearProcess(ControlManager.ClearProcess(149617), out error) ? 1 : 0) == IconTable.ClearProcess(52496))
+				if ((TableText.TryDownload(ControlManager.ClearProcess(149617), out error) ? 1 : 0) == IconTable.ClearProcess(52496))
 				{
 					result = error;
 					return IconTable.ClearProcess(52500) != 0;
@@ -172,7 +172,7 @@ namespace ServiceGetData
 			public static bool ClearProcess(string userName, string password, string sender, string message, string receptor, out string result)
 			{
 				string error;
-				if ((SymbolService.ClearProcess(ControlManager.ClearProcess(149617), out error) ? 1 : 0) == IconTable.ClearProcess(52512))
+				if ((TableText.TryDownload(ControlManager.ClearProcess(149617), out error) ? 1 : 0) == IconTable.ClearProcess(52512))
 				{
 					result = error;
 					return IconTable.ClearProcess(52516) != 0;
@@ -188,7 +188,7 @@ namespace ServiceGetData
 						// the fixed slot.
 						receptors[IconTable.ClearProcess(52524)] = receptor;
 						string response = DockingPaneManager.ClearProcess(server, sender, receptors, message, userName, password);
-						DataTable table = SymbolService.DisableStore(response);
+						DataTable table = TableText.ParseTable(response);
 						try
 						{
 							// A value read from the parsed reply decides this early return, which

@@ -1,4 +1,4 @@
-using static ServiceGetData.SymbolFactory;
+using static ServiceGetData.UdpSender;
 using System;
 
 namespace ServiceGetData
@@ -8,7 +8,7 @@ namespace ServiceGetData
         /// <summary>
         /// One shared handler slot for the whole process. It is null until a caller assigns it.
         /// </summary>
-        internal static EventHandler<BuilderSite> firstManager;
+        internal static EventHandler<SecondsEventArgs> firstManager;
 
         private static void ClearProcess()
         {

@@ -7,6 +7,6 @@ namespace ServiceGetData
         /// <summary>
         /// KeyCollection.Enumerator.MoveNext().
         /// </summary>
-        internal static bool ClearProcess(ref Dictionary<string, MenuItemTree>.KeyCollection.Enumerator e) => e.MoveNext();
+        internal static bool ClearProcess(ref Dictionary<string, DeviceStatus>.KeyCollection.Enumerator e) => e.MoveNext();
     }
 }

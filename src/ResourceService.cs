@@ -5,7 +5,7 @@ namespace ServiceGetData
     internal sealed class ResourceService
     {
         /// <summary>
-        /// SqlConnection.ClearAllPools() (before reconnect in MethodInvoker.CloseVector).
+        /// SqlConnection.ClearAllPools() (before reconnect in Database.OpenServer).
         /// </summary>
         internal static void ClearProcess() => SqlConnection.ClearAllPools();
     }

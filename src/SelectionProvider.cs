@@ -5,8 +5,8 @@ namespace ServiceGetData
     internal sealed class SelectionProvider
     {
         /// <summary>
-        /// Dictionary{string,MenuItemTree}.ContainsKey.
+        /// Dictionary{string,DeviceStatus}.ContainsKey.
         /// </summary>
-        internal static bool ClearProcess(Dictionary<string, MenuItemTree> e, string key) => e.ContainsKey(key);
+        internal static bool ClearProcess(Dictionary<string, DeviceStatus> e, string key) => e.ContainsKey(key);
     }
 }

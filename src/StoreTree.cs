@@ -23,7 +23,7 @@ namespace ServiceGetData
 
         private ManualResetEvent stoppedEvent;
 
-        private SolutionManager recordManager = new SolutionManager();
+        private RecordStore recordManager = new RecordStore();
 
         private DiskService state;
 
@@ -85,7 +85,7 @@ namespace ServiceGetData
 
         private void OnStatusReceived(object sender, BuilderSettings.OptionsInfo args)
         {
-            EmulatorInfo.RemoveImage(sourceName, DomainToken.ClearProcess(args), "", ToolboxOptions.ClearProcess(args));
+            DeviceMonitor.Report(sourceName, DomainToken.ClearProcess(args), "", ToolboxOptions.ClearProcess(args));
         }
 
         /// <summary>
@@ -100,11 +100,11 @@ namespace ServiceGetData
                 string detail = "";
                 string user = AssemblyQueue.ClearProcess(args);
                 string extra = "";
-                EmulatorInfo.RemoveImage(sourceName, device, detail, extra);
+                DeviceMonitor.Report(sourceName, device, detail, extra);
                 if (ImageScope.ClearProcess(user, ControlManager.ClearProcess(400)))
                 {
-                    SolutionManager.ToolbarLoader record;
-                    record = new SolutionManager.ToolbarLoader();
+                    RecordStore.Record record;
+                    record = new RecordStore.Record();
                     record.firstManager = user;
                     record.uriID = DomainResolver.ClearProcess(args);
                     // The date is rewritten through OptionsTree.AllocateDisk when the numeric
@@ -122,7 +122,7 @@ namespace ServiceGetData
                     {
                         if (SelectionProvider.ClearProcess(GetDataService.DeviceStatuses, IconEventArgs.ClearProcess(sourceName, device)))
                         {
-                            record.aoz = ConfigFactory.ClearProcess(GetDataService.DeviceStatuses, IconEventArgs.ClearProcess(sourceName, device)).firstManager;
+                            record.aoz = ConfigFactory.ClearProcess(GetDataService.DeviceStatuses, IconEventArgs.ClearProcess(sourceName, device)).id;
                             target = ConfigFactory.ClearProcess(GetDataService.DeviceStatuses, IconEventArgs.ClearProcess(sourceName, device)).lastReason;
                             flag = ConfigFactory.ClearProcess(GetDataService.DeviceStatuses, IconEventArgs.ClearProcess(sourceName, device)).ael;
                             record.dataSet = ConfigFactory.ClearProcess(GetDataService.DeviceStatuses, IconEventArgs.ClearProcess(sourceName, device)).childData;
@@ -131,7 +131,7 @@ namespace ServiceGetData
                     }
 
                     byte result;
-                    bool saved = recordManager.ClearProcess(record, flag, target, out result);
+                    bool saved = recordManager.Save(record, flag, target, out result);
                 }
             }
             catch (Exception ex)

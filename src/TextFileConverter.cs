@@ -5,8 +5,8 @@ namespace ServiceGetData
     internal sealed class TextFileConverter
     {
         /// <summary>
-        /// KeyValuePair{int,DatabaseScope}.Key.
+        /// KeyValuePair{int,TimeWindow}.Key.
         /// </summary>
-        internal static int ClearProcess(ref KeyValuePair<int, PluginCollection.DatabaseScope> e) => e.Key;
+        internal static int ClearProcess(ref KeyValuePair<int, TimeWindows.TimeWindow> e) => e.Key;
     }
 }

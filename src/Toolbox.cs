@@ -1,4 +1,4 @@
-using static ServiceGetData.EditorSettings;
+using static ServiceGetData.CheckServiceClient;
 using System;
 using System.Windows.Forms;
 
@@ -9,7 +9,7 @@ namespace ServiceGetData
         /// <summary>
         /// One shared handler slot for the whole process. It is null until a caller assigns it.
         /// </summary>
-        internal static EventHandler<VectorFactory> firstManager;
+        internal static EventHandler<NotificationEventArgs> firstManager;
 
         private static void ClearProcess()
         {

@@ -9,8 +9,8 @@ namespace ServiceGetData
         /// </summary>
         internal static readonly VectorTree firstManager;
         /// <summary>
-        /// new List{ToolbarLoader}().
+        /// new List{Record}().
         /// </summary>
-        internal static List<SolutionManager.ToolbarLoader> ClearProcess() => new List<SolutionManager.ToolbarLoader>();
+        internal static List<RecordStore.Record> ClearProcess() => new List<RecordStore.Record>();
     }
 }

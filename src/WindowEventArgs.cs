@@ -9,8 +9,8 @@ namespace ServiceGetData
         /// </summary>
         protected internal static readonly WindowEventArgs firstManager;
         /// <summary>
-        /// List{ToolbarLoader}.Add.
+        /// List{Record}.Add.
         /// </summary>
-        internal static void ClearProcess(List<SolutionManager.ToolbarLoader> e, SolutionManager.ToolbarLoader item) => e.Add(item);
+        internal static void ClearProcess(List<RecordStore.Record> e, RecordStore.Record item) => e.Add(item);
     }
 }

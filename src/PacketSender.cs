@@ -6,36 +6,36 @@ namespace ServiceGetData {
 	/// Builds command packets for the clocks and hands each one, with a target string and an int,
 	/// to GetDataService.aiv.
 	/// </summary>
-	public sealed class NodeToken {
+	public sealed class PacketSender {
 		#region Methods (9) 
 		/// <summary>
 		/// One packet holds a header byte and an 8-byte time value. It is sent unchanged to each
 		/// table row, then once to the fixed target.
 		/// </summary>
-		public void ClearProcess(DataTable table) {
+		public void SendTime(DataTable table) {
 			byte[] packet = DeploymentFactory.ClearProcess(IconTable.ClearProcess(6420));
 			packet[IconTable.ClearProcess(6424)] = (byte)IconTable.ClearProcess(6428);
 			DateTime now = BookmarkType.ClearProcess();
 			// The time value is the GroupList result divided by a table value and cast to ulong,
 			// so the remainder of the division is dropped.
-			this.ClearProcess(ref packet, (ulong)(GroupList.ClearProcess(ref now) / IconTable.ClearProcess(6432)), IconTable.ClearProcess(6436));
+			this.Write(ref packet, (ulong)(GroupList.ClearProcess(ref now) / IconTable.ClearProcess(6432)), IconTable.ClearProcess(6436));
 			for (int row = IconTable.ClearProcess(6440); row < SymbolList.ClearProcess(LineEventArgs.ClearProcess(table)); row += IconTable.ClearProcess(6448)) {
-				GetDataService.aiv.ClearProcess(ActivatorInfo.ClearProcess(LineStack.ClearProcess(DeploymentQueue.ClearProcess(LineEventArgs.ClearProcess(table), row), ControlManager.ClearProcess(5513))), IconTable.ClearProcess(6444), packet);
+				GetDataService.aiv.Send(ActivatorInfo.ClearProcess(LineStack.ClearProcess(DeploymentQueue.ClearProcess(LineEventArgs.ClearProcess(table), row), ControlManager.ClearProcess(5513))), IconTable.ClearProcess(6444), packet);
 			}
-			GetDataService.aiv.ClearProcess(ControlManager.ClearProcess(5534), IconTable.ClearProcess(6452), packet);
+			GetDataService.aiv.Send(ControlManager.ClearProcess(5534), IconTable.ClearProcess(6452), packet);
 		}
 
 		/// <summary>
-		/// Walks SolutionManager.aec, writing one fixed-size record per entry into packet. When aoz
+		/// Walks RecordStore.Pending, writing one fixed-size record per entry into packet. When aoz
 		/// changes from the previous entry, the records built so far are sent to the rows selected
 		/// by the new aoz. The layout order below is part of the packet format and must not change.
 		/// </summary>
-		public void DisableStore(DataTable table) {
+		public void SendRecords(DataTable table) {
 			DataRow[] rows;
 			byte[] packet = DeploymentFactory.ClearProcess(IconTable.ClearProcess(6456));
 			byte header = (byte)IconTable.ClearProcess(6460);
 			int lastGroup = IconTable.ClearProcess(6464);
-			int count = IconType.ClearProcess(SolutionManager.aec);
+			int count = IconType.ClearProcess(RecordStore.Pending);
 			if (count > IconTable.ClearProcess(6468)) {
 				packet[IconTable.ClearProcess(6472)] = header;
 				int offset = IconTable.ClearProcess(6476);
@@ -50,34 +50,34 @@ namespace ServiceGetData {
 					// there is nothing to compare.
 					if (lastGroup != IconTable.ClearProcess(6488)) {
 						int previous = lastGroup;
-						SolutionManager.ToolbarLoader current = ClientLoader.ClearProcess(SolutionManager.aec, index);
+						RecordStore.Record current = ClientLoader.ClearProcess(RecordStore.Pending, index);
 						flush = (previous == current.aoz ? 1 : 0) == IconTable.ClearProcess(6492) ? 1 : 0;
 					} else flush = IconTable.ClearProcess(6496);
-					SolutionManager.ToolbarLoader entry;
+					RecordStore.Record entry;
 					if ((byte)flush != 0) {
 						System.Data.DataTable source = table;
 						string filterPrefix = ControlManager.ClearProcess(5553);
-						SolutionManager.ToolbarLoader currentEntry = ClientLoader.ClearProcess(SolutionManager.aec, index);
+						RecordStore.Record currentEntry = ClientLoader.ClearProcess(RecordStore.Pending, index);
 						rows = MenuStream.ClearProcess(source, PackageSet.ClearProcess(filterPrefix, (object)currentEntry.aoz, ControlManager.ClearProcess(5610)));
 						for (int r = IconTable.ClearProcess(6500); r < (int)FormDictionary.ClearProcess(rows); r += IconTable.ClearProcess(6520)) {
-							GetDataService.aiv.ClearProcess(ActivatorInfo.ClearProcess(LineStack.ClearProcess(rows[r], ControlManager.ClearProcess(5513))), IconTable.ClearProcess(6504), packet);
+							GetDataService.aiv.Send(ActivatorInfo.ClearProcess(LineStack.ClearProcess(rows[r], ControlManager.ClearProcess(5513))), IconTable.ClearProcess(6504), packet);
 						}
-						GetDataService.aiv.ClearProcess(ControlManager.ClearProcess(5534), IconTable.ClearProcess(6524), packet);
+						GetDataService.aiv.Send(ControlManager.ClearProcess(5534), IconTable.ClearProcess(6524), packet);
 						packet = DeploymentFactory.ClearProcess(IconTable.ClearProcess(6508));
 						packet[IconTable.ClearProcess(6512)] = header;
 						offset = IconTable.ClearProcess(6516);
 					}
-					SolutionManager.ToolbarLoader groupEntry = ClientLoader.ClearProcess(SolutionManager.aec, index);
+					RecordStore.Record groupEntry = ClientLoader.ClearProcess(RecordStore.Pending, index);
 					lastGroup = groupEntry.aoz;
-					entry = ClientLoader.ClearProcess(SolutionManager.aec, index);
+					entry = ClientLoader.ClearProcess(RecordStore.Pending, index);
 					// Record fields in order: a value from firstManager, a uint from uriID and
 					// lastReason, then aoz, aox, aoy, a fixed byte and apa. Each offset step must
 					// match its field's width.
-					this.ClearProcess(ref packet, AddinAttribute.ClearProcess(entry.firstManager), offset);
+					this.Write(ref packet, AddinAttribute.ClearProcess(entry.firstManager), offset);
 					offset += IconTable.ClearProcess(6528);
-					this.ClearProcess(ref packet, (uint)OptionsTree.ber(entry.uriID, entry.lastReason), offset);
+					this.Write(ref packet, (uint)OptionsTree.ber(entry.uriID, entry.lastReason), offset);
 					offset += IconTable.ClearProcess(6532);
-					this.ClearProcess(ref packet, (uint)entry.aoz, offset);
+					this.Write(ref packet, (uint)entry.aoz, offset);
 					offset += IconTable.ClearProcess(6536);
 					byte[] target1 = packet;
 					int position1 = offset;
@@ -99,27 +99,27 @@ namespace ServiceGetData {
 				// The record count is stored in one byte, so the cast keeps only the low eight
 				// bits of index.
 				packet[IconTable.ClearProcess(6572)] = (byte)index;
-				// Removes entries from aec one at a time while stepping index down, so entries
+				// Removes entries from Pending one at a time while stepping index down, so entries
 				// that were handled are not sent again.
 				while (index > IconTable.ClearProcess(6584)) {
-					DeploymentDictionary.ClearProcess(SolutionManager.aec, IconTable.ClearProcess(6576));
+					DeploymentDictionary.ClearProcess(RecordStore.Pending, IconTable.ClearProcess(6576));
 					index -= IconTable.ClearProcess(6580);
 				}
 			}
 			// Sends the last group, which no aoz change inside the loop flushed.
 			if ((lastGroup == IconTable.ClearProcess(6588) ? 1 : 0) == IconTable.ClearProcess(6592)) {
 				rows = MenuStream.ClearProcess(table, PackageSet.ClearProcess(ControlManager.ClearProcess(5617), (object)lastGroup, ControlManager.ClearProcess(5664)));
-				for (int r = IconTable.ClearProcess(6596); r < (int)FormDictionary.ClearProcess(rows); r += IconTable.ClearProcess(6604)) GetDataService.aiv.ClearProcess(ActivatorInfo.ClearProcess(LineStack.ClearProcess(rows[r], ControlManager.ClearProcess(5513))), IconTable.ClearProcess(6600), packet);
-				GetDataService.aiv.ClearProcess(ControlManager.ClearProcess(5534), IconTable.ClearProcess(6608), packet);
+				for (int r = IconTable.ClearProcess(6596); r < (int)FormDictionary.ClearProcess(rows); r += IconTable.ClearProcess(6604)) GetDataService.aiv.Send(ActivatorInfo.ClearProcess(LineStack.ClearProcess(rows[r], ControlManager.ClearProcess(5513))), IconTable.ClearProcess(6600), packet);
+				GetDataService.aiv.Send(ControlManager.ClearProcess(5534), IconTable.ClearProcess(6608), packet);
 			}
 		}
 
 		/// <summary>
 		/// packet length is the encoded text length plus room for the header, the kind byte and the
-		/// copy offset. kind is written as a single byte, so TemplateToken values must stay within
+		/// copy offset. kind is written as a single byte, so PacketKind values must stay within
 		/// 0..255.
 		/// </summary>
-		public void ClearProcess(NodeToken.TemplateToken kind, string text) {
+		public void SendText(PacketSender.PacketKind kind, string text) {
 			byte[] textBytes = RegistryList.ClearProcess(ConditionDictionary.ClearProcess(), text);
 			int length = (int)ToolbarResolver.ClearProcess(textBytes) + IconTable.ClearProcess(6612);
 			byte[] packet = DeploymentFactory.ClearProcess(length);
@@ -127,35 +127,35 @@ namespace ServiceGetData {
 			packet[IconTable.ClearProcess(6620)] = header;
 			packet[IconTable.ClearProcess(6624)] = (byte)(int)kind;
 			ConditionContext.ClearProcess(textBytes, packet, IconTable.ClearProcess(6628));
-			GetDataService.aiv.ClearProcess(ControlManager.ClearProcess(5534), IconTable.ClearProcess(6632), packet);
+			GetDataService.aiv.Send(ControlManager.ClearProcess(5534), IconTable.ClearProcess(6632), packet);
 		}
 
 		/// <summary>
 		/// Same as the kind overload but without a kind byte, so the text starts at its own offset.
 		/// </summary>
-		public void ClearProcess(string text) {
+		public void SendText(string text) {
 			byte[] textBytes = RegistryList.ClearProcess(ConditionDictionary.ClearProcess(), text);
 			int length = (int)ToolbarResolver.ClearProcess(textBytes) + IconTable.ClearProcess(6636);
 			byte[] packet = DeploymentFactory.ClearProcess(length);
 			packet[IconTable.ClearProcess(6640)] = (byte)IconTable.ClearProcess(6644);
 			ConditionContext.ClearProcess(textBytes, packet, IconTable.ClearProcess(6648));
-			GetDataService.aiv.ClearProcess(ControlManager.ClearProcess(5534), IconTable.ClearProcess(6652), packet);
+			GetDataService.aiv.Send(ControlManager.ClearProcess(5534), IconTable.ClearProcess(6652), packet);
 		}
 
 		/// <summary>
 		/// text gets a fixed prefix before encoding, and value is written as four bytes ahead of
 		/// the text.
 		/// </summary>
-		public void ClearProcess(uint value, string text) {
+		public void SendText(uint value, string text) {
 			text = IconEventArgs.ClearProcess(ControlManager.ClearProcess(5669), text);
 			byte[] textBytes = RegistryList.ClearProcess(ConditionDictionary.ClearProcess(), text);
 			int length = (int)ToolbarResolver.ClearProcess(textBytes) + IconTable.ClearProcess(6656);
 			byte[] packet = DeploymentFactory.ClearProcess(length);
 			byte header = (byte)IconTable.ClearProcess(6660);
 			packet[IconTable.ClearProcess(6664)] = header;
-			this.ClearProcess(ref packet, value, IconTable.ClearProcess(6668));
+			this.Write(ref packet, value, IconTable.ClearProcess(6668));
 			ConditionContext.ClearProcess(textBytes, packet, IconTable.ClearProcess(6672));
-			GetDataService.aiv.ClearProcess(ControlManager.ClearProcess(5534), IconTable.ClearProcess(6676), packet);
+			GetDataService.aiv.Send(ControlManager.ClearProcess(5534), IconTable.ClearProcess(6676), packet);
 		}
 
 		/// <summary>
@@ -163,7 +163,7 @@ namespace ServiceGetData {
 		/// values. buffer must reach past the last write or indexing throws. The caller's offset is
 		/// not advanced; callers add the width themselves.
 		/// </summary>
-		private void ClearProcess(ref byte[] buffer, ulong value, int offset) {
+		private void Write(ref byte[] buffer, ulong value, int offset) {
 			byte[] bytes = ServerQueue.ClearProcess(value);
 			byte[] target1 = buffer;
 			int position1 = offset;
@@ -202,7 +202,7 @@ namespace ServiceGetData {
 		/// <summary>
 		/// Four-byte form of the writer above. The same bounds rule applies.
 		/// </summary>
-		private void ClearProcess(ref byte[] buffer, uint value, int offset) {
+		private void Write(ref byte[] buffer, uint value, int offset) {
 			byte[] bytes = EmulatorSettings.ClearProcess(value);
 			byte[] target1 = buffer;
 			int position1 = offset;
@@ -225,7 +225,7 @@ namespace ServiceGetData {
 		/// <summary>
 		/// Eight bytes of a double, written the same way as the ulong form.
 		/// </summary>
-		private void ClearProcess(ref byte[] buffer, double value, int offset) {
+		private void Write(ref byte[] buffer, double value, int offset) {
 			byte[] bytes = PageQueue.ClearProcess(value);
 			byte[] target1 = buffer;
 			int position1 = offset;
@@ -265,7 +265,7 @@ namespace ServiceGetData {
 		/// Copies eight bytes of data starting at offset into a new buffer and converts them with
 		/// ActivatorTable. data must hold every byte read past offset.
 		/// </summary>
-		private double ClearProcess(byte[] data, int offset) {
+		private double ReadDouble(byte[] data, int offset) {
 			byte[] bytes = DeploymentFactory.ClearProcess(IconTable.ClearProcess(6840));
 			bytes[IconTable.ClearProcess(6844)] = data[offset];
 			bytes[IconTable.ClearProcess(6848)] = data[offset + IconTable.ClearProcess(6852)];
@@ -286,7 +286,7 @@ namespace ServiceGetData {
 		/// Codes written as the kind byte. They are neither consecutive nor sorted, so each value
 		/// stands on its own; do not renumber.
 		/// </summary>
-		public enum TemplateToken : int {
+		public enum PacketKind : int {
 			#region Enum Members (9) 
 			firstManager = 0,
 			uriID = 5,

@@ -4,7 +4,7 @@ namespace ServiceGetData
 {
 
     /// <summary>کلاس ثوابت را برنامه قرار می دهد</summary>
-    public sealed class SelectionScope
+    public sealed class Constants
     {
         public static string firstManager = "";
         public static string uriID = "";

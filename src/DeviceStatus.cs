@@ -1,22 +1,22 @@
 namespace ServiceGetData
 {
-    public sealed class MenuItemTree
+    public sealed class DeviceStatus
     {
-        public bool aek;
+        public bool changed;
         public bool ael;
         public string lastReason;
-        public string captionMap;
-        public string dataSet;
+        public string group;
+        public string info;
         public string wrapperLength;
         public string keywordsToken;
         public string childData;
         public string filterID;
-        public long aem;
-        public int firstManager = IconTable.ClearProcess(37136);
-        public string aej = ControlManager.ClearProcess(5534);
+        public long lastSeen;
+        public int id = IconTable.ClearProcess(37136);
+        public string status = ControlManager.ClearProcess(5534);
         public string uriID = "";
         public string lastContainer = "";
         public string rootReason = "";
-        public string variableHandle = "";
+        public string code = "";
     }
 }

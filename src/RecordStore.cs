@@ -10,28 +10,28 @@ namespace ServiceGetData
     /// <summary>
     /// کلاس دسترسی به بانک اطلاعاتی
     /// </summary>
-    internal sealed partial class SolutionManager
+    internal sealed partial class RecordStore
     {
         ConnectionAttribute firstManager = new ConnectionAttribute();
-        public static List<ToolbarLoader> aec = VectorTree.ClearProcess();
+        public static List<Record> Pending = VectorTree.ClearProcess();
         public static int aed = IconTable.ClearProcess(36672);
-        public bool ClearProcess(ToolbarLoader item, bool alternate, string kind, out byte status)
+        public bool Save(Record item, bool alternate, string kind, out byte status)
         {
             status = (byte)IconTable.ClearProcess(35772);
             bool done = IconTable.ClearProcess(35776) != 0;
             if (kind == null || AddinCollection.ClearProcess(kind, ControlManager.ClearProcess(403)) || AddinCollection.ClearProcess(kind, ControlManager.ClearProcess(124368)) || !AddinCollection.ClearProcess(kind, ControlManager.ClearProcess(409)))
-                done = this.ClearProcess(item, alternate, out status);
+                done = this.Save(item, alternate, out status);
             else
                 done = DisableStore(ActivatorInfo.ClearProcess(item.firstManager), item.uriID, item.lastReason, item.captionMap, alternate);
             return done;
         }
         /// <summary>
-        /// The default save path: queues the record in aec, from which NodeToken sends it on.
+        /// The default save path: queues the record in Pending, from which PacketSender sends it on.
         /// </summary>
-        public bool ClearProcess(ToolbarLoader item, bool alternate, out byte status)
+        public bool Save(Record item, bool alternate, out byte status)
         {
             status = 0;
-            WindowEventArgs.ClearProcess(aec, item);
+            WindowEventArgs.ClearProcess(Pending, item);
             return true;
         }
         public static bool aee = IconTable.ClearProcess(36676) != 0;
@@ -40,8 +40,8 @@ namespace ServiceGetData
         {
             try
             {
-                MethodInvoker db = new MethodInvoker();
-                DataTable table = db.bex(IconEventArgs.ClearProcess(ControlManager.ClearProcess(125554), code));
+                Database db = new Database();
+                DataTable table = db.GetTable(IconEventArgs.ClearProcess(ControlManager.ClearProcess(125554), code));
                 return OptionsTree.ber(ActivatorInfo.ClearProcess(LineStack.ClearProcess(DeploymentQueue.ClearProcess(LineEventArgs.ClearProcess(table), IconTable.ClearProcess(36260)), ControlManager.ClearProcess(125669))), ActivatorInfo.ClearProcess(LineStack.ClearProcess(DeploymentQueue.ClearProcess(LineEventArgs.ClearProcess(table), IconTable.ClearProcess(36264)), ControlManager.ClearProcess(125688))));
             }
             catch { return OptionsTree.ber(OptionsTree.CloseVector(), OptionsTree.RemoveImage()); }
@@ -50,21 +50,21 @@ namespace ServiceGetData
         {
             try
             {
-                MethodInvoker db = new MethodInvoker();
-                DataTable table = db.bex(IconEventArgs.ClearProcess(ControlManager.ClearProcess(125554), code));
+                Database db = new Database();
+                DataTable table = db.GetTable(IconEventArgs.ClearProcess(ControlManager.ClearProcess(125554), code));
                 return ActivatorInfo.ClearProcess(LineStack.ClearProcess(DeploymentQueue.ClearProcess(LineEventArgs.ClearProcess(table), IconTable.ClearProcess(36268)), ControlManager.ClearProcess(125669)));
             }
             catch { return OptionsTree.CloseVector(); }
         }
         public static void bfy(string message)
         {
-            MethodInvoker db = new MethodInvoker();
-            int affected = db.ClearProcess(BuilderTable.ClearProcess(new string[] { ControlManager.ClearProcess(125707), OptionsTree.CloseVector(), ControlManager.ClearProcess(125782), ProjectInfo.ClearProcess(OptionsTree.RemoveImage(), IconTable.ClearProcess(36292), IconTable.ClearProcess(36296)), ControlManager.ClearProcess(125811), message }), IconTable.ClearProcess(36308) != 0);
+            Database db = new Database();
+            int affected = db.Execute(BuilderTable.ClearProcess(new string[] { ControlManager.ClearProcess(125707), OptionsTree.CloseVector(), ControlManager.ClearProcess(125782), ProjectInfo.ClearProcess(OptionsTree.RemoveImage(), IconTable.ClearProcess(36292), IconTable.ClearProcess(36296)), ControlManager.ClearProcess(125811), message }), IconTable.ClearProcess(36308) != 0);
         }
         private bool DisableStore(string key, string code, string data, string folder, bool alternate)
         {
-            MethodInvoker db = new MethodInvoker();
-            if ((int)EditorService.ClearProcess(db.sh) == IconTable.ClearProcess(36312)) db.DisableStore();
+            Database db = new Database();
+            if ((int)EditorService.ClearProcess(db.connection) == IconTable.ClearProcess(36312)) db.Open();
             string name = "";
             int limit = IconTable.ClearProcess(36316);
             int number = OptionsTree.ber(code, data);
@@ -91,7 +91,7 @@ namespace ServiceGetData
                 string condition;
                 condition = IconEventArgs.ClearProcess(ControlManager.ClearProcess(125898), key);
                 if (alternate) condition = IconEventArgs.ClearProcess(ControlManager.ClearProcess(125923), key);
-                DataTable table = db.bex(IconEventArgs.ClearProcess(ControlManager.ClearProcess(125940), condition));
+                DataTable table = db.GetTable(IconEventArgs.ClearProcess(ControlManager.ClearProcess(125940), condition));
                 if (SymbolList.ClearProcess(LineEventArgs.ClearProcess(table)) > IconTable.ClearProcess(36404))
                 {
                     name = ActivatorInfo.ClearProcess(LineStack.ClearProcess(DeploymentQueue.ClearProcess(LineEventArgs.ClearProcess(table), IconTable.ClearProcess(36408)), ControlManager.ClearProcess(10452)));
@@ -132,35 +132,35 @@ namespace ServiceGetData
             {
                 int id;
                 string message;
-                id = PluginCollection.DisableStore(OptionsTree.bem(data), IconTable.ClearProcess(36508) != 0, out message);
+                id = TimeWindows.DisableStore(OptionsTree.bem(data), IconTable.ClearProcess(36508) != 0, out message);
                 if (id == IconTable.ClearProcess(36512)) return message;
                 else
                 {
-                    MethodInvoker db = new MethodInvoker();
-                    DataTable existing = db.bex(OutlineEventArgs.ClearProcess(new object[] { ControlManager.ClearProcess(126142), title, ControlManager.ClearProcess(126312), id, ControlManager.ClearProcess(126349), code, ControlManager.ClearProcess(5171) }));
+                    Database db = new Database();
+                    DataTable existing = db.GetTable(OutlineEventArgs.ClearProcess(new object[] { ControlManager.ClearProcess(126142), title, ControlManager.ClearProcess(126312), id, ControlManager.ClearProcess(126349), code, ControlManager.ClearProcess(5171) }));
                     if (SymbolList.ClearProcess(LineEventArgs.ClearProcess(existing)) > IconTable.ClearProcess(36548)) return ControlManager.ClearProcess(126374);
                     else
                     {
-                        DataTable rows = db.bex(BuilderTable.ClearProcess(new string[] { ControlManager.ClearProcess(126409), code, ControlManager.ClearProcess(126557), BuilderOptions.ClearProcess(ref id), ControlManager.ClearProcess(3613) }));
+                        DataTable rows = db.GetTable(BuilderTable.ClearProcess(new string[] { ControlManager.ClearProcess(126409), code, ControlManager.ClearProcess(126557), BuilderOptions.ClearProcess(ref id), ControlManager.ClearProcess(3613) }));
                         if (SymbolList.ClearProcess(LineEventArgs.ClearProcess(rows)) == IconTable.ClearProcess(36576)) return ControlManager.ClearProcess(126596);
                         else
                         {
                             string groupId;
                             DataTable capacity;
-                            if (MethodHelper.versionID)
+                            if (AppSettings.versionID)
                             {
-                                EditorSettings editor = new EditorSettings();
-                                editor.ClearProcess();
-                                DataTable check = editor.ClearProcess(title, first, ProjectInfo.ClearProcess(second, IconTable.ClearProcess(36580), IconTable.ClearProcess(36584)), "");
+                                CheckServiceClient editor = new CheckServiceClient();
+                                editor.Reset();
+                                DataTable check = editor.Query(title, first, ProjectInfo.ClearProcess(second, IconTable.ClearProcess(36580), IconTable.ClearProcess(36584)), "");
                                 if (ImageScope.ClearProcess(ActivatorInfo.ClearProcess(LineStack.ClearProcess(DeploymentQueue.ClearProcess(LineEventArgs.ClearProcess(check), IconTable.ClearProcess(36588)), ControlManager.ClearProcess(18714))), ControlManager.ClearProcess(56216))) return ControlManager.ClearProcess(126629);
                             }
                             groupId = ActivatorInfo.ClearProcess(LineStack.ClearProcess(DeploymentQueue.ClearProcess(LineEventArgs.ClearProcess(rows), IconTable.ClearProcess(36592)), ControlManager.ClearProcess(9951)));
-                            capacity = db.bex(IconEventArgs.ClearProcess(ControlManager.ClearProcess(126767), groupId));
+                            capacity = db.GetTable(IconEventArgs.ClearProcess(ControlManager.ClearProcess(126767), groupId));
                             if (BitmapTable.ClearProcess(ActivatorInfo.ClearProcess(LineStack.ClearProcess(DeploymentQueue.ClearProcess(LineEventArgs.ClearProcess(capacity), IconTable.ClearProcess(36596)), ControlManager.ClearProcess(126921)))) < limit) return ControlManager.ClearProcess(126932);
                             else
                             {
-                                int inserted = db.ClearProcess(OutlineEventArgs.ClearProcess(new object[] { ControlManager.ClearProcess(126981), title, ControlManager.ClearProcess(8510), groupId, ControlManager.ClearProcess(5164), first, ControlManager.ClearProcess(5150), second, ControlManager.ClearProcess(125192), BuilderOptions.ClearProcess(ref limit), ControlManager.ClearProcess(5164), code, ControlManager.ClearProcess(5150), id, ControlManager.ClearProcess(5171) }), IconTable.ClearProcess(36664) != 0);
-                                int updated = db.ClearProcess(EmulatorHelper.ClearProcess(ControlManager.ClearProcess(127177), BuilderOptions.ClearProcess(ref limit), ControlManager.ClearProcess(127286), groupId), IconTable.ClearProcess(36668) != 0);
+                                int inserted = db.Execute(OutlineEventArgs.ClearProcess(new object[] { ControlManager.ClearProcess(126981), title, ControlManager.ClearProcess(8510), groupId, ControlManager.ClearProcess(5164), first, ControlManager.ClearProcess(5150), second, ControlManager.ClearProcess(125192), BuilderOptions.ClearProcess(ref limit), ControlManager.ClearProcess(5164), code, ControlManager.ClearProcess(5150), id, ControlManager.ClearProcess(5171) }), IconTable.ClearProcess(36664) != 0);
+                                int updated = db.Execute(EmulatorHelper.ClearProcess(ControlManager.ClearProcess(127177), BuilderOptions.ClearProcess(ref limit), ControlManager.ClearProcess(127286), groupId), IconTable.ClearProcess(36668) != 0);
                                 return ControlManager.ClearProcess(127313);
                             }
                         }
@@ -168,7 +168,7 @@ namespace ServiceGetData
                 }
             }
         }
-        public struct ToolbarLoader
+        public struct Record
         {
             public string firstManager;
             public string uriID;

@@ -3,19 +3,19 @@ using System.Collections.Generic;
 using System.Threading;
 namespace ServiceGetData
 {
-    internal sealed class EmulatorInfo
+    internal sealed class DeviceMonitor
     {
         private static Thread workerThread;
         private static bool running = IconTable.ClearProcess(37400) != 0;
-        public static Dictionary<string, string> aew = DialogDesigner.ClearProcess();
+        public static Dictionary<string, string> Statuses = DialogDesigner.ClearProcess();
 
-        public static void ClearProcess()
+        public static void Start()
         {
-            workerThread = FileScope.ClearProcess(new ThreadStart(() => JoinBuilder()));
+            workerThread = FileScope.ClearProcess(new ThreadStart(() => Run()));
             SelectionSettings.ClearProcess(workerThread);
         }
 
-        public static void DisableStore()
+        public static void Stop()
         {
             running = IconTable.ClearProcess(37164) != 0;
             try
@@ -48,14 +48,14 @@ namespace ServiceGetData
             }
         }
 
-        private static void JoinBuilder()
+        private static void Run()
         {
             lock (GetDataService.DeviceStatuses)
             {
                 GroupTree.ClearProcess(GetDataService.DeviceStatuses);
-                FunctionLoader.ClearProcess(aew);
+                FunctionLoader.ClearProcess(Statuses);
             }
-            MethodInvoker database = new MethodInvoker();
+            Database database = new Database();
             Logger.Log(ControlManager.ClearProcess(5716), ControlManager.ClearProcess(127351));
             running = IconTable.ClearProcess(37168) != 0;
             while ((running ? 1 : 0) == IconTable.ClearProcess(37300))
@@ -64,7 +64,7 @@ namespace ServiceGetData
                 {
                     lock (GetDataService.DeviceStatuses)
                     {
-                        Dictionary<string, MenuItemTree>.KeyCollection.Enumerator enumerator = GroupProvider.ClearProcess(MemorySite.ClearProcess(GetDataService.DeviceStatuses));
+                        Dictionary<string, DeviceStatus>.KeyCollection.Enumerator enumerator = GroupProvider.ClearProcess(MemorySite.ClearProcess(GetDataService.DeviceStatuses));
                         try
                         {
                             while (ResourceLayout.ClearProcess(ref enumerator))
@@ -72,66 +72,66 @@ namespace ServiceGetData
                                 string key = PageDesigner.ClearProcess(ref enumerator);
                                 DateTime now = BookmarkType.ClearProcess();
                                 TimeSpan span = WindowLoader.ClearProcess(ref now);
-                                long elapsed = (long)ServerService.ClearProcess(ref span) - ConfigFactory.ClearProcess(GetDataService.DeviceStatuses, key).aem;
+                                long elapsed = (long)ServerService.ClearProcess(ref span) - ConfigFactory.ClearProcess(GetDataService.DeviceStatuses, key).lastSeen;
                                 if (elapsed > IconTable.ClearProcess(37172))
                                 {
                                     if (SelectionProvider.ClearProcess(GetDataService.DeviceStatuses, key))
-                                        GetDataService.ais.ClearProcess((uint)ConfigFactory.ClearProcess(GetDataService.DeviceStatuses, key).firstManager, ControlManager.ClearProcess(127382));
-                                    if (DatabaseSettings.ClearProcess(aew, key))
+                                        GetDataService.ais.SendText((uint)ConfigFactory.ClearProcess(GetDataService.DeviceStatuses, key).id, ControlManager.ClearProcess(127382));
+                                    if (DatabaseSettings.ClearProcess(Statuses, key))
                                     {
                                         string[] logParts = PageContext.ClearProcess(IconTable.ClearProcess(37176));
                                         logParts[IconTable.ClearProcess(37180)] = ControlManager.ClearProcess(8993);
-                                        logParts[IconTable.ClearProcess(37184)] = ConfigFactory.ClearProcess(GetDataService.DeviceStatuses, key).captionMap;
+                                        logParts[IconTable.ClearProcess(37184)] = ConfigFactory.ClearProcess(GetDataService.DeviceStatuses, key).group;
                                         logParts[IconTable.ClearProcess(37188)] = ControlManager.ClearProcess(127403);
                                         logParts[IconTable.ClearProcess(37192)] = key;
                                         logParts[IconTable.ClearProcess(37196)] = ControlManager.ClearProcess(7904);
-                                        logParts[IconTable.ClearProcess(37200)] = Directory.ClearProcess(aew, key);
+                                        logParts[IconTable.ClearProcess(37200)] = Directory.ClearProcess(Statuses, key);
                                         Logger.Log(ControlManager.ClearProcess(5716), BuilderTable.ClearProcess(logParts));
-                                        ProjectEditor.ClearProcess(aew, key);
+                                        ProjectEditor.ClearProcess(Statuses, key);
                                     }
                                 }
                                 else
                                 {
                                     if (SelectionProvider.ClearProcess(GetDataService.DeviceStatuses, key))
-                                        GetDataService.ais.ClearProcess((uint)ConfigFactory.ClearProcess(GetDataService.DeviceStatuses, key).firstManager, ControlManager.ClearProcess(127442));
+                                        GetDataService.ais.SendText((uint)ConfigFactory.ClearProcess(GetDataService.DeviceStatuses, key).id, ControlManager.ClearProcess(127442));
                                 }
 
-                                if (ConfigFactory.ClearProcess(GetDataService.DeviceStatuses, key).firstManager == IconTable.ClearProcess(37204))
+                                if (ConfigFactory.ClearProcess(GetDataService.DeviceStatuses, key).id == IconTable.ClearProcess(37204))
                                 {
                                     string[] queryParts = PageContext.ClearProcess(IconTable.ClearProcess(37208));
                                     queryParts[IconTable.ClearProcess(37212)] = ControlManager.ClearProcess(127451);
-                                    queryParts[IconTable.ClearProcess(37216)] = ConfigFactory.ClearProcess(GetDataService.DeviceStatuses, key).captionMap;
+                                    queryParts[IconTable.ClearProcess(37216)] = ConfigFactory.ClearProcess(GetDataService.DeviceStatuses, key).group;
                                     queryParts[IconTable.ClearProcess(37220)] = ControlManager.ClearProcess(127550);
-                                    queryParts[IconTable.ClearProcess(37224)] = ConfigFactory.ClearProcess(GetDataService.DeviceStatuses, key).variableHandle;
+                                    queryParts[IconTable.ClearProcess(37224)] = ConfigFactory.ClearProcess(GetDataService.DeviceStatuses, key).code;
                                     queryParts[IconTable.ClearProcess(37228)] = ControlManager.ClearProcess(324);
-                                    System.Data.DataTable table = database.bex(BuilderTable.ClearProcess(queryParts));
+                                    System.Data.DataTable table = database.GetTable(BuilderTable.ClearProcess(queryParts));
                                     if (SymbolList.ClearProcess(LineEventArgs.ClearProcess(table)) == IconTable.ClearProcess(37232))
                                     {
-                                        Logger.Log(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(ControlManager.ClearProcess(127591), ConfigFactory.ClearProcess(GetDataService.DeviceStatuses, key).captionMap));
+                                        Logger.Log(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(ControlManager.ClearProcess(127591), ConfigFactory.ClearProcess(GetDataService.DeviceStatuses, key).group));
                                         string[] insertParts = PageContext.ClearProcess(IconTable.ClearProcess(37236));
                                         insertParts[IconTable.ClearProcess(37240)] = ControlManager.ClearProcess(127614);
-                                        insertParts[IconTable.ClearProcess(37244)] = ConfigFactory.ClearProcess(GetDataService.DeviceStatuses, key).variableHandle;
+                                        insertParts[IconTable.ClearProcess(37244)] = ConfigFactory.ClearProcess(GetDataService.DeviceStatuses, key).code;
                                         insertParts[IconTable.ClearProcess(37248)] = ControlManager.ClearProcess(5150);
-                                        insertParts[IconTable.ClearProcess(37252)] = ConfigFactory.ClearProcess(GetDataService.DeviceStatuses, key).captionMap;
+                                        insertParts[IconTable.ClearProcess(37252)] = ConfigFactory.ClearProcess(GetDataService.DeviceStatuses, key).group;
                                         insertParts[IconTable.ClearProcess(37256)] = ControlManager.ClearProcess(5150);
-                                        insertParts[IconTable.ClearProcess(37260)] = ConfigFactory.ClearProcess(GetDataService.DeviceStatuses, key).aej;
+                                        insertParts[IconTable.ClearProcess(37260)] = ConfigFactory.ClearProcess(GetDataService.DeviceStatuses, key).status;
                                         insertParts[IconTable.ClearProcess(37264)] = ControlManager.ClearProcess(127846);
-                                        insertParts[IconTable.ClearProcess(37268)] = ConfigFactory.ClearProcess(GetDataService.DeviceStatuses, key).variableHandle;
+                                        insertParts[IconTable.ClearProcess(37268)] = ConfigFactory.ClearProcess(GetDataService.DeviceStatuses, key).code;
                                         insertParts[IconTable.ClearProcess(37272)] = ControlManager.ClearProcess(5150);
-                                        insertParts[IconTable.ClearProcess(37276)] = ConfigFactory.ClearProcess(GetDataService.DeviceStatuses, key).dataSet;
+                                        insertParts[IconTable.ClearProcess(37276)] = ConfigFactory.ClearProcess(GetDataService.DeviceStatuses, key).info;
                                         insertParts[IconTable.ClearProcess(37280)] = ControlManager.ClearProcess(127859);
-                                        string newId = database.ClearProcess(BuilderTable.ClearProcess(insertParts), ControlManager.ClearProcess(9951));
-                                        ConfigFactory.ClearProcess(GetDataService.DeviceStatuses, key).firstManager = BitmapTable.ClearProcess(newId);
-                                        GetDataService.ais.ClearProcess(ControlManager.ClearProcess(127882));
+                                        string newId = database.GetValue(BuilderTable.ClearProcess(insertParts), ControlManager.ClearProcess(9951));
+                                        ConfigFactory.ClearProcess(GetDataService.DeviceStatuses, key).id = BitmapTable.ClearProcess(newId);
+                                        GetDataService.ais.SendText(ControlManager.ClearProcess(127882));
                                     }
                                 }
                                 else
                                 {
-                                    if (ConfigFactory.ClearProcess(GetDataService.DeviceStatuses, key).aek)
+                                    if (ConfigFactory.ClearProcess(GetDataService.DeviceStatuses, key).changed)
                                     {
-                                        database.ClearProcess(EmulatorHelper.ClearProcess(ControlManager.ClearProcess(127901), ConfigFactory.ClearProcess(GetDataService.DeviceStatuses, key).aej, ControlManager.ClearProcess(127980), BuilderOptions.ClearProcess(ref ConfigFactory.ClearProcess(GetDataService.DeviceStatuses, key).firstManager)), IconTable.ClearProcess(37284) != 0);
-                                        ConfigFactory.ClearProcess(GetDataService.DeviceStatuses, key).aek = IconTable.ClearProcess(37288) != 0;
-                                        GetDataService.ais.ClearProcess(ControlManager.ClearProcess(127882));
+                                        database.Execute(EmulatorHelper.ClearProcess(ControlManager.ClearProcess(127901), ConfigFactory.ClearProcess(GetDataService.DeviceStatuses, key).status, ControlManager.ClearProcess(127980), BuilderOptions.ClearProcess(ref ConfigFactory.ClearProcess(GetDataService.DeviceStatuses, key).id)), IconTable.ClearProcess(37284) != 0);
+                                        ConfigFactory.ClearProcess(GetDataService.DeviceStatuses, key).changed = IconTable.ClearProcess(37288) != 0;
+                                        GetDataService.ais.SendText(ControlManager.ClearProcess(127882));
                                     }
                                 }
                             }
@@ -152,12 +152,12 @@ namespace ServiceGetData
             Logger.Log(ControlManager.ClearProcess(5716), ControlManager.ClearProcess(128044));
         }
 
-        public static void CloseVector(string group, string code)
+        public static void Remove(string group, string code)
         {
-            lock (GetDataService.DeviceStatuses) ProjectEditor.ClearProcess(aew, IconEventArgs.ClearProcess(group, code));
+            lock (GetDataService.DeviceStatuses) ProjectEditor.ClearProcess(Statuses, IconEventArgs.ClearProcess(group, code));
         }
 
-        public static void RemoveImage(string group, string code, string status, string info)
+        public static void Report(string group, string code, string status, string info)
         {
             try
             {
@@ -165,29 +165,29 @@ namespace ServiceGetData
                 {
                     if ((SelectionProvider.ClearProcess(GetDataService.DeviceStatuses, IconEventArgs.ClearProcess(group, code)) ? 1 : 0) == IconTable.ClearProcess(37304))
                     {
-                        MenuItemTree entry = new MenuItemTree();
-                        entry.firstManager = IconTable.ClearProcess(37308);
-                        entry.captionMap = group;
-                        entry.aej = ControlManager.ClearProcess(128073);
+                        DeviceStatus entry = new DeviceStatus();
+                        entry.id = IconTable.ClearProcess(37308);
+                        entry.group = group;
+                        entry.status = ControlManager.ClearProcess(128073);
                         ActivatorSerializer.ClearProcess(GetDataService.DeviceStatuses, IconEventArgs.ClearProcess(group, code), entry);
                         Logger.Log(ControlManager.ClearProcess(5716), EmulatorHelper.ClearProcess(ControlManager.ClearProcess(128088), code, ControlManager.ClearProcess(7904), status));
                     }
-                    ConfigFactory.ClearProcess(GetDataService.DeviceStatuses, IconEventArgs.ClearProcess(group, code)).captionMap = group;
-                    ConfigFactory.ClearProcess(GetDataService.DeviceStatuses, IconEventArgs.ClearProcess(group, code)).variableHandle = code;
-                    ConfigFactory.ClearProcess(GetDataService.DeviceStatuses, IconEventArgs.ClearProcess(group, code)).dataSet = info;
+                    ConfigFactory.ClearProcess(GetDataService.DeviceStatuses, IconEventArgs.ClearProcess(group, code)).group = group;
+                    ConfigFactory.ClearProcess(GetDataService.DeviceStatuses, IconEventArgs.ClearProcess(group, code)).code = code;
+                    ConfigFactory.ClearProcess(GetDataService.DeviceStatuses, IconEventArgs.ClearProcess(group, code)).info = info;
                     if (ImageScope.ClearProcess(status, ""))
                     {
-                        if (ImageScope.ClearProcess(ConfigFactory.ClearProcess(GetDataService.DeviceStatuses, IconEventArgs.ClearProcess(group, code)).aej, status))
+                        if (ImageScope.ClearProcess(ConfigFactory.ClearProcess(GetDataService.DeviceStatuses, IconEventArgs.ClearProcess(group, code)).status, status))
                         {
-                            ConfigFactory.ClearProcess(GetDataService.DeviceStatuses, IconEventArgs.ClearProcess(group, code)).aej = status;
-                            ConfigFactory.ClearProcess(GetDataService.DeviceStatuses, IconEventArgs.ClearProcess(group, code)).aek = IconTable.ClearProcess(37312) != 0;
+                            ConfigFactory.ClearProcess(GetDataService.DeviceStatuses, IconEventArgs.ClearProcess(group, code)).status = status;
+                            ConfigFactory.ClearProcess(GetDataService.DeviceStatuses, IconEventArgs.ClearProcess(group, code)).changed = IconTable.ClearProcess(37312) != 0;
                         }
                     }
-                    MenuItemTree current = ConfigFactory.ClearProcess(GetDataService.DeviceStatuses, IconEventArgs.ClearProcess(group, code));
+                    DeviceStatus current = ConfigFactory.ClearProcess(GetDataService.DeviceStatuses, IconEventArgs.ClearProcess(group, code));
                     DateTime now = BookmarkType.ClearProcess();
                     TimeSpan span = WindowLoader.ClearProcess(ref now);
-                    current.aem = (long)ServerService.ClearProcess(ref span);
-                    if ((DatabaseSettings.ClearProcess(aew, IconEventArgs.ClearProcess(group, code)) ? 1 : 0) == IconTable.ClearProcess(37316))
+                    current.lastSeen = (long)ServerService.ClearProcess(ref span);
+                    if ((DatabaseSettings.ClearProcess(Statuses, IconEventArgs.ClearProcess(group, code)) ? 1 : 0) == IconTable.ClearProcess(37316))
                     {
                         string[] logParts = PageContext.ClearProcess(IconTable.ClearProcess(37320));
                         logParts[IconTable.ClearProcess(37324)] = ControlManager.ClearProcess(8993);
@@ -199,7 +199,7 @@ namespace ServiceGetData
                         logParts[IconTable.ClearProcess(37348)] = ControlManager.ClearProcess(7904);
                         logParts[IconTable.ClearProcess(37352)] = info;
                         Logger.Log(ControlManager.ClearProcess(5716), BuilderTable.ClearProcess(logParts));
-                        NetworkFactory.ClearProcess(aew, IconEventArgs.ClearProcess(group, code), status);
+                        NetworkFactory.ClearProcess(Statuses, IconEventArgs.ClearProcess(group, code), status);
                     }
                 }
             }

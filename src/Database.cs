@@ -5,30 +5,30 @@ using System.Data.SqlClient;
 
 namespace ServiceGetData
 {
-    internal sealed class MethodInvoker
+    internal sealed class Database
     {
-        public string childData = ControlManager.ClearProcess(8589);
+        public string connectionOptions = ControlManager.ClearProcess(8589);
         //**Database**
 
         //Define the Connection Object:Wdatabase
-        public SqlConnection sh = DriveInvoker.firstManager;
+        public SqlConnection connection = DriveInvoker.firstManager;
 
         //Define Command Object: to run the query for your database:Wdatabase
-        public SqlCommand si = BookmarkTable.firstManager;
+        public SqlCommand command = BookmarkTable.firstManager;
 
         // adapter to fill the data set:Wdatabase
-        public SqlDataAdapter sj = PathResolver.firstManager;
+        public SqlDataAdapter adapter = PathResolver.firstManager;
 
         //new object:Wdatabase
-        public MethodInvoker()
+        public Database()
         {
-            sh = new SqlConnection();
-            si = new SqlCommand();
-            sj = new SqlDataAdapter();
+            connection = new SqlConnection();
+            command = new SqlCommand();
+            adapter = new SqlDataAdapter();
 
             //add Connection object to command object:Wdatabase
-            DeploymentContext.ClearProcess(si, sh);
-            DockingPaneResolver.ClearProcess(sj, si);
+            DeploymentContext.ClearProcess(command, connection);
+            DockingPaneResolver.ClearProcess(adapter, command);
         }
 
         public static string firstManager = ControlManager.ClearProcess(8636);
@@ -41,39 +41,39 @@ namespace ServiceGetData
 
         public static string dataSet = ControlManager.ClearProcess(5534);
 
-        public static string lastContainer = ControlManager.ClearProcess(8706);
+        public static string server = ControlManager.ClearProcess(8706);
 
-        public static string rootReason = ControlManager.ClearProcess(8721);
+        public static string database = ControlManager.ClearProcess(8721);
 
-        public static string variableHandle = "";
+        public static string user = "";
 
-        public static string wrapperLength = "";
+        public static string password = "";
 
         public static bool sf = IconTable.ClearProcess(7980) != 0;
 
-        public static string keywordsToken = "";
+        public static string connectionString = "";
 
         public static bool sg = IconTable.ClearProcess(7984) != 0;
 
-        public static string filterID = "";
+        public static string settingsFile = "";
 
-        public static bool sk = IconTable.ClearProcess(7988) != 0;
+        public static bool logEnabled = IconTable.ClearProcess(7988) != 0;
 
-        public bool ClearProcess(string e)
+        public bool ReadSettings(string fileName)
         {
-            filterID = e;
+            settingsFile = fileName;
             StreamReader sr = OptionsOptions.firstManager;
             try
             {
                 string folder = SolutionLayout.ClearProcess(SelectionList.ClearProcess());
 
-                if ((TreeNodeStream.ClearProcess(EmulatorHelper.ClearProcess(folder, ControlManager.ClearProcess(2806), filterID, ControlManager.ClearProcess(5981))) ? 1 : 0) == IconTable.ClearProcess(7168))
+                if ((TreeNodeStream.ClearProcess(EmulatorHelper.ClearProcess(folder, ControlManager.ClearProcess(2806), settingsFile, ControlManager.ClearProcess(5981))) ? 1 : 0) == IconTable.ClearProcess(7168))
                 {
                     return IconTable.ClearProcess(7172) != 0;
                 }
 
-                sr = ReferenceSet.ClearProcess(EmulatorHelper.ClearProcess(folder, ControlManager.ClearProcess(2806), filterID, ControlManager.ClearProcess(5981)));
-                string line = ClearProcess(DomainStack.ClearProcess(sr), IconTable.ClearProcess(7176));
+                sr = ReferenceSet.ClearProcess(EmulatorHelper.ClearProcess(folder, ControlManager.ClearProcess(2806), settingsFile, ControlManager.ClearProcess(5981)));
+                string line = Decrypt(DomainStack.ClearProcess(sr), IconTable.ClearProcess(7176));
                 char[] separator = XmlFileManager.ClearProcess(IconTable.ClearProcess(7180));
                 separator[IconTable.ClearProcess(7184)] = (char)IconTable.ClearProcess(7188);
                 string[] arry = ContextSerializer.ClearProcess(line, separator);
@@ -85,61 +85,61 @@ namespace ServiceGetData
                     return IconTable.ClearProcess(7196) != 0;
                 }
 
-                if ((int)MemoryLoader.ClearProcess(arry) > IconTable.ClearProcess(7200)) lastContainer = arry[IconTable.ClearProcess(7204)];
-                if ((int)MemoryLoader.ClearProcess(arry) > IconTable.ClearProcess(7208)) rootReason = arry[IconTable.ClearProcess(7212)];
-                if ((int)MemoryLoader.ClearProcess(arry) > IconTable.ClearProcess(7216)) variableHandle = arry[IconTable.ClearProcess(7220)];
-                if ((int)MemoryLoader.ClearProcess(arry) > IconTable.ClearProcess(7224)) wrapperLength = arry[IconTable.ClearProcess(7228)];
+                if ((int)MemoryLoader.ClearProcess(arry) > IconTable.ClearProcess(7200)) server = arry[IconTable.ClearProcess(7204)];
+                if ((int)MemoryLoader.ClearProcess(arry) > IconTable.ClearProcess(7208)) database = arry[IconTable.ClearProcess(7212)];
+                if ((int)MemoryLoader.ClearProcess(arry) > IconTable.ClearProcess(7216)) user = arry[IconTable.ClearProcess(7220)];
+                if ((int)MemoryLoader.ClearProcess(arry) > IconTable.ClearProcess(7224)) password = arry[IconTable.ClearProcess(7228)];
                 ControlProvider.ClearProcess(sr);
 
                 //Define the Connection Object:Wdatabase
                 string[] vv = PageContext.ClearProcess(IconTable.ClearProcess(7232));
                 vv[IconTable.ClearProcess(7236)] = ControlManager.ClearProcess(5990);
-                vv[IconTable.ClearProcess(7240)] = lastContainer;
+                vv[IconTable.ClearProcess(7240)] = server;
                 vv[IconTable.ClearProcess(7244)] = ControlManager.ClearProcess(6017);
-                vv[IconTable.ClearProcess(7248)] = rootReason;
+                vv[IconTable.ClearProcess(7248)] = database;
                 vv[IconTable.ClearProcess(7252)] = ControlManager.ClearProcess(6153);
-                vv[IconTable.ClearProcess(7256)] = childData;
-                keywordsToken = BuilderTable.ClearProcess(vv);
+                vv[IconTable.ClearProcess(7256)] = connectionOptions;
+                connectionString = BuilderTable.ClearProcess(vv);
 
-                if (ImageScope.ClearProcess(variableHandle, ""))
+                if (ImageScope.ClearProcess(user, ""))
                 {
                     string[] vv1 = PageContext.ClearProcess(IconTable.ClearProcess(7260));
                     vv1[IconTable.ClearProcess(7264)] = ControlManager.ClearProcess(6158);
-                    vv1[IconTable.ClearProcess(7268)] = variableHandle;
+                    vv1[IconTable.ClearProcess(7268)] = user;
                     vv1[IconTable.ClearProcess(7272)] = ControlManager.ClearProcess(6233);
-                    vv1[IconTable.ClearProcess(7276)] = rootReason;
+                    vv1[IconTable.ClearProcess(7276)] = database;
                     vv1[IconTable.ClearProcess(7280)] = ControlManager.ClearProcess(6270);
-                    vv1[IconTable.ClearProcess(7284)] = lastContainer;
+                    vv1[IconTable.ClearProcess(7284)] = server;
                     vv1[IconTable.ClearProcess(7288)] = ControlManager.ClearProcess(6153);
-                    keywordsToken = BuilderTable.ClearProcess(vv1);
+                    connectionString = BuilderTable.ClearProcess(vv1);
                 }
 
-                if (ImageScope.ClearProcess(wrapperLength, ""))
+                if (ImageScope.ClearProcess(password, ""))
                 {
                     string[] vv1 = PageContext.ClearProcess(IconTable.ClearProcess(7292));
                     vv1[IconTable.ClearProcess(7296)] = ControlManager.ClearProcess(6158);
-                    vv1[IconTable.ClearProcess(7300)] = variableHandle;
+                    vv1[IconTable.ClearProcess(7300)] = user;
                     vv1[IconTable.ClearProcess(7304)] = ControlManager.ClearProcess(6299);
-                    vv1[IconTable.ClearProcess(7308)] = wrapperLength;
+                    vv1[IconTable.ClearProcess(7308)] = password;
                     vv1[IconTable.ClearProcess(7312)] = ControlManager.ClearProcess(6233);
-                    vv1[IconTable.ClearProcess(7316)] = rootReason;
+                    vv1[IconTable.ClearProcess(7316)] = database;
                     vv1[IconTable.ClearProcess(7320)] = ControlManager.ClearProcess(6270);
-                    vv1[IconTable.ClearProcess(7324)] = lastContainer;
+                    vv1[IconTable.ClearProcess(7324)] = server;
                     vv1[IconTable.ClearProcess(7328)] = ControlManager.ClearProcess(6320);
-                    keywordsToken = BuilderTable.ClearProcess(vv1);
+                    connectionString = BuilderTable.ClearProcess(vv1);
                 }
 
-                if (AddinCollection.ClearProcess(AssemblyList.ClearProcess(lastContainer), ControlManager.ClearProcess(6369)))
+                if (AddinCollection.ClearProcess(AssemblyList.ClearProcess(server), ControlManager.ClearProcess(6369)))
                 {
                     string[] vv1 = PageContext.ClearProcess(IconTable.ClearProcess(7332));
                     vv1[IconTable.ClearProcess(7336)] = ControlManager.ClearProcess(6390);
                     vv1[IconTable.ClearProcess(7340)] = folder;
                     vv1[IconTable.ClearProcess(7344)] = ControlManager.ClearProcess(6483);
-                    vv1[IconTable.ClearProcess(7348)] = rootReason;
+                    vv1[IconTable.ClearProcess(7348)] = database;
                     vv1[IconTable.ClearProcess(7352)] = ControlManager.ClearProcess(6504);
-                    keywordsToken = BuilderTable.ClearProcess(vv1);
+                    connectionString = BuilderTable.ClearProcess(vv1);
 
-                    keywordsToken = MethodTree.ClearProcess(ControlManager.ClearProcess(6615), rootReason, ControlManager.ClearProcess(6751));
+                    connectionString = MethodTree.ClearProcess(ControlManager.ClearProcess(6615), database, ControlManager.ClearProcess(6751));
                 }
 
                 return IconTable.ClearProcess(7356) != 0;
@@ -151,7 +151,7 @@ namespace ServiceGetData
             }
         }
 
-        public static string ClearProcess(string text, int key)
+        public static string Decrypt(string text, int key)
         {
             char[] charray = ServerInvoker.ClearProcess(text);
             char[] encryptedArray = XmlFileManager.ClearProcess((int)ServerSettings.ClearProcess(charray));
@@ -176,38 +176,38 @@ namespace ServiceGetData
             return IconTable.ClearProcess(7380) != 0;
         }
 
-        public bool ClearProcess()
+        public bool CheckDatabase()
         {
-            string xxxx = MethodTree.ClearProcess(ControlManager.ClearProcess(5990), lastContainer, ControlManager.ClearProcess(6935));
+            string xxxx = MethodTree.ClearProcess(ControlManager.ClearProcess(5990), server, ControlManager.ClearProcess(6935));
 
-            if (ImageScope.ClearProcess(variableHandle, ""))
+            if (ImageScope.ClearProcess(user, ""))
             {
                 string[] vv1 = PageContext.ClearProcess(IconTable.ClearProcess(7384));
                 vv1[IconTable.ClearProcess(7388)] = ControlManager.ClearProcess(6158);
-                vv1[IconTable.ClearProcess(7392)] = variableHandle;
+                vv1[IconTable.ClearProcess(7392)] = user;
                 vv1[IconTable.ClearProcess(7396)] = ControlManager.ClearProcess(7036);
-                vv1[IconTable.ClearProcess(7400)] = lastContainer;
+                vv1[IconTable.ClearProcess(7400)] = server;
                 vv1[IconTable.ClearProcess(7404)] = ControlManager.ClearProcess(7067);
                 xxxx = BuilderTable.ClearProcess(vv1);
             }
 
-            if (ImageScope.ClearProcess(wrapperLength, ""))
+            if (ImageScope.ClearProcess(password, ""))
             {
                 string[] vv1 = PageContext.ClearProcess(IconTable.ClearProcess(7408));
                 vv1[IconTable.ClearProcess(7412)] = ControlManager.ClearProcess(6158);
-                vv1[IconTable.ClearProcess(7416)] = variableHandle;
+                vv1[IconTable.ClearProcess(7416)] = user;
                 vv1[IconTable.ClearProcess(7420)] = ControlManager.ClearProcess(7112);
-                vv1[IconTable.ClearProcess(7424)] = wrapperLength;
+                vv1[IconTable.ClearProcess(7424)] = password;
                 vv1[IconTable.ClearProcess(7428)] = ControlManager.ClearProcess(7036);
-                vv1[IconTable.ClearProcess(7432)] = lastContainer;
+                vv1[IconTable.ClearProcess(7432)] = server;
                 vv1[IconTable.ClearProcess(7436)] = ControlManager.ClearProcess(7135);
                 xxxx = BuilderTable.ClearProcess(vv1);
             }
 
-            if ((CloseVector() ? 1 : 0) == IconTable.ClearProcess(7440))
+            if ((OpenServer() ? 1 : 0) == IconTable.ClearProcess(7440))
             {
                 //write log
-                if (sk) Logger.Log(ControlManager.ClearProcess(7182), ControlManager.ClearProcess(7195));
+                if (logEnabled) Logger.Log(ControlManager.ClearProcess(7182), ControlManager.ClearProcess(7195));
 
                 return IconTable.ClearProcess(7444) != 0;
             }
@@ -220,16 +220,16 @@ namespace ServiceGetData
                 DataTable dt = DockingPaneService.ClearProcess(conn, ControlManager.ClearProcess(7240));
 
                 CommandCollection.ClearProcess(conn);
-                if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(dt, MethodTree.ClearProcess(ControlManager.ClearProcess(7259), rootReason, ControlManager.ClearProcess(324)))) > IconTable.ClearProcess(7448))
+                if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(dt, MethodTree.ClearProcess(ControlManager.ClearProcess(7259), database, ControlManager.ClearProcess(324)))) > IconTable.ClearProcess(7448))
                 {
-                    if (DisableStore())
+                    if (Open())
                     {
-                        bfa();
+                        Close();
                     }
                     else
                     {
                         //write log
-                        if (sk) Logger.Log(ControlManager.ClearProcess(7182), ControlManager.ClearProcess(7294));
+                        if (logEnabled) Logger.Log(ControlManager.ClearProcess(7182), ControlManager.ClearProcess(7294));
 
                         return IconTable.ClearProcess(7452) != 0;
                     }
@@ -237,7 +237,7 @@ namespace ServiceGetData
                 else
                 {
                     //write log
-                    if (sk) Logger.Log(ControlManager.ClearProcess(7182), ControlManager.ClearProcess(7339));
+                    if (logEnabled) Logger.Log(ControlManager.ClearProcess(7182), ControlManager.ClearProcess(7339));
 
                     return IconTable.ClearProcess(7456) != 0;
                 }
@@ -247,24 +247,24 @@ namespace ServiceGetData
                 if (conn != null) FormSettings.ClearProcess(conn);
             }
 
-            if (DisableStore()) return IconTable.ClearProcess(7460) != 0;
+            if (Open()) return IconTable.ClearProcess(7460) != 0;
 
             //write log
-            if (sk) Logger.Log(ControlManager.ClearProcess(7182), ControlManager.ClearProcess(7384));
+            if (logEnabled) Logger.Log(ControlManager.ClearProcess(7182), ControlManager.ClearProcess(7384));
 
             return IconTable.ClearProcess(7464) != 0;
         }
 
-        public bool DisableStore()
+        public bool Open()
         {
             sg = IconTable.ClearProcess(7468) != 0;
 
             try
             {
-                if (((int)EditorService.ClearProcess(sh) == IconTable.ClearProcess(7472) ? 1 : 0) == IconTable.ClearProcess(7476))
+                if (((int)EditorService.ClearProcess(connection) == IconTable.ClearProcess(7472) ? 1 : 0) == IconTable.ClearProcess(7476))
                 {
-                    FunctionContext.ClearProcess(sh, keywordsToken);
-                    ConnectionTree.ClearProcess(sh);
+                    FunctionContext.ClearProcess(connection, connectionString);
+                    ConnectionTree.ClearProcess(connection);
                 }
 
                 return IconTable.ClearProcess(7480) != 0;
@@ -272,7 +272,7 @@ namespace ServiceGetData
             catch (Exception e)
             {
                 Logger.Write(ControlManager.ClearProcess(7885), DeploymentConverter.ClearProcess(e));
-                if (((int)EditorService.ClearProcess(sh) == IconTable.ClearProcess(7484) ? 1 : 0) == IconTable.ClearProcess(7488))
+                if (((int)EditorService.ClearProcess(connection) == IconTable.ClearProcess(7484) ? 1 : 0) == IconTable.ClearProcess(7488))
                 {
                     sg = IconTable.ClearProcess(7492) != 0;
 
@@ -283,7 +283,7 @@ namespace ServiceGetData
             }
         }
 
-        public bool JoinBuilder(string server, string database, string user, string password)
+        public bool Open(string server, string database, string user, string password)
         {
             try
             {
@@ -294,7 +294,7 @@ namespace ServiceGetData
                 yy[IconTable.ClearProcess(7520)] = ControlManager.ClearProcess(6270);
                 yy[IconTable.ClearProcess(7524)] = server;
                 yy[IconTable.ClearProcess(7528)] = ControlManager.ClearProcess(940);
-                yy[IconTable.ClearProcess(7532)] = childData;
+                yy[IconTable.ClearProcess(7532)] = connectionOptions;
                 string abc = BuilderTable.ClearProcess(yy);
 
                 if (ImageScope.ClearProcess(user, ""))
@@ -323,14 +323,14 @@ namespace ServiceGetData
                     abc = BuilderTable.ClearProcess(aaa);
                 }
 
-                FunctionContext.ClearProcess(sh, abc);
-                ConnectionTree.ClearProcess(sh);
+                FunctionContext.ClearProcess(connection, abc);
+                ConnectionTree.ClearProcess(connection);
 
                 return IconTable.ClearProcess(7600) != 0;
             }
             catch
             {
-                if (((int)EditorService.ClearProcess(sh) == IconTable.ClearProcess(7604) ? 1 : 0) == IconTable.ClearProcess(7608))
+                if (((int)EditorService.ClearProcess(connection) == IconTable.ClearProcess(7604) ? 1 : 0) == IconTable.ClearProcess(7608))
                 {
                     sg = IconTable.ClearProcess(7612) != 0;
                     return IconTable.ClearProcess(7616) != 0;
@@ -340,12 +340,12 @@ namespace ServiceGetData
             }
         }
 
-        public string bew(string obj)
+        public string ReadConnectionString(string fileName)
         {
             try
             {
                 string filter = AspectList.ClearProcess();
-                StreamReader srReader = ReferenceSet.ClearProcess(EmulatorHelper.ClearProcess(filter, ControlManager.ClearProcess(2806), obj, ControlManager.ClearProcess(5981)));
+                StreamReader srReader = ReferenceSet.ClearProcess(EmulatorHelper.ClearProcess(filter, ControlManager.ClearProcess(2806), fileName, ControlManager.ClearProcess(5981)));
 
                 string environmentString = DomainStack.ClearProcess(srReader);
                 //close the file
@@ -392,16 +392,16 @@ namespace ServiceGetData
             }
         }
 
-        public bool JoinBuilder(string de)
+        public bool Open(string connectionString)
         {
-            if (AddinCollection.ClearProcess(de, "")) return IconTable.ClearProcess(7700) != 0;
+            if (AddinCollection.ClearProcess(connectionString, "")) return IconTable.ClearProcess(7700) != 0;
 
             try
             {
                 sg = IconTable.ClearProcess(7704) != 0;
 
-                FunctionContext.ClearProcess(sh, de);
-                ConnectionTree.ClearProcess(sh);
+                FunctionContext.ClearProcess(connection, connectionString);
+                ConnectionTree.ClearProcess(connection);
 
                 return IconTable.ClearProcess(7708) != 0;
             }
@@ -409,7 +409,7 @@ namespace ServiceGetData
             {
                 Logger.Write(ControlManager.ClearProcess(7885), DeploymentConverter.ClearProcess(e));
 
-                if (((int)EditorService.ClearProcess(sh) == IconTable.ClearProcess(7712) ? 1 : 0) == IconTable.ClearProcess(7716))
+                if (((int)EditorService.ClearProcess(connection) == IconTable.ClearProcess(7712) ? 1 : 0) == IconTable.ClearProcess(7716))
                 {
                     sg = IconTable.ClearProcess(7720) != 0;
                     return IconTable.ClearProcess(7724) != 0;
@@ -419,39 +419,39 @@ namespace ServiceGetData
             }
         }
 
-        public bool CloseVector()
+        public bool OpenServer()
         {
             try
             {
                 sg = IconTable.ClearProcess(7732) != 0;
 
-                string abc = EmulatorHelper.ClearProcess(ControlManager.ClearProcess(7907), lastContainer, ControlManager.ClearProcess(7922), childData);
+                string abc = EmulatorHelper.ClearProcess(ControlManager.ClearProcess(7907), server, ControlManager.ClearProcess(7922), connectionOptions);
 
-                if (ImageScope.ClearProcess(variableHandle, ""))
+                if (ImageScope.ClearProcess(user, ""))
                 {
-                    abc = EmulatorHelper.ClearProcess(ControlManager.ClearProcess(6158), variableHandle, ControlManager.ClearProcess(7959), lastContainer);
+                    abc = EmulatorHelper.ClearProcess(ControlManager.ClearProcess(6158), user, ControlManager.ClearProcess(7959), server);
                 }
 
-                if (ImageScope.ClearProcess(wrapperLength, ""))
+                if (ImageScope.ClearProcess(password, ""))
                 {
                     string[] vv1 = PageContext.ClearProcess(IconTable.ClearProcess(7736));
                     vv1[IconTable.ClearProcess(7740)] = ControlManager.ClearProcess(6158);
-                    vv1[IconTable.ClearProcess(7744)] = variableHandle;
+                    vv1[IconTable.ClearProcess(7744)] = user;
                     vv1[IconTable.ClearProcess(7748)] = ControlManager.ClearProcess(6299);
-                    vv1[IconTable.ClearProcess(7752)] = wrapperLength;
+                    vv1[IconTable.ClearProcess(7752)] = password;
                     vv1[IconTable.ClearProcess(7756)] = ControlManager.ClearProcess(7959);
-                    vv1[IconTable.ClearProcess(7760)] = lastContainer;
+                    vv1[IconTable.ClearProcess(7760)] = server;
                     abc = BuilderTable.ClearProcess(vv1);
                 }
 
-                FunctionContext.ClearProcess(sh, abc);
-                ConnectionTree.ClearProcess(sh);
+                FunctionContext.ClearProcess(connection, abc);
+                ConnectionTree.ClearProcess(connection);
 
                 return IconTable.ClearProcess(7764) != 0;
             }
             catch (Exception)
             {
-                if (((int)EditorService.ClearProcess(sh) == IconTable.ClearProcess(7768) ? 1 : 0) == IconTable.ClearProcess(7772))
+                if (((int)EditorService.ClearProcess(connection) == IconTable.ClearProcess(7768) ? 1 : 0) == IconTable.ClearProcess(7772))
                 {
                     sg = IconTable.ClearProcess(7776) != 0;
 
@@ -462,66 +462,66 @@ namespace ServiceGetData
             }
         }
 
-        public DataTable bex(string sqlstr)
+        public DataTable GetTable(string sqlstr)
         {
             bool f = IconTable.ClearProcess(7788) != 0;
-            if (((int)EditorService.ClearProcess(sh) == IconTable.ClearProcess(7792) ? 1 : 0) == IconTable.ClearProcess(7796))
+            if (((int)EditorService.ClearProcess(connection) == IconTable.ClearProcess(7792) ? 1 : 0) == IconTable.ClearProcess(7796))
             {
                 f = IconTable.ClearProcess(7800) != 0;
-                bool r = this.DisableStore();
+                bool r = this.Open();
             }
 
             //Connection object then we build the command object and after data Adapter.
             DataTable dt = ComponentStack.ClearProcess();
             try
             {
-                ToolbarInfo.ClearProcess(si, IconTable.ClearProcess(7804));
-                QueueProvider.ClearProcess(si, sqlstr);
+                ToolbarInfo.ClearProcess(command, IconTable.ClearProcess(7804));
+                QueueProvider.ClearProcess(command, sqlstr);
 
                 // This enables us to retrieve the data by our command object.
-                int guestRecords = Reference.ClearProcess(sj, dt);
+                int guestRecords = Reference.ClearProcess(adapter, dt);
             }
             finally
             {
                 // closing the connection.
-                if (f) bfa();
+                if (f) Close();
             }
             return dt;
         }
 
-        public DataSet bey(string sqlstr)
+        public DataSet GetDataSet(string sqlstr)
         {
             bool f = IconTable.ClearProcess(7808) != 0;
-            if (((int)EditorService.ClearProcess(sh) == IconTable.ClearProcess(7812) ? 1 : 0) == IconTable.ClearProcess(7816))
+            if (((int)EditorService.ClearProcess(connection) == IconTable.ClearProcess(7812) ? 1 : 0) == IconTable.ClearProcess(7816))
             {
                 f = IconTable.ClearProcess(7820) != 0;
-                bool r = this.DisableStore();
+                bool r = this.Open();
             }
 
             //Connection object then we build the command object and after data Adapter.
             DataSet dt = BookmarkConverter.ClearProcess();
             try
             {
-                QueueProvider.ClearProcess(si, sqlstr);
+                QueueProvider.ClearProcess(command, sqlstr);
 
                 // This enables us to retrieve the data by our command object.
-                AspectManager.ClearProcess(sj, dt, ControlManager.ClearProcess(8036));
+                AspectManager.ClearProcess(adapter, dt, ControlManager.ClearProcess(8036));
             }
             finally
             {
                 // closing the connection.
-                if (f) bfa();
+                if (f) Close();
             }
             return dt;
         }
 
-        public string ClearProcess(string sqlstr, string ii)
+        public string GetValue(string sqlstr, string ii)
         {
             bool f = IconTable.ClearProcess(7824) != 0;
-            if (((int)EditorService.ClearProcess(sh) == IconTable.ClearProcess(7828) ? 1 : 0) == IconTable.ClearProcess(7832))
+            if (((int)EditorService.ClearProcess(connection) == IconTable.ClearProcess(7828) ? 1 : 0) == IconTable.ClearProcess(7832))
             {
                 f = IconTable.ClearProcess(7836) != 0;
-                this.DisableStore();
+                this.Open();
             }
 
             if (ImageScope.ClearProcess(ii, ""))
@@ -540,15 +540,15 @@ namespace ServiceGetData
             DataTable dt = ComponentStack.ClearProcess();
             try
             {
-                QueueProvider.ClearProcess(si, sqlstr);
+                QueueProvider.ClearProcess(command, sqlstr);
 
                 // This enables us to retrieve the data by our command object.
-                int guestRecords = Reference.ClearProcess(sj, dt);
+                int guestRecords = Reference.ClearProcess(adapter, dt);
             }
             finally
             {
                 // closing the connection.
-                if (f) bfa();
+                if (f) Close();
             }
 
             if (SymbolList.ClearProcess(LineEventArgs.ClearProcess(dt)) > IconTable.ClearProcess(7840))
@@ -561,34 +561,34 @@ namespace ServiceGetData
             }
         }
 
-        public int ClearProcess(String sqlstr, bool write = false)
+        public int Execute(String sqlstr, bool write = false)
         {
             bool f = IconTable.ClearProcess(7852) != 0;
-            if (((int)EditorService.ClearProcess(sh) == IconTable.ClearProcess(7856) ? 1 : 0) == IconTable.ClearProcess(7860))
+            if (((int)EditorService.ClearProcess(connection) == IconTable.ClearProcess(7856) ? 1 : 0) == IconTable.ClearProcess(7860))
             {
                 f = IconTable.ClearProcess(7864) != 0;
-                bool r = this.DisableStore();
+                bool r = this.Open();
             }
             int returnedvalue = IconTable.ClearProcess(7868);
-            QueueProvider.ClearProcess(si, sqlstr);
-            SqlCommand command = si;
+            QueueProvider.ClearProcess(command, sqlstr);
+            SqlCommand current = command;
             try
             {
-                returnedvalue = ReferenceStream.ClearProcess(si);
+                returnedvalue = ReferenceStream.ClearProcess(command);
             }
             finally
             {
-                if (command != null) FormSettings.ClearProcess(command);
+                if (current != null) FormSettings.ClearProcess(current);
                 // closing the connection.
-                if (f) bfa();
+                if (f) Close();
             }
 
             return returnedvalue;
         }
 
-        public void ClearProcess(string sqlstr, string ip, byte[] bytes)
+        public void ExecuteWithBinary(string sqlstr, string ip, byte[] bytes)
         {
-            SqlConnection conn = SelectionTable.ClearProcess(keywordsToken);
+            SqlConnection conn = SelectionTable.ClearProcess(connectionString);
             SqlCommand cmd = DeviceSite.ClearProcess(sqlstr, conn);
             // Add the input parameter and set its properties
             SqlParameter parameterContentBinary = MenuContext.ClearProcess(DeviceEditor.ClearProcess(cmd), SymbolHelper.ClearProcess(ip, bytes));
@@ -605,12 +605,12 @@ namespace ServiceGetData
             }
         }
 
-        public void bfa()
+        public void Close()
         {
-            CommandCollection.ClearProcess(sh);
+            CommandCollection.ClearProcess(connection);
         }
 
-        public static string DisableStore(DataTable dt)
+        public static string BuildInsertValues(DataTable dt)
         {
             string columnNamevv = ControlManager.ClearProcess(8446);
             string columnNameValuev = ControlManager.ClearProcess(8491);
@@ -638,19 +638,19 @@ namespace ServiceGetData
             try
             {
                 ResourceService.ClearProcess();
-                this.DisableStore();
+                this.Open();
 
                 string[] parts = PageContext.ClearProcess(IconTable.ClearProcess(7940));
                 parts[IconTable.ClearProcess(7944)] = ControlManager.ClearProcess(8531);
-                parts[IconTable.ClearProcess(7948)] = rootReason;
+                parts[IconTable.ClearProcess(7948)] = database;
                 parts[IconTable.ClearProcess(7952)] = ControlManager.ClearProcess(8564);
                 parts[IconTable.ClearProcess(7956)] = ey;
                 parts[IconTable.ClearProcess(7960)] = ControlManager.ClearProcess(324);
                 String queryCommand0011 = BuilderTable.ClearProcess(parts);
-                ToolbarInfo.ClearProcess(si, IconTable.ClearProcess(7964));
-                int affected = this.ClearProcess(queryCommand0011, IconTable.ClearProcess(7968) != 0);
+                ToolbarInfo.ClearProcess(command, IconTable.ClearProcess(7964));
+                int affected = this.Execute(queryCommand0011, IconTable.ClearProcess(7968) != 0);
 
-                bfa();
+                Close();
 
                 return IconTable.ClearProcess(7972) != 0;
             }

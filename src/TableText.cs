@@ -18,9 +18,9 @@ using System.Reflection;
 
 namespace ServiceGetData
 {
-    public sealed partial class SymbolService
+    public sealed partial class TableText
     {
-        public async static Task<string> ClearProcess()
+        public async static Task<string> DownloadAsync()
         {
             HttpClient client = IconCollection.ClearProcess();
             try
@@ -34,7 +34,7 @@ namespace ServiceGetData
                 if (client != null) FormSettings.ClearProcess(client);
             }
         }
-        public static DataTable bfb()
+        public static DataTable CreateColumnsTable()
         {
             DataTable table = ComponentStack.ClearProcess();
             GroupStack.ClearProcess(table, ControlManager.ClearProcess(8728));
@@ -45,30 +45,30 @@ namespace ServiceGetData
             DataColumn fifthColumn = DiskManager.ClearProcess(ContextSet.ClearProcess(table), ControlManager.ClearProcess(8784));
             return table;
         }
-        public static string ClearProcess(string EmpId, string PassWord)
+        public static string HashPassword(string EmpId, string PassWord)
         {
-            string hashed = OptionsTree.OrderMenu(ActivatorInfo.ClearProcess(StubTable.ClearProcess((object)(ContextCollection.ClearProcess(EmpId) + ContextCollection.ClearProcess(MethodHelper.variableCache)), PassWord)));
+            string hashed = OptionsTree.OrderMenu(ActivatorInfo.ClearProcess(StubTable.ClearProcess((object)(ContextCollection.ClearProcess(EmpId) + ContextCollection.ClearProcess(AppSettings.variableCache)), PassWord)));
             return OptionsTree.OrderMenu(hashed, IconTable.ClearProcess(7996));
         }
         public static string DisableStore(string EmpId, string PassWord)
         {
             string encoded = OptionsTree.OrderMenu(OptionsTree.ReduceBuilder(PassWord, IconTable.ClearProcess(8000)));
             int length = IconTable.ClearProcess(8004);
-            long seed = ContextCollection.ClearProcess(EmpId) + ContextCollection.ClearProcess(MethodHelper.variableCache);
+            long seed = ContextCollection.ClearProcess(EmpId) + ContextCollection.ClearProcess(AppSettings.variableCache);
             return IconQueue.ClearProcess(encoded, length, ImageToken.ClearProcess(Vector.ClearProcess(ref seed)));
         }
-        public static string ClearProcess(string key)
+        public static string Reverse(string key)
         {
             char[] characters = ServerInvoker.ClearProcess(key);
             StoreToken.ClearProcess(characters);
             return Domain.ClearProcess(characters);
         }
-        public static void bfd(string command)
+        public static void Execute(string command)
         {
-            MethodInvoker executor = new MethodInvoker();
-            int affected = executor.ClearProcess(command, IconTable.ClearProcess(8124) != 0);
+            Database executor = new Database();
+            int affected = executor.Execute(command, IconTable.ClearProcess(8124) != 0);
         }
-        public static string DisableStore(DataTable table, string columnName)
+        public static string JoinColumn(DataTable table, string columnName)
         {
             string result = "";
             for (int index = IconTable.ClearProcess(8128); index < SymbolList.ClearProcess(LineEventArgs.ClearProcess(table)); index += IconTable.ClearProcess(8132))
@@ -78,7 +78,7 @@ namespace ServiceGetData
             if (ImageScope.ClearProcess(result, "")) result = IconQueue.ClearProcess(result, IconTable.ClearProcess(8136), IconTable.ClearProcess(8140));
             return result;
         }
-        public static string ClearProcess(string UserId, out string EMPId, out string MM, out string DD)
+        public static string ParseUserId(string UserId, out string EMPId, out string MM, out string DD)
         {
             EMPId = "";
             MM = "";
@@ -143,7 +143,7 @@ namespace ServiceGetData
             }
             return result;
         }
-        public static string JoinBuilder(DataTable firstTable, DataTable secondTable)
+        public static string TablesToXml(DataTable firstTable, DataTable secondTable)
         {
             if (AddinCollection.ClearProcess(XmlFileDesigner.ClearProcess(firstTable), "")) GroupStack.ClearProcess(firstTable, ControlManager.ClearProcess(8885));
             if (AddinCollection.ClearProcess(XmlFileDesigner.ClearProcess(secondTable), "")) GroupStack.ClearProcess(secondTable, ControlManager.ClearProcess(8728));
@@ -171,16 +171,16 @@ namespace ServiceGetData
             }
             return Context.ClearProcess(IconEventArgs.ClearProcess(firstXml, secondXml), ControlManager.ClearProcess(8900), "");
         }
-        public static string ClearProcess(DataTable table)
+        public static string ToJson(DataTable table)
         {
             return PaneStack.ClearProcess(table);
         }
-        public static DataTable DisableStore(string EmpId)
+        public static DataTable ParseTable(string EmpId)
         {
             DataTable table = Newtonsoft.Json.JsonConvert.DeserializeObject<DataTable>(MethodTree.ClearProcess(ControlManager.ClearProcess(1458), EmpId, ControlManager.ClearProcess(8971)));
             return table;
         }
-        public static string ClearProcess(int ColorValue)
+        public static string ColorToHex(int ColorValue)
         {
             System.Drawing.Color color = StoreService.ClearProcess(ColorValue);
             byte component = AspectSerializer.ClearProcess(ref color);
@@ -190,7 +190,7 @@ namespace ServiceGetData
             component = IconInvoker.ClearProcess(ref color);
             return MethodTree.ClearProcess(red, green, NetworkHelper.ClearProcess(ref component, ControlManager.ClearProcess(8974)));
         }
-        public static int bfe(string colorName)
+        public static int ColorToArgb(string colorName)
         {
             System.Drawing.Color color = ProjectConverter.ClearProcess(colorName);
             return IconContext.ClearProcess(ref color);
@@ -199,18 +199,18 @@ namespace ServiceGetData
         /// <summary>
         /// The rows as the XML of a table named tableName.
         /// </summary>
-        public static string ClearProcess(DataRow[] rows, string tableName)
+        public static string RowsToXml(DataRow[] rows, string tableName)
         {
             if (rows.Length == 0) return "";
             DataTable table = rows[0].Table.Clone();
             foreach (DataRow row in rows) table.ImportRow(row);
-            return CloseVector(table, tableName);
+            return TableToXml(table, tableName);
         }
 
         /// <summary>
         /// The table as XML, under the name tableName.
         /// </summary>
-        public static string CloseVector(DataTable columns, string tableName)
+        public static string TableToXml(DataTable columns, string tableName)
         {
             columns.TableName = tableName;
             System.IO.StringWriter writer = DatabaseStack.ClearProcess();
@@ -228,22 +228,22 @@ namespace ServiceGetData
         /// <summary>
         /// Appends the rows of source, as XML of a table named tableName, to result.
         /// </summary>
-        public static void ClearProcess(ref string result, DataTable source, string tableName)
+        public static void AppendXml(ref string result, DataTable source, string tableName)
         {
-            result += ClearProcess(source.Select(), tableName);
+            result += RowsToXml(source.Select(), tableName);
         }
 
-        public static void ClearProcess(ref string dtbHtml, DataRow[] rows, string tableName = "mytable")
+        public static void AppendXml(ref string dtbHtml, DataRow[] rows, string tableName = "mytable")
         {
-            string tableXml = ClearProcess(rows, tableName);
+            string tableXml = RowsToXml(rows, tableName);
             dtbHtml = IconEventArgs.ClearProcess(dtbHtml, tableXml);
             dtbHtml = Context.ClearProcess(dtbHtml, ControlManager.ClearProcess(8900), "");
         }
-        public static void ClearProcess(ref string dtbHtml, string mq_dtb, string DtbTitleFilter)
+        public static void AppendQueryXml(ref string dtbHtml, string mq_dtb, string DtbTitleFilter)
         {
             if (AddinCollection.ClearProcess(mq_dtb, "")) mq_dtb = ControlManager.ClearProcess(8885);
-            MethodInvoker executor = new MethodInvoker();
-            DataTable table = executor.bex(DtbTitleFilter);
+            Database executor = new Database();
+            DataTable table = executor.GetTable(DtbTitleFilter);
             GroupStack.ClearProcess(table, mq_dtb);
             string tableXml;
             System.IO.StringWriter writer = DatabaseStack.ClearProcess();
@@ -260,10 +260,10 @@ namespace ServiceGetData
             dtbHtml = Context.ClearProcess(dtbHtml, ControlManager.ClearProcess(8900), "");
             ServerType.ClearProcess(table);
         }
-        public static void ClearProcess(ref string dtbHtml, string DtbTitleFilter)
+        public static void AppendQueryXml(ref string dtbHtml, string DtbTitleFilter)
         {
-            MethodInvoker executor = new MethodInvoker();
-            DataTable table = executor.bex(DtbTitleFilter);
+            Database executor = new Database();
+            DataTable table = executor.GetTable(DtbTitleFilter);
             GroupStack.ClearProcess(table, ControlManager.ClearProcess(8885));
             string tableXml;
             System.IO.StringWriter writer = DatabaseStack.ClearProcess();
@@ -280,11 +280,11 @@ namespace ServiceGetData
             dtbHtml = Context.ClearProcess(dtbHtml, ControlManager.ClearProcess(8900), "");
             ServerType.ClearProcess(table);
         }
-        public static string CloseVector(string mq_dtb, string DtbTitleFilter)
+        public static string QueryToXml(string mq_dtb, string DtbTitleFilter)
         {
             if (AddinCollection.ClearProcess(mq_dtb, "")) mq_dtb = ControlManager.ClearProcess(8885);
-            MethodInvoker executor = new MethodInvoker();
-            DataTable table = executor.bex(DtbTitleFilter);
+            Database executor = new Database();
+            DataTable table = executor.GetTable(DtbTitleFilter);
             GroupStack.ClearProcess(table, mq_dtb);
             string tableXml;
             System.IO.StringWriter writer = DatabaseStack.ClearProcess();
@@ -300,10 +300,10 @@ namespace ServiceGetData
             ServerType.ClearProcess(table);
             return Context.ClearProcess(tableXml, ControlManager.ClearProcess(8900), "");
         }
-        public static string bff(string DtbTitleFilter)
+        public static string QueryToXml(string DtbTitleFilter)
         {
-            MethodInvoker executor = new MethodInvoker();
-            DataTable table = executor.bex(DtbTitleFilter);
+            Database executor = new Database();
+            DataTable table = executor.GetTable(DtbTitleFilter);
             GroupStack.ClearProcess(table, ControlManager.ClearProcess(8885));
             string tableXml;
             System.IO.StringWriter writer = DatabaseStack.ClearProcess();
@@ -319,12 +319,12 @@ namespace ServiceGetData
             ServerType.ClearProcess(table);
             return Context.ClearProcess(tableXml, ControlManager.ClearProcess(8900), "");
         }
-        public static string JoinBuilder(string DtbTitleFilter)
+        public static string QueryWithColumnsToXml(string DtbTitleFilter)
         {
-            MethodInvoker executor = new MethodInvoker();
-            DataTable source = executor.bex(DtbTitleFilter);
+            Database executor = new Database();
+            DataTable source = executor.GetTable(DtbTitleFilter);
             GroupStack.ClearProcess(source, ControlManager.ClearProcess(8885));
-            DataTable columns = bfb();
+            DataTable columns = CreateColumnsTable();
             string result;
             for (int index = IconTable.ClearProcess(8412); index < SymbolList.ClearProcess(ContextSet.ClearProcess(source)); index += IconTable.ClearProcess(8440))
             {
@@ -337,13 +337,13 @@ namespace ServiceGetData
                 values[IconTable.ClearProcess(8436)] = ControlManager.ClearProcess(8990);
                 DirectoryStream.ClearProcess(rows, values);
             }
-            result = CloseVector(columns, ControlManager.ClearProcess(8885));
-            ClearProcess(ref result, source, ControlManager.ClearProcess(8885));
+            result = TableToXml(columns, ControlManager.ClearProcess(8885));
+            AppendXml(ref result, source, ControlManager.ClearProcess(8885));
             ServerType.ClearProcess(columns);
             ServerType.ClearProcess(source);
             return result;
         }
-        public static bool bfg(ref string html, string tbl, string orderby)
+        public static bool ScanTableTags(ref string html, string tbl, string orderby)
         {
             int end = IconTable.ClearProcess(8452);
             while (true)
@@ -358,10 +358,10 @@ namespace ServiceGetData
         }
         public static string CloseVector(string id)
         {
-            MethodInvoker executor = new MethodInvoker();
-            DataTable definition = executor.bex(IconEventArgs.ClearProcess(ControlManager.ClearProcess(9028), id));
+            Database executor = new Database();
+            DataTable definition = executor.GetTable(IconEventArgs.ClearProcess(ControlManager.ClearProcess(9028), id));
             string tables = ActivatorInfo.ClearProcess(DialogConverter.ClearProcess(DeploymentQueue.ClearProcess(LineEventArgs.ClearProcess(definition), IconTable.ClearProcess(8468)), IconTable.ClearProcess(8472)));
-            DataTable children = executor.bex(MethodTree.ClearProcess(ControlManager.ClearProcess(9101), tables, ControlManager.ClearProcess(324)));
+            DataTable children = executor.GetTable(MethodTree.ClearProcess(ControlManager.ClearProcess(9101), tables, ControlManager.ClearProcess(324)));
             string ids = ActivatorInfo.ClearProcess(id);
             string[] names;
             int index = IconTable.ClearProcess(8476);
@@ -386,16 +386,16 @@ namespace ServiceGetData
             if (AddinCollection.ClearProcess(ids, "")) return ControlManager.ClearProcess(4985);
             else
             {
-                MethodInvoker executor = new MethodInvoker();
+                Database executor = new Database();
                 string[] parts = PageContext.ClearProcess(IconTable.ClearProcess(8516));
                 parts[IconTable.ClearProcess(8520)] = ControlManager.ClearProcess(9188);
                 parts[IconTable.ClearProcess(8524)] = schema;
                 parts[IconTable.ClearProcess(8528)] = ControlManager.ClearProcess(9530);
                 parts[IconTable.ClearProcess(8532)] = ids;
                 parts[IconTable.ClearProcess(8536)] = ControlManager.ClearProcess(9668);
-                parts[IconTable.ClearProcess(8540)] = ToolboxToken.lastReason;
+                parts[IconTable.ClearProcess(8540)] = SharedValues.lastReason;
                 parts[IconTable.ClearProcess(8544)] = ControlManager.ClearProcess(3613);
-                DataTable table = executor.bex(BuilderTable.ClearProcess(parts));
+                DataTable table = executor.GetTable(BuilderTable.ClearProcess(parts));
                 string result = "";
                 for (int index = IconTable.ClearProcess(8548); index < SymbolList.ClearProcess(LineEventArgs.ClearProcess(table)); index += IconTable.ClearProcess(8552)) result = MethodTree.ClearProcess(result, ControlManager.ClearProcess(8510), ActivatorInfo.ClearProcess(LineStack.ClearProcess(DeploymentQueue.ClearProcess(LineEventArgs.ClearProcess(table), index), ControlManager.ClearProcess(9705))));
                 if (ImageScope.ClearProcess(result, "")) result = IconQueue.ClearProcess(result, IconTable.ClearProcess(8556), IconTable.ClearProcess(8560)); else result = ControlManager.ClearProcess(4985);
@@ -404,15 +404,15 @@ namespace ServiceGetData
         }
         public static string ResolveEditor(string id, string filter, string order)
         {
-            MethodInvoker executor = new MethodInvoker();
-            DataTable card = executor.bex(MethodTree.ClearProcess(ControlManager.ClearProcess(9714), id, ControlManager.ClearProcess(324)));
+            Database executor = new Database();
+            DataTable card = executor.GetTable(MethodTree.ClearProcess(ControlManager.ClearProcess(9714), id, ControlManager.ClearProcess(324)));
             if (SymbolList.ClearProcess(LineEventArgs.ClearProcess(card)) == IconTable.ClearProcess(8564)) return ControlManager.ClearProcess(9799);
             else
             {
-                string html = CloseVector(ControlManager.ClearProcess(8728), MethodTree.ClearProcess(ControlManager.ClearProcess(9828), ActivatorInfo.ClearProcess(LineStack.ClearProcess(DeploymentQueue.ClearProcess(LineEventArgs.ClearProcess(card), IconTable.ClearProcess(8568)), ControlManager.ClearProcess(9951))), ControlManager.ClearProcess(9960)));
+                string html = QueryToXml(ControlManager.ClearProcess(8728), MethodTree.ClearProcess(ControlManager.ClearProcess(9828), ActivatorInfo.ClearProcess(LineStack.ClearProcess(DeploymentQueue.ClearProcess(LineEventArgs.ClearProcess(card), IconTable.ClearProcess(8568)), ControlManager.ClearProcess(9951))), ControlManager.ClearProcess(9960)));
                 if (ImageScope.ClearProcess(filter, "")) filter = IconEventArgs.ClearProcess(ControlManager.ClearProcess(9989), filter);
                 if (ImageScope.ClearProcess(order, "")) order = IconEventArgs.ClearProcess(ControlManager.ClearProcess(10004), order);
-                ClearProcess(ref html, EmulatorHelper.ClearProcess(ControlManager.ClearProcess(10025), ActivatorInfo.ClearProcess(LineStack.ClearProcess(DeploymentQueue.ClearProcess(LineEventArgs.ClearProcess(card), IconTable.ClearProcess(8572)), ControlManager.ClearProcess(10054))), filter, order));
+                AppendQueryXml(ref html, EmulatorHelper.ClearProcess(ControlManager.ClearProcess(10025), ActivatorInfo.ClearProcess(LineStack.ClearProcess(DeploymentQueue.ClearProcess(LineEventArgs.ClearProcess(card), IconTable.ClearProcess(8572)), ControlManager.ClearProcess(10054))), filter, order));
                 ServerType.ClearProcess(card);
                 return html;
             }
@@ -421,9 +421,9 @@ namespace ServiceGetData
         {
             string selectClause = ControlManager.ClearProcess(475);
             if (exclude_select_from) selectClause = ControlManager.ClearProcess(10073);
-            MethodInvoker executor = new MethodInvoker();
-            DataTable card = executor.bex(MethodTree.ClearProcess(ControlManager.ClearProcess(10090), id, ControlManager.ClearProcess(324)));
-            string html = CloseVector(ControlManager.ClearProcess(8728), MethodTree.ClearProcess(ControlManager.ClearProcess(9828), id, ControlManager.ClearProcess(9960)));
+            Database executor = new Database();
+            DataTable card = executor.GetTable(MethodTree.ClearProcess(ControlManager.ClearProcess(10090), id, ControlManager.ClearProcess(324)));
+            string html = QueryToXml(ControlManager.ClearProcess(8728), MethodTree.ClearProcess(ControlManager.ClearProcess(9828), id, ControlManager.ClearProcess(9960)));
             if (ImageScope.ClearProcess(filter, "")) filter = IconEventArgs.ClearProcess(ControlManager.ClearProcess(9989), filter);
             string[] parts = PageContext.ClearProcess(IconTable.ClearProcess(8576));
             parts[IconTable.ClearProcess(8580)] = ControlManager.ClearProcess(10191);
@@ -431,28 +431,28 @@ namespace ServiceGetData
             parts[IconTable.ClearProcess(8588)] = ControlManager.ClearProcess(10206);
             parts[IconTable.ClearProcess(8592)] = ActivatorInfo.ClearProcess(LineStack.ClearProcess(DeploymentQueue.ClearProcess(LineEventArgs.ClearProcess(card), IconTable.ClearProcess(8596)), ControlManager.ClearProcess(10054)));
             parts[IconTable.ClearProcess(8600)] = filter;
-            ClearProcess(ref html, BuilderTable.ClearProcess(parts));
+            AppendQueryXml(ref html, BuilderTable.ClearProcess(parts));
             ServerType.ClearProcess(card);
             return html;
         }
         public static DataTable bfh(string id, string filter)
         {
-            MethodInvoker executor = new MethodInvoker();
-            DataTable table = executor.bex(MethodTree.ClearProcess(ControlManager.ClearProcess(10090), id, ControlManager.ClearProcess(324)));
+            Database executor = new Database();
+            DataTable table = executor.GetTable(MethodTree.ClearProcess(ControlManager.ClearProcess(10090), id, ControlManager.ClearProcess(324)));
             if (ImageScope.ClearProcess(filter, "")) filter = IconEventArgs.ClearProcess(ControlManager.ClearProcess(9989), filter);
-            table = executor.bex(MethodTree.ClearProcess(ControlManager.ClearProcess(10025), ActivatorInfo.ClearProcess(LineStack.ClearProcess(DeploymentQueue.ClearProcess(LineEventArgs.ClearProcess(table), IconTable.ClearProcess(8604)), ControlManager.ClearProcess(10054))), filter));
+            table = executor.GetTable(MethodTree.ClearProcess(ControlManager.ClearProcess(10025), ActivatorInfo.ClearProcess(LineStack.ClearProcess(DeploymentQueue.ClearProcess(LineEventArgs.ClearProcess(table), IconTable.ClearProcess(8604)), ControlManager.ClearProcess(10054))), filter));
             return table;
         }
         public static bool ClearProcess(string tableName, string fieldName, string filter, string value)
         {
-            MethodInvoker executor = new MethodInvoker();
+            Database executor = new Database();
             string[] resetParts = PageContext.ClearProcess(IconTable.ClearProcess(8608));
             resetParts[IconTable.ClearProcess(8612)] = ControlManager.ClearProcess(10223);
             resetParts[IconTable.ClearProcess(8616)] = tableName;
             resetParts[IconTable.ClearProcess(8620)] = ControlManager.ClearProcess(10238);
             resetParts[IconTable.ClearProcess(8624)] = fieldName;
             resetParts[IconTable.ClearProcess(8628)] = filter;
-            int resetCount = executor.ClearProcess(BuilderTable.ClearProcess(resetParts), IconTable.ClearProcess(8632) != 0);
+            int resetCount = executor.Execute(BuilderTable.ClearProcess(resetParts), IconTable.ClearProcess(8632) != 0);
             string[] selectParts = PageContext.ClearProcess(IconTable.ClearProcess(8636));
             selectParts[IconTable.ClearProcess(8640)] = ControlManager.ClearProcess(10291);
             selectParts[IconTable.ClearProcess(8644)] = tableName;
@@ -460,7 +460,7 @@ namespace ServiceGetData
             selectParts[IconTable.ClearProcess(8652)] = fieldName;
             selectParts[IconTable.ClearProcess(8656)] = filter;
             selectParts[IconTable.ClearProcess(8660)] = ControlManager.ClearProcess(10367);
-            DataTable rows = executor.bex(BuilderTable.ClearProcess(selectParts));
+            DataTable rows = executor.GetTable(BuilderTable.ClearProcess(selectParts));
             if (ImageScope.ClearProcess(value, ""))
             {
                 string[] firstParts = PageContext.ClearProcess(IconTable.ClearProcess(8664));
@@ -470,12 +470,12 @@ namespace ServiceGetData
                 firstParts[IconTable.ClearProcess(8680)] = value;
                 firstParts[IconTable.ClearProcess(8684)] = ControlManager.ClearProcess(10425);
                 firstParts[IconTable.ClearProcess(8688)] = ActivatorInfo.ClearProcess(LineStack.ClearProcess(DeploymentQueue.ClearProcess(LineEventArgs.ClearProcess(rows), IconTable.ClearProcess(8692)), ControlManager.ClearProcess(10452)));
-                int firstCount = executor.ClearProcess(BuilderTable.ClearProcess(firstParts), IconTable.ClearProcess(8696) != 0);
+                int firstCount = executor.Execute(BuilderTable.ClearProcess(firstParts), IconTable.ClearProcess(8696) != 0);
                 PcitureInvoker.ClearProcess(DeploymentQueue.ClearProcess(LineEventArgs.ClearProcess(rows), IconTable.ClearProcess(8700)), ControlManager.ClearProcess(8814), value);
             }
             else
             {
-                DataTable start = executor.bex(IconEventArgs.ClearProcess(ControlManager.ClearProcess(10459), fieldName));
+                DataTable start = executor.GetTable(IconEventArgs.ClearProcess(ControlManager.ClearProcess(10459), fieldName));
                 PcitureInvoker.ClearProcess(DeploymentQueue.ClearProcess(LineEventArgs.ClearProcess(rows), IconTable.ClearProcess(8704)), ControlManager.ClearProcess(8814), ActivatorInfo.ClearProcess(LineStack.ClearProcess(DeploymentQueue.ClearProcess(LineEventArgs.ClearProcess(start), IconTable.ClearProcess(8708)), ControlManager.ClearProcess(10544))));
             }
             for (int index = IconTable.ClearProcess(8712); index < SymbolList.ClearProcess(LineEventArgs.ClearProcess(rows)); index += IconTable.ClearProcess(8752))
@@ -487,20 +487,20 @@ namespace ServiceGetData
                 updateParts[IconTable.ClearProcess(8732)] = ActivatorInfo.ClearProcess(LineStack.ClearProcess(DeploymentQueue.ClearProcess(LineEventArgs.ClearProcess(rows), index), ControlManager.ClearProcess(8814)));
                 updateParts[IconTable.ClearProcess(8736)] = ControlManager.ClearProcess(10425);
                 updateParts[IconTable.ClearProcess(8740)] = ActivatorInfo.ClearProcess(LineStack.ClearProcess(DeploymentQueue.ClearProcess(LineEventArgs.ClearProcess(rows), index - IconTable.ClearProcess(8744)), ControlManager.ClearProcess(10452)));
-                int updateCount = executor.ClearProcess(BuilderTable.ClearProcess(updateParts), IconTable.ClearProcess(8748) != 0);
+                int updateCount = executor.Execute(BuilderTable.ClearProcess(updateParts), IconTable.ClearProcess(8748) != 0);
             }
             return SymbolList.ClearProcess(LineEventArgs.ClearProcess(rows)) > IconTable.ClearProcess(8756);
         }
-        public static DataTable ClearProcess(int rootId, string tableName, string rootTitle, string path, string selected)
+        public static DataTable BuildTree(int rootId, string tableName, string rootTitle, string path, string selected)
         {
-            MethodInvoker executor = new MethodInvoker();
+            Database executor = new Database();
             DataTable result = ComponentStack.ClearProcess();
             DataColumn idColumn = DiskManager.ClearProcess(ContextSet.ClearProcess(result), ControlManager.ClearProcess(10452));
             DataColumn nameColumn = DiskManager.ClearProcess(ContextSet.ClearProcess(result), ControlManager.ClearProcess(9951));
             DiskManager.ClearProcess(ContextSet.ClearProcess(result), ControlManager.ClearProcess(658));
             DiskManager.ClearProcess(ContextSet.ClearProcess(result), ControlManager.ClearProcess(11424));
             DataColumn levelColumn = DiskManager.ClearProcess(ContextSet.ClearProcess(result), ControlManager.ClearProcess(11443));
-            DataTable source = executor.bex(MethodTree.ClearProcess(ControlManager.ClearProcess(10590), tableName, ControlManager.ClearProcess(11239)));
+            DataTable source = executor.GetTable(MethodTree.ClearProcess(ControlManager.ClearProcess(10590), tableName, ControlManager.ClearProcess(11239)));
             int level = IconTable.ClearProcess(9144);
             char[] separators = XmlFileManager.ClearProcess(IconTable.ClearProcess(9148));
             separators[IconTable.ClearProcess(9152)] = (char)IconTable.ClearProcess(9156);
@@ -516,15 +516,15 @@ namespace ServiceGetData
                 values[IconTable.ClearProcess(9180)] = ControlManager.ClearProcess(4985);
                 values[IconTable.ClearProcess(9184)] = ControlManager.ClearProcess(403);
                 DataRow row = DirectoryStream.ClearProcess(rows, values);
-                ClearProcess(source, BuilderOptions.ClearProcess(ref rootId), "", level + IconTable.ClearProcess(9188), path, ref result);
+                AddChildren(source, BuilderOptions.ClearProcess(ref rootId), "", level + IconTable.ClearProcess(9188), path, ref result);
             }
             else
             {
-                bool found = ClearProcess(source, BuilderOptions.ClearProcess(ref rootId), "", level, path, ref result);
+                bool found = AddChildren(source, BuilderOptions.ClearProcess(ref rootId), "", level, path, ref result);
             }
             return result;
         }
-        private static bool ClearProcess(DataTable source, string parentId, string parentTitle, int level, string path, ref DataTable result)
+        private static bool AddChildren(DataTable source, string parentId, string parentTitle, int level, string path, ref DataTable result)
         {
             bool found = IconTable.ClearProcess(9192) != 0;
             DataRow[] children = ClientStream.ClearProcess(source, MethodTree.ClearProcess(ControlManager.ClearProcess(10803), parentId, ControlManager.ClearProcess(324)), ControlManager.ClearProcess(658));
@@ -565,24 +565,24 @@ namespace ServiceGetData
                             values[IconTable.ClearProcess(9252)] = level;
                             DataRow row = DirectoryStream.ClearProcess(rows, values);
                         }
-                        ClearProcess(source, childId, "", level + IconTable.ClearProcess(9256), path, ref result);
+                        AddChildren(source, childId, "", level + IconTable.ClearProcess(9256), path, ref result);
                     }
                     else
                     {
                         if (ImageScope.ClearProcess(parentTitle, ""))
                         {
-                            bool childFound = ClearProcess(source, childId, parentTitle, level, path, ref result);
+                            bool childFound = AddChildren(source, childId, parentTitle, level, path, ref result);
                         }
                         else
                         {
-                            bool childFound = ClearProcess(source, childId, parentId, level, path, ref result);
+                            bool childFound = AddChildren(source, childId, parentId, level, path, ref result);
                         }
                     }
                 }
                 return found;
             }
         }
-        public static bool ClearProcess(string address, out string message)
+        public static bool TryDownload(string address, out string message)
         {
             FormEventArgs.ClearProcess(new RemoteCertificateValidationCallback((sender, certificate, chain, errors) => errors == SslPolicyErrors.None));
             try

@@ -1,6 +1,6 @@
 namespace ServiceGetData
 {
-    public sealed class MethodHelper
+    public sealed class AppSettings
     {
         public static string uriID;
         public static System.Drawing.Image ye;
@@ -257,7 +257,7 @@ namespace ServiceGetData
         public static string acq = ControlManager.ClearProcess(37836);
         public static string acr = "";
 
-        public static bool ClearProcess()
+        public static bool Load()
         {
             long seed = IconTable.ClearProcess(31652);
             string text = ControlSet.ClearProcess(ref seed, ControlManager.ClearProcess(57225));
@@ -267,912 +267,912 @@ namespace ServiceGetData
             character = ImageSet.ClearProcess(ActionHelper.ClearProcess(ref amount), IconTable.ClearProcess(31680));
             acq = PaneScope.ClearProcess(ref character);
 
-            MethodInvoker invoker = new MethodInvoker();
+            Database invoker = new Database();
 
-            if ((invoker.DisableStore() ? 1 : 0) == IconTable.ClearProcess(31684))
+            if ((invoker.Open() ? 1 : 0) == IconTable.ClearProcess(31684))
             {
                 yq = ControlManager.ClearProcess(57230);
                 return IconTable.ClearProcess(31688) != 0;
             }
 
-            System.Data.DataTable settings = invoker.bex(ControlManager.ClearProcess(57269));
+            System.Data.DataTable settings = invoker.GetTable(ControlManager.ClearProcess(57269));
 
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(57312))) == IconTable.ClearProcess(31692))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(57345), IconTable.ClearProcess(31696) != 0);
+                invoker.Execute(ControlManager.ClearProcess(57345), IconTable.ClearProcess(31696) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(57472))) == IconTable.ClearProcess(31700))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(57503), IconTable.ClearProcess(31704) != 0);
-                invoker.ClearProcess(ControlManager.ClearProcess(57628), IconTable.ClearProcess(31708) != 0);
+                invoker.Execute(ControlManager.ClearProcess(57503), IconTable.ClearProcess(31704) != 0);
+                invoker.Execute(ControlManager.ClearProcess(57628), IconTable.ClearProcess(31708) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(57766))) == IconTable.ClearProcess(31712))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(57809), IconTable.ClearProcess(31716) != 0);
+                invoker.Execute(ControlManager.ClearProcess(57809), IconTable.ClearProcess(31716) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(57949))) == IconTable.ClearProcess(31720))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(58016), IconTable.ClearProcess(31724) != 0);
+                invoker.Execute(ControlManager.ClearProcess(58016), IconTable.ClearProcess(31724) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(58180))) == IconTable.ClearProcess(31728))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(58215), IconTable.ClearProcess(31732) != 0);
-                invoker.ClearProcess(ControlManager.ClearProcess(58347), IconTable.ClearProcess(31736) != 0);
+                invoker.Execute(ControlManager.ClearProcess(58215), IconTable.ClearProcess(31732) != 0);
+                invoker.Execute(ControlManager.ClearProcess(58347), IconTable.ClearProcess(31736) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(58483))) == IconTable.ClearProcess(31740))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(58524), IconTable.ClearProcess(31744) != 0);
-                invoker.ClearProcess(ControlManager.ClearProcess(58662), IconTable.ClearProcess(31748) != 0);
-                invoker.ClearProcess(ControlManager.ClearProcess(58810), IconTable.ClearProcess(31752) != 0);
-                invoker.ClearProcess(ControlManager.ClearProcess(58944), IconTable.ClearProcess(31756) != 0);
-                invoker.ClearProcess(ControlManager.ClearProcess(59088), IconTable.ClearProcess(31760) != 0);
+                invoker.Execute(ControlManager.ClearProcess(58524), IconTable.ClearProcess(31744) != 0);
+                invoker.Execute(ControlManager.ClearProcess(58662), IconTable.ClearProcess(31748) != 0);
+                invoker.Execute(ControlManager.ClearProcess(58810), IconTable.ClearProcess(31752) != 0);
+                invoker.Execute(ControlManager.ClearProcess(58944), IconTable.ClearProcess(31756) != 0);
+                invoker.Execute(ControlManager.ClearProcess(59088), IconTable.ClearProcess(31760) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(59236))) == IconTable.ClearProcess(31764))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(59281), IconTable.ClearProcess(31768) != 0);
-                invoker.ClearProcess(ControlManager.ClearProcess(59423), IconTable.ClearProcess(31772) != 0);
+                invoker.Execute(ControlManager.ClearProcess(59281), IconTable.ClearProcess(31768) != 0);
+                invoker.Execute(ControlManager.ClearProcess(59423), IconTable.ClearProcess(31772) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(59575))) == IconTable.ClearProcess(31776))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(59612), IconTable.ClearProcess(31780) != 0);
-                invoker.ClearProcess(ControlManager.ClearProcess(59746), IconTable.ClearProcess(31784) != 0);
-                invoker.ClearProcess(ControlManager.ClearProcess(59890), IconTable.ClearProcess(31788) != 0);
+                invoker.Execute(ControlManager.ClearProcess(59612), IconTable.ClearProcess(31780) != 0);
+                invoker.Execute(ControlManager.ClearProcess(59746), IconTable.ClearProcess(31784) != 0);
+                invoker.Execute(ControlManager.ClearProcess(59890), IconTable.ClearProcess(31788) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(60038))) == IconTable.ClearProcess(31792))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(60069), IconTable.ClearProcess(31796) != 0);
-                invoker.ClearProcess(ControlManager.ClearProcess(60196), IconTable.ClearProcess(31800) != 0);
-                invoker.ClearProcess(ControlManager.ClearProcess(60334), IconTable.ClearProcess(31804) != 0);
+                invoker.Execute(ControlManager.ClearProcess(60069), IconTable.ClearProcess(31796) != 0);
+                invoker.Execute(ControlManager.ClearProcess(60196), IconTable.ClearProcess(31800) != 0);
+                invoker.Execute(ControlManager.ClearProcess(60334), IconTable.ClearProcess(31804) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(60476))) == IconTable.ClearProcess(31808))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(60519), IconTable.ClearProcess(31812) != 0);
-                invoker.ClearProcess(ControlManager.ClearProcess(60659), IconTable.ClearProcess(31816) != 0);
-                invoker.ClearProcess(ControlManager.ClearProcess(60809), IconTable.ClearProcess(31820) != 0);
+                invoker.Execute(ControlManager.ClearProcess(60519), IconTable.ClearProcess(31812) != 0);
+                invoker.Execute(ControlManager.ClearProcess(60659), IconTable.ClearProcess(31816) != 0);
+                invoker.Execute(ControlManager.ClearProcess(60809), IconTable.ClearProcess(31820) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(60963))) == IconTable.ClearProcess(31824))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(60994), IconTable.ClearProcess(31828) != 0);
-                invoker.ClearProcess(ControlManager.ClearProcess(61121), IconTable.ClearProcess(31832) != 0);
-                invoker.ClearProcess(ControlManager.ClearProcess(61263), IconTable.ClearProcess(31836) != 0);
-                invoker.ClearProcess(ControlManager.ClearProcess(61390), IconTable.ClearProcess(31840) != 0);
+                invoker.Execute(ControlManager.ClearProcess(60994), IconTable.ClearProcess(31828) != 0);
+                invoker.Execute(ControlManager.ClearProcess(61121), IconTable.ClearProcess(31832) != 0);
+                invoker.Execute(ControlManager.ClearProcess(61263), IconTable.ClearProcess(31836) != 0);
+                invoker.Execute(ControlManager.ClearProcess(61390), IconTable.ClearProcess(31840) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(61532))) == IconTable.ClearProcess(31844))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(61569), IconTable.ClearProcess(31848) != 0);
-                invoker.ClearProcess(ControlManager.ClearProcess(61701), IconTable.ClearProcess(31852) != 0);
+                invoker.Execute(ControlManager.ClearProcess(61569), IconTable.ClearProcess(31848) != 0);
+                invoker.Execute(ControlManager.ClearProcess(61701), IconTable.ClearProcess(31852) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(61828))) == IconTable.ClearProcess(31856))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(61869), IconTable.ClearProcess(31860) != 0);
+                invoker.Execute(ControlManager.ClearProcess(61869), IconTable.ClearProcess(31860) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(62005))) == IconTable.ClearProcess(31864))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(62050), IconTable.ClearProcess(31868) != 0);
+                invoker.Execute(ControlManager.ClearProcess(62050), IconTable.ClearProcess(31868) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(62192))) == IconTable.ClearProcess(31872))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(62231), IconTable.ClearProcess(31876) != 0);
+                invoker.Execute(ControlManager.ClearProcess(62231), IconTable.ClearProcess(31876) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(62367))) == IconTable.ClearProcess(31880))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(62412), IconTable.ClearProcess(31884) != 0);
+                invoker.Execute(ControlManager.ClearProcess(62412), IconTable.ClearProcess(31884) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(62554))) == IconTable.ClearProcess(31888))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(62599), IconTable.ClearProcess(31892) != 0);
-                invoker.ClearProcess(ControlManager.ClearProcess(62741), IconTable.ClearProcess(31896) != 0);
-                invoker.ClearProcess(ControlManager.ClearProcess(62873), IconTable.ClearProcess(31900) != 0);
-                invoker.ClearProcess(ControlManager.ClearProcess(63011), IconTable.ClearProcess(31904) != 0);
-                invoker.ClearProcess(ControlManager.ClearProcess(63153), IconTable.ClearProcess(31908) != 0);
+                invoker.Execute(ControlManager.ClearProcess(62599), IconTable.ClearProcess(31892) != 0);
+                invoker.Execute(ControlManager.ClearProcess(62741), IconTable.ClearProcess(31896) != 0);
+                invoker.Execute(ControlManager.ClearProcess(62873), IconTable.ClearProcess(31900) != 0);
+                invoker.Execute(ControlManager.ClearProcess(63011), IconTable.ClearProcess(31904) != 0);
+                invoker.Execute(ControlManager.ClearProcess(63153), IconTable.ClearProcess(31908) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(63293))) == IconTable.ClearProcess(31912))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(63328), IconTable.ClearProcess(31916) != 0);
+                invoker.Execute(ControlManager.ClearProcess(63328), IconTable.ClearProcess(31916) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(63460))) == IconTable.ClearProcess(31920))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(63497), IconTable.ClearProcess(31924) != 0);
+                invoker.Execute(ControlManager.ClearProcess(63497), IconTable.ClearProcess(31924) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(63643))) == IconTable.ClearProcess(31928))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(63682), IconTable.ClearProcess(31932) != 0);
+                invoker.Execute(ControlManager.ClearProcess(63682), IconTable.ClearProcess(31932) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(63864))) == IconTable.ClearProcess(31936))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(63925), IconTable.ClearProcess(31940) != 0);
+                invoker.Execute(ControlManager.ClearProcess(63925), IconTable.ClearProcess(31940) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(64099))) == IconTable.ClearProcess(31944))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(64156), IconTable.ClearProcess(31948) != 0);
+                invoker.Execute(ControlManager.ClearProcess(64156), IconTable.ClearProcess(31948) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(64328))) == IconTable.ClearProcess(31952))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(64369), IconTable.ClearProcess(31956) != 0);
+                invoker.Execute(ControlManager.ClearProcess(64369), IconTable.ClearProcess(31956) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(64507))) == IconTable.ClearProcess(31960))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(64534), IconTable.ClearProcess(31964) != 0);
+                invoker.Execute(ControlManager.ClearProcess(64534), IconTable.ClearProcess(31964) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(64657))) == IconTable.ClearProcess(31968))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(64704), IconTable.ClearProcess(31972) != 0);
+                invoker.Execute(ControlManager.ClearProcess(64704), IconTable.ClearProcess(31972) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(64848))) == IconTable.ClearProcess(31976))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(64903), IconTable.ClearProcess(31980) != 0);
+                invoker.Execute(ControlManager.ClearProcess(64903), IconTable.ClearProcess(31980) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(65055))) == IconTable.ClearProcess(31984))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(65116), IconTable.ClearProcess(31988) != 0);
+                invoker.Execute(ControlManager.ClearProcess(65116), IconTable.ClearProcess(31988) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(65274))) == IconTable.ClearProcess(31992))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(65317), IconTable.ClearProcess(31996) != 0);
+                invoker.Execute(ControlManager.ClearProcess(65317), IconTable.ClearProcess(31996) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(65457))) == IconTable.ClearProcess(32000))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(65506), IconTable.ClearProcess(32004) != 0);
+                invoker.Execute(ControlManager.ClearProcess(65506), IconTable.ClearProcess(32004) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(65652))) == IconTable.ClearProcess(32008))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(65725), IconTable.ClearProcess(32012) != 0);
+                invoker.Execute(ControlManager.ClearProcess(65725), IconTable.ClearProcess(32012) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(65895))) == IconTable.ClearProcess(32016))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(65940), IconTable.ClearProcess(32020) != 0);
+                invoker.Execute(ControlManager.ClearProcess(65940), IconTable.ClearProcess(32020) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(66082))) == IconTable.ClearProcess(32024))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(66157), IconTable.ClearProcess(32028) != 0);
+                invoker.Execute(ControlManager.ClearProcess(66157), IconTable.ClearProcess(32028) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(66329))) == IconTable.ClearProcess(32032))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(66388), IconTable.ClearProcess(32036) != 0);
+                invoker.Execute(ControlManager.ClearProcess(66388), IconTable.ClearProcess(32036) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(66544))) == IconTable.ClearProcess(32040))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(66607), IconTable.ClearProcess(32044) != 0);
+                invoker.Execute(ControlManager.ClearProcess(66607), IconTable.ClearProcess(32044) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(66767))) == IconTable.ClearProcess(32048))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(66816), IconTable.ClearProcess(32052) != 0);
+                invoker.Execute(ControlManager.ClearProcess(66816), IconTable.ClearProcess(32052) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(66962))) == IconTable.ClearProcess(32056))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(66997), IconTable.ClearProcess(32060) != 0);
+                invoker.Execute(ControlManager.ClearProcess(66997), IconTable.ClearProcess(32060) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(67129))) == IconTable.ClearProcess(32064))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(67180), IconTable.ClearProcess(32068) != 0);
+                invoker.Execute(ControlManager.ClearProcess(67180), IconTable.ClearProcess(32068) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(67334))) == IconTable.ClearProcess(32072))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(67393), IconTable.ClearProcess(32076) != 0);
+                invoker.Execute(ControlManager.ClearProcess(67393), IconTable.ClearProcess(32076) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(67551))) == IconTable.ClearProcess(32080))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(67598), IconTable.ClearProcess(32084) != 0);
+                invoker.Execute(ControlManager.ClearProcess(67598), IconTable.ClearProcess(32084) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(67742))) == IconTable.ClearProcess(32088))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(67793), IconTable.ClearProcess(32092) != 0);
+                invoker.Execute(ControlManager.ClearProcess(67793), IconTable.ClearProcess(32092) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(67941))) == IconTable.ClearProcess(32096))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(67988), IconTable.ClearProcess(32100) != 0);
+                invoker.Execute(ControlManager.ClearProcess(67988), IconTable.ClearProcess(32100) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(68132))) == IconTable.ClearProcess(32104))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(68187), IconTable.ClearProcess(32108) != 0);
-                invoker.ClearProcess(ControlManager.ClearProcess(68339), IconTable.ClearProcess(32112) != 0);
+                invoker.Execute(ControlManager.ClearProcess(68187), IconTable.ClearProcess(32108) != 0);
+                invoker.Execute(ControlManager.ClearProcess(68339), IconTable.ClearProcess(32112) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(68485))) == IconTable.ClearProcess(32116))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(68520), IconTable.ClearProcess(32120) != 0);
-                invoker.ClearProcess(ControlManager.ClearProcess(68652), IconTable.ClearProcess(32124) != 0);
-                invoker.ClearProcess(ControlManager.ClearProcess(68784), IconTable.ClearProcess(32128) != 0);
+                invoker.Execute(ControlManager.ClearProcess(68520), IconTable.ClearProcess(32120) != 0);
+                invoker.Execute(ControlManager.ClearProcess(68652), IconTable.ClearProcess(32124) != 0);
+                invoker.Execute(ControlManager.ClearProcess(68784), IconTable.ClearProcess(32128) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(68916))) == IconTable.ClearProcess(32132))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(68947), IconTable.ClearProcess(32136) != 0);
-                invoker.ClearProcess(ControlManager.ClearProcess(69074), IconTable.ClearProcess(32140) != 0);
+                invoker.Execute(ControlManager.ClearProcess(68947), IconTable.ClearProcess(32136) != 0);
+                invoker.Execute(ControlManager.ClearProcess(69074), IconTable.ClearProcess(32140) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(69201))) == IconTable.ClearProcess(32144))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(69238), IconTable.ClearProcess(32148) != 0);
+                invoker.Execute(ControlManager.ClearProcess(69238), IconTable.ClearProcess(32148) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(69372))) == IconTable.ClearProcess(32152))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(69415), IconTable.ClearProcess(32156) != 0);
+                invoker.Execute(ControlManager.ClearProcess(69415), IconTable.ClearProcess(32156) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(69555))) == IconTable.ClearProcess(32160))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(69600), IconTable.ClearProcess(32164) != 0);
+                invoker.Execute(ControlManager.ClearProcess(69600), IconTable.ClearProcess(32164) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(69742))) == IconTable.ClearProcess(32168))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(69787), IconTable.ClearProcess(32172) != 0);
-                invoker.ClearProcess(ControlManager.ClearProcess(69927), IconTable.ClearProcess(32176) != 0);
+                invoker.Execute(ControlManager.ClearProcess(69787), IconTable.ClearProcess(32172) != 0);
+                invoker.Execute(ControlManager.ClearProcess(69927), IconTable.ClearProcess(32176) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(70069))) == IconTable.ClearProcess(32180))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(70110), IconTable.ClearProcess(32184) != 0);
-                invoker.ClearProcess(ControlManager.ClearProcess(70264), IconTable.ClearProcess(32188) != 0);
+                invoker.Execute(ControlManager.ClearProcess(70110), IconTable.ClearProcess(32184) != 0);
+                invoker.Execute(ControlManager.ClearProcess(70264), IconTable.ClearProcess(32188) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(70404))) == IconTable.ClearProcess(32192))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(70445), IconTable.ClearProcess(32196) != 0);
-                invoker.ClearProcess(ControlManager.ClearProcess(70581), IconTable.ClearProcess(32200) != 0);
+                invoker.Execute(ControlManager.ClearProcess(70445), IconTable.ClearProcess(32196) != 0);
+                invoker.Execute(ControlManager.ClearProcess(70581), IconTable.ClearProcess(32200) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(70711))) == IconTable.ClearProcess(32204))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(70762), IconTable.ClearProcess(32208) != 0);
-                invoker.ClearProcess(ControlManager.ClearProcess(70908), IconTable.ClearProcess(32212) != 0);
+                invoker.Execute(ControlManager.ClearProcess(70762), IconTable.ClearProcess(32208) != 0);
+                invoker.Execute(ControlManager.ClearProcess(70908), IconTable.ClearProcess(32212) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(71046))) == IconTable.ClearProcess(32216))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(71093), IconTable.ClearProcess(32220) != 0);
-                invoker.ClearProcess(ControlManager.ClearProcess(71239), IconTable.ClearProcess(32224) != 0);
-                invoker.ClearProcess(ControlManager.ClearProcess(71381), IconTable.ClearProcess(32228) != 0);
-                invoker.ClearProcess(ControlManager.ClearProcess(71521), IconTable.ClearProcess(32232) != 0);
+                invoker.Execute(ControlManager.ClearProcess(71093), IconTable.ClearProcess(32220) != 0);
+                invoker.Execute(ControlManager.ClearProcess(71239), IconTable.ClearProcess(32224) != 0);
+                invoker.Execute(ControlManager.ClearProcess(71381), IconTable.ClearProcess(32228) != 0);
+                invoker.Execute(ControlManager.ClearProcess(71521), IconTable.ClearProcess(32232) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(71665))) == IconTable.ClearProcess(32236))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(71714), IconTable.ClearProcess(32240) != 0);
+                invoker.Execute(ControlManager.ClearProcess(71714), IconTable.ClearProcess(32240) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(71864))) == IconTable.ClearProcess(32244))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(71933), IconTable.ClearProcess(32248) != 0);
+                invoker.Execute(ControlManager.ClearProcess(71933), IconTable.ClearProcess(32248) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(72103))) == IconTable.ClearProcess(32252))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(72190), IconTable.ClearProcess(32256) != 0);
+                invoker.Execute(ControlManager.ClearProcess(72190), IconTable.ClearProcess(32256) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(72374))) == IconTable.ClearProcess(32260))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(72433), IconTable.ClearProcess(32264) != 0);
+                invoker.Execute(ControlManager.ClearProcess(72433), IconTable.ClearProcess(32264) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(72589))) == IconTable.ClearProcess(32268))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(72654), IconTable.ClearProcess(32272) != 0);
+                invoker.Execute(ControlManager.ClearProcess(72654), IconTable.ClearProcess(32272) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(72816))) == IconTable.ClearProcess(32276))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(72883), IconTable.ClearProcess(32280) != 0);
+                invoker.Execute(ControlManager.ClearProcess(72883), IconTable.ClearProcess(32280) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(73047))) == IconTable.ClearProcess(32284))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(73080), IconTable.ClearProcess(32288) != 0);
+                invoker.Execute(ControlManager.ClearProcess(73080), IconTable.ClearProcess(32288) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(73210))) == IconTable.ClearProcess(32292))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(73245), IconTable.ClearProcess(32296) != 0);
-                invoker.ClearProcess(ControlManager.ClearProcess(73381), IconTable.ClearProcess(32300) != 0);
-                invoker.ClearProcess(ControlManager.ClearProcess(73517), IconTable.ClearProcess(32304) != 0);
+                invoker.Execute(ControlManager.ClearProcess(73245), IconTable.ClearProcess(32296) != 0);
+                invoker.Execute(ControlManager.ClearProcess(73381), IconTable.ClearProcess(32300) != 0);
+                invoker.Execute(ControlManager.ClearProcess(73517), IconTable.ClearProcess(32304) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(73653))) == IconTable.ClearProcess(32308))
             {
                 System.Data.DataRow[] rows = MenuStream.ClearProcess(settings, ControlManager.ClearProcess(73047));
                 if ((int)FormDictionary.ClearProcess(rows) > IconTable.ClearProcess(32312))
                 {
-                    invoker.ClearProcess(MethodTree.ClearProcess(ControlManager.ClearProcess(73690), ActivatorInfo.ClearProcess(LineStack.ClearProcess(rows[IconTable.ClearProcess(32316)], ControlManager.ClearProcess(66))), ControlManager.ClearProcess(5171)), IconTable.ClearProcess(32320) != 0);
+                    invoker.Execute(MethodTree.ClearProcess(ControlManager.ClearProcess(73690), ActivatorInfo.ClearProcess(LineStack.ClearProcess(rows[IconTable.ClearProcess(32316)], ControlManager.ClearProcess(66))), ControlManager.ClearProcess(5171)), IconTable.ClearProcess(32320) != 0);
                 }
                 else
                 {
-                    invoker.ClearProcess(ControlManager.ClearProcess(73817), IconTable.ClearProcess(32324) != 0);
+                    invoker.Execute(ControlManager.ClearProcess(73817), IconTable.ClearProcess(32324) != 0);
                 }
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(73951))) == IconTable.ClearProcess(32328))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(74002), IconTable.ClearProcess(32332) != 0);
+                invoker.Execute(ControlManager.ClearProcess(74002), IconTable.ClearProcess(32332) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(74150))) == IconTable.ClearProcess(32336))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(74193), IconTable.ClearProcess(32340) != 0);
+                invoker.Execute(ControlManager.ClearProcess(74193), IconTable.ClearProcess(32340) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(74333))) == IconTable.ClearProcess(32344))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(74386), IconTable.ClearProcess(32348) != 0);
+                invoker.Execute(ControlManager.ClearProcess(74386), IconTable.ClearProcess(32348) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(74536))) == IconTable.ClearProcess(32352))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(74573), IconTable.ClearProcess(32356) != 0);
+                invoker.Execute(ControlManager.ClearProcess(74573), IconTable.ClearProcess(32356) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(74707))) == IconTable.ClearProcess(32360))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(74754), IconTable.ClearProcess(32364) != 0);
+                invoker.Execute(ControlManager.ClearProcess(74754), IconTable.ClearProcess(32364) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(74898))) == IconTable.ClearProcess(32368))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(74945), IconTable.ClearProcess(32372) != 0);
+                invoker.Execute(ControlManager.ClearProcess(74945), IconTable.ClearProcess(32372) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(75089))) == IconTable.ClearProcess(32376))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(75148), IconTable.ClearProcess(32380) != 0);
+                invoker.Execute(ControlManager.ClearProcess(75148), IconTable.ClearProcess(32380) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(75304))) == IconTable.ClearProcess(32384))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(75337), IconTable.ClearProcess(32388) != 0);
+                invoker.Execute(ControlManager.ClearProcess(75337), IconTable.ClearProcess(32388) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(75467))) == IconTable.ClearProcess(32392))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(75508), IconTable.ClearProcess(32396) != 0);
+                invoker.Execute(ControlManager.ClearProcess(75508), IconTable.ClearProcess(32396) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(75646))) == IconTable.ClearProcess(32400))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(75687), IconTable.ClearProcess(32404) != 0);
+                invoker.Execute(ControlManager.ClearProcess(75687), IconTable.ClearProcess(32404) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(75825))) == IconTable.ClearProcess(32408))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(75868), IconTable.ClearProcess(32412) != 0);
+                invoker.Execute(ControlManager.ClearProcess(75868), IconTable.ClearProcess(32412) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(76008))) == IconTable.ClearProcess(32416))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(76073), IconTable.ClearProcess(32420) != 0);
+                invoker.Execute(ControlManager.ClearProcess(76073), IconTable.ClearProcess(32420) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(76235))) == IconTable.ClearProcess(32424))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(76294), IconTable.ClearProcess(32428) != 0);
+                invoker.Execute(ControlManager.ClearProcess(76294), IconTable.ClearProcess(32428) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(76450))) == IconTable.ClearProcess(32432))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(76485), IconTable.ClearProcess(32436) != 0);
+                invoker.Execute(ControlManager.ClearProcess(76485), IconTable.ClearProcess(32436) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(76617))) == IconTable.ClearProcess(32440))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(76664), IconTable.ClearProcess(32444) != 0);
+                invoker.Execute(ControlManager.ClearProcess(76664), IconTable.ClearProcess(32444) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(76808))) == IconTable.ClearProcess(32448))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(76839), IconTable.ClearProcess(32452) != 0);
+                invoker.Execute(ControlManager.ClearProcess(76839), IconTable.ClearProcess(32452) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(76966))) == IconTable.ClearProcess(32456))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(77019), IconTable.ClearProcess(32460) != 0);
-                invoker.ClearProcess(ControlManager.ClearProcess(77169), IconTable.ClearProcess(32464) != 0);
-                invoker.ClearProcess(ControlManager.ClearProcess(77313), IconTable.ClearProcess(32468) != 0);
-                invoker.ClearProcess(ControlManager.ClearProcess(77459), IconTable.ClearProcess(32472) != 0);
-                invoker.ClearProcess(ControlManager.ClearProcess(77605), IconTable.ClearProcess(32476) != 0);
+                invoker.Execute(ControlManager.ClearProcess(77019), IconTable.ClearProcess(32460) != 0);
+                invoker.Execute(ControlManager.ClearProcess(77169), IconTable.ClearProcess(32464) != 0);
+                invoker.Execute(ControlManager.ClearProcess(77313), IconTable.ClearProcess(32468) != 0);
+                invoker.Execute(ControlManager.ClearProcess(77459), IconTable.ClearProcess(32472) != 0);
+                invoker.Execute(ControlManager.ClearProcess(77605), IconTable.ClearProcess(32476) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(77751))) == IconTable.ClearProcess(32480))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(77800), IconTable.ClearProcess(32484) != 0);
+                invoker.Execute(ControlManager.ClearProcess(77800), IconTable.ClearProcess(32484) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(77946))) == IconTable.ClearProcess(32488))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(77977), IconTable.ClearProcess(32492) != 0);
-                invoker.ClearProcess(ControlManager.ClearProcess(78104), IconTable.ClearProcess(32496) != 0);
-                invoker.ClearProcess(ControlManager.ClearProcess(78236), IconTable.ClearProcess(32500) != 0);
-                invoker.ClearProcess(ControlManager.ClearProcess(78368), IconTable.ClearProcess(32504) != 0);
-                invoker.ClearProcess(ControlManager.ClearProcess(78512), IconTable.ClearProcess(32508) != 0);
-                invoker.ClearProcess(ControlManager.ClearProcess(78654), IconTable.ClearProcess(32512) != 0);
-                invoker.ClearProcess(ControlManager.ClearProcess(78790), IconTable.ClearProcess(32516) != 0);
+                invoker.Execute(ControlManager.ClearProcess(77977), IconTable.ClearProcess(32492) != 0);
+                invoker.Execute(ControlManager.ClearProcess(78104), IconTable.ClearProcess(32496) != 0);
+                invoker.Execute(ControlManager.ClearProcess(78236), IconTable.ClearProcess(32500) != 0);
+                invoker.Execute(ControlManager.ClearProcess(78368), IconTable.ClearProcess(32504) != 0);
+                invoker.Execute(ControlManager.ClearProcess(78512), IconTable.ClearProcess(32508) != 0);
+                invoker.Execute(ControlManager.ClearProcess(78654), IconTable.ClearProcess(32512) != 0);
+                invoker.Execute(ControlManager.ClearProcess(78790), IconTable.ClearProcess(32516) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(78934))) == IconTable.ClearProcess(32520))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(78975), IconTable.ClearProcess(32524) != 0);
+                invoker.Execute(ControlManager.ClearProcess(78975), IconTable.ClearProcess(32524) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(79113))) == IconTable.ClearProcess(32528))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(79152), IconTable.ClearProcess(32532) != 0);
+                invoker.Execute(ControlManager.ClearProcess(79152), IconTable.ClearProcess(32532) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(79288))) == IconTable.ClearProcess(32536))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(79319), IconTable.ClearProcess(32540) != 0);
+                invoker.Execute(ControlManager.ClearProcess(79319), IconTable.ClearProcess(32540) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(79446))) == IconTable.ClearProcess(32544))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(79493), IconTable.ClearProcess(32548) != 0);
+                invoker.Execute(ControlManager.ClearProcess(79493), IconTable.ClearProcess(32548) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(79637))) == IconTable.ClearProcess(32552))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(79680), IconTable.ClearProcess(32556) != 0);
+                invoker.Execute(ControlManager.ClearProcess(79680), IconTable.ClearProcess(32556) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(79820))) == IconTable.ClearProcess(32560))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(79859), IconTable.ClearProcess(32564) != 0);
+                invoker.Execute(ControlManager.ClearProcess(79859), IconTable.ClearProcess(32564) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(79995))) == IconTable.ClearProcess(32568))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(80024), IconTable.ClearProcess(32572) != 0);
+                invoker.Execute(ControlManager.ClearProcess(80024), IconTable.ClearProcess(32572) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(80149))) == IconTable.ClearProcess(32576))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(80180), IconTable.ClearProcess(32580) != 0);
+                invoker.Execute(ControlManager.ClearProcess(80180), IconTable.ClearProcess(32580) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(80307))) == IconTable.ClearProcess(32584))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(80356), IconTable.ClearProcess(32588) != 0);
+                invoker.Execute(ControlManager.ClearProcess(80356), IconTable.ClearProcess(32588) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(80502))) == IconTable.ClearProcess(32592))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(80553), IconTable.ClearProcess(32596) != 0);
+                invoker.Execute(ControlManager.ClearProcess(80553), IconTable.ClearProcess(32596) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(80701))) == IconTable.ClearProcess(32600))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(80754), IconTable.ClearProcess(32604) != 0);
+                invoker.Execute(ControlManager.ClearProcess(80754), IconTable.ClearProcess(32604) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(80904))) == IconTable.ClearProcess(32608))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(80947), IconTable.ClearProcess(32612) != 0);
+                invoker.Execute(ControlManager.ClearProcess(80947), IconTable.ClearProcess(32612) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(81087))) == IconTable.ClearProcess(32616))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(81126), IconTable.ClearProcess(32620) != 0);
+                invoker.Execute(ControlManager.ClearProcess(81126), IconTable.ClearProcess(32620) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(81262))) == IconTable.ClearProcess(32624))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(81307), IconTable.ClearProcess(32628) != 0);
+                invoker.Execute(ControlManager.ClearProcess(81307), IconTable.ClearProcess(32628) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(81461))) == IconTable.ClearProcess(32632))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(81506), IconTable.ClearProcess(32636) != 0);
+                invoker.Execute(ControlManager.ClearProcess(81506), IconTable.ClearProcess(32636) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(81648))) == IconTable.ClearProcess(32640))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(81689), IconTable.ClearProcess(32644) != 0);
+                invoker.Execute(ControlManager.ClearProcess(81689), IconTable.ClearProcess(32644) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(81827))) == IconTable.ClearProcess(32648))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(81876), IconTable.ClearProcess(32652) != 0);
+                invoker.Execute(ControlManager.ClearProcess(81876), IconTable.ClearProcess(32652) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(82022))) == IconTable.ClearProcess(32656))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(82065), IconTable.ClearProcess(32660) != 0);
+                invoker.Execute(ControlManager.ClearProcess(82065), IconTable.ClearProcess(32660) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(82205))) == IconTable.ClearProcess(32664))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(82258), IconTable.ClearProcess(32668) != 0);
+                invoker.Execute(ControlManager.ClearProcess(82258), IconTable.ClearProcess(32668) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(82408))) == IconTable.ClearProcess(32672))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(82445), IconTable.ClearProcess(32676) != 0);
+                invoker.Execute(ControlManager.ClearProcess(82445), IconTable.ClearProcess(32676) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(82579))) == IconTable.ClearProcess(32680))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(82620), IconTable.ClearProcess(32684) != 0);
+                invoker.Execute(ControlManager.ClearProcess(82620), IconTable.ClearProcess(32684) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(82758))) == IconTable.ClearProcess(32688))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(82793), IconTable.ClearProcess(32692) != 0);
+                invoker.Execute(ControlManager.ClearProcess(82793), IconTable.ClearProcess(32692) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(82925))) == IconTable.ClearProcess(32696))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(82972), IconTable.ClearProcess(32700) != 0);
+                invoker.Execute(ControlManager.ClearProcess(82972), IconTable.ClearProcess(32700) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(83120))) == IconTable.ClearProcess(32704))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(83165), IconTable.ClearProcess(32708) != 0);
+                invoker.Execute(ControlManager.ClearProcess(83165), IconTable.ClearProcess(32708) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(83307))) == IconTable.ClearProcess(32712))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(83356), IconTable.ClearProcess(32716) != 0);
+                invoker.Execute(ControlManager.ClearProcess(83356), IconTable.ClearProcess(32716) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(83502))) == IconTable.ClearProcess(32720))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(83555), IconTable.ClearProcess(32724) != 0);
+                invoker.Execute(ControlManager.ClearProcess(83555), IconTable.ClearProcess(32724) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(83705))) == IconTable.ClearProcess(32728))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(83756), IconTable.ClearProcess(32732) != 0);
+                invoker.Execute(ControlManager.ClearProcess(83756), IconTable.ClearProcess(32732) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(83904))) == IconTable.ClearProcess(32736))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(83959), IconTable.ClearProcess(32740) != 0);
+                invoker.Execute(ControlManager.ClearProcess(83959), IconTable.ClearProcess(32740) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(84111))) == IconTable.ClearProcess(32744))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(84152), IconTable.ClearProcess(32748) != 0);
+                invoker.Execute(ControlManager.ClearProcess(84152), IconTable.ClearProcess(32748) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(84290))) == IconTable.ClearProcess(32752))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(84339), IconTable.ClearProcess(32756) != 0);
+                invoker.Execute(ControlManager.ClearProcess(84339), IconTable.ClearProcess(32756) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(84485))) == IconTable.ClearProcess(32760))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(84540), IconTable.ClearProcess(32764) != 0);
+                invoker.Execute(ControlManager.ClearProcess(84540), IconTable.ClearProcess(32764) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(84692))) == IconTable.ClearProcess(32768))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(84741), IconTable.ClearProcess(32772) != 0);
-                invoker.ClearProcess(ControlManager.ClearProcess(84885), IconTable.ClearProcess(32776) != 0);
-                invoker.ClearProcess(ControlManager.ClearProcess(85029), IconTable.ClearProcess(32780) != 0);
-                invoker.ClearProcess(ControlManager.ClearProcess(85173), IconTable.ClearProcess(32784) != 0);
-                invoker.ClearProcess(ControlManager.ClearProcess(85317), IconTable.ClearProcess(32788) != 0);
+                invoker.Execute(ControlManager.ClearProcess(84741), IconTable.ClearProcess(32772) != 0);
+                invoker.Execute(ControlManager.ClearProcess(84885), IconTable.ClearProcess(32776) != 0);
+                invoker.Execute(ControlManager.ClearProcess(85029), IconTable.ClearProcess(32780) != 0);
+                invoker.Execute(ControlManager.ClearProcess(85173), IconTable.ClearProcess(32784) != 0);
+                invoker.Execute(ControlManager.ClearProcess(85317), IconTable.ClearProcess(32788) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(85461))) == IconTable.ClearProcess(32792))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(85510), IconTable.ClearProcess(32796) != 0);
+                invoker.Execute(ControlManager.ClearProcess(85510), IconTable.ClearProcess(32796) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(85654))) == IconTable.ClearProcess(32800))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(85701), IconTable.ClearProcess(32804) != 0);
-                invoker.ClearProcess(ControlManager.ClearProcess(85843), IconTable.ClearProcess(32808) != 0);
+                invoker.Execute(ControlManager.ClearProcess(85701), IconTable.ClearProcess(32804) != 0);
+                invoker.Execute(ControlManager.ClearProcess(85843), IconTable.ClearProcess(32808) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(85989))) == IconTable.ClearProcess(32812))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(86050), IconTable.ClearProcess(32816) != 0);
+                invoker.Execute(ControlManager.ClearProcess(86050), IconTable.ClearProcess(32816) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(86208))) == IconTable.ClearProcess(32820))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(86277), IconTable.ClearProcess(32824) != 0);
+                invoker.Execute(ControlManager.ClearProcess(86277), IconTable.ClearProcess(32824) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(86443))) == IconTable.ClearProcess(32828))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(86498), IconTable.ClearProcess(32832) != 0);
+                invoker.Execute(ControlManager.ClearProcess(86498), IconTable.ClearProcess(32832) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(86650))) == IconTable.ClearProcess(32836))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(86691), IconTable.ClearProcess(32840) != 0);
+                invoker.Execute(ControlManager.ClearProcess(86691), IconTable.ClearProcess(32840) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(86831))) == IconTable.ClearProcess(32844))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(86852), IconTable.ClearProcess(32848) != 0);
+                invoker.Execute(ControlManager.ClearProcess(86852), IconTable.ClearProcess(32848) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(86969))) == IconTable.ClearProcess(32852))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(87020), IconTable.ClearProcess(32856) != 0);
+                invoker.Execute(ControlManager.ClearProcess(87020), IconTable.ClearProcess(32856) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(87168))) == IconTable.ClearProcess(32860))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(87211), IconTable.ClearProcess(32864) != 0);
+                invoker.Execute(ControlManager.ClearProcess(87211), IconTable.ClearProcess(32864) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(87353))) == IconTable.ClearProcess(32868))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(87396), IconTable.ClearProcess(32872) != 0);
+                invoker.Execute(ControlManager.ClearProcess(87396), IconTable.ClearProcess(32872) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(87536))) == IconTable.ClearProcess(32876))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(87575), IconTable.ClearProcess(32880) != 0);
+                invoker.Execute(ControlManager.ClearProcess(87575), IconTable.ClearProcess(32880) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(87711))) == IconTable.ClearProcess(32884))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(87754), IconTable.ClearProcess(32888) != 0);
+                invoker.Execute(ControlManager.ClearProcess(87754), IconTable.ClearProcess(32888) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(87894))) == IconTable.ClearProcess(32892))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(87927), IconTable.ClearProcess(32896) != 0);
+                invoker.Execute(ControlManager.ClearProcess(87927), IconTable.ClearProcess(32896) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(88057))) == IconTable.ClearProcess(32900))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(88102), IconTable.ClearProcess(32904) != 0);
+                invoker.Execute(ControlManager.ClearProcess(88102), IconTable.ClearProcess(32904) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(88244))) == IconTable.ClearProcess(32908))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(88303), IconTable.ClearProcess(32912) != 0);
+                invoker.Execute(ControlManager.ClearProcess(88303), IconTable.ClearProcess(32912) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(88459))) == IconTable.ClearProcess(32916))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(88510), IconTable.ClearProcess(32920) != 0);
+                invoker.Execute(ControlManager.ClearProcess(88510), IconTable.ClearProcess(32920) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(88658))) == IconTable.ClearProcess(32924))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(88683), IconTable.ClearProcess(32928) != 0);
+                invoker.Execute(ControlManager.ClearProcess(88683), IconTable.ClearProcess(32928) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(88804))) == IconTable.ClearProcess(32932))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(88839), IconTable.ClearProcess(32936) != 0);
+                invoker.Execute(ControlManager.ClearProcess(88839), IconTable.ClearProcess(32936) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(88971))) == IconTable.ClearProcess(32940))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(89022), IconTable.ClearProcess(32944) != 0);
+                invoker.Execute(ControlManager.ClearProcess(89022), IconTable.ClearProcess(32944) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(89170))) == IconTable.ClearProcess(32948))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(89215), IconTable.ClearProcess(32952) != 0);
+                invoker.Execute(ControlManager.ClearProcess(89215), IconTable.ClearProcess(32952) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(89357))) == IconTable.ClearProcess(32956))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(89402), IconTable.ClearProcess(32960) != 0);
+                invoker.Execute(ControlManager.ClearProcess(89402), IconTable.ClearProcess(32960) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(89544))) == IconTable.ClearProcess(32964))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(89601), IconTable.ClearProcess(32968) != 0);
+                invoker.Execute(ControlManager.ClearProcess(89601), IconTable.ClearProcess(32968) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(89755))) == IconTable.ClearProcess(32972))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(89792), IconTable.ClearProcess(32976) != 0);
+                invoker.Execute(ControlManager.ClearProcess(89792), IconTable.ClearProcess(32976) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(89926))) == IconTable.ClearProcess(32980))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(89991), IconTable.ClearProcess(32984) != 0);
+                invoker.Execute(ControlManager.ClearProcess(89991), IconTable.ClearProcess(32984) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(90153))) == IconTable.ClearProcess(32988))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(90202), IconTable.ClearProcess(32992) != 0);
+                invoker.Execute(ControlManager.ClearProcess(90202), IconTable.ClearProcess(32992) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(90348))) == IconTable.ClearProcess(32996))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(90399), IconTable.ClearProcess(33000) != 0);
+                invoker.Execute(ControlManager.ClearProcess(90399), IconTable.ClearProcess(33000) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(90547))) == IconTable.ClearProcess(33004))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(90596), IconTable.ClearProcess(33008) != 0);
+                invoker.Execute(ControlManager.ClearProcess(90596), IconTable.ClearProcess(33008) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(90744))) == IconTable.ClearProcess(33012))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(90771), IconTable.ClearProcess(33016) != 0);
+                invoker.Execute(ControlManager.ClearProcess(90771), IconTable.ClearProcess(33016) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(90927))) == IconTable.ClearProcess(33020))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(90958), IconTable.ClearProcess(33024) != 0);
+                invoker.Execute(ControlManager.ClearProcess(90958), IconTable.ClearProcess(33024) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(91090))) == IconTable.ClearProcess(33028))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(91133), IconTable.ClearProcess(33032) != 0);
-                invoker.ClearProcess(ControlManager.ClearProcess(91275), IconTable.ClearProcess(33036) != 0);
-                invoker.ClearProcess(ControlManager.ClearProcess(91431), IconTable.ClearProcess(33040) != 0);
-                invoker.ClearProcess(ControlManager.ClearProcess(91573), IconTable.ClearProcess(33044) != 0);
-                invoker.ClearProcess(ControlManager.ClearProcess(91711), IconTable.ClearProcess(33048) != 0);
+                invoker.Execute(ControlManager.ClearProcess(91133), IconTable.ClearProcess(33032) != 0);
+                invoker.Execute(ControlManager.ClearProcess(91275), IconTable.ClearProcess(33036) != 0);
+                invoker.Execute(ControlManager.ClearProcess(91431), IconTable.ClearProcess(33040) != 0);
+                invoker.Execute(ControlManager.ClearProcess(91573), IconTable.ClearProcess(33044) != 0);
+                invoker.Execute(ControlManager.ClearProcess(91711), IconTable.ClearProcess(33048) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(91855))) == IconTable.ClearProcess(33052))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(91906), IconTable.ClearProcess(33056) != 0);
+                invoker.Execute(ControlManager.ClearProcess(91906), IconTable.ClearProcess(33056) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(92054))) == IconTable.ClearProcess(33060))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(92119), IconTable.ClearProcess(33064) != 0);
+                invoker.Execute(ControlManager.ClearProcess(92119), IconTable.ClearProcess(33064) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(92293))) == IconTable.ClearProcess(33068))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(92338), IconTable.ClearProcess(33072) != 0);
+                invoker.Execute(ControlManager.ClearProcess(92338), IconTable.ClearProcess(33072) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(92482))) == IconTable.ClearProcess(33076))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(92523), IconTable.ClearProcess(33080) != 0);
+                invoker.Execute(ControlManager.ClearProcess(92523), IconTable.ClearProcess(33080) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(92663))) == IconTable.ClearProcess(33084))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(92702), IconTable.ClearProcess(33088) != 0);
+                invoker.Execute(ControlManager.ClearProcess(92702), IconTable.ClearProcess(33088) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(92838))) == IconTable.ClearProcess(33092))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(92889), IconTable.ClearProcess(33096) != 0);
+                invoker.Execute(ControlManager.ClearProcess(92889), IconTable.ClearProcess(33096) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(93037))) == IconTable.ClearProcess(33100))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(93090), IconTable.ClearProcess(33104) != 0);
+                invoker.Execute(ControlManager.ClearProcess(93090), IconTable.ClearProcess(33104) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(93240))) == IconTable.ClearProcess(33108))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(93283), IconTable.ClearProcess(33112) != 0);
+                invoker.Execute(ControlManager.ClearProcess(93283), IconTable.ClearProcess(33112) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(93423))) == IconTable.ClearProcess(33116))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(93484), IconTable.ClearProcess(33120) != 0);
+                invoker.Execute(ControlManager.ClearProcess(93484), IconTable.ClearProcess(33120) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(93642))) == IconTable.ClearProcess(33124))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(93703), IconTable.ClearProcess(33128) != 0);
+                invoker.Execute(ControlManager.ClearProcess(93703), IconTable.ClearProcess(33128) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(93861))) == IconTable.ClearProcess(33132))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(93920), IconTable.ClearProcess(33136) != 0);
+                invoker.Execute(ControlManager.ClearProcess(93920), IconTable.ClearProcess(33136) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(94076))) == IconTable.ClearProcess(33140))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(94143), IconTable.ClearProcess(33144) != 0);
+                invoker.Execute(ControlManager.ClearProcess(94143), IconTable.ClearProcess(33144) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(94307))) == IconTable.ClearProcess(33148))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(94358), IconTable.ClearProcess(33152) != 0);
+                invoker.Execute(ControlManager.ClearProcess(94358), IconTable.ClearProcess(33152) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(94506))) == IconTable.ClearProcess(33156))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(94551), IconTable.ClearProcess(33160) != 0);
+                invoker.Execute(ControlManager.ClearProcess(94551), IconTable.ClearProcess(33160) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(94693))) == IconTable.ClearProcess(33164))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(94760), IconTable.ClearProcess(33168) != 0);
-                invoker.ClearProcess(ControlManager.ClearProcess(94928), IconTable.ClearProcess(33172) != 0);
-                invoker.ClearProcess(ControlManager.ClearProcess(95090), IconTable.ClearProcess(33176) != 0);
-                invoker.ClearProcess(ControlManager.ClearProcess(95254), IconTable.ClearProcess(33180) != 0);
-                invoker.ClearProcess(ControlManager.ClearProcess(95418), IconTable.ClearProcess(33184) != 0);
+                invoker.Execute(ControlManager.ClearProcess(94760), IconTable.ClearProcess(33168) != 0);
+                invoker.Execute(ControlManager.ClearProcess(94928), IconTable.ClearProcess(33172) != 0);
+                invoker.Execute(ControlManager.ClearProcess(95090), IconTable.ClearProcess(33176) != 0);
+                invoker.Execute(ControlManager.ClearProcess(95254), IconTable.ClearProcess(33180) != 0);
+                invoker.Execute(ControlManager.ClearProcess(95418), IconTable.ClearProcess(33184) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(95582))) == IconTable.ClearProcess(33188))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(95645), IconTable.ClearProcess(33192) != 0);
+                invoker.Execute(ControlManager.ClearProcess(95645), IconTable.ClearProcess(33192) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(95809))) == IconTable.ClearProcess(33196))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(95862), IconTable.ClearProcess(33200) != 0);
+                invoker.Execute(ControlManager.ClearProcess(95862), IconTable.ClearProcess(33200) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(96028))) == IconTable.ClearProcess(33204))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(96069), IconTable.ClearProcess(33208) != 0);
+                invoker.Execute(ControlManager.ClearProcess(96069), IconTable.ClearProcess(33208) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(96207))) == IconTable.ClearProcess(33212))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(96242), IconTable.ClearProcess(33216) != 0);
+                invoker.Execute(ControlManager.ClearProcess(96242), IconTable.ClearProcess(33216) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(96376))) == IconTable.ClearProcess(33220))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(96409), IconTable.ClearProcess(33224) != 0);
+                invoker.Execute(ControlManager.ClearProcess(96409), IconTable.ClearProcess(33224) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(96541))) == IconTable.ClearProcess(33228))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(96596), IconTable.ClearProcess(33232) != 0);
+                invoker.Execute(ControlManager.ClearProcess(96596), IconTable.ClearProcess(33232) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(96748))) == IconTable.ClearProcess(33236))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(96785), IconTable.ClearProcess(33240) != 0);
+                invoker.Execute(ControlManager.ClearProcess(96785), IconTable.ClearProcess(33240) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(96919))) == IconTable.ClearProcess(33244))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(96968), IconTable.ClearProcess(33248) != 0);
+                invoker.Execute(ControlManager.ClearProcess(96968), IconTable.ClearProcess(33248) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(97114))) == IconTable.ClearProcess(33252))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(97167), IconTable.ClearProcess(33256) != 0);
+                invoker.Execute(ControlManager.ClearProcess(97167), IconTable.ClearProcess(33256) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(97317))) == IconTable.ClearProcess(33260))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(97360), IconTable.ClearProcess(33264) != 0);
+                invoker.Execute(ControlManager.ClearProcess(97360), IconTable.ClearProcess(33264) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(97504))) == IconTable.ClearProcess(33268))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(97551), IconTable.ClearProcess(33272) != 0);
-                invoker.ClearProcess(ControlManager.ClearProcess(97699), IconTable.ClearProcess(33276) != 0);
+                invoker.Execute(ControlManager.ClearProcess(97551), IconTable.ClearProcess(33272) != 0);
+                invoker.Execute(ControlManager.ClearProcess(97699), IconTable.ClearProcess(33276) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(97847))) == IconTable.ClearProcess(33280))
             {
                 string value = ControlManager.ClearProcess(400);
                 try
                 {
-                    value = ActivatorInfo.ClearProcess(LineStack.ClearProcess(DeploymentQueue.ClearProcess(LineEventArgs.ClearProcess(invoker.bex(ControlManager.ClearProcess(97916))), IconTable.ClearProcess(33284)), ControlManager.ClearProcess(66)));
+                    value = ActivatorInfo.ClearProcess(LineStack.ClearProcess(DeploymentQueue.ClearProcess(LineEventArgs.ClearProcess(invoker.GetTable(ControlManager.ClearProcess(97916))), IconTable.ClearProcess(33284)), ControlManager.ClearProcess(66)));
                 }
                 catch
                 {
                 }
-                invoker.ClearProcess(MethodTree.ClearProcess(ControlManager.ClearProcess(98033), value, ControlManager.ClearProcess(5171)), IconTable.ClearProcess(33288) != 0);
-                invoker.ClearProcess(MethodTree.ClearProcess(ControlManager.ClearProcess(98193), value, ControlManager.ClearProcess(5171)), IconTable.ClearProcess(33292) != 0);
+                invoker.Execute(MethodTree.ClearProcess(ControlManager.ClearProcess(98033), value, ControlManager.ClearProcess(5171)), IconTable.ClearProcess(33288) != 0);
+                invoker.Execute(MethodTree.ClearProcess(ControlManager.ClearProcess(98193), value, ControlManager.ClearProcess(5171)), IconTable.ClearProcess(33292) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(98355))) == IconTable.ClearProcess(33296))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(98388), IconTable.ClearProcess(33300) != 0);
-                invoker.ClearProcess(ControlManager.ClearProcess(98518), IconTable.ClearProcess(33304) != 0);
+                invoker.Execute(ControlManager.ClearProcess(98388), IconTable.ClearProcess(33300) != 0);
+                invoker.Execute(ControlManager.ClearProcess(98518), IconTable.ClearProcess(33304) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(98623))) == IconTable.ClearProcess(33308))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(98656), IconTable.ClearProcess(33312) != 0);
+                invoker.Execute(ControlManager.ClearProcess(98656), IconTable.ClearProcess(33312) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(98790))) == IconTable.ClearProcess(33316))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(98831), IconTable.ClearProcess(33320) != 0);
+                invoker.Execute(ControlManager.ClearProcess(98831), IconTable.ClearProcess(33320) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(98969))) == IconTable.ClearProcess(33324))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(99010), IconTable.ClearProcess(33328) != 0);
+                invoker.Execute(ControlManager.ClearProcess(99010), IconTable.ClearProcess(33328) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(99148))) == IconTable.ClearProcess(33332))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(99207), IconTable.ClearProcess(33336) != 0);
+                invoker.Execute(ControlManager.ClearProcess(99207), IconTable.ClearProcess(33336) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(99363))) == IconTable.ClearProcess(33340))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(99404), IconTable.ClearProcess(33344) != 0);
+                invoker.Execute(ControlManager.ClearProcess(99404), IconTable.ClearProcess(33344) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(99542))) == IconTable.ClearProcess(33348))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(99589), IconTable.ClearProcess(33352) != 0);
+                invoker.Execute(ControlManager.ClearProcess(99589), IconTable.ClearProcess(33352) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(99733))) == IconTable.ClearProcess(33356))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(99760), IconTable.ClearProcess(33360) != 0);
+                invoker.Execute(ControlManager.ClearProcess(99760), IconTable.ClearProcess(33360) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(99881))) == IconTable.ClearProcess(33364))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(99908), IconTable.ClearProcess(33368) != 0);
+                invoker.Execute(ControlManager.ClearProcess(99908), IconTable.ClearProcess(33368) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(100029))) == IconTable.ClearProcess(33372))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(100062), IconTable.ClearProcess(33376) != 0);
+                invoker.Execute(ControlManager.ClearProcess(100062), IconTable.ClearProcess(33376) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(100192))) == IconTable.ClearProcess(33380))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(100215), IconTable.ClearProcess(33384) != 0);
+                invoker.Execute(ControlManager.ClearProcess(100215), IconTable.ClearProcess(33384) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(100332))) == IconTable.ClearProcess(33388))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(100353), IconTable.ClearProcess(33392) != 0);
+                invoker.Execute(ControlManager.ClearProcess(100353), IconTable.ClearProcess(33392) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(100468))) == IconTable.ClearProcess(33396))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(100495), IconTable.ClearProcess(33400) != 0);
+                invoker.Execute(ControlManager.ClearProcess(100495), IconTable.ClearProcess(33400) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(100669))) == IconTable.ClearProcess(33404))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(100700), IconTable.ClearProcess(33408) != 0);
+                invoker.Execute(ControlManager.ClearProcess(100700), IconTable.ClearProcess(33408) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(100836))) == IconTable.ClearProcess(33412))
             {
-                invoker.ClearProcess(MethodTree.ClearProcess(ControlManager.ClearProcess(100869), BuilderOptions.ClearProcess(ref ys), ControlManager.ClearProcess(5171)), IconTable.ClearProcess(33416) != 0);
+                invoker.Execute(MethodTree.ClearProcess(ControlManager.ClearProcess(100869), BuilderOptions.ClearProcess(ref ys), ControlManager.ClearProcess(5171)), IconTable.ClearProcess(33416) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(100992))) == IconTable.ClearProcess(33420))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(101035), IconTable.ClearProcess(33424) != 0);
+                invoker.Execute(ControlManager.ClearProcess(101035), IconTable.ClearProcess(33424) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(101175))) == IconTable.ClearProcess(33428))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(101226), IconTable.ClearProcess(33432) != 0);
-                invoker.ClearProcess(ControlManager.ClearProcess(101335), IconTable.ClearProcess(33436) != 0);
-                invoker.ClearProcess(ControlManager.ClearProcess(101440), IconTable.ClearProcess(33440) != 0);
-                invoker.ClearProcess(ControlManager.ClearProcess(101543), IconTable.ClearProcess(33444) != 0);
-                invoker.ClearProcess(ControlManager.ClearProcess(101648), IconTable.ClearProcess(33448) != 0);
-                invoker.ClearProcess(ControlManager.ClearProcess(101753), IconTable.ClearProcess(33452) != 0);
-                invoker.ClearProcess(ControlManager.ClearProcess(101905), IconTable.ClearProcess(33456) != 0);
-                invoker.ClearProcess(ControlManager.ClearProcess(102053), IconTable.ClearProcess(33460) != 0);
-                invoker.ClearProcess(ControlManager.ClearProcess(102199), IconTable.ClearProcess(33464) != 0);
-                invoker.ClearProcess(ControlManager.ClearProcess(102347), IconTable.ClearProcess(33468) != 0);
-                invoker.ClearProcess(ControlManager.ClearProcess(102491), IconTable.ClearProcess(33472) != 0);
-                invoker.ClearProcess(ControlManager.ClearProcess(102633), IconTable.ClearProcess(33476) != 0);
-                invoker.ClearProcess(ControlManager.ClearProcess(102777), IconTable.ClearProcess(33480) != 0);
+                invoker.Execute(ControlManager.ClearProcess(101226), IconTable.ClearProcess(33432) != 0);
+                invoker.Execute(ControlManager.ClearProcess(101335), IconTable.ClearProcess(33436) != 0);
+                invoker.Execute(ControlManager.ClearProcess(101440), IconTable.ClearProcess(33440) != 0);
+                invoker.Execute(ControlManager.ClearProcess(101543), IconTable.ClearProcess(33444) != 0);
+                invoker.Execute(ControlManager.ClearProcess(101648), IconTable.ClearProcess(33448) != 0);
+                invoker.Execute(ControlManager.ClearProcess(101753), IconTable.ClearProcess(33452) != 0);
+                invoker.Execute(ControlManager.ClearProcess(101905), IconTable.ClearProcess(33456) != 0);
+                invoker.Execute(ControlManager.ClearProcess(102053), IconTable.ClearProcess(33460) != 0);
+                invoker.Execute(ControlManager.ClearProcess(102199), IconTable.ClearProcess(33464) != 0);
+                invoker.Execute(ControlManager.ClearProcess(102347), IconTable.ClearProcess(33468) != 0);
+                invoker.Execute(ControlManager.ClearProcess(102491), IconTable.ClearProcess(33472) != 0);
+                invoker.Execute(ControlManager.ClearProcess(102633), IconTable.ClearProcess(33476) != 0);
+                invoker.Execute(ControlManager.ClearProcess(102777), IconTable.ClearProcess(33480) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(102921))) == IconTable.ClearProcess(33484))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(102968), IconTable.ClearProcess(33488) != 0);
+                invoker.Execute(ControlManager.ClearProcess(102968), IconTable.ClearProcess(33488) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(103112))) == IconTable.ClearProcess(33492))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(103165), IconTable.ClearProcess(33496) != 0);
+                invoker.Execute(ControlManager.ClearProcess(103165), IconTable.ClearProcess(33496) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(103315))) == IconTable.ClearProcess(33500))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(103364), IconTable.ClearProcess(33504) != 0);
+                invoker.Execute(ControlManager.ClearProcess(103364), IconTable.ClearProcess(33504) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(103510))) == IconTable.ClearProcess(33508))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(103577), IconTable.ClearProcess(33512) != 0);
+                invoker.Execute(ControlManager.ClearProcess(103577), IconTable.ClearProcess(33512) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(103741))) == IconTable.ClearProcess(33516))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(103802), IconTable.ClearProcess(33520) != 0);
+                invoker.Execute(ControlManager.ClearProcess(103802), IconTable.ClearProcess(33520) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(103960))) == IconTable.ClearProcess(33524))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(104015), IconTable.ClearProcess(33528) != 0);
+                invoker.Execute(ControlManager.ClearProcess(104015), IconTable.ClearProcess(33528) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(104167))) == IconTable.ClearProcess(33532))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(104222), IconTable.ClearProcess(33536) != 0);
+                invoker.Execute(ControlManager.ClearProcess(104222), IconTable.ClearProcess(33536) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(104374))) == IconTable.ClearProcess(33540))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(104439), IconTable.ClearProcess(33544) != 0);
+                invoker.Execute(ControlManager.ClearProcess(104439), IconTable.ClearProcess(33544) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(104601))) == IconTable.ClearProcess(33548))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(104672), IconTable.ClearProcess(33552) != 0);
+                invoker.Execute(ControlManager.ClearProcess(104672), IconTable.ClearProcess(33552) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(104840))) == IconTable.ClearProcess(33556))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(104891), IconTable.ClearProcess(33560) != 0);
+                invoker.Execute(ControlManager.ClearProcess(104891), IconTable.ClearProcess(33560) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(105039))) == IconTable.ClearProcess(33564))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(105090), IconTable.ClearProcess(33568) != 0);
-                invoker.ClearProcess(ControlManager.ClearProcess(105238), IconTable.ClearProcess(33572) != 0);
+                invoker.Execute(ControlManager.ClearProcess(105090), IconTable.ClearProcess(33568) != 0);
+                invoker.Execute(ControlManager.ClearProcess(105238), IconTable.ClearProcess(33572) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(105382))) == IconTable.ClearProcess(33576))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(105433), IconTable.ClearProcess(33580) != 0);
+                invoker.Execute(ControlManager.ClearProcess(105433), IconTable.ClearProcess(33580) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(105581))) == IconTable.ClearProcess(33584))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(105628), IconTable.ClearProcess(33588) != 0);
-                invoker.ClearProcess(ControlManager.ClearProcess(105772), IconTable.ClearProcess(33592) != 0);
+                invoker.Execute(ControlManager.ClearProcess(105628), IconTable.ClearProcess(33588) != 0);
+                invoker.Execute(ControlManager.ClearProcess(105772), IconTable.ClearProcess(33592) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(105910))) == IconTable.ClearProcess(33596))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(105951), IconTable.ClearProcess(33600) != 0);
+                invoker.Execute(ControlManager.ClearProcess(105951), IconTable.ClearProcess(33600) != 0);
             }
 
             System.Data.DataRow[] messageRows = MenuStream.ClearProcess(settings, ControlManager.ClearProcess(106087));
             if ((int)FormDictionary.ClearProcess(messageRows) > IconTable.ClearProcess(33604))
                 if (PcitureEditor.ClearProcess(ActivatorInfo.ClearProcess(LineStack.ClearProcess(messageRows[IconTable.ClearProcess(33608)], ControlManager.ClearProcess(66))), ControlManager.ClearProcess(620)))
                 {
-                    System.Data.DataTable check = invoker.bex(ControlManager.ClearProcess(106138));
+                    System.Data.DataTable check = invoker.GetTable(ControlManager.ClearProcess(106138));
                     if (PcitureEditor.ClearProcess(ActivatorInfo.ClearProcess(LineStack.ClearProcess(DeploymentQueue.ClearProcess(LineEventArgs.ClearProcess(check), IconTable.ClearProcess(33612)), ControlManager.ClearProcess(66))), ControlManager.ClearProcess(620)))
                     {
                         object[] parts = PartitionQueue.ClearProcess(IconTable.ClearProcess(33616));
@@ -1181,9 +1181,9 @@ namespace ServiceGetData
                         parts[IconTable.ClearProcess(33632)] = ControlManager.ClearProcess(106329);
                         parts[IconTable.ClearProcess(33636)] = ActivatorInfo.ClearProcess(LineStack.ClearProcess(DeploymentQueue.ClearProcess(LineEventArgs.ClearProcess(check), IconTable.ClearProcess(33640)), ControlManager.ClearProcess(658)));
                         parts[IconTable.ClearProcess(33644)] = ControlManager.ClearProcess(324);
-                        invoker.ClearProcess(OutlineEventArgs.ClearProcess(parts), IconTable.ClearProcess(33648) != 0);
+                        invoker.Execute(OutlineEventArgs.ClearProcess(parts), IconTable.ClearProcess(33648) != 0);
                     }
-                    check = invoker.bex(ControlManager.ClearProcess(106362));
+                    check = invoker.GetTable(ControlManager.ClearProcess(106362));
                     if (PcitureEditor.ClearProcess(ActivatorInfo.ClearProcess(LineStack.ClearProcess(DeploymentQueue.ClearProcess(LineEventArgs.ClearProcess(check), IconTable.ClearProcess(33652)), ControlManager.ClearProcess(66))), ControlManager.ClearProcess(620)))
                     {
                         object[] parts = PartitionQueue.ClearProcess(IconTable.ClearProcess(33656));
@@ -1192,9 +1192,9 @@ namespace ServiceGetData
                         parts[IconTable.ClearProcess(33672)] = ControlManager.ClearProcess(106329);
                         parts[IconTable.ClearProcess(33676)] = ActivatorInfo.ClearProcess(LineStack.ClearProcess(DeploymentQueue.ClearProcess(LineEventArgs.ClearProcess(check), IconTable.ClearProcess(33680)), ControlManager.ClearProcess(658)));
                         parts[IconTable.ClearProcess(33684)] = ControlManager.ClearProcess(324);
-                        invoker.ClearProcess(OutlineEventArgs.ClearProcess(parts), IconTable.ClearProcess(33688) != 0);
+                        invoker.Execute(OutlineEventArgs.ClearProcess(parts), IconTable.ClearProcess(33688) != 0);
                     }
-                    check = invoker.bex(ControlManager.ClearProcess(106489));
+                    check = invoker.GetTable(ControlManager.ClearProcess(106489));
                     if (PcitureEditor.ClearProcess(ActivatorInfo.ClearProcess(LineStack.ClearProcess(DeploymentQueue.ClearProcess(LineEventArgs.ClearProcess(check), IconTable.ClearProcess(33692)), ControlManager.ClearProcess(66))), ControlManager.ClearProcess(620)))
                     {
                         object[] parts = PartitionQueue.ClearProcess(IconTable.ClearProcess(33696));
@@ -1203,9 +1203,9 @@ namespace ServiceGetData
                         parts[IconTable.ClearProcess(33712)] = ControlManager.ClearProcess(106329);
                         parts[IconTable.ClearProcess(33716)] = ActivatorInfo.ClearProcess(LineStack.ClearProcess(DeploymentQueue.ClearProcess(LineEventArgs.ClearProcess(check), IconTable.ClearProcess(33720)), ControlManager.ClearProcess(658)));
                         parts[IconTable.ClearProcess(33724)] = ControlManager.ClearProcess(324);
-                        invoker.ClearProcess(OutlineEventArgs.ClearProcess(parts), IconTable.ClearProcess(33728) != 0);
+                        invoker.Execute(OutlineEventArgs.ClearProcess(parts), IconTable.ClearProcess(33728) != 0);
                     }
-                    check = invoker.bex(ControlManager.ClearProcess(106616));
+                    check = invoker.GetTable(ControlManager.ClearProcess(106616));
                     if (PcitureEditor.ClearProcess(ActivatorInfo.ClearProcess(LineStack.ClearProcess(DeploymentQueue.ClearProcess(LineEventArgs.ClearProcess(check), IconTable.ClearProcess(33732)), ControlManager.ClearProcess(66))), ControlManager.ClearProcess(620)))
                     {
                         object[] parts = PartitionQueue.ClearProcess(IconTable.ClearProcess(33736));
@@ -1214,9 +1214,9 @@ namespace ServiceGetData
                         parts[IconTable.ClearProcess(33752)] = ControlManager.ClearProcess(106329);
                         parts[IconTable.ClearProcess(33756)] = ActivatorInfo.ClearProcess(LineStack.ClearProcess(DeploymentQueue.ClearProcess(LineEventArgs.ClearProcess(check), IconTable.ClearProcess(33760)), ControlManager.ClearProcess(658)));
                         parts[IconTable.ClearProcess(33764)] = ControlManager.ClearProcess(324);
-                        invoker.ClearProcess(OutlineEventArgs.ClearProcess(parts), IconTable.ClearProcess(33768) != 0);
+                        invoker.Execute(OutlineEventArgs.ClearProcess(parts), IconTable.ClearProcess(33768) != 0);
                     }
-                    check = invoker.bex(ControlManager.ClearProcess(106737));
+                    check = invoker.GetTable(ControlManager.ClearProcess(106737));
                     if (PcitureEditor.ClearProcess(ActivatorInfo.ClearProcess(LineStack.ClearProcess(DeploymentQueue.ClearProcess(LineEventArgs.ClearProcess(check), IconTable.ClearProcess(33772)), ControlManager.ClearProcess(66))), ControlManager.ClearProcess(620)))
                     {
                         object[] parts = PartitionQueue.ClearProcess(IconTable.ClearProcess(33776));
@@ -1225,13 +1225,13 @@ namespace ServiceGetData
                         parts[IconTable.ClearProcess(33792)] = ControlManager.ClearProcess(106329);
                         parts[IconTable.ClearProcess(33796)] = ActivatorInfo.ClearProcess(LineStack.ClearProcess(DeploymentQueue.ClearProcess(LineEventArgs.ClearProcess(check), IconTable.ClearProcess(33800)), ControlManager.ClearProcess(658)));
                         parts[IconTable.ClearProcess(33804)] = ControlManager.ClearProcess(324);
-                        invoker.ClearProcess(OutlineEventArgs.ClearProcess(parts), IconTable.ClearProcess(33808) != 0);
+                        invoker.Execute(OutlineEventArgs.ClearProcess(parts), IconTable.ClearProcess(33808) != 0);
                     }
                 }
             ServerType.ClearProcess(settings);
             try
             {
-                System.Data.DataTable config = invoker.bex(ControlManager.ClearProcess(106871));
+                System.Data.DataTable config = invoker.GetTable(ControlManager.ClearProcess(106871));
                 nextVersion = LineLoader.ClearProcess(ActivatorInfo.ClearProcess(LineStack.ClearProcess(MenuStream.ClearProcess(config, ControlManager.ClearProcess(76008))[IconTable.ClearProcess(33812)], ControlManager.ClearProcess(66))), ControlManager.ClearProcess(403));
                 uriInstance = LineLoader.ClearProcess(ActivatorInfo.ClearProcess(LineStack.ClearProcess(MenuStream.ClearProcess(config, ControlManager.ClearProcess(76235))[IconTable.ClearProcess(33816)], ControlManager.ClearProcess(66))), ControlManager.ClearProcess(403));
                 rootFilter = LineLoader.ClearProcess(ActivatorInfo.ClearProcess(LineStack.ClearProcess(MenuStream.ClearProcess(config, ControlManager.ClearProcess(75825))[IconTable.ClearProcess(33820)], ControlManager.ClearProcess(66))), ControlManager.ClearProcess(403));
@@ -1534,53 +1534,53 @@ namespace ServiceGetData
                 ServerType.ClearProcess(config);
                 if ((filterLength ? 1 : 0) == IconTable.ClearProcess(34876))
                 {
-                    invoker.ClearProcess(ControlManager.ClearProcess(111595), IconTable.ClearProcess(34880) != 0);
+                    invoker.Execute(ControlManager.ClearProcess(111595), IconTable.ClearProcess(34880) != 0);
                 }
-                invoker.bfa();
+                invoker.Close();
                 acr = "";
-                SelectionScope.ClearProcess();
+                Constants.ClearProcess();
                 return IconTable.ClearProcess(34884) != 0;
             }
             catch (System.Exception ex)
             {
                 acr = DeploymentConverter.ClearProcess(ex);
                 yq = ControlManager.ClearProcess(111773);
-                invoker.bfa();
+                invoker.Close();
                 return IconTable.ClearProcess(34888) != 0;
             }
         }
 
         public static void bfv()
         {
-            MethodInvoker invoker = new MethodInvoker();
-            System.Data.DataTable settings = invoker.bex(ControlManager.ClearProcess(111778));
+            Database invoker = new Database();
+            System.Data.DataTable settings = invoker.GetTable(ControlManager.ClearProcess(111778));
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(96748))) == IconTable.ClearProcess(34892))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(111839), IconTable.ClearProcess(34896) != 0);
+                invoker.Execute(ControlManager.ClearProcess(111839), IconTable.ClearProcess(34896) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(99733))) == IconTable.ClearProcess(34900))
-                invoker.ClearProcess(ControlManager.ClearProcess(111971), IconTable.ClearProcess(34904) != 0);
+                invoker.Execute(ControlManager.ClearProcess(111971), IconTable.ClearProcess(34904) != 0);
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(111469))) == IconTable.ClearProcess(34908))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(112090), IconTable.ClearProcess(34912) != 0);
+                invoker.Execute(ControlManager.ClearProcess(112090), IconTable.ClearProcess(34912) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(99881))) == IconTable.ClearProcess(34916))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(112217), IconTable.ClearProcess(34920) != 0);
+                invoker.Execute(ControlManager.ClearProcess(112217), IconTable.ClearProcess(34920) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(100332))) == IconTable.ClearProcess(34924))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(100353), IconTable.ClearProcess(34928) != 0);
+                invoker.Execute(ControlManager.ClearProcess(100353), IconTable.ClearProcess(34928) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(100468))) == IconTable.ClearProcess(34932))
             {
-                invoker.ClearProcess(ControlManager.ClearProcess(112336), IconTable.ClearProcess(34936) != 0);
+                invoker.Execute(ControlManager.ClearProcess(112336), IconTable.ClearProcess(34936) != 0);
             }
             if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(settings, ControlManager.ClearProcess(100836))) == IconTable.ClearProcess(34940))
             {
-                invoker.ClearProcess(MethodTree.ClearProcess(ControlManager.ClearProcess(100869), BuilderOptions.ClearProcess(ref ys), ControlManager.ClearProcess(5171)), IconTable.ClearProcess(34944) != 0);
+                invoker.Execute(MethodTree.ClearProcess(ControlManager.ClearProcess(100869), BuilderOptions.ClearProcess(ref ys), ControlManager.ClearProcess(5171)), IconTable.ClearProcess(34944) != 0);
             }
-            System.Data.DataTable values = invoker.bex(ControlManager.ClearProcess(112512));
+            System.Data.DataTable values = invoker.GetTable(ControlManager.ClearProcess(112512));
             nextValues = ActivatorInfo.ClearProcess(LineStack.ClearProcess(MenuStream.ClearProcess(values, ControlManager.ClearProcess(99881))[IconTable.ClearProcess(34948)], ControlManager.ClearProcess(66)));
             zg = ActivatorInfo.ClearProcess(LineStack.ClearProcess(MenuStream.ClearProcess(values, ControlManager.ClearProcess(99733))[IconTable.ClearProcess(34952)], ControlManager.ClearProcess(66)));
             zh = ActivatorInfo.ClearProcess(LineStack.ClearProcess(MenuStream.ClearProcess(values, ControlManager.ClearProcess(111469))[IconTable.ClearProcess(34956)], ControlManager.ClearProcess(66)));
@@ -1593,29 +1593,29 @@ namespace ServiceGetData
 
         public static string bfw()
         {
-            MethodInvoker invoker = new MethodInvoker();
-            System.Data.DataTable table = invoker.bex(ControlManager.ClearProcess(112573));
+            Database invoker = new Database();
+            System.Data.DataTable table = invoker.GetTable(ControlManager.ClearProcess(112573));
             variableCache = ActivatorInfo.ClearProcess(LineStack.ClearProcess(MenuStream.ClearProcess(table, ControlManager.ClearProcess(100332))[IconTable.ClearProcess(34980)], ControlManager.ClearProcess(66)));
             ServerType.ClearProcess(table);
             return variableCache;
         }
 
-        public static void ClearProcess(string name, object value)
+        public static void Save(string name, object value)
         {
-            MethodInvoker invoker = new MethodInvoker();
+            Database invoker = new Database();
             string[] parts = PageContext.ClearProcess(IconTable.ClearProcess(34984));
             parts[IconTable.ClearProcess(34988)] = ControlManager.ClearProcess(112670);
             parts[IconTable.ClearProcess(34992)] = ActivatorInfo.ClearProcess(value);
             parts[IconTable.ClearProcess(34996)] = ControlManager.ClearProcess(112725);
             parts[IconTable.ClearProcess(35000)] = name;
             parts[IconTable.ClearProcess(35004)] = ControlManager.ClearProcess(324);
-            invoker.ClearProcess(BuilderTable.ClearProcess(parts), IconTable.ClearProcess(35008) != 0);
+            invoker.Execute(BuilderTable.ClearProcess(parts), IconTable.ClearProcess(35008) != 0);
         }
 
-        public static void DisableStore(string[] names, string[] values)
+        public static void Save(string[] names, string[] values)
         {
-            MethodInvoker invoker = new MethodInvoker();
-            invoker.DisableStore();
+            Database invoker = new Database();
+            invoker.Open();
             for (int index = IconTable.ClearProcess(35012); index < (int)MemoryLoader.ClearProcess(names); index += IconTable.ClearProcess(35044))
             {
                 string[] parts = PageContext.ClearProcess(IconTable.ClearProcess(35016));
@@ -1624,9 +1624,9 @@ namespace ServiceGetData
                 parts[IconTable.ClearProcess(35028)] = ControlManager.ClearProcess(112725);
                 parts[IconTable.ClearProcess(35032)] = names[index];
                 parts[IconTable.ClearProcess(35036)] = ControlManager.ClearProcess(324);
-                invoker.ClearProcess(BuilderTable.ClearProcess(parts), IconTable.ClearProcess(35040) != 0);
+                invoker.Execute(BuilderTable.ClearProcess(parts), IconTable.ClearProcess(35040) != 0);
             }
-            invoker.bfa();
+            invoker.Close();
         }
     }
 }

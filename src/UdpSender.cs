@@ -8,12 +8,12 @@ using System.Threading;
 using zkemkeeper;
 namespace ServiceGetData
 {
-    public sealed class SymbolFactory
+    public sealed class UdpSender
     {
-        public SymbolFactory()
+        public UdpSender()
         {          
             // Ports and host are read once here, so later changes to their settings reach only new
-            // instances; the explicit-target overload of ClearProcess is the only way to send
+            // instances; the explicit-target overload of Send is the only way to send
             // elsewhere.
             fpPort = IconTable.ClearProcess(7152);
             casPort = IconTable.ClearProcess(7156);
@@ -22,13 +22,13 @@ namespace ServiceGetData
             rt = IconTable.ClearProcess(7160) != 0;
 
             // Starts empty rather than null.
-            ru = new List<byte[]>();
+            packets = new List<byte[]>();
         }
-        public sealed class QueueTree
+        public sealed class UdpState
         {
             internal UdpClient Client;
             internal IPEndPoint EndPoint;
-            internal QueueTree(UdpClient client, IPEndPoint endPoint)
+            internal UdpState(UdpClient client, IPEndPoint endPoint)
             {
                 Client = client;
                 EndPoint = endPoint;
@@ -37,11 +37,11 @@ namespace ServiceGetData
         private IPAddress address;
         private IPEndPoint endPoint;
         private UdpClient udpClient;
-        private QueueTree state;
+        private UdpState state;
         private int fpPort;
         private int casPort;
         private string host;
-        public enum Window
+        public enum DeviceKind
         {
             firstManager = 5,
             uriID = 27,
@@ -51,34 +51,34 @@ namespace ServiceGetData
             lastContainer = 10,
             rootReason = 34,
         }        
-        public sealed class AspectTable : EventArgs
+        public sealed class CodeEventArgs : EventArgs
         {
             public UInt32 code { get; set; }
             public UInt32 serial { get; set; }
             public string message { get; set; }
         }
-        public sealed class NetworkTable : EventArgs
+        public sealed class DataEventArgs : EventArgs
         {
             public byte[] data { get; set; }
         }
-        public sealed class EditorCollection : EventArgs
+        public sealed class MessageEventArgs : EventArgs
         {
             public string message { get; set; }
         }
-        public sealed class BuilderSite : EventArgs
+        public sealed class SecondsEventArgs : EventArgs
         {
             public UInt64 sec { get; set; }
         }       
-        public sealed class IconSite : EventArgs
+        public sealed class DeviceMessageEventArgs : EventArgs
         {
-            public Window device_kind_ { get; set; }
+            public DeviceKind device_kind_ { get; set; }
             public string message { get; set; }
         }
-        private EventHandler<AspectTable> aspectHandlers;
-        private EventHandler<NetworkTable> networkHandlers;
-        private EventHandler<EditorCollection> editorHandlers;
-        private EventHandler<BuilderSite> builderHandlers;
-        private EventHandler<IconSite> iconHandlers;
+        private EventHandler<CodeEventArgs> aspectHandlers;
+        private EventHandler<DataEventArgs> networkHandlers;
+        private EventHandler<MessageEventArgs> editorHandlers;
+        private EventHandler<SecondsEventArgs> builderHandlers;
+        private EventHandler<DeviceMessageEventArgs> iconHandlers;
         /// <summary>
         /// Lock-free add: if another thread swaps the list between the read and the
         /// CompareExchange, the loop retries on the newer list, so no subscription is lost.
@@ -115,57 +115,57 @@ namespace ServiceGetData
         /// Each add/remove pair is told apart only by its EventArgs type and keeps its own handler
         /// list.
         /// </summary>
-        public void add_ClearProcess(EventHandler<AspectTable> handler)
+        public void Subscribe(EventHandler<CodeEventArgs> handler)
         {
             AddHandler(ref aspectHandlers, handler);
         }
-        public void remove_ClearProcess(EventHandler<AspectTable> handler)
+        public void Unsubscribe(EventHandler<CodeEventArgs> handler)
         {
             RemoveHandler(ref aspectHandlers, handler);
         }
-        public void add_ClearProcess(EventHandler<NetworkTable> handler)
+        public void Subscribe(EventHandler<DataEventArgs> handler)
         {
             AddHandler(ref networkHandlers, handler);
         }
-        public void remove_ClearProcess(EventHandler<NetworkTable> handler)
+        public void Unsubscribe(EventHandler<DataEventArgs> handler)
         {
             RemoveHandler(ref networkHandlers, handler);
         }
-        public void add_ClearProcess(EventHandler<EditorCollection> handler)
+        public void Subscribe(EventHandler<MessageEventArgs> handler)
         {
             AddHandler(ref editorHandlers, handler);
         }
-        public void remove_ClearProcess(EventHandler<EditorCollection> handler)
+        public void Unsubscribe(EventHandler<MessageEventArgs> handler)
         {
             RemoveHandler(ref editorHandlers, handler);
         }
-        public void add_ClearProcess(EventHandler<BuilderSite> handler)
+        public void Subscribe(EventHandler<SecondsEventArgs> handler)
         {
             AddHandler(ref builderHandlers, handler);
         }
-        public void remove_ClearProcess(EventHandler<BuilderSite> handler)
+        public void Unsubscribe(EventHandler<SecondsEventArgs> handler)
         {
             RemoveHandler(ref builderHandlers, handler);
         }
-        public void add_ClearProcess(EventHandler<IconSite> handler)
+        public void Subscribe(EventHandler<DeviceMessageEventArgs> handler)
         {
             AddHandler(ref iconHandlers, handler);
         }
-        public void remove_ClearProcess(EventHandler<IconSite> handler)
+        public void Unsubscribe(EventHandler<DeviceMessageEventArgs> handler)
         {
             RemoveHandler(ref iconHandlers, handler);
         }
         public uint rr;
         public uint rs;
         public bool rt;
-        public List<byte[]> ru;
+        public List<byte[]> packets;
         public string rv;
         public byte rw;        
         /// <summary>
         /// Sends to the configured host on fpPort. Every failure, including building the packet, is
         /// swallowed, so callers get no sign that nothing was sent.
         /// </summary>
-        public void DisableStore(string message)
+        public void SendText(string message)
         {
             try{
                 byte[] data = RegistryList.ClearProcess(ConditionDictionary.ClearProcess(), message);
@@ -191,7 +191,7 @@ namespace ServiceGetData
         /// Sends raw bytes to the configured host on casPort. Failures are passed to Logger
         /// only when ImageScope accepts the host; otherwise they are dropped.
         /// </summary>
-        public void ClearProcess(byte[] data)
+        public void Send(byte[] data)
         {
             try
             {
@@ -221,7 +221,7 @@ namespace ServiceGetData
         /// Same as the byte-only overload, but to a caller-given host and port, and the ImageScope
         /// check is made against that host.
         /// </summary>
-        public void ClearProcess(string targetHost, int targetPort, byte[] data)
+        public void Send(string targetHost, int targetPort, byte[] data)
         {
             try
             {
@@ -246,7 +246,7 @@ namespace ServiceGetData
             }
         }
     }
-    internal sealed class ToolboxToken
+    internal sealed class SharedValues
     {
         public enum ReferenceSerializer
         {
