@@ -309,9 +309,9 @@ namespace ServiceGetData
     {
         internal static readonly PackageStream firstManager;
         /// <summary>
-        /// ContextList.prvUniqueID set (private setter).
+        /// PushCommand.prvUniqueID set (private setter).
         /// </summary>
-        internal static void ClearProcess(ContextList e, uint value) => e.prvUniqueID = value;
+        internal static void ClearProcess(PushCommand e, uint value) => e.prvUniqueID = value;
     }
 }
 
@@ -331,9 +331,9 @@ namespace ServiceGetData
     {
         protected internal static readonly PackageType firstManager;
         /// <summary>
-        /// DeploymentEventArgs.Dispose() (project).
+        /// TcpServer.Dispose() (project).
         /// </summary>
-        internal static void ClearProcess(DeploymentEventArgs e) => e.Dispose();
+        internal static void ClearProcess(TcpServer e) => e.Dispose();
     }
 }
 
@@ -430,9 +430,9 @@ namespace ServiceGetData
     {
         internal static readonly PageLoader firstManager;
         /// <summary>
-        /// AspectOptions.FingerprintDownloadSupported set (private setter).
+        /// DeviceInfoEventArgs.FingerprintDownloadSupported set (private setter).
         /// </summary>
-        internal static void ClearProcess(AspectOptions e, bool? value) => e.FingerprintDownloadSupported = value;
+        internal static void ClearProcess(DeviceInfoEventArgs e, bool? value) => e.FingerprintDownloadSupported = value;
     }
 }
 
@@ -1473,9 +1473,9 @@ namespace ServiceGetData
     {
         protected internal static readonly ProcessHelper firstManager;
         /// <summary>
-        /// List{SolutionSerializer}.Clear().
+        /// List{QueueUnitRecord}.Clear().
         /// </summary>
-        internal static void ClearProcess(List<SolutionSerializer> e) => e.Clear();
+        internal static void ClearProcess(List<QueueUnitRecord> e) => e.Clear();
     }
 }
 
@@ -1744,7 +1744,7 @@ namespace ServiceGetData
     {
         protected internal static readonly ProjectProvider firstManager;
         /// <summary>
-        /// NetworkStream.EndRead(IAsyncResult).
+        /// StandardLog.EndRead(IAsyncResult).
         /// </summary>
         internal static int ClearProcess(Stream e, IAsyncResult result) => e.EndRead(result);
     }
@@ -1831,13 +1831,13 @@ namespace ServiceGetData
 
         protected internal static readonly ProjectTable publicKeyToken;
         /// <summary>
-        /// IconConverter.Delay set.
+        /// HandshakeEventArgs.Delay set.
         /// </summary>
-        internal static void ClearProcess(IconConverter e, ushort value) => e.Delay = value;
+        internal static void ClearProcess(HandshakeEventArgs e, ushort value) => e.Delay = value;
         /// <summary>
-        /// IconConverter.Delay set.
+        /// HandshakeEventArgs.Delay set.
         /// </summary>
-        internal static void DisableStore(IconConverter e, ushort value) => e.Delay = value;
+        internal static void DisableStore(HandshakeEventArgs e, ushort value) => e.Delay = value;
     }
 }
 

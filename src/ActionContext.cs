@@ -5,8 +5,8 @@ namespace ServiceGetData
     internal sealed class ActionContext
     {
         /// <summary>
-        /// Dictionary{string,ImageStack}.this[key] (get).
+        /// Dictionary{string,DeviceWorker}.this[key] (get).
         /// </summary>
-        internal static ImageStack ClearProcess(Dictionary<string, ImageStack> e, string key) => e[key];
+        internal static DeviceWorker ClearProcess(Dictionary<string, DeviceWorker> e, string key) => e[key];
     }
 }

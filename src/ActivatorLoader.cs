@@ -5,7 +5,7 @@ namespace ServiceGetData
     internal sealed class ActivatorLoader
     {
         /// <summary>
-        /// AxFP_CLOCK.ClearKeeperData(int); DeviceCollection.ResolveEditor "clear" op.
+        /// AxFP_CLOCK.ClearKeeperData(int); FpClockDevice.ReadDeviceTime "clear" op.
         /// </summary>
         internal static bool ClearProcess(AxFP_CLOCK e, int machine) => e.ClearKeeperData(machine);
     }

@@ -5,7 +5,7 @@ namespace ServiceGetData
     internal sealed class ActivatorOptions
     {
         /// <summary>
-        /// AxFP_CLOCK.SetDeviceTime(int); DeviceCollection.FindDockingPane.
+        /// AxFP_CLOCK.SetDeviceTime(int); FpClockDevice.SetDeviceTime.
         /// </summary>
         internal static bool ClearProcess(AxFP_CLOCK e, int machine) => e.SetDeviceTime(machine);
     }

@@ -5,8 +5,8 @@ namespace ServiceGetData
     internal sealed class ActivityDictionary
     {
         /// <summary>
-        /// Dictionary{string,ImageStack}.GetEnumerator().
+        /// Dictionary{string,DeviceWorker}.GetEnumerator().
         /// </summary>
-        internal static Dictionary<string, ImageStack>.Enumerator ClearProcess(Dictionary<string, ImageStack> e) => e.GetEnumerator();
+        internal static Dictionary<string, DeviceWorker>.Enumerator ClearProcess(Dictionary<string, DeviceWorker> e) => e.GetEnumerator();
     }
 }

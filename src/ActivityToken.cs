@@ -3,8 +3,8 @@ namespace ServiceGetData
     internal sealed class ActivityToken
     {
         /// <summary>
-        /// BuilderSettings.PackageEditor.TerminalID get.
+        /// TerminalConnection.RecordReceivedEventArgs.TerminalID get.
         /// </summary>
-        internal static string ClearProcess(BuilderSettings.PackageEditor e) => e.TerminalID;
+        internal static string ClearProcess(TerminalConnection.RecordReceivedEventArgs e) => e.TerminalID;
     }
 }

@@ -3,8 +3,8 @@ namespace ServiceGetData
     internal sealed class AddinContext
     {
         /// <summary>
-        /// IconConverter.AccessLogTimeStamp set.
+        /// HandshakeEventArgs.AccessLogTimeStamp set.
         /// </summary>
-        internal static void ClearProcess(IconConverter e, string value) => e.AccessLogTimeStamp = value;
+        internal static void ClearProcess(HandshakeEventArgs e, string value) => e.AccessLogTimeStamp = value;
     }
 }

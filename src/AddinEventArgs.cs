@@ -5,8 +5,8 @@ namespace ServiceGetData
     internal sealed class AddinEventArgs
     {
         /// <summary>
-        /// new LinkedList{BuilderSettings}().
+        /// new LinkedList{TerminalConnection}().
         /// </summary>
-        internal static LinkedList<BuilderSettings> ClearProcess() => new LinkedList<BuilderSettings>();
+        internal static LinkedList<TerminalConnection> ClearProcess() => new LinkedList<TerminalConnection>();
     }
 }

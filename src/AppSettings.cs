@@ -1177,7 +1177,7 @@ namespace ServiceGetData
                     {
                         object[] parts = PartitionQueue.ClearProcess(IconTable.ClearProcess(33616));
                         parts[IconTable.ClearProcess(33620)] = ControlManager.ClearProcess(106270);
-                        parts[IconTable.ClearProcess(33624)] = OptionsTree.bem(ActivatorInfo.ClearProcess(LineStack.ClearProcess(DeploymentQueue.ClearProcess(LineEventArgs.ClearProcess(check), IconTable.ClearProcess(33628)), ControlManager.ClearProcess(66))));
+                        parts[IconTable.ClearProcess(33624)] = OptionsTree.ToNumber(ActivatorInfo.ClearProcess(LineStack.ClearProcess(DeploymentQueue.ClearProcess(LineEventArgs.ClearProcess(check), IconTable.ClearProcess(33628)), ControlManager.ClearProcess(66))));
                         parts[IconTable.ClearProcess(33632)] = ControlManager.ClearProcess(106329);
                         parts[IconTable.ClearProcess(33636)] = ActivatorInfo.ClearProcess(LineStack.ClearProcess(DeploymentQueue.ClearProcess(LineEventArgs.ClearProcess(check), IconTable.ClearProcess(33640)), ControlManager.ClearProcess(658)));
                         parts[IconTable.ClearProcess(33644)] = ControlManager.ClearProcess(324);
@@ -1188,7 +1188,7 @@ namespace ServiceGetData
                     {
                         object[] parts = PartitionQueue.ClearProcess(IconTable.ClearProcess(33656));
                         parts[IconTable.ClearProcess(33660)] = ControlManager.ClearProcess(106270);
-                        parts[IconTable.ClearProcess(33664)] = OptionsTree.bem(ActivatorInfo.ClearProcess(LineStack.ClearProcess(DeploymentQueue.ClearProcess(LineEventArgs.ClearProcess(check), IconTable.ClearProcess(33668)), ControlManager.ClearProcess(66))));
+                        parts[IconTable.ClearProcess(33664)] = OptionsTree.ToNumber(ActivatorInfo.ClearProcess(LineStack.ClearProcess(DeploymentQueue.ClearProcess(LineEventArgs.ClearProcess(check), IconTable.ClearProcess(33668)), ControlManager.ClearProcess(66))));
                         parts[IconTable.ClearProcess(33672)] = ControlManager.ClearProcess(106329);
                         parts[IconTable.ClearProcess(33676)] = ActivatorInfo.ClearProcess(LineStack.ClearProcess(DeploymentQueue.ClearProcess(LineEventArgs.ClearProcess(check), IconTable.ClearProcess(33680)), ControlManager.ClearProcess(658)));
                         parts[IconTable.ClearProcess(33684)] = ControlManager.ClearProcess(324);
@@ -1199,7 +1199,7 @@ namespace ServiceGetData
                     {
                         object[] parts = PartitionQueue.ClearProcess(IconTable.ClearProcess(33696));
                         parts[IconTable.ClearProcess(33700)] = ControlManager.ClearProcess(106270);
-                        parts[IconTable.ClearProcess(33704)] = OptionsTree.bem(ActivatorInfo.ClearProcess(LineStack.ClearProcess(DeploymentQueue.ClearProcess(LineEventArgs.ClearProcess(check), IconTable.ClearProcess(33708)), ControlManager.ClearProcess(66))));
+                        parts[IconTable.ClearProcess(33704)] = OptionsTree.ToNumber(ActivatorInfo.ClearProcess(LineStack.ClearProcess(DeploymentQueue.ClearProcess(LineEventArgs.ClearProcess(check), IconTable.ClearProcess(33708)), ControlManager.ClearProcess(66))));
                         parts[IconTable.ClearProcess(33712)] = ControlManager.ClearProcess(106329);
                         parts[IconTable.ClearProcess(33716)] = ActivatorInfo.ClearProcess(LineStack.ClearProcess(DeploymentQueue.ClearProcess(LineEventArgs.ClearProcess(check), IconTable.ClearProcess(33720)), ControlManager.ClearProcess(658)));
                         parts[IconTable.ClearProcess(33724)] = ControlManager.ClearProcess(324);
@@ -1210,7 +1210,7 @@ namespace ServiceGetData
                     {
                         object[] parts = PartitionQueue.ClearProcess(IconTable.ClearProcess(33736));
                         parts[IconTable.ClearProcess(33740)] = ControlManager.ClearProcess(106270);
-                        parts[IconTable.ClearProcess(33744)] = OptionsTree.bem(ActivatorInfo.ClearProcess(LineStack.ClearProcess(DeploymentQueue.ClearProcess(LineEventArgs.ClearProcess(check), IconTable.ClearProcess(33748)), ControlManager.ClearProcess(66))));
+                        parts[IconTable.ClearProcess(33744)] = OptionsTree.ToNumber(ActivatorInfo.ClearProcess(LineStack.ClearProcess(DeploymentQueue.ClearProcess(LineEventArgs.ClearProcess(check), IconTable.ClearProcess(33748)), ControlManager.ClearProcess(66))));
                         parts[IconTable.ClearProcess(33752)] = ControlManager.ClearProcess(106329);
                         parts[IconTable.ClearProcess(33756)] = ActivatorInfo.ClearProcess(LineStack.ClearProcess(DeploymentQueue.ClearProcess(LineEventArgs.ClearProcess(check), IconTable.ClearProcess(33760)), ControlManager.ClearProcess(658)));
                         parts[IconTable.ClearProcess(33764)] = ControlManager.ClearProcess(324);
@@ -1221,7 +1221,7 @@ namespace ServiceGetData
                     {
                         object[] parts = PartitionQueue.ClearProcess(IconTable.ClearProcess(33776));
                         parts[IconTable.ClearProcess(33780)] = ControlManager.ClearProcess(106270);
-                        parts[IconTable.ClearProcess(33784)] = OptionsTree.bem(ActivatorInfo.ClearProcess(LineStack.ClearProcess(DeploymentQueue.ClearProcess(LineEventArgs.ClearProcess(check), IconTable.ClearProcess(33788)), ControlManager.ClearProcess(66))));
+                        parts[IconTable.ClearProcess(33784)] = OptionsTree.ToNumber(ActivatorInfo.ClearProcess(LineStack.ClearProcess(DeploymentQueue.ClearProcess(LineEventArgs.ClearProcess(check), IconTable.ClearProcess(33788)), ControlManager.ClearProcess(66))));
                         parts[IconTable.ClearProcess(33792)] = ControlManager.ClearProcess(106329);
                         parts[IconTable.ClearProcess(33796)] = ActivatorInfo.ClearProcess(LineStack.ClearProcess(DeploymentQueue.ClearProcess(LineEventArgs.ClearProcess(check), IconTable.ClearProcess(33800)), ControlManager.ClearProcess(658)));
                         parts[IconTable.ClearProcess(33804)] = ControlManager.ClearProcess(324);
@@ -1345,7 +1345,7 @@ namespace ServiceGetData
                 yk = ActivatorInfo.ClearProcess(LineStack.ClearProcess(MenuStream.ClearProcess(config, ControlManager.ClearProcess(109022))[IconTable.ClearProcess(34252)], ControlManager.ClearProcess(66)));
                 if (ImageScope.ClearProcess(yk, ""))
                 {
-                    string trimmed = OptionsTree.OrderDeployment(yk, IconTable.ClearProcess(34256));
+                    string trimmed = OptionsTree.Truncate(yk, IconTable.ClearProcess(34256));
                     char[] separators = XmlFileManager.ClearProcess(IconTable.ClearProcess(34260));
                     separators[IconTable.ClearProcess(34264)] = (char)IconTable.ClearProcess(34268);
                     string[] fields = ContextSerializer.ClearProcess(trimmed, separators);

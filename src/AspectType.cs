@@ -5,7 +5,7 @@ namespace ServiceGetData
     internal sealed class AspectType
     {
         /// <summary>
-        /// DateTime.Day (ImageProvider: year,month,day order; ClientDictionary packet).
+        /// DateTime.Day (UcsTerminalServer: year,month,day order; QueueUnit packet).
         /// </summary>
         internal static int ClearProcess(ref DateTime e) => e.Day;
     }

@@ -3,8 +3,8 @@ namespace ServiceGetData
     internal sealed class AssemblyDesigner
     {
         /// <summary>
-        /// TreeNodeScope{BookmarkQueue}.SerialNumber get.
+        /// RecordBatch{OperationRecord}.SerialNumber get.
         /// </summary>
-        internal static string ClearProcess(TreeNodeScope<BookmarkQueue> e) => e.SerialNumber;
+        internal static string ClearProcess(RecordBatch<OperationRecord> e) => e.SerialNumber;
     }
 }

@@ -3,8 +3,8 @@ namespace ServiceGetData
     internal sealed class AssemblyQueue
     {
         /// <summary>
-        /// BuilderSettings.PackageEditor.userID get.
+        /// TerminalConnection.RecordReceivedEventArgs.userID get.
         /// </summary>
-        internal static string ClearProcess(BuilderSettings.PackageEditor e) => e.userID;
+        internal static string ClearProcess(TerminalConnection.RecordReceivedEventArgs e) => e.userID;
     }
 }

@@ -3,7 +3,7 @@ namespace ServiceGetData
     internal sealed class AssistantAttribute
     {
         /// <summary>
-        /// uint.Parse(string) (IconScope.UniqueID; ViewProvider arithmetic).
+        /// uint.Parse(string) (CommandReplyEventArgs.UniqueID; ViewProvider arithmetic).
         /// </summary>
         internal static uint ClearProcess(string e) => uint.Parse(e);
     }

@@ -5,7 +5,7 @@ namespace ServiceGetData
     internal sealed class AssistantLayout
     {
         /// <summary>
-        /// DateTime.Minute (ClientDictionary packet: Y,M,D,h,m,s).
+        /// DateTime.Minute (QueueUnit packet: Y,M,D,h,m,s).
         /// </summary>
         internal static int ClearProcess(ref DateTime e) => e.Minute;
     }

@@ -3,8 +3,8 @@ namespace ServiceGetData
     internal sealed class AssistantOptions
     {
         /// <summary>
-        /// ContextList.prvUniqueID get (boxed into object[]).
+        /// PushCommand.prvUniqueID get (boxed into object[]).
         /// </summary>
-        internal static uint ClearProcess(ContextList e) => e.prvUniqueID;
+        internal static uint ClearProcess(PushCommand e) => e.prvUniqueID;
     }
 }

@@ -11,12 +11,12 @@ namespace ServiceGetData
         /// </summary>
         internal static readonly BookmarkSettings uriID = new BookmarkSettings();
         /// <summary>
-        /// BuilderSettings.Dispose() (client failed in accept/read callbacks → close it).
+        /// TerminalConnection.Dispose() (client failed in accept/read callbacks → close it).
         /// </summary>
-        internal static void ClearProcess(BuilderSettings e) => e.Dispose();
+        internal static void ClearProcess(TerminalConnection e) => e.Dispose();
         /// <summary>
-        /// BuilderSettings.Dispose().
+        /// TerminalConnection.Dispose().
         /// </summary>
-        internal static void DisableStore(BuilderSettings e) => e.Dispose();
+        internal static void DisableStore(TerminalConnection e) => e.Dispose();
     }
 }

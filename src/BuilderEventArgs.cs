@@ -10,8 +10,8 @@ namespace ServiceGetData
         /// </summary>
         internal static readonly BuilderEventArgs firstManager = new BuilderEventArgs();
         /// <summary>
-        /// Dictionary{string,ImageStack}.Enumerator.Current.
+        /// Dictionary{string,DeviceWorker}.Enumerator.Current.
         /// </summary>
-        internal static KeyValuePair<string, ImageStack> ClearProcess(ref Dictionary<string, ImageStack>.Enumerator e) => e.Current;
+        internal static KeyValuePair<string, DeviceWorker> ClearProcess(ref Dictionary<string, DeviceWorker>.Enumerator e) => e.Current;
     }
 }

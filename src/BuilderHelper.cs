@@ -9,8 +9,8 @@ namespace ServiceGetData
         /// </summary>
         internal static readonly BuilderHelper firstManager = new BuilderHelper();
         /// <summary>
-        /// IconConverter.Options set (private setter).
+        /// HandshakeEventArgs.Options set (private setter).
         /// </summary>
-        internal static void ClearProcess(IconConverter e, string value) => e.Options = value;
+        internal static void ClearProcess(HandshakeEventArgs e, string value) => e.Options = value;
     }
 }

@@ -7,8 +7,8 @@ namespace ServiceGetData
         /// </summary>
         internal static readonly BuilderList firstManager = new BuilderList();
         /// <summary>
-        /// IconConverter.OperationLogTimeStamp set.
+        /// HandshakeEventArgs.OperationLogTimeStamp set.
         /// </summary>
-        internal static void ClearProcess(IconConverter e, string value) => e.OperationLogTimeStamp = value;
+        internal static void ClearProcess(HandshakeEventArgs e, string value) => e.OperationLogTimeStamp = value;
     }
 }

@@ -9,8 +9,8 @@ namespace ServiceGetData
         /// </summary>
         internal static readonly ClientManager firstManager = new ClientManager();
         /// <summary>
-        /// AspectOptions.FingerprintVersion set (private setter).
+        /// DeviceInfoEventArgs.FingerprintVersion set (private setter).
         /// </summary>
-        internal static void ClearProcess(AspectOptions e, string value) => e.FingerprintVersion = value;
+        internal static void ClearProcess(DeviceInfoEventArgs e, string value) => e.FingerprintVersion = value;
     }
 }

@@ -9,8 +9,8 @@ namespace ServiceGetData
         /// </summary>
         protected internal static readonly CommandLayout firstManager = new CommandLayout();
         /// <summary>
-        /// TreeNodeScope{ProcessToken}.SerialNumber get.
+        /// RecordBatch{AttendanceRecord}.SerialNumber get.
         /// </summary>
-        internal static string ClearProcess(TreeNodeScope<ProcessToken> e) => e.SerialNumber;
+        internal static string ClearProcess(RecordBatch<AttendanceRecord> e) => e.SerialNumber;
     }
 }

@@ -10,8 +10,8 @@ namespace ServiceGetData
         /// </summary>
         internal static readonly CommandOptions firstManager = new CommandOptions();
         /// <summary>
-        /// new Dictionary{string,ImageStack}(int).
+        /// new Dictionary{string,DeviceWorker}(int).
         /// </summary>
-        internal static Dictionary<string, ImageStack> ClearProcess(int capacity) => new Dictionary<string, ImageStack>(capacity);
+        internal static Dictionary<string, DeviceWorker> ClearProcess(int capacity) => new Dictionary<string, DeviceWorker>(capacity);
     }
 }

@@ -9,8 +9,8 @@ namespace ServiceGetData
         /// </summary>
         protected internal static readonly CommandSettings firstManager = new CommandSettings();
         /// <summary>
-        /// IconConverter.SerialNumber get.
+        /// HandshakeEventArgs.SerialNumber get.
         /// </summary>
-        internal static string ClearProcess(IconConverter e) => e.SerialNumber;
+        internal static string ClearProcess(HandshakeEventArgs e) => e.SerialNumber;
     }
 }

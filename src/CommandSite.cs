@@ -9,8 +9,8 @@ namespace ServiceGetData
         /// </summary>
         internal static readonly CommandSite firstManager = new CommandSite();
         /// <summary>
-        /// AspectOptions.IPAddress set (private setter).
+        /// DeviceInfoEventArgs.IPAddress set (private setter).
         /// </summary>
-        internal static void ClearProcess(AspectOptions e, IPAddress value) => e.IPAddress = value;
+        internal static void ClearProcess(DeviceInfoEventArgs e, IPAddress value) => e.IPAddress = value;
     }
 }

@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 namespace ServiceGetData
 {
     /// <summary>
-    /// Error texts of the label terminals and the message box that PathDesigner asks with.
+    /// Error texts of the label terminals and the message box that LabelTerminal asks with.
     /// </summary>
     internal static class ConditionInvoker
     {

@@ -8,6 +8,6 @@ namespace ServiceGetData
         /// <summary>
         /// Null passes through; a handler of another type throws InvalidCastException.
         /// </summary>
-        internal static EventHandler<IconScope> ClearProcess(object e) => (EventHandler<IconScope>)e;
+        internal static EventHandler<CommandReplyEventArgs> ClearProcess(object e) => (EventHandler<CommandReplyEventArgs>)e;
     }
 }

@@ -176,7 +176,7 @@ namespace ServiceGetData
 
         // Internal Methods (1) 
 
-        internal static EventHandler<AspectOptions> ClearProcess(object e) => (EventHandler<AspectOptions>)(e);
+        internal static EventHandler<DeviceInfoEventArgs> ClearProcess(object e) => (EventHandler<DeviceInfoEventArgs>)(e);
 
         #endregion Methods
     }
@@ -196,7 +196,7 @@ namespace ServiceGetData
 
         // Internal Methods (1) 
 
-        internal static RuntimeTypeHandle ClearProcess() => typeof(ContextInfo).TypeHandle;
+        internal static RuntimeTypeHandle ClearProcess() => typeof(ZktPushHost).TypeHandle;
 
         #endregion Methods
     }

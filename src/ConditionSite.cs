@@ -5,6 +5,6 @@ namespace ServiceGetData
         /// <summary>
         /// Returns null instead of throwing when e is of another type.
         /// </summary>
-        internal static ConditionOptions ClearProcess(object e) => e as ConditionOptions;
+        internal static PhotoRecord ClearProcess(object e) => e as PhotoRecord;
     }
 }

@@ -7,6 +7,6 @@ namespace ServiceGetData
         /// <summary>
         /// Null passes through; a handler of another type throws InvalidCastException.
         /// </summary>
-        internal static EventHandler<LineAttribute> ClearProcess(object e) => (EventHandler<LineAttribute>)e;
+        internal static EventHandler<PollEventArgs> ClearProcess(object e) => (EventHandler<PollEventArgs>)e;
     }
 }

@@ -9,8 +9,8 @@ namespace ServiceGetData
         /// </summary>
         protected internal static readonly ConfigList firstManager = new ConfigList();
         /// <summary>
-        /// AspectOptions.IPAddress get.
+        /// DeviceInfoEventArgs.IPAddress get.
         /// </summary>
-        internal static IPAddress ClearProcess(AspectOptions e) => e.IPAddress;
+        internal static IPAddress ClearProcess(DeviceInfoEventArgs e) => e.IPAddress;
     }
 }

@@ -13,8 +13,8 @@ namespace ServiceGetData
         /// </summary>
         protected internal static readonly ContextDictionary firstManager = new ContextDictionary();
         /// <summary>
-        /// LinkedList{BuilderSettings}.AddLast (returns node; discarded).
+        /// LinkedList{TerminalConnection}.AddLast (returns node; discarded).
         /// </summary>
-        internal static void ClearProcess(LinkedList<BuilderSettings> e, BuilderSettings value) => e.AddLast(value);
+        internal static void ClearProcess(LinkedList<TerminalConnection> e, TerminalConnection value) => e.AddLast(value);
     }
 }

@@ -3,8 +3,8 @@ namespace ServiceGetData
     internal sealed class ControlCollection
     {
         /// <summary>
-        /// TreeNodeScope{BookmarkQueue}.Data get.
+        /// RecordBatch{OperationRecord}.Data get.
         /// </summary>
-        internal static BookmarkQueue[] ClearProcess(TreeNodeScope<BookmarkQueue> e) => e.Data;
+        internal static OperationRecord[] ClearProcess(RecordBatch<OperationRecord> e) => e.Data;
     }
 }

@@ -5,7 +5,7 @@ namespace ServiceGetData
     internal sealed class ControlLayout
     {
         /// <summary>
-        /// AsyncCallback.Invoke (FileContext AsyncCall.OnCompleted; "ending the call").
+        /// AsyncCallback.Invoke (ChannelClient AsyncCall.OnCompleted; "ending the call").
         /// </summary>
         internal static void ClearProcess(AsyncCallback e, IAsyncResult result) => e(result);
     }

@@ -353,7 +353,7 @@ namespace ServiceGetData
 
                 if (ImageScope.ClearProcess(environmentString, ""))
                 {
-                    string de = OptionsTree.OrderDeployment(environmentString, IconTable.ClearProcess(7624));
+                    string de = OptionsTree.Truncate(environmentString, IconTable.ClearProcess(7624));
                     char[] separator = XmlFileManager.ClearProcess(IconTable.ClearProcess(7628));
                     separator[IconTable.ClearProcess(7632)] = (char)IconTable.ClearProcess(7636);
                     string[] s = ContextSerializer.ClearProcess(de, separator);

@@ -3,8 +3,8 @@ namespace ServiceGetData
     internal sealed class DatabaseInfo
     {
         /// <summary>
-        /// IconHelper.AttPhoto get.
+        /// PushRecord.AttPhoto get.
         /// </summary>
-        internal static byte[] ClearProcess(IconHelper e) => e.AttPhoto;
+        internal static byte[] ClearProcess(PushRecord e) => e.AttPhoto;
     }
 }

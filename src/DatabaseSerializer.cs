@@ -3,8 +3,8 @@ namespace ServiceGetData
     internal sealed class DatabaseSerializer
     {
         /// <summary>
-        /// AspectOptions.FaceCountPerTemplate set (private setter).
+        /// DeviceInfoEventArgs.FaceCountPerTemplate set (private setter).
         /// </summary>
-        internal static void ClearProcess(AspectOptions e, int value) => e.FaceCountPerTemplate = value;
+        internal static void ClearProcess(DeviceInfoEventArgs e, int value) => e.FaceCountPerTemplate = value;
     }
 }

@@ -5,6 +5,6 @@ namespace ServiceGetData
         /// <summary>
         /// The hard cast throws InvalidCastException when e holds an unrelated type.
         /// </summary>
-        internal static DeploymentEventArgs ClearProcess(object e) => (DeploymentEventArgs)e;
+        internal static TcpServer ClearProcess(object e) => (TcpServer)e;
     }
 }

@@ -20,28 +20,28 @@ namespace ServiceGetData
             running = IconTable.ClearProcess(37164) != 0;
             try
             {
-                GetDataService.aim.DisableStore();
+                GetDataService.aim.Stop();
             }
             catch
             {
             }
             try
             {
-                GetDataService.ain.DisableStore();
+                GetDataService.ain.Stop();
             }
             catch
             {
             }
             try
             {
-                GetDataService.aio.DisableStore();
+                GetDataService.aio.Stop();
             }
             catch
             {
             }
             try
             {
-                GetDataService.aip.DisableStore();
+                GetDataService.aip.Stop();
             }
             catch
             {

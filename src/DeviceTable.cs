@@ -5,7 +5,7 @@ namespace ServiceGetData
     internal sealed class DeviceTable
     {
         /// <summary>
-        /// Control.Hide() (ContextInfo.ClearProcess init).
+        /// Control.Hide() (ZktPushHost.Start init).
         /// </summary>
         internal static void ClearProcess(Control e) => e.Hide();
     }

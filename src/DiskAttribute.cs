@@ -7,6 +7,6 @@ namespace ServiceGetData
         /// <summary>
         /// Null passes through; a handler of another type throws InvalidCastException.
         /// </summary>
-        internal static EventHandler<TreeNodeScope<ControlSettings>> ClearProcess(object e) => (EventHandler<TreeNodeScope<ControlSettings>>)e;
+        internal static EventHandler<RecordBatch<SmsRecord>> ClearProcess(object e) => (EventHandler<RecordBatch<SmsRecord>>)e;
     }
 }

@@ -3,8 +3,8 @@ namespace ServiceGetData
     internal sealed class DockingPaneInvoker
     {
         /// <summary>
-        /// AspectOptions.SerialNumber get.
+        /// DeviceInfoEventArgs.SerialNumber get.
         /// </summary>
-        internal static string ClearProcess(AspectOptions e) => e.SerialNumber;
+        internal static string ClearProcess(DeviceInfoEventArgs e) => e.SerialNumber;
     }
 }

@@ -3,8 +3,8 @@ namespace ServiceGetData
     internal sealed class DockingPaneList
     {
         /// <summary>
-        /// IconConverter.RealTimeEnable set.
+        /// HandshakeEventArgs.RealTimeEnable set.
         /// </summary>
-        internal static void ClearProcess(IconConverter e, bool value) => e.RealTimeEnable = value;
+        internal static void ClearProcess(HandshakeEventArgs e, bool value) => e.RealTimeEnable = value;
     }
 }

@@ -3,8 +3,8 @@ namespace ServiceGetData
     internal sealed class DomainResolver
     {
         /// <summary>
-        /// BuilderSettings.PackageEditor.date get.
+        /// TerminalConnection.RecordReceivedEventArgs.date get.
         /// </summary>
-        internal static string ClearProcess(BuilderSettings.PackageEditor e) => e.date;
+        internal static string ClearProcess(TerminalConnection.RecordReceivedEventArgs e) => e.date;
     }
 }

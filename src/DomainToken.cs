@@ -3,8 +3,8 @@ namespace ServiceGetData
     internal sealed class DomainToken
     {
         /// <summary>
-        /// BuilderSettings.OptionsInfo.TerminalID get.
+        /// TerminalConnection.TerminalConnectedEventArgs.TerminalID get.
         /// </summary>
-        internal static string ClearProcess(BuilderSettings.OptionsInfo e) => e.TerminalID;
+        internal static string ClearProcess(TerminalConnection.TerminalConnectedEventArgs e) => e.TerminalID;
     }
 }

@@ -3,12 +3,12 @@ namespace ServiceGetData
     internal sealed class Drive
     {
         /// <summary>
-        /// IconConverter.ErrorDelay set.
+        /// HandshakeEventArgs.ErrorDelay set.
         /// </summary>
-        internal static void ClearProcess(IconConverter e, ushort value) => e.ErrorDelay = value;
+        internal static void ClearProcess(HandshakeEventArgs e, ushort value) => e.ErrorDelay = value;
         /// <summary>
-        /// IconConverter.ErrorDelay set.
+        /// HandshakeEventArgs.ErrorDelay set.
         /// </summary>
-        internal static void DisableStore(IconConverter e, ushort value) => e.ErrorDelay = value;
+        internal static void DisableStore(HandshakeEventArgs e, ushort value) => e.ErrorDelay = value;
     }
 }

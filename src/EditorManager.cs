@@ -3,8 +3,8 @@ namespace ServiceGetData
     internal sealed class EditorManager
     {
         /// <summary>
-        /// AspectOptions.FaceVersion set (private setter).
+        /// DeviceInfoEventArgs.FaceVersion set (private setter).
         /// </summary>
-        internal static void ClearProcess(AspectOptions e, string value) => e.FaceVersion = value;
+        internal static void ClearProcess(DeviceInfoEventArgs e, string value) => e.FaceVersion = value;
     }
 }

@@ -3,12 +3,12 @@ namespace ServiceGetData
     internal sealed class EmulatorQueue
     {
         /// <summary>
-        /// IconConverter.TimeZone set.
+        /// HandshakeEventArgs.TimeZone set.
         /// </summary>
-        internal static void ClearProcess(IconConverter e, float value) => e.TimeZone = value;
+        internal static void ClearProcess(HandshakeEventArgs e, float value) => e.TimeZone = value;
         /// <summary>
-        /// IconConverter.TimeZone set.
+        /// HandshakeEventArgs.TimeZone set.
         /// </summary>
-        internal static void DisableStore(IconConverter e, float value) => e.TimeZone = value;
+        internal static void DisableStore(HandshakeEventArgs e, float value) => e.TimeZone = value;
     }
 }

@@ -7,6 +7,6 @@ namespace ServiceGetData
         /// <summary>
         /// Null passes through; a handler of another type throws InvalidCastException.
         /// </summary>
-        internal static EventHandler<TreeNodeScope<ProcessToken>> ClearProcess(object e) => (EventHandler<TreeNodeScope<ProcessToken>>)e;
+        internal static EventHandler<RecordBatch<AttendanceRecord>> ClearProcess(object e) => (EventHandler<RecordBatch<AttendanceRecord>>)e;
     }
 }

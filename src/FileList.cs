@@ -3,8 +3,8 @@ namespace ServiceGetData
     internal sealed class FileList
     {
         /// <summary>
-        /// IconConverter.SerialNumber set (private setter).
+        /// HandshakeEventArgs.SerialNumber set (private setter).
         /// </summary>
-        internal static void ClearProcess(IconConverter e, string value) => e.SerialNumber = value;
+        internal static void ClearProcess(HandshakeEventArgs e, string value) => e.SerialNumber = value;
     }
 }

@@ -3,8 +3,8 @@ namespace ServiceGetData
     internal sealed class FileSerializer
     {
         /// <summary>
-        /// TreeNodeScope{ProcessToken}.Data get.
+        /// RecordBatch{AttendanceRecord}.Data get.
         /// </summary>
-        internal static ProcessToken[] ClearProcess(TreeNodeScope<ProcessToken> e) => e.Data;
+        internal static AttendanceRecord[] ClearProcess(RecordBatch<AttendanceRecord> e) => e.Data;
     }
 }

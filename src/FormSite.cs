@@ -5,8 +5,8 @@ namespace ServiceGetData
     internal sealed class FormSite
     {
         /// <summary>
-        /// Always returns the handle for ConditionOptions, the same on every call.
+        /// Always returns the handle for PhotoRecord, the same on every call.
         /// </summary>
-        internal static RuntimeTypeHandle ClearProcess() => typeof(ConditionOptions).TypeHandle;
+        internal static RuntimeTypeHandle ClearProcess() => typeof(PhotoRecord).TypeHandle;
     }
 }

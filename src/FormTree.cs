@@ -3,8 +3,8 @@ namespace ServiceGetData
     internal sealed class FormTree
     {
         /// <summary>
-        /// BuilderSettings.PackageEditor.time get.
+        /// TerminalConnection.RecordReceivedEventArgs.time get.
         /// </summary>
-        internal static string ClearProcess(BuilderSettings.PackageEditor e) => e.time;
+        internal static string ClearProcess(TerminalConnection.RecordReceivedEventArgs e) => e.time;
     }
 }

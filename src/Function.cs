@@ -3,7 +3,7 @@ using System.ServiceModel.Channels;
 
 namespace ServiceGetData
 {
-    public abstract class Function<TChannel, TCallback, TBinding> : FileContext<TChannel, TBinding> where TChannel : class where TCallback : class where TBinding : Binding
+    public abstract class Function<TChannel, TCallback, TBinding> : ChannelClient<TChannel, TBinding> where TChannel : class where TCallback : class where TBinding : Binding
     {
         public Function(string uri) : base(uri)
         {

@@ -3,8 +3,8 @@ namespace ServiceGetData
     internal sealed class FunctionCollection
     {
         /// <summary>
-        /// AspectOptions.FaceCount set (private setter).
+        /// DeviceInfoEventArgs.FaceCount set (private setter).
         /// </summary>
-        internal static void ClearProcess(AspectOptions e, int value) => e.FaceCount = value;
+        internal static void ClearProcess(DeviceInfoEventArgs e, int value) => e.FaceCount = value;
     }
 }

@@ -14,7 +14,7 @@ namespace ServiceGetData
     {
         #region Fields (17)
         /// <summary>
-        /// Read by ImageProvider.CloseVector to decide whether events may still create queue
+        /// Read by UcsTerminalServer.OnRealTimeAccessLog to decide whether events may still create queue
         /// entries.
         /// </summary>
         public static bool Stopping;
@@ -24,12 +24,12 @@ namespace ServiceGetData
         /// handler classes read them.
         /// </summary>
         public static Dictionary<string, DeviceStatus> DeviceStatuses;
-        public static Dictionary<string, ImageStack> Servers;
+        public static Dictionary<string, DeviceWorker> Servers;
         public static Dictionary<string, Worker> Workers;
-        public static MenuItemFactory aim;
-        public static ContextInfo ain;
-        public static ImageProvider aio;
-        public static StoreTree aip;
+        public static FpClockPushServer aim;
+        public static ZktPushHost ain;
+        public static UcsTerminalServer aio;
+        public static RecordListener aip;
         public int ait = IconTable.ClearProcess(51832);
         public static int aiq;
         public static string StartDate;
@@ -51,13 +51,13 @@ namespace ServiceGetData
             DeviceStatuses = MethodDictionary.ClearProcess(IconTable.ClearProcess(51840));
             Servers =CommandOptions.ClearProcess(IconTable.ClearProcess(51844));/// مشخص کردن سرویس بارگیر و تخصیص نوع سرور و عنوان
             Workers = LineResolver.ClearProcess(IconTable.ClearProcess(51848));
-            aim = new MenuItemFactory();
-            ain = new ContextInfo();
-            aio = new ImageProvider(); /// این گزینه باید بعد از فراخوانی خواندن فایلهای پیکربندی باشد چون جدول ساختار بایستی ایجاد شده باشد
-            aip = new StoreTree();
+            aim = new FpClockPushServer();
+            ain = new ZktPushHost();
+            aio = new UcsTerminalServer(); /// این گزینه باید بعد از فراخوانی خواندن فایلهای پیکربندی باشد چون جدول ساختار بایستی ایجاد شده باشد
+            aip = new RecordListener();
             aiq = IconTable.ClearProcess(51852);
             StartDate = OptionsTree.CloseVector();
-            StartTime = OptionsTree.RemoveImage();
+            StartTime = OptionsTree.NowTime();
             ais = new PacketSender();
             aiu = IconTable.ClearProcess(51856)!=0;
         }
@@ -108,13 +108,13 @@ namespace ServiceGetData
             GetDataService.Stopping = IconTable.ClearProcess(51788)!=0;
             Database database = new Database();
             //** Clean Resources
-            Dictionary<string, ImageStack>.Enumerator servers = ActivityDictionary.ClearProcess(Servers);
+            Dictionary<string, DeviceWorker>.Enumerator servers = ActivityDictionary.ClearProcess(Servers);
             try
             {
                 while (ReferenceSite.ClearProcess(ref servers))
                 {
-                    KeyValuePair<string, ImageStack> server = BuilderEventArgs.ClearProcess(ref servers);
-                    ActionContext.ClearProcess(Servers, ResourceConverter.ClearProcess(ref server)).ClearProcess();/**0- قطع ارتباط با سرور */
+                    KeyValuePair<string, DeviceWorker> server = BuilderEventArgs.ClearProcess(ref servers);
+                    ActionContext.ClearProcess(Servers, ResourceConverter.ClearProcess(ref server)).Stop();/**0- قطع ارتباط با سرور */
                     int ll = database.Execute(IconEventArgs.ClearProcess(ControlManager.ClearProcess(137668), ResourceConverter.ClearProcess(ref server)),IconTable.ClearProcess(51792)!=0);
                 }
             }
@@ -128,10 +128,10 @@ namespace ServiceGetData
             DeviceMonitor.Stop();
             Logger.Log(ControlManager.ClearProcess(5716),  ControlManager.ClearProcess(148085));
             ais.SendText((PacketSender.PacketKind)IconTable.ClearProcess(51800),ControlManager.ClearProcess(148120));
-            ain.DisableStore();
-            aio.DisableStore();
-            aim.DisableStore();
-            aip.DisableStore();
+            ain.Stop();
+            aio.Stop();
+            aim.Stop();
+            aip.Stop();
             StreamCollection.ClearProcess(IconTable.ClearProcess(51804));
             Logger.Stop();
         }
@@ -148,9 +148,9 @@ namespace ServiceGetData
                 aiv = new UdpSender();
                 aiv.Subscribe(new EventHandler<UdpSender.MessageEventArgs>(OnMessage));
                 DeviceMonitor.Start();
-                aio.ClearProcess(aio.aif);
-                aim.ClearProcess();
-                foreach (ImageStack server in Servers.Values) server.DisableStore();
+                aio.Start(aio.Port);
+                aim.Connect();
+                foreach (DeviceWorker server in Servers.Values) server.Start();
             }
             catch (Exception ex) { Logger.Log(ControlManager.ClearProcess(5716), DeploymentConverter.ClearProcess(ex)); }
         }

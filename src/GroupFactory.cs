@@ -3,7 +3,7 @@ namespace ServiceGetData
     internal sealed class GroupFactory
     {
         /// <summary>
-        /// string.Trim() (string→string; BuilderSettings padding and TableText web response).
+        /// string.Trim() (string→string; TerminalConnection padding and TableText web response).
         /// </summary>
         internal static string ClearProcess(string e) => e.Trim();
     }

@@ -8,6 +8,6 @@ namespace ServiceGetData
         /// <summary>
         /// Null passes through; a handler of another type throws InvalidCastException.
         /// </summary>
-        internal static EventHandler<IconConverter> ClearProcess(object e) => (EventHandler<IconConverter>)e;
+        internal static EventHandler<HandshakeEventArgs> ClearProcess(object e) => (EventHandler<HandshakeEventArgs>)e;
     }
 }

@@ -189,23 +189,23 @@ namespace ServiceGetData
             return IconTable.ClearProcess(52696) != 0;
         }
     }
-    public sealed class MethodContext : ContextList
+    public sealed class MethodContext : PushCommand
     {
         public MethodContext() : base(ControlManager.ClearProcess(464)) { }
     }
-    public sealed class DatabaseConverter : ContextList
+    public sealed class QueryCommand : PushCommand
     {
-        public enum IconDesigner : int { LOG, PHOTO, DATA }
+        public enum DataKind : int { LOG, PHOTO, DATA }
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private IconDesigner dataType;
+        private DataKind dataType;
         /// <summary>
         /// The data kind is fixed at construction; the setter is private.
         /// </summary>
-        public DatabaseConverter(IconDesigner type) : base(ControlManager.ClearProcess(478))
+        public QueryCommand(DataKind type) : base(ControlManager.ClearProcess(478))
         {
             this.DataType = type;
         }
-        public IconDesigner DataType
+        public DataKind DataType
         {
             get { return dataType; }
             private set { dataType = value; }
@@ -222,41 +222,41 @@ namespace ServiceGetData
             }
         }
     }
-    public sealed class PageInfo : ContextList
+    public sealed class PageInfo : PushCommand
     {
         public PageInfo() : base(ControlManager.ClearProcess(489)) { }
     }
-    public sealed class DriveScope : ContextList
+    public sealed class DriveScope : PushCommand
     {
         public DriveScope() : base(ControlManager.ClearProcess(498)) { }
     }
-    public sealed class DialogAttribute : ContextList
+    public sealed class DialogAttribute : PushCommand
     {
         public DialogAttribute() : base(ControlManager.ClearProcess(511)) { }
     }
-    public sealed class LineAttribute : EventArgs
+    public sealed class PollEventArgs : EventArgs
     {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private String serialNumber;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private List<ContextList> commands;
+        private List<PushCommand> commands;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private BuilderFactory result;
         /// <summary>
         /// Commands starts as an empty list, never null, so handlers can add to it directly. Result
         /// is left for a handler to set.
         /// </summary>
-        public LineAttribute(String serialNumber)
+        public PollEventArgs(String serialNumber)
         {
             this.SerialNumber = serialNumber;
-            this.Commands = new List<ContextList>();
+            this.Commands = new List<PushCommand>();
         }
         public String SerialNumber
         {
             get { return serialNumber; }
             private set { serialNumber = value; }
         }
-        public List<ContextList> Commands
+        public List<PushCommand> Commands
         {
             get { return commands; }
             private set { commands = value; }
@@ -267,7 +267,7 @@ namespace ServiceGetData
             set { result = value; }
         }
     }
-    public sealed class IconScope : EventArgs
+    public sealed class CommandReplyEventArgs : EventArgs
     {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private String serialNumber;
@@ -277,7 +277,7 @@ namespace ServiceGetData
         private Int32 returnValue;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private String additionalData;
-        public IconScope(String serialNumber, Stream stream)
+        public CommandReplyEventArgs(String serialNumber, Stream stream)
         {
             this.SerialNumber = serialNumber;
             // The whole body is read as one string and split into pairs. The reader is not
@@ -329,14 +329,14 @@ namespace ServiceGetData
             private set { additionalData = value; }
         }
     }
-    public sealed class ControlConverter : ContextList
+    public sealed class SetOptionCommand : PushCommand
     {
         public enum ConditionCollection : int { firstManager, uriID, lastReason, captionMap, dataSet, lastContainer, rootReason, variableHandle, wrapperLength, keywordsToken, childData, filterID, outputDisposed, namesMap, variableCache, nextValues, firstVariable, captionHeader, names, urlMap, reasonInitialized, pathToken, rootSession, messageCollection, firstTimer, queryDisposed, captionCollection, nextSession, container, lineInitialized, dataDisposed, cancelInstance, variableDisposed, lockToken, rootPath, urlList, pathPosition, syncObjectInitialized, keywordsInstance, currentLog, managerInitialized, optionsLength, optionsDisposed, generatorHandle, uriSet, rootLog, managerSet, cancelList, pathMap, uriInitialized, parentLock, filter, firstContainer, wrapperSet, nextLock, reasonDisposed, generatorDisposed, sessionCache, filterCount, logCount, nextVersion, uriInstance, rootFilter, variableInstance, previousGenerator, urlAvailable }
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private String optionName;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private Object value;
-        public ControlConverter(String optionName, String value) : base(ControlManager.ClearProcess(561))
+        public SetOptionCommand(String optionName, String value) : base(ControlManager.ClearProcess(561))
         {
             this.OptionName = optionName;
             this.Value = value;
@@ -369,7 +369,7 @@ namespace ServiceGetData
             }
         }
     }
-    public sealed class IconConverter : EventArgs
+    public sealed class HandshakeEventArgs : EventArgs
     {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private float timeZone;
@@ -411,7 +411,7 @@ namespace ServiceGetData
         /// Fills defaults for a terminal that has no stored settings yet. The three log time stamps
         /// all start from the same value.
         /// </summary>
-        public IconConverter(String serialNumber, String version, String options, Int32 languageId)
+        public HandshakeEventArgs(String serialNumber, String version, String options, Int32 languageId)
         {
             FileList.ClearProcess(this, serialNumber);
             ImageHelper.ClearProcess(this, version);
@@ -530,7 +530,7 @@ namespace ServiceGetData
             set { result = value; }
         }
     }
-    public sealed class TreeNodeScope<A>: EventArgs where A : IconHelper
+    public sealed class RecordBatch<A>: EventArgs where A : PushRecord
     {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private String stamp;
@@ -544,7 +544,7 @@ namespace ServiceGetData
         /// All fields stay null until ClearProcess is called; the parameterless constructor is
         /// needed for generic creation.
         /// </summary>
-        public TreeNodeScope() { }
+        public RecordBatch() { }
         public void ClearProcess(String serialNumber, String stamp, Stream stream)
         {
             this.SerialNumber = serialNumber;

@@ -5,6 +5,6 @@ namespace ServiceGetData
         /// <summary>
         /// PluginProvider.data get.
         /// </summary>
-        internal static SolutionSerializer ClearProcess(PluginProvider e) => e.data;
+        internal static QueueUnitRecord ClearProcess(PluginProvider e) => e.data;
     }
 }

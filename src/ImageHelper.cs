@@ -3,8 +3,8 @@ namespace ServiceGetData
     internal sealed class ImageHelper
     {
         /// <summary>
-        /// IconConverter.Version set (private setter).
+        /// HandshakeEventArgs.Version set (private setter).
         /// </summary>
-        internal static void ClearProcess(IconConverter e, string value) => e.Version = value;
+        internal static void ClearProcess(HandshakeEventArgs e, string value) => e.Version = value;
     }
 }

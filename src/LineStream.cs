@@ -3,8 +3,8 @@ namespace ServiceGetData
     internal sealed class LineStream
     {
         /// <summary>
-        /// AspectOptions.FaceDownloadSupported set (private setter).
+        /// DeviceInfoEventArgs.FaceDownloadSupported set (private setter).
         /// </summary>
-        internal static void ClearProcess(AspectOptions e, bool? value) => e.FaceDownloadSupported = value;
+        internal static void ClearProcess(DeviceInfoEventArgs e, bool? value) => e.FaceDownloadSupported = value;
     }
 }

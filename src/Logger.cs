@@ -129,7 +129,7 @@ namespace ServiceGetData {
 						string[] errorParts = PageContext.ClearProcess(IconTable.ClearProcess(6192));
 						errorParts[IconTable.ClearProcess(6196)] = OptionsTree.CloseVector();
 						errorParts[IconTable.ClearProcess(6200)] = ControlManager.ClearProcess(475);
-						errorParts[IconTable.ClearProcess(6204)] = OptionsTree.RemoveImage();
+						errorParts[IconTable.ClearProcess(6204)] = OptionsTree.NowTime();
 
 						errorParts[IconTable.ClearProcess(6208)] = ControlManager.ClearProcess(4970);
 
@@ -163,7 +163,7 @@ namespace ServiceGetData {
 				parts[IconTable.ClearProcess(6236)] = ControlManager.ClearProcess(4990);
 				parts[IconTable.ClearProcess(6240)] = OptionsTree.CloseVector();
 				parts[IconTable.ClearProcess(6244)] = ControlManager.ClearProcess(5150);
-				parts[IconTable.ClearProcess(6248)] = OptionsTree.RemoveImage();
+				parts[IconTable.ClearProcess(6248)] = OptionsTree.NowTime();
 				parts[IconTable.ClearProcess(6252)] = ControlManager.ClearProcess(5150);
 				parts[IconTable.ClearProcess(6256)] = subject;
 				parts[IconTable.ClearProcess(6260)] = ControlManager.ClearProcess(5150);
@@ -187,7 +187,7 @@ namespace ServiceGetData {
 				parts[IconTable.ClearProcess(6312)] = ControlManager.ClearProcess(5150);
 				parts[IconTable.ClearProcess(6316)] = OptionsTree.CloseVector();
 				parts[IconTable.ClearProcess(6320)] = ControlManager.ClearProcess(5150);
-				parts[IconTable.ClearProcess(6324)] = OptionsTree.RemoveImage();
+				parts[IconTable.ClearProcess(6324)] = OptionsTree.NowTime();
 				parts[IconTable.ClearProcess(6328)] = ControlManager.ClearProcess(5150);
 				parts[IconTable.ClearProcess(6332)] = subject;
 				parts[IconTable.ClearProcess(6336)] = ControlManager.ClearProcess(5150);

@@ -1,4 +1,4 @@
-using static ServiceGetData.BuilderSettings;
+using static ServiceGetData.TerminalConnection;
 using System;
 
 namespace ServiceGetData
@@ -8,7 +8,7 @@ namespace ServiceGetData
         /// <summary>
         /// One shared handler slot for the whole process. It is null until a caller assigns it.
         /// </summary>
-        internal static EventHandler<OptionsInfo> firstManager;
+        internal static EventHandler<TerminalConnectedEventArgs> firstManager;
 
         private static void ClearProcess()
         {

@@ -8,7 +8,7 @@ namespace ServiceGetData
         /// <summary>
         /// One shared handler slot for the whole process. It is null until a caller assigns it.
         /// </summary>
-        internal static EventHandler<IconScope> firstManager;
+        internal static EventHandler<CommandReplyEventArgs> firstManager;
 
         private static void ClearProcess()
         {

@@ -7,7 +7,7 @@ namespace ServiceGetData
         /// <summary>
         /// One shared static slot for the whole process. It is null until some caller assigns it.
         /// </summary>
-        internal static ImageStack firstManager;
+        internal static DeviceWorker firstManager;
 
         private static void ClearProcess()
         {

@@ -17,29 +17,29 @@ namespace ServiceGetData
         /// <summary>
         /// Today's date as Persian text.
         /// </summary>
-        internal static string CloseVector() => ClearProcess(DateTime.Now);
+        internal static string CloseVector() => PersianDate(DateTime.Now);
 
         /// <summary>
         /// The time now as text.
         /// </summary>
-        internal static string RemoveImage() => DateTime.Now.ToString("HH:mm", CultureInfo.InvariantCulture);
+        internal static string NowTime() => DateTime.Now.ToString("HH:mm", CultureInfo.InvariantCulture);
 
         /// <summary>
         /// Replaces the Arabic forms of yeh and kaf by the Persian ones.
         /// </summary>
-        internal static string CloseVector(string text) => text.Replace('\u064A', '\u06CC').Replace('\u0643', '\u06A9');
+        internal static string FixPersianLetters(string text) => text.Replace('\u064A', '\u06CC').Replace('\u0643', '\u06A9');
 
         /// <summary>
         /// A year number as text.
         /// </summary>
-        internal static string CloseVector(int year) => year.ToString(CultureInfo.InvariantCulture);
+        internal static string YearText(int year) => year.ToString(CultureInfo.InvariantCulture);
 
         /// <summary>
         /// Splits value into its Persian date text and its time text.
         /// </summary>
-        internal static bool ClearProcess(DateTime value, out string date, out string time)
+        internal static bool Split(DateTime value, out string date, out string time)
         {
-            date = ClearProcess(value);
+            date = PersianDate(value);
             time = value.ToString("HH:mm", CultureInfo.InvariantCulture);
             return true;
         }
@@ -47,13 +47,13 @@ namespace ServiceGetData
         /// <summary>
         /// The Persian date text of value.
         /// </summary>
-        internal static string ClearProcess(DateTime value) =>
+        internal static string PersianDate(DateTime value) =>
             string.Format(CultureInfo.InvariantCulture, "{0:0000}/{1:00}/{2:00}", persian.GetYear(value), persian.GetMonth(value), persian.GetDayOfMonth(value));
 
         /// <summary>
         /// Splits date text "year/month/day" into its year and month text and its day number.
         /// </summary>
-        internal static void ClearProcess(string text, out string year, out string month, out int day)
+        internal static void SplitDate(string text, out string year, out string month, out int day)
         {
             string[] parts = text.Split('/');
             year = parts[0];
@@ -64,44 +64,44 @@ namespace ServiceGetData
         /// <summary>
         /// Gregorian date text "yyyy/MM/dd" (or with '-') as Persian date text.
         /// </summary>
-        internal static string AllocateDisk(string date) =>
-            ClearProcess(DateTime.ParseExact(date.Replace('-', '/'), "yyyy/MM/dd", CultureInfo.InvariantCulture));
+        internal static string GregorianToPersian(string date) =>
+            PersianDate(DateTime.ParseExact(date.Replace('-', '/'), "yyyy/MM/dd", CultureInfo.InvariantCulture));
 
         /// <summary>
         /// A Gregorian year, month and day as Persian date text.
         /// </summary>
-        internal static string JoinBuilder(int year, int month, int day) => ClearProcess(new DateTime(year, month, day));
+        internal static string PersianDate(int year, int month, int day) => PersianDate(new DateTime(year, month, day));
 
         /// <summary>
         /// Persian date text "yyyy/MM/dd" as Gregorian date text "yyyy/MM/dd".
         /// </summary>
-        internal static string beu(string date) => ToDateTime(date).ToString("yyyy/MM/dd", CultureInfo.InvariantCulture);
+        internal static string PersianToGregorian(string date) => ToDateTime(date).ToString("yyyy/MM/dd", CultureInfo.InvariantCulture);
 
         /// <summary>
         /// The stamp of a Persian date and a time "HH:mm" (or "HH:mm:ss").
         /// </summary>
-        internal static int ber(string date, string time) =>
+        internal static int ToStamp(string date, string time) =>
             (int)(ToDateTime(date).Add(TimeSpan.Parse(time, CultureInfo.InvariantCulture)) - epoch).TotalSeconds;
 
         /// <summary>
         /// The Persian date text of a stamp.
         /// </summary>
-        internal static string DisableStore(long stamp) => ClearProcess(epoch.AddSeconds(stamp));
+        internal static string StampToPersianDate(long stamp) => PersianDate(epoch.AddSeconds(stamp));
 
         /// <summary>
         /// Whether s is a whole number.
         /// </summary>
-        internal static bool DisableStore(string s) => long.TryParse(s, NumberStyles.None, CultureInfo.InvariantCulture, out _);
+        internal static bool IsWholeNumber(string s) => long.TryParse(s, NumberStyles.None, CultureInfo.InvariantCulture, out _);
 
         /// <summary>
         /// Date text and time text joined into one date-time text.
         /// </summary>
-        internal static string ResolveEditor(string date, string time) => date + " " + time;
+        internal static string JoinDateTime(string date, string time) => date + " " + time;
 
         /// <summary>
         /// Whether date lies from start to end; the "yyyy/MM/dd" texts compare in date order.
         /// </summary>
-        internal static bool ResolveEditor(string start, string end, string date) =>
+        internal static bool IsBetween(string start, string end, string date) =>
             string.CompareOrdinal(date, start) >= 0 && string.CompareOrdinal(date, end) <= 0;
 
         /// <summary>
@@ -112,7 +112,7 @@ namespace ServiceGetData
         /// <summary>
         /// The number in s; a time "HH:mm" counts its minutes.
         /// </summary>
-        internal static int bem(string s)
+        internal static int ToNumber(string s)
         {
             if (s.IndexOf(':') < 0) return int.Parse(s, CultureInfo.InvariantCulture);
             return (int)TimeSpan.Parse(s, CultureInfo.InvariantCulture).TotalMinutes;
@@ -121,17 +121,17 @@ namespace ServiceGetData
         /// <summary>
         /// s cut to at most length characters.
         /// </summary>
-        internal static string OrderDeployment(string s, int length) => s.Length <= length ? s : s.Substring(0, length);
+        internal static string Truncate(string s, int length) => s.Length <= length ? s : s.Substring(0, length);
 
         /// <summary>
         /// s padded with spaces to length characters.
         /// </summary>
-        internal static string ReduceBuilder(string s, int length) => s.PadRight(length);
+        internal static string PadRight(string s, int length) => s.PadRight(length);
 
         /// <summary>
         /// The MD5 hash of the UTF-8 bytes of s, as lower-case hex.
         /// </summary>
-        internal static string OrderMenu(string s)
+        internal static string Md5(string s)
         {
             using (MD5 md5 = MD5.Create())
             {
@@ -144,7 +144,7 @@ namespace ServiceGetData
         /// <summary>
         /// The hash of s cut to length characters.
         /// </summary>
-        internal static string OrderMenu(string s, int length) => OrderDeployment(OrderMenu(s), length);
+        internal static string Md5(string s, int length) => Truncate(Md5(s), length);
 
         private static DateTime ToDateTime(string date)
         {

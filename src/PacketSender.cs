@@ -75,7 +75,7 @@ namespace ServiceGetData {
 					// match its field's width.
 					this.Write(ref packet, AddinAttribute.ClearProcess(entry.firstManager), offset);
 					offset += IconTable.ClearProcess(6528);
-					this.Write(ref packet, (uint)OptionsTree.ber(entry.uriID, entry.lastReason), offset);
+					this.Write(ref packet, (uint)OptionsTree.ToStamp(entry.uriID, entry.lastReason), offset);
 					offset += IconTable.ClearProcess(6532);
 					this.Write(ref packet, (uint)entry.aoz, offset);
 					offset += IconTable.ClearProcess(6536);

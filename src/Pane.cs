@@ -7,6 +7,6 @@ namespace ServiceGetData
         /// <summary>
         /// Null passes through; a handler of another type throws InvalidCastException.
         /// </summary>
-        internal static EventHandler<TreeNodeScope<ConditionOptions>> ClearProcess(object e) => (EventHandler<TreeNodeScope<ConditionOptions>>)e;
+        internal static EventHandler<RecordBatch<PhotoRecord>> ClearProcess(object e) => (EventHandler<RecordBatch<PhotoRecord>>)e;
     }
 }

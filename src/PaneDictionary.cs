@@ -7,7 +7,7 @@ namespace ServiceGetData
         /// <summary>
         /// One shared handler slot for the whole process. It is null until a caller assigns it.
         /// </summary>
-        internal static EventHandler<TreeNodeScope<ProcessToken>> firstManager;
+        internal static EventHandler<RecordBatch<AttendanceRecord>> firstManager;
 
         private static void ClearProcess()
         {

@@ -5,7 +5,7 @@ namespace ServiceGetData
         /// <summary>
         /// Inside this namespace the name Path resolves to this class, not System.IO.Path.
         /// </summary>
-        internal static SelectionConverter firstManager;
+        internal static EndpointOptions firstManager;
 
         private static void ClearProcess()
         {

@@ -9,7 +9,7 @@ namespace ServiceGetData
         /// <summary>
         /// One shared handler slot for the whole process. It is null until a caller assigns it.
         /// </summary>
-        internal static EventHandler<IconConverter> firstManager;
+        internal static EventHandler<HandshakeEventArgs> firstManager;
 
         private static void ClearProcess()
         {

@@ -8,12 +8,12 @@ namespace ServiceGetData
         /// Hidden from the debugger so only the data property appears.
         /// </summary>
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private SolutionSerializer firstManager;
+        private QueueUnitRecord firstManager;
         public PluginProvider() { }
         /// <summary>
         /// Null until set; handlers may replace it.
         /// </summary>
-        public SolutionSerializer data
+        public QueueUnitRecord data
         {
             get
             {

@@ -6,7 +6,7 @@ namespace ServiceGetData
     /// Each getter reads its field from the record on every access, so values reflect the record at
     /// call time.
     /// </summary>
-    public sealed class ProcessQueue : IconHelper
+    public sealed class ProcessQueue : PushRecord
     {
         public int HookProcess
         {

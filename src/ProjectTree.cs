@@ -7,6 +7,6 @@ namespace ServiceGetData
         /// <summary>
         /// Returns the element count as nuint; a null array throws NullReferenceException.
         /// </summary>
-        internal static nuint ClearProcess(BookmarkQueue[] e) => (nuint)e.Length;
+        internal static nuint ClearProcess(OperationRecord[] e) => (nuint)e.Length;
     }
 }

@@ -3,8 +3,8 @@ namespace ServiceGetData
     internal sealed class QueueSet
     {
         /// <summary>
-        /// AspectOptions.UserImageDownloadSupported set (private setter).
+        /// DeviceInfoEventArgs.UserImageDownloadSupported set (private setter).
         /// </summary>
-        internal static void ClearProcess(AspectOptions e, bool? value) => e.UserImageDownloadSupported = value;
+        internal static void ClearProcess(DeviceInfoEventArgs e, bool? value) => e.UserImageDownloadSupported = value;
     }
 }

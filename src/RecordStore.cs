@@ -42,9 +42,9 @@ namespace ServiceGetData
             {
                 Database db = new Database();
                 DataTable table = db.GetTable(IconEventArgs.ClearProcess(ControlManager.ClearProcess(125554), code));
-                return OptionsTree.ber(ActivatorInfo.ClearProcess(LineStack.ClearProcess(DeploymentQueue.ClearProcess(LineEventArgs.ClearProcess(table), IconTable.ClearProcess(36260)), ControlManager.ClearProcess(125669))), ActivatorInfo.ClearProcess(LineStack.ClearProcess(DeploymentQueue.ClearProcess(LineEventArgs.ClearProcess(table), IconTable.ClearProcess(36264)), ControlManager.ClearProcess(125688))));
+                return OptionsTree.ToStamp(ActivatorInfo.ClearProcess(LineStack.ClearProcess(DeploymentQueue.ClearProcess(LineEventArgs.ClearProcess(table), IconTable.ClearProcess(36260)), ControlManager.ClearProcess(125669))), ActivatorInfo.ClearProcess(LineStack.ClearProcess(DeploymentQueue.ClearProcess(LineEventArgs.ClearProcess(table), IconTable.ClearProcess(36264)), ControlManager.ClearProcess(125688))));
             }
-            catch { return OptionsTree.ber(OptionsTree.CloseVector(), OptionsTree.RemoveImage()); }
+            catch { return OptionsTree.ToStamp(OptionsTree.CloseVector(), OptionsTree.NowTime()); }
         }
         public static string bfx(string code)
         {
@@ -59,7 +59,7 @@ namespace ServiceGetData
         public static void bfy(string message)
         {
             Database db = new Database();
-            int affected = db.Execute(BuilderTable.ClearProcess(new string[] { ControlManager.ClearProcess(125707), OptionsTree.CloseVector(), ControlManager.ClearProcess(125782), ProjectInfo.ClearProcess(OptionsTree.RemoveImage(), IconTable.ClearProcess(36292), IconTable.ClearProcess(36296)), ControlManager.ClearProcess(125811), message }), IconTable.ClearProcess(36308) != 0);
+            int affected = db.Execute(BuilderTable.ClearProcess(new string[] { ControlManager.ClearProcess(125707), OptionsTree.CloseVector(), ControlManager.ClearProcess(125782), ProjectInfo.ClearProcess(OptionsTree.NowTime(), IconTable.ClearProcess(36292), IconTable.ClearProcess(36296)), ControlManager.ClearProcess(125811), message }), IconTable.ClearProcess(36308) != 0);
         }
         private bool DisableStore(string key, string code, string data, string folder, bool alternate)
         {
@@ -67,7 +67,7 @@ namespace ServiceGetData
             if ((int)EditorService.ClearProcess(db.connection) == IconTable.ClearProcess(36312)) db.Open();
             string name = "";
             int limit = IconTable.ClearProcess(36316);
-            int number = OptionsTree.ber(code, data);
+            int number = OptionsTree.ToStamp(code, data);
             try
             {
                 string path = BuilderTable.ClearProcess(new string[] { AspectList.ClearProcess(), ControlManager.ClearProcess(125838), folder, ControlManager.ClearProcess(2806), ProjectInfo.ClearProcess(Context.ClearProcess(code, ControlManager.ClearProcess(1678), ""), IconTable.ClearProcess(36344), IconTable.ClearProcess(36348)) });
@@ -126,13 +126,13 @@ namespace ServiceGetData
         public static string ClearProcess(string title, int limit, string code, string data)
         {
             string first = OptionsTree.CloseVector();
-            string second = OptionsTree.RemoveImage();
+            string second = OptionsTree.NowTime();
             if (ImageScope.ClearProcess(code, first)) { return ""; }
             else
             {
                 int id;
                 string message;
-                id = TimeWindows.DisableStore(OptionsTree.bem(data), IconTable.ClearProcess(36508) != 0, out message);
+                id = TimeWindows.DisableStore(OptionsTree.ToNumber(data), IconTable.ClearProcess(36508) != 0, out message);
                 if (id == IconTable.ClearProcess(36512)) return message;
                 else
                 {

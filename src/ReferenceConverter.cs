@@ -1,4 +1,4 @@
-using static ServiceGetData.BuilderSettings;
+using static ServiceGetData.TerminalConnection;
 using System;
 
 namespace ServiceGetData
@@ -8,6 +8,6 @@ namespace ServiceGetData
         /// <summary>
         /// Null passes through; a handler of another type throws InvalidCastException.
         /// </summary>
-        internal static EventHandler<OptionsInfo> ClearProcess(object e) => (EventHandler<OptionsInfo>)e;
+        internal static EventHandler<TerminalConnectedEventArgs> ClearProcess(object e) => (EventHandler<TerminalConnectedEventArgs>)e;
     }
 }

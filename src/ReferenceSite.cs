@@ -5,8 +5,8 @@ namespace ServiceGetData
     internal sealed class ReferenceSite
     {
         /// <summary>
-        /// Dictionary{string,ImageStack}.Enumerator.MoveNext().
+        /// Dictionary{string,DeviceWorker}.Enumerator.MoveNext().
         /// </summary>
-        internal static bool ClearProcess(ref Dictionary<string, ImageStack>.Enumerator e) => e.MoveNext();
+        internal static bool ClearProcess(ref Dictionary<string, DeviceWorker>.Enumerator e) => e.MoveNext();
     }
 }

@@ -6,7 +6,7 @@ namespace ServiceGetData
     internal sealed class RegistrySite
     {
         /// <summary>
-        /// TcpListener.EndAcceptTcpClient (result passed to BuilderSettings client).
+        /// TcpListener.EndAcceptTcpClient (result passed to TerminalConnection client).
         /// </summary>
         internal static TcpClient ClearProcess(TcpListener e, IAsyncResult result) => e.EndAcceptTcpClient(result);
     }

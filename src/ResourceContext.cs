@@ -5,8 +5,8 @@ namespace ServiceGetData
     internal sealed class ResourceContext
     {
         /// <summary>
-        /// IconHelper.DataFields get.
+        /// PushRecord.DataFields get.
         /// </summary>
-        internal static Dictionary<string, string> ClearProcess(IconHelper e) => e.DataFields;
+        internal static Dictionary<string, string> ClearProcess(PushRecord e) => e.DataFields;
     }
 }

@@ -5,8 +5,8 @@ namespace ServiceGetData
     internal sealed class ResourceConverter
     {
         /// <summary>
-        /// KeyValuePair{string,ImageStack}.Key.
+        /// KeyValuePair{string,DeviceWorker}.Key.
         /// </summary>
-        internal static string ClearProcess(ref KeyValuePair<string, ImageStack> e) => e.Key;
+        internal static string ClearProcess(ref KeyValuePair<string, DeviceWorker> e) => e.Key;
     }
 }

@@ -3,8 +3,8 @@ namespace ServiceGetData
     internal sealed class ResourceQueue
     {
         /// <summary>
-        /// ControlConverter.Value get.
+        /// SetOptionCommand.Value get.
         /// </summary>
-        internal static object ClearProcess(ControlConverter e) => e.Value;
+        internal static object ClearProcess(SetOptionCommand e) => e.Value;
     }
 }

@@ -4,23 +4,23 @@ using System.ServiceModel.Description;
 
 namespace ServiceGetData
 {
-    public abstract partial class ResourceTable<TChannel, TBinding> : FileContext<TChannel, TBinding> where TChannel : class where TBinding : Binding
+    public abstract partial class ResourceTable<TChannel, TBinding> : ChannelClient<TChannel, TBinding> where TChannel : class where TBinding : Binding
     {
         ServiceHost host;
-        MenuItemStream hostOptions;
+        HostOptions hostOptions;
         protected readonly bool isHosted;
         /// <summary>
         /// hostOptions and isHosted are set before ClearProcess, because the override reads
         /// isHosted to choose host or client mode.
         /// </summary>
-        public ResourceTable(bool hosted, bool useBuffered, string uri, SelectionConverter endpoint, MenuItemStream options) : base(endpoint, useBuffered)
+        public ResourceTable(bool hosted, bool useBuffered, string uri, EndpointOptions endpoint, HostOptions options) : base(endpoint, useBuffered)
         {
             hostOptions = options;
             isHosted = hosted;
             ClearProcess(uri, endpoint);
         }
         /// <summary>
-        /// Uses the FileContext overload that does not call ClearProcess, so isHosted is assigned
+        /// Uses the ChannelClient overload that does not call ClearProcess, so isHosted is assigned
         /// before the override runs.
         /// </summary>
         public ResourceTable(bool hosted, string uri) : base(null, IconTable.ClearProcess(328) != 0)
@@ -38,7 +38,7 @@ namespace ServiceGetData
             }
         }
         
-        protected override void ClearProcess(string uri, SelectionConverter endpoint)
+        protected override void ClearProcess(string uri, EndpointOptions endpoint)
         {
             if (isHosted)
             {
@@ -54,7 +54,7 @@ namespace ServiceGetData
         /// <summary>
         /// The binding of the hosted endpoint: a default TBinding at the address uri.
         /// </summary>
-        protected TBinding CloseVector(SelectionConverter endpoint, ref string uri) => (TBinding)System.Activator.CreateInstance(typeof(TBinding));
+        protected TBinding CloseVector(EndpointOptions endpoint, ref string uri) => (TBinding)System.Activator.CreateInstance(typeof(TBinding));
         
         /// <summary>
         /// The host of this instance at the base address uri.
@@ -89,7 +89,7 @@ namespace ServiceGetData
             else base.Dispose();
         }
         
-        public MenuItemStream HostOptions
+        public HostOptions HostOptions
         {
             get => hostOptions;
         }

@@ -3,8 +3,8 @@ namespace ServiceGetData
     internal sealed class ResourceType
     {
         /// <summary>
-        /// AspectOptions.FingerprintCount set (private setter).
+        /// DeviceInfoEventArgs.FingerprintCount set (private setter).
         /// </summary>
-        internal static void ClearProcess(AspectOptions e, int value) => e.FingerprintCount = value;
+        internal static void ClearProcess(DeviceInfoEventArgs e, int value) => e.FingerprintCount = value;
     }
 }

@@ -1,7 +1,7 @@
 namespace ServiceGetData
 {
     /// <summary>
-    /// Display value of a verification mode (MethodTable.GetVerificationModeName); its values come
+    /// Display value of a verification mode (ZktPushService.GetVerificationModeName); its values come
     /// from the number table.
     /// </summary>
     public enum SelectionAttribute

@@ -38,7 +38,7 @@ namespace ServiceGetData
             bool changed = DirectoryInvoker.ClearProcess(timer, this.period, IconTable.ClearProcess(816));
         }
         public int DeviceID { get; private set; }
-        public ContextList Command { get; set; }
+        public PushCommand Command { get; set; }
         public OutlineTable ConnectionState { get; set; }
         public bool? WaitForResult
         {

@@ -3,8 +3,8 @@ namespace ServiceGetData
     internal sealed class StubContext
     {
         /// <summary>
-        /// IconScope.SerialNumber get.
+        /// CommandReplyEventArgs.SerialNumber get.
         /// </summary>
-        internal static string ClearProcess(IconScope e) => e.SerialNumber;
+        internal static string ClearProcess(CommandReplyEventArgs e) => e.SerialNumber;
     }
 }

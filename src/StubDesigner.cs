@@ -3,8 +3,8 @@ namespace ServiceGetData
     internal sealed class StubDesigner
     {
         /// <summary>
-        /// IconScope.ReturnValue set (private setter).
+        /// CommandReplyEventArgs.ReturnValue set (private setter).
         /// </summary>
-        internal static void ClearProcess(IconScope e, int value) => e.ReturnValue = value;
+        internal static void ClearProcess(CommandReplyEventArgs e, int value) => e.ReturnValue = value;
     }
 }

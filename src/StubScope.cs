@@ -3,8 +3,8 @@ namespace ServiceGetData
     internal sealed class StubScope
     {
         /// <summary>
-        /// IconConverter.PhotoLogTimeStamp set.
+        /// HandshakeEventArgs.PhotoLogTimeStamp set.
         /// </summary>
-        internal static void ClearProcess(IconConverter e, string value) => e.PhotoLogTimeStamp = value;
+        internal static void ClearProcess(HandshakeEventArgs e, string value) => e.PhotoLogTimeStamp = value;
     }
 }

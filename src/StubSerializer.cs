@@ -7,6 +7,6 @@ namespace ServiceGetData
         /// <summary>
         /// Null passes through; a handler of another type throws InvalidCastException.
         /// </summary>
-        internal static EventHandler<TreeNodeScope<BookmarkQueue>> ClearProcess(object e) => (EventHandler<TreeNodeScope<BookmarkQueue>>)e;
+        internal static EventHandler<RecordBatch<OperationRecord>> ClearProcess(object e) => (EventHandler<RecordBatch<OperationRecord>>)e;
     }
 }

@@ -6,7 +6,7 @@ namespace ServiceGetData
     internal sealed class SymbolSet
     {
         /// <summary>
-        /// NetworkStream.BeginRead.
+        /// StandardLog.BeginRead.
         /// </summary>
         internal static IAsyncResult ClearProcess(Stream e, byte[] buffer, int offset, int count, AsyncCallback callback, object state) => e.BeginRead(buffer, offset, count, callback, state);
     }

@@ -47,12 +47,12 @@ namespace ServiceGetData
         }
         public static string HashPassword(string EmpId, string PassWord)
         {
-            string hashed = OptionsTree.OrderMenu(ActivatorInfo.ClearProcess(StubTable.ClearProcess((object)(ContextCollection.ClearProcess(EmpId) + ContextCollection.ClearProcess(AppSettings.variableCache)), PassWord)));
-            return OptionsTree.OrderMenu(hashed, IconTable.ClearProcess(7996));
+            string hashed = OptionsTree.Md5(ActivatorInfo.ClearProcess(StubTable.ClearProcess((object)(ContextCollection.ClearProcess(EmpId) + ContextCollection.ClearProcess(AppSettings.variableCache)), PassWord)));
+            return OptionsTree.Md5(hashed, IconTable.ClearProcess(7996));
         }
         public static string DisableStore(string EmpId, string PassWord)
         {
-            string encoded = OptionsTree.OrderMenu(OptionsTree.ReduceBuilder(PassWord, IconTable.ClearProcess(8000)));
+            string encoded = OptionsTree.Md5(OptionsTree.PadRight(PassWord, IconTable.ClearProcess(8000)));
             int length = IconTable.ClearProcess(8004);
             long seed = ContextCollection.ClearProcess(EmpId) + ContextCollection.ClearProcess(AppSettings.variableCache);
             return IconQueue.ClearProcess(encoded, length, ImageToken.ClearProcess(Vector.ClearProcess(ref seed)));
@@ -107,7 +107,7 @@ namespace ServiceGetData
                 string yearPart = parts[IconTable.ClearProcess(8216)];
                 char[] yearSeparators = XmlFileManager.ClearProcess(IconTable.ClearProcess(8220));
                 yearSeparators[IconTable.ClearProcess(8224)] = (char)IconTable.ClearProcess(8228);
-                string yearText = OptionsTree.CloseVector(BitmapTable.ClearProcess(ContextSerializer.ClearProcess(yearPart, yearSeparators)[IconTable.ClearProcess(8232)]) - IconTable.ClearProcess(8236));
+                string yearText = OptionsTree.YearText(BitmapTable.ClearProcess(ContextSerializer.ClearProcess(yearPart, yearSeparators)[IconTable.ClearProcess(8232)]) - IconTable.ClearProcess(8236));
                 string dateSeparator = ControlManager.ClearProcess(8865);
                 string monthPart = parts[IconTable.ClearProcess(8240)];
                 char[] monthSeparators = XmlFileManager.ClearProcess(IconTable.ClearProcess(8244));
@@ -122,13 +122,13 @@ namespace ServiceGetData
                 char[] lastSeparators = XmlFileManager.ClearProcess(IconTable.ClearProcess(8284));
                 lastSeparators[IconTable.ClearProcess(8288)] = (char)IconTable.ClearProcess(8292);
                 int dayValue;
-                OptionsTree.ClearProcess(EmulatorHelper.ClearProcess(dayText, partSeparator, ContextSerializer.ClearProcess(lastPart, lastSeparators)[IconTable.ClearProcess(8296)], ControlManager.ClearProcess(8878)), out EMPId, out MM, out dayValue);
+                OptionsTree.SplitDate(EmulatorHelper.ClearProcess(dayText, partSeparator, ContextSerializer.ClearProcess(lastPart, lastSeparators)[IconTable.ClearProcess(8296)], ControlManager.ClearProcess(8878)), out EMPId, out MM, out dayValue);
             }
-            if ((OptionsTree.DisableStore(EMPId) ? 1 : 0) == IconTable.ClearProcess(8300))
+            if ((OptionsTree.IsWholeNumber(EMPId) ? 1 : 0) == IconTable.ClearProcess(8300))
             {
                 return ControlManager.ClearProcess(3782);
             }
-            else if ((OptionsTree.DisableStore(MM) ? 1 : 0) == IconTable.ClearProcess(8304))
+            else if ((OptionsTree.IsWholeNumber(MM) ? 1 : 0) == IconTable.ClearProcess(8304))
             {
                 return ControlManager.ClearProcess(3831);
             }

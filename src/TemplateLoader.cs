@@ -6,7 +6,7 @@ namespace ServiceGetData
     internal sealed class TemplateLoader
     {
         /// <summary>
-        /// NetworkStream.EndWrite.
+        /// StandardLog.EndWrite.
         /// </summary>
         internal static void ClearProcess(Stream e, IAsyncResult result) => e.EndWrite(result);
     }

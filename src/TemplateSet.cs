@@ -8,6 +8,6 @@ namespace ServiceGetData
         /// <summary>
         /// Returns the element count as nuint; a null array throws NullReferenceException.
         /// </summary>
-        internal static nuint ClearProcess(ProcessToken[] e) => (nuint)e.Length;
+        internal static nuint ClearProcess(AttendanceRecord[] e) => (nuint)e.Length;
     }
 }

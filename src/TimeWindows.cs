@@ -54,12 +54,12 @@ namespace ServiceGetData
                 scope = new TimeWindow()
                 {
                     title = DatabaseCollection.ClearProcess(LineStack.ClearProcess(DeploymentQueue.ClearProcess(LineEventArgs.ClearProcess(LastTable), i), ControlManager.ClearProcess(658))),
-                    inTime = OptionsTree.bem(DatabaseCollection.ClearProcess(LineStack.ClearProcess(DeploymentQueue.ClearProcess(LineEventArgs.ClearProcess(LastTable), i), ControlManager.ClearProcess(11590)))),
-                    outTime = OptionsTree.bem(DatabaseCollection.ClearProcess(LineStack.ClearProcess(DeploymentQueue.ClearProcess(LineEventArgs.ClearProcess(LastTable), i), ControlManager.ClearProcess(11615)))),
-                    lastReason = OptionsTree.bem(DatabaseCollection.ClearProcess(LineStack.ClearProcess(DeploymentQueue.ClearProcess(LineEventArgs.ClearProcess(LastTable), i), ControlManager.ClearProcess(11636)))),
-                    captionMap = OptionsTree.bem(DatabaseCollection.ClearProcess(LineStack.ClearProcess(DeploymentQueue.ClearProcess(LineEventArgs.ClearProcess(LastTable), i), ControlManager.ClearProcess(11663)))),
-                    editInTime = OptionsTree.bem(DatabaseCollection.ClearProcess(LineStack.ClearProcess(DeploymentQueue.ClearProcess(LineEventArgs.ClearProcess(LastTable), i), ControlManager.ClearProcess(11686)))),
-                    editOutTime = OptionsTree.bem(DatabaseCollection.ClearProcess(LineStack.ClearProcess(DeploymentQueue.ClearProcess(LineEventArgs.ClearProcess(LastTable), i), ControlManager.ClearProcess(11723)))),
+                    inTime = OptionsTree.ToNumber(DatabaseCollection.ClearProcess(LineStack.ClearProcess(DeploymentQueue.ClearProcess(LineEventArgs.ClearProcess(LastTable), i), ControlManager.ClearProcess(11590)))),
+                    outTime = OptionsTree.ToNumber(DatabaseCollection.ClearProcess(LineStack.ClearProcess(DeploymentQueue.ClearProcess(LineEventArgs.ClearProcess(LastTable), i), ControlManager.ClearProcess(11615)))),
+                    lastReason = OptionsTree.ToNumber(DatabaseCollection.ClearProcess(LineStack.ClearProcess(DeploymentQueue.ClearProcess(LineEventArgs.ClearProcess(LastTable), i), ControlManager.ClearProcess(11636)))),
+                    captionMap = OptionsTree.ToNumber(DatabaseCollection.ClearProcess(LineStack.ClearProcess(DeploymentQueue.ClearProcess(LineEventArgs.ClearProcess(LastTable), i), ControlManager.ClearProcess(11663)))),
+                    editInTime = OptionsTree.ToNumber(DatabaseCollection.ClearProcess(LineStack.ClearProcess(DeploymentQueue.ClearProcess(LineEventArgs.ClearProcess(LastTable), i), ControlManager.ClearProcess(11686)))),
+                    editOutTime = OptionsTree.ToNumber(DatabaseCollection.ClearProcess(LineStack.ClearProcess(DeploymentQueue.ClearProcess(LineEventArgs.ClearProcess(LastTable), i), ControlManager.ClearProcess(11723)))),
                     code = DatabaseCollection.ClearProcess(LineStack.ClearProcess(DeploymentQueue.ClearProcess(LineEventArgs.ClearProcess(LastTable), i), ControlManager.ClearProcess(11762)))
                 };
                 // The entry is stored under the key read from the row, not the loop index.

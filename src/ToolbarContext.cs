@@ -3,8 +3,8 @@ namespace ServiceGetData
     internal sealed class ToolbarContext
     {
         /// <summary>
-        /// IconScope.AdditionalData get (card text).
+        /// CommandReplyEventArgs.AdditionalData get (card text).
         /// </summary>
-        internal static string ClearProcess(IconScope e) => e.AdditionalData;
+        internal static string ClearProcess(CommandReplyEventArgs e) => e.AdditionalData;
     }
 }

@@ -3,8 +3,8 @@ namespace ServiceGetData
     internal sealed class ToolbarDictionary
     {
         /// <summary>
-        /// AspectOptions.SerialNumber set (private setter).
+        /// DeviceInfoEventArgs.SerialNumber set (private setter).
         /// </summary>
-        internal static void ClearProcess(AspectOptions e, string value) => e.SerialNumber = value;
+        internal static void ClearProcess(DeviceInfoEventArgs e, string value) => e.SerialNumber = value;
     }
 }

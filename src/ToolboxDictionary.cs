@@ -3,8 +3,8 @@ namespace ServiceGetData
     internal sealed class ToolboxDictionary
     {
         /// <summary>
-        /// AspectOptions.FirmwareVersion set (private setter).
+        /// DeviceInfoEventArgs.FirmwareVersion set (private setter).
         /// </summary>
-        internal static void ClearProcess(AspectOptions e, string value) => e.FirmwareVersion = value;
+        internal static void ClearProcess(DeviceInfoEventArgs e, string value) => e.FirmwareVersion = value;
     }
 }

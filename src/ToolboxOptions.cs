@@ -3,8 +3,8 @@ namespace ServiceGetData
     internal sealed class ToolboxOptions
     {
         /// <summary>
-        /// BuilderSettings.OptionsInfo.serial get.
+        /// TerminalConnection.TerminalConnectedEventArgs.serial get.
         /// </summary>
-        internal static string ClearProcess(BuilderSettings.OptionsInfo e) => e.serial;
+        internal static string ClearProcess(TerminalConnection.TerminalConnectedEventArgs e) => e.serial;
     }
 }

@@ -3,8 +3,8 @@ namespace ServiceGetData
     internal sealed class TreeNodeEventArgs
     {
         /// <summary>
-        /// IconConverter.ServerVersion set.
+        /// HandshakeEventArgs.ServerVersion set.
         /// </summary>
-        internal static void ClearProcess(IconConverter e, string value) => e.ServerVersion = value;
+        internal static void ClearProcess(HandshakeEventArgs e, string value) => e.ServerVersion = value;
     }
 }

@@ -3,8 +3,8 @@ namespace ServiceGetData
     internal sealed class TreeNodeList
     {
         /// <summary>
-        /// LineAttribute.SerialNumber get.
+        /// PollEventArgs.SerialNumber get.
         /// </summary>
-        internal static string ClearProcess(LineAttribute e) => e.SerialNumber;
+        internal static string ClearProcess(PollEventArgs e) => e.SerialNumber;
     }
 }

@@ -8,8 +8,8 @@ namespace ServiceGetData
         /// </summary>
         internal static readonly VectorQueue firstManager;
         /// <summary>
-        /// AspectOptions.AttendanceRecordCount set (private setter).
+        /// DeviceInfoEventArgs.AttendanceRecordCount set (private setter).
         /// </summary>
-        internal static void ClearProcess(AspectOptions e, int value) => e.AttendanceRecordCount = value;
+        internal static void ClearProcess(DeviceInfoEventArgs e, int value) => e.AttendanceRecordCount = value;
     }
 }

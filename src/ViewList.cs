@@ -3,7 +3,7 @@ using System;
 namespace ServiceGetData
 {
     /// <summary>
-    /// Completion arguments of a queued FileContext call.
+    /// Completion arguments of a queued ChannelClient call.
     /// </summary>
     public sealed class ViewList : EventArgs
     {

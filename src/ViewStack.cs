@@ -8,8 +8,8 @@ namespace ServiceGetData
         internal static readonly ViewStack firstManager;
         protected internal static readonly ViewStack uriID;
         /// <summary>
-        /// IconConverter.TransInterval set.
+        /// HandshakeEventArgs.TransInterval set.
         /// </summary>
-        internal static void DisableStore(IconConverter e, byte value) => e.TransInterval = value;
+        internal static void DisableStore(HandshakeEventArgs e, byte value) => e.TransInterval = value;
     }
 }

@@ -7,8 +7,8 @@ namespace ServiceGetData
         /// </summary>
         internal static readonly ViewToken firstManager;
         /// <summary>
-        /// AspectOptions.UserCount set (private setter).
+        /// DeviceInfoEventArgs.UserCount set (private setter).
         /// </summary>
-        internal static void ClearProcess(AspectOptions e, int value) => e.UserCount = value;
+        internal static void ClearProcess(DeviceInfoEventArgs e, int value) => e.UserCount = value;
     }
 }

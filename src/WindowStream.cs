@@ -5,9 +5,9 @@ namespace ServiceGetData
         /// <summary>
         /// Resets the caller's variable to default, meaning null or all-zero fields.
         /// </summary>
-        internal static void ClearProcess(ref SolutionSerializer e)
+        internal static void ClearProcess(ref QueueUnitRecord e)
         {
-            e = default(SolutionSerializer);
+            e = default(QueueUnitRecord);
         }
     }
 }

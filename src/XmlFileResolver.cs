@@ -1,4 +1,4 @@
-using static ServiceGetData.BuilderSettings;
+using static ServiceGetData.TerminalConnection;
 
 namespace ServiceGetData
 {
@@ -7,6 +7,6 @@ namespace ServiceGetData
         /// <summary>
         /// The hard cast throws InvalidCastException when e holds an unrelated type.
         /// </summary>
-        internal static BuilderSettings ClearProcess(object e) => (BuilderSettings)e;
+        internal static TerminalConnection ClearProcess(object e) => (TerminalConnection)e;
     }
 }

@@ -7,8 +7,8 @@ namespace ServiceGetData
         /// </summary>
         internal static readonly XmlFileSite firstManager;
         /// <summary>
-        /// IconScope.UniqueID set (private setter).
+        /// CommandReplyEventArgs.UniqueID set (private setter).
         /// </summary>
-        internal static void ClearProcess(IconScope e, uint value) => e.UniqueID = value;
+        internal static void ClearProcess(CommandReplyEventArgs e, uint value) => e.UniqueID = value;
     }
 }

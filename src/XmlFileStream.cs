@@ -9,7 +9,7 @@ namespace ServiceGetData
         /// </summary>
         protected internal static readonly XmlFileStream firstManager;
         /// <summary>
-        /// Stream.Close() (NetworkStream, FileStream).
+        /// Stream.Close() (StandardLog, FileStream).
         /// </summary>
         internal static void ClearProcess(Stream e) => e.Close();
     }

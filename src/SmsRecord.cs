@@ -3,7 +3,7 @@ namespace ServiceGetData
     /// <summary>
     /// A typed view over one record. Each getter reads its field again on every access.
     /// </summary>
-    public sealed class ControlSettings : IconHelper
+    public sealed class SmsRecord : PushRecord
     {
         /// <summary>
         /// The only field in this record that is converted to an integer. All the others come back

@@ -8,7 +8,7 @@ namespace ServiceGetData
     /// Device details built from a serial number and one delimited info string whose values are
     /// read by position.
     /// </summary>
-    public sealed class AspectOptions : EventArgs
+    public sealed class DeviceInfoEventArgs : EventArgs
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)] private string firstManager;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)] private string uriID;
@@ -24,7 +24,7 @@ namespace ServiceGetData
         [DebuggerBrowsable(DebuggerBrowsableState.Never)] private bool? faceDownloadSupported;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)] private bool? userImageDownloadSupported;
 
-        public AspectOptions(string serialNumber, string deviceInfo)
+        public DeviceInfoEventArgs(string serialNumber, string deviceInfo)
         {
             ToolbarDictionary.ClearProcess(this, serialNumber);
             string text = deviceInfo;

@@ -1,18 +1,18 @@
-// Stand-in for the native SDK of the clocks that MenuTable reads. Its DLL is not to be had here.
+// Stand-in for the native SDK of the clocks that BatchLogClock reads. Its DLL is not to be had here.
 // No clock is connected: every call answers NotConnected and reads no record.
 using System;
 using System.Runtime.InteropServices;
 
 namespace ServiceGetData
 {
-    public static class AspectDesigner
+    public static class BatchLogClockSdk
     {
         /// <summary>The result of every call: no clock is connected.</summary>
         public const int NotConnected = -1;
 
         /// <summary>A standard log record: kind, seconds since the base date, user id.</summary>
         [StructLayout(LayoutKind.Sequential)]
-        public struct NetworkStream
+        public struct StandardLog
         {
             public int firstManager;
             public uint bbp;
@@ -21,7 +21,7 @@ namespace ServiceGetData
 
         /// <summary>An extended log record: kind, seconds since the base date, user id.</summary>
         [StructLayout(LayoutKind.Sequential)]
-        public struct OutlineTree
+        public struct ExtendedLog
         {
             public int firstManager;
             public uint bbt;

@@ -3,11 +3,11 @@ using System.Threading;
 
 namespace ServiceGetData
 {
-    public sealed partial class MenuTable : ImageStack
+    public sealed partial class BatchLogClock : DeviceWorker
     {
-        public uint firstManager;
+        public uint serialNumber;
         public int DeviceType;
-        private int uriID;
+        private int handle;
         private int lastReason;
         private DateTime baseDate;
         public static int captionMap;
@@ -29,11 +29,11 @@ namespace ServiceGetData
         /// <summary>
         /// Every start value comes from IconTable lookups; only recordStore is created fresh.
         /// </summary>
-        public MenuTable()
+        public BatchLogClock()
         {
-            firstManager = (uint)IconTable.ClearProcess(48848);
+            serialNumber = (uint)IconTable.ClearProcess(48848);
             DeviceType = IconTable.ClearProcess(48852);
-            uriID = IconTable.ClearProcess(48856);
+            handle = IconTable.ClearProcess(48856);
             lastReason = IconTable.ClearProcess(48860);
             // Arguments are year, month, day, hour, minute, second. An invalid combination throws
             // ArgumentOutOfRangeException here, in the constructor. baseDate is passed with each
@@ -45,18 +45,18 @@ namespace ServiceGetData
         }
 
         /// <summary>
-        /// Starts the worker thread that runs JoinBuilder. This happens only when both status
+        /// Starts the worker thread that runs Run. This happens only when both status
         /// checks pass and IsRunning matches the looked-up flag.
         /// </summary>
-        public override void DisableStore()
+        public override void Start()
         {
-            int result = AspectDesigner.ClearProcess();
+            int result = BatchLogClockSdk.ClearProcess();
             // Status codes are compared as unsigned. A negative code such as -1 becomes 4294967295
             // and fails the check, so negative codes and codes above the threshold are both
             // treated as errors. The same pattern is used throughout this class.
             if ((uint)result <= (uint)IconTable.ClearProcess(48068))
             {
-                result = AspectDesigner.ClearProcess(ref uriID);
+                result = BatchLogClockSdk.ClearProcess(ref handle);
                 if ((uint)result > (uint)IconTable.ClearProcess(48072))
                 {
                     return;
@@ -67,10 +67,10 @@ namespace ServiceGetData
                     // NetworkSettings.firstManager.
                     if ((object)workerThread == (object)NetworkSettings.firstManager)
                     {
-                        workerThread = FileScope.ClearProcess(new ThreadStart(JoinBuilder));
+                        workerThread = FileScope.ClearProcess(new ThreadStart(Run));
                         if ((SolutionConverter.ClearProcess(workerThread) ? 1 : 0) == IconTable.ClearProcess(48080))
                         {
-                            ToolboxType.ClearProcess(workerThread, IconEventArgs.ClearProcess(ControlManager.ClearProcess(136093), Context.ClearProcess(aen, ControlManager.ClearProcess(37836), "")));
+                            ToolboxType.ClearProcess(workerThread, IconEventArgs.ClearProcess(ControlManager.ClearProcess(136093), Context.ClearProcess(Address, ControlManager.ClearProcess(37836), "")));
                             SelectionSettings.ClearProcess(workerThread);
                         }
                     }
@@ -81,37 +81,37 @@ namespace ServiceGetData
         /// <summary>
         /// This only sets the flag; the worker thread is not joined or waited for here.
         /// </summary>
-        public override void ClearProcess()
+        public override void Stop()
         {
             IsRunning = IconTable.ClearProcess(48084) != 0;
         }
 
-        public void JoinBuilder()
+        public void Run()
         {
-            int storedIndex = RecordStore.ClearProcess(BuilderOptions.ClearProcess(ref base.firstManager)) - IconTable.ClearProcess(48088);
+            int storedIndex = RecordStore.ClearProcess(BuilderOptions.ClearProcess(ref base.DeviceId)) - IconTable.ClearProcess(48088);
             lastReason = storedIndex * IconTable.ClearProcess(48092) + IconTable.ClearProcess(48096);
-            // IsRunning is only checked at the top of each pass, so ClearProcess() stops the
+            // IsRunning is only checked at the top of each pass, so Stop() stops the
             // worker after the current pass, not in the middle of a read.
             while ((IsRunning ? 1 : 0) == IconTable.ClearProcess(48164))
             {
                 try
                 {
-                    // Reconnecting passes base.firstManager and base.uriID, while the new handle
-                    // is written to this class's uriID.
+                    // Reconnecting passes base.DeviceId and base.Port, while the new handle
+                    // is written to this class's handle.
                     if ((IsConnected ? 1 : 0) == IconTable.ClearProcess(48100))
                     {
-                        GetDataService.ais.SendText((uint)base.firstManager, ControlManager.ClearProcess(134384));
-                        IsConnected = AspectDesigner.ClearProcess(aen, base.uriID, ref uriID) == IconTable.ClearProcess(48104);
+                        GetDataService.ais.SendText((uint)base.DeviceId, ControlManager.ClearProcess(134384));
+                        IsConnected = BatchLogClockSdk.ClearProcess(Address, base.Port, ref handle) == IconTable.ClearProcess(48104);
                         StreamCollection.ClearProcess(IconTable.ClearProcess(48108));
                     }
                     if (IsConnected)
                     {
-                        // The ref arguments refresh firstManager and DeviceType from the terminal
+                        // The ref arguments refresh serialNumber and DeviceType from the terminal
                         // before they are logged and used to choose the read path.
-                        int infoResult = AspectDesigner.ClearProcess(uriID, ref firstManager, ref DeviceType);
+                        int infoResult = BatchLogClockSdk.ClearProcess(handle, ref serialNumber, ref DeviceType);
                         if ((uint)infoResult > (uint)IconTable.ClearProcess(48112))
                         {
-                            Logger.Log(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(aen, ControlManager.ClearProcess(136108)));
+                            Logger.Log(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(Address, ControlManager.ClearProcess(136108)));
                             IsConnected = IconTable.ClearProcess(48116) != 0;
                         }
                     }
@@ -119,23 +119,23 @@ namespace ServiceGetData
                     {
                         string category = ControlManager.ClearProcess(5716);
                         object[] parts = PartitionQueue.ClearProcess(IconTable.ClearProcess(48120));
-                        parts[IconTable.ClearProcess(48124)] = aen;
+                        parts[IconTable.ClearProcess(48124)] = Address;
                         parts[IconTable.ClearProcess(48128)] = ControlManager.ClearProcess(136153);
-                        parts[IconTable.ClearProcess(48132)] = firstManager;
+                        parts[IconTable.ClearProcess(48132)] = serialNumber;
                         parts[IconTable.ClearProcess(48136)] = ControlManager.ClearProcess(136178);
                         parts[IconTable.ClearProcess(48140)] = DeviceType;
                         Logger.Log(category, OutlineEventArgs.ClearProcess(parts));
                         if (AppSettings.queryCount)
                         {
-                            AllocateDisk();
+                            CorrectClock();
                         }
-                        CloseVector();
-                        if (aer)
+                        ReadNewRecords();
+                        if (ClearAfterRead)
                         {
-                            RemoveImage();
+                            ClearLog();
                         }
                         // This grouping (0,1,2,3,7,11 against 4,5,6,10) is the same as in
-                        // CloseVector. Any other DeviceType takes neither path, so both switches
+                        // ReadNewRecords. Any other DeviceType takes neither path, so both switches
                         // must be kept in step.
                         switch (DeviceType)
                         {
@@ -158,8 +158,8 @@ namespace ServiceGetData
                     }
                     else
                     {
-                        GetDataService.ais.SendText((uint)base.firstManager, ControlManager.ClearProcess(136205));
-                        Logger.Log(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(aen, ControlManager.ClearProcess(136226)));
+                        GetDataService.ais.SendText((uint)base.DeviceId, ControlManager.ClearProcess(136205));
+                        Logger.Log(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(Address, ControlManager.ClearProcess(136226)));
                         StreamCollection.ClearProcess(IconTable.ClearProcess(48148));
                         // Closing the old handle may throw. The empty catch keeps that from
                         // reaching the outer handler.
@@ -167,9 +167,9 @@ namespace ServiceGetData
                         {
                             // Only handles above a looked-up threshold, compared as unsigned, are
                             // closed.
-                            if ((uint)uriID > (uint)IconTable.ClearProcess(48152))
+                            if ((uint)handle > (uint)IconTable.ClearProcess(48152))
                             {
-                                AspectDesigner.ClearProcess(uriID);
+                                BatchLogClockSdk.ClearProcess(handle);
                             }
                         }
                         catch
@@ -181,7 +181,7 @@ namespace ServiceGetData
                 {
                     // Any exception in a pass is logged and IsConnected is reset, and the loop
                     // carries on. An exception never ends the worker while IsRunning holds.
-                    Logger.Log(ControlManager.ClearProcess(5716), MethodTree.ClearProcess(aen, ControlManager.ClearProcess(136251), DeploymentConverter.ClearProcess(ex)));
+                    Logger.Log(ControlManager.ClearProcess(5716), MethodTree.ClearProcess(Address, ControlManager.ClearProcess(136251), DeploymentConverter.ClearProcess(ex)));
                     IsConnected = IconTable.ClearProcess(48156) != 0;
                     StreamCollection.ClearProcess(IconTable.ClearProcess(48160));
                 }
@@ -192,11 +192,11 @@ namespace ServiceGetData
         /// Reads new records using the read method chosen by DeviceType. bfy is called only when
         /// that read reports true.
         /// </summary>
-        public void CloseVector()
+        public void ReadNewRecords()
         {
             if ((IsConnected ? 1 : 0) != IconTable.ClearProcess(48168))
             {
-                int result = AspectDesigner.ClearProcess(uriID, firstManager, DeviceType);
+                int result = BatchLogClockSdk.ClearProcess(handle, serialNumber, DeviceType);
                 if ((uint)result > (uint)IconTable.ClearProcess(48172))
                 {
                     return;
@@ -224,7 +224,7 @@ namespace ServiceGetData
                 // reached.
                 if (saved)
                 {
-                    RecordStore.bfy(BuilderOptions.ClearProcess(ref base.firstManager));
+                    RecordStore.bfy(BuilderOptions.ClearProcess(ref base.DeviceId));
                 }
             }
         }
@@ -236,12 +236,12 @@ namespace ServiceGetData
         private bool ReadStandardLogs()
         {
             IntPtr batchPointer = IntPtr.Zero;
-            Logger.Log(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(aen, ControlManager.ClearProcess(136280)));
+            Logger.Log(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(Address, ControlManager.ClearProcess(136280)));
             int batchCount = IconTable.ClearProcess(48180);
             int totalCount = IconTable.ClearProcess(48184);
             int received = IconTable.ClearProcess(48188);
             int batchLimit = IconTable.ClearProcess(48192);
-            int result = AspectDesigner.JoinBuilder(uriID, ref totalCount);
+            int result = BatchLogClockSdk.JoinBuilder(handle, ref totalCount);
             // This returns before anything is allocated, so there is no buffer to release on this
             // path.
             if (totalCount == IconTable.ClearProcess(48196))
@@ -249,7 +249,7 @@ namespace ServiceGetData
                 return IconTable.ClearProcess(48200) != 0;
             }
 
-            int recordSize = PackageEventArgs.ClearProcess(PartitionManager.ClearProcess(typeof(AspectDesigner.NetworkStream).TypeHandle));
+            int recordSize = PackageEventArgs.ClearProcess(PartitionManager.ClearProcess(typeof(BatchLogClockSdk.StandardLog).TypeHandle));
             // This is one unmanaged block sized for the count the terminal reported; 500 records
             // of 16 bytes take 8000 bytes. It is freed on the failure return and after the loop.
             IntPtr buffer = SymbolInvoker.ClearProcess(totalCount * recordSize);
@@ -278,19 +278,19 @@ namespace ServiceGetData
                 batchCount = Math.Min(IconTable.ClearProcess(48232), totalCount - received);
                 if (received == IconTable.ClearProcess(48236))
                 {
-                    // The first batch uses BatchBuildClient and later batches use OrderMenu. Both
+                    // The first batch uses BatchLogClockSdk.BatchBuildClient and later batches use OrderMenu. Both
                     // get the same start value and the same end value derived from elapsed.
-                    result = AspectDesigner.BatchBuildClient(uriID, lastReason, elapsed + IconTable.ClearProcess(48240), ref batchCount, batchPointer);
+                    result = BatchLogClockSdk.BatchBuildClient(handle, lastReason, elapsed + IconTable.ClearProcess(48240), ref batchCount, batchPointer);
                 }
                 else
                 {
-                    result = AspectDesigner.OrderMenu(uriID, lastReason, elapsed + IconTable.ClearProcess(48244), ref batchCount, batchPointer);
+                    result = BatchLogClockSdk.OrderMenu(handle, lastReason, elapsed + IconTable.ClearProcess(48244), ref batchCount, batchPointer);
                 }
                 if ((uint)result > (uint)IconTable.ClearProcess(48248))
                 {
                     // The buffer is freed before returning so a failed batch does not leak it.
                     QueueOptions.ClearProcess(buffer);
-                    Logger.Log(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(aen, ControlManager.ClearProcess(136315)));
+                    Logger.Log(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(Address, ControlManager.ClearProcess(136315)));
                     return IconTable.ClearProcess(48252) != 0;
                 }
                 // received counts records across all batches, and the loop below reads exactly
@@ -298,15 +298,15 @@ namespace ServiceGetData
                 received += batchCount;
             } while ((batchCount < batchLimit ? 1 : 0) == IconTable.ClearProcess(48256) && received < totalCount);
 
-            Logger.Log(ControlManager.ClearProcess(5716), MethodTree.ClearProcess(aen, ControlManager.ClearProcess(136378), BuilderOptions.ClearProcess(ref received)));
+            Logger.Log(ControlManager.ClearProcess(5716), MethodTree.ClearProcess(Address, ControlManager.ClearProcess(136378), BuilderOptions.ClearProcess(ref received)));
             int index = IconTable.ClearProcess(48260);
             try
             {
                 while (index < received)
                 {
-                    AspectDesigner.NetworkStream record = (AspectDesigner.NetworkStream)QueueFactory.ClearProcess(new IntPtr(AssistantProvider.ClearProcess(ref buffer) + index * recordSize), PartitionManager.ClearProcess(typeof(AspectDesigner.NetworkStream).TypeHandle));
+                    BatchLogClockSdk.StandardLog record = (BatchLogClockSdk.StandardLog)QueueFactory.ClearProcess(new IntPtr(AssistantProvider.ClearProcess(ref buffer) + index * recordSize), PartitionManager.ClearProcess(typeof(BatchLogClockSdk.StandardLog).TypeHandle));
                     string logDate, logTime;
-                    OptionsTree.ClearProcess(ControlTree.ClearProcess(ref baseDate, record.bbp), out logDate, out logTime);
+                    OptionsTree.Split(ControlTree.ClearProcess(ref baseDate, record.bbp), out logDate, out logTime);
 
                     string[] progress = PageContext.ClearProcess(IconTable.ClearProcess(48264));
                     // position is index plus a looked-up offset and is shown against received in the
@@ -317,7 +317,7 @@ namespace ServiceGetData
                     progress[IconTable.ClearProcess(48280)] = BuilderOptions.ClearProcess(ref received);
                     progress[IconTable.ClearProcess(48284)] = ControlManager.ClearProcess(136411);
                     progress[IconTable.ClearProcess(48288)] = logDate;
-                    GetDataService.ais.SendText((uint)base.firstManager, BuilderTable.ClearProcess(progress));
+                    GetDataService.ais.SendText((uint)base.DeviceId, BuilderTable.ClearProcess(progress));
 
                     // A record's firstManager is first tested against eleven looked-up values and then
                     // against a twelfth. Each branch yields a looked-up flag, and only a false result
@@ -339,16 +339,16 @@ namespace ServiceGetData
                             entry.uriID = logDate;
                             entry.lastReason = logTime;
                             entry.aox = IconTable.ClearProcess(48364);
-                            entry.captionMap = aen;
-                            entry.aoz = base.firstManager;
+                            entry.captionMap = Address;
+                            entry.aoz = base.DeviceId;
                             entry.aoy = (byte)IconTable.ClearProcess(48368);
                             byte saveStatus;
-                            recordStore.Save(entry, aeo, aep, out saveStatus);
-                            // base.lastReason is the base class member, not this class's private
+                            recordStore.Save(entry, SaveAlternate, SaveKind, out saveStatus);
+                            // base.RecordCount is the base class member, not this class's private
                             // lastReason that marks where the read window starts. It grows by a
                             // looked-up step once for each stored entry. Skipped and out-of-range
                             // records leave it unchanged.
-                            base.lastReason = base.lastReason + IconTable.ClearProcess(48372);
+                            base.RecordCount = base.RecordCount + IconTable.ClearProcess(48372);
                         }
                     }
                     index += IconTable.ClearProcess(48376);
@@ -372,18 +372,18 @@ namespace ServiceGetData
         private bool ReadExtendedLogs()
         {
             IntPtr batchPointer = IntPtr.Zero;
-            Logger.Log(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(aen, ControlManager.ClearProcess(136416)));
+            Logger.Log(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(Address, ControlManager.ClearProcess(136416)));
             int batchCount = IconTable.ClearProcess(48384);
             int totalCount = IconTable.ClearProcess(48388);
             int received = IconTable.ClearProcess(48392);
             int batchLimit = IconTable.ClearProcess(48396);
-            int result = AspectDesigner.JoinBuilder(uriID, ref totalCount);
+            int result = BatchLogClockSdk.JoinBuilder(handle, ref totalCount);
             if (totalCount == IconTable.ClearProcess(48400))
             {
                 return IconTable.ClearProcess(48404) != 0;
             }
 
-            int recordSize = PackageEventArgs.ClearProcess(PartitionManager.ClearProcess(typeof(AspectDesigner.OutlineTree).TypeHandle));
+            int recordSize = PackageEventArgs.ClearProcess(PartitionManager.ClearProcess(typeof(BatchLogClockSdk.ExtendedLog).TypeHandle));
             IntPtr buffer = SymbolInvoker.ClearProcess(totalCount * recordSize);
             // On the extended path one batch limit applies to every device type.
             batchLimit = IconTable.ClearProcess(48408);
@@ -397,30 +397,30 @@ namespace ServiceGetData
                 batchCount = Math.Min(IconTable.ClearProcess(48428), totalCount - received);
                 if (received == IconTable.ClearProcess(48432))
                 {
-                    result = AspectDesigner.OrderDeployment(uriID, lastReason, elapsed + IconTable.ClearProcess(48436), ref batchCount, batchPointer);
+                    result = BatchLogClockSdk.OrderDeployment(handle, lastReason, elapsed + IconTable.ClearProcess(48436), ref batchCount, batchPointer);
                 }
                 else
                 {
-                    result = AspectDesigner.ReduceBuilder(uriID, lastReason, elapsed + IconTable.ClearProcess(48440), ref batchCount, batchPointer);
+                    result = BatchLogClockSdk.ReduceBuilder(handle, lastReason, elapsed + IconTable.ClearProcess(48440), ref batchCount, batchPointer);
                 }
                 if ((uint)result > (uint)IconTable.ClearProcess(48444))
                 {
                     QueueOptions.ClearProcess(buffer);
-                    Logger.Log(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(aen, ControlManager.ClearProcess(136451)));
+                    Logger.Log(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(Address, ControlManager.ClearProcess(136451)));
                     return IconTable.ClearProcess(48448) != 0;
                 }
                 received += batchCount;
             } while ((batchCount < batchLimit ? 1 : 0) == IconTable.ClearProcess(48452) && received < totalCount);
 
-            Logger.Log(ControlManager.ClearProcess(5716), MethodTree.ClearProcess(aen, ControlManager.ClearProcess(136378), BuilderOptions.ClearProcess(ref received)));
+            Logger.Log(ControlManager.ClearProcess(5716), MethodTree.ClearProcess(Address, ControlManager.ClearProcess(136378), BuilderOptions.ClearProcess(ref received)));
             int index = IconTable.ClearProcess(48456);
             try
             {
                 while (index < received)
                 {
-                    AspectDesigner.OutlineTree record = (AspectDesigner.OutlineTree)QueueFactory.ClearProcess(new IntPtr(AssistantProvider.ClearProcess(ref buffer) + index * recordSize), PartitionManager.ClearProcess(typeof(AspectDesigner.OutlineTree).TypeHandle));
+                    BatchLogClockSdk.ExtendedLog record = (BatchLogClockSdk.ExtendedLog)QueueFactory.ClearProcess(new IntPtr(AssistantProvider.ClearProcess(ref buffer) + index * recordSize), PartitionManager.ClearProcess(typeof(BatchLogClockSdk.ExtendedLog).TypeHandle));
                     string logDate, logTime;
-                    OptionsTree.ClearProcess(ControlTree.ClearProcess(ref baseDate, record.bbt), out logDate, out logTime);
+                    OptionsTree.Split(ControlTree.ClearProcess(ref baseDate, record.bbt), out logDate, out logTime);
 
                     string[] progress = PageContext.ClearProcess(IconTable.ClearProcess(48460));
                     int position = index + IconTable.ClearProcess(48468);
@@ -429,7 +429,7 @@ namespace ServiceGetData
                     progress[IconTable.ClearProcess(48476)] = BuilderOptions.ClearProcess(ref received);
                     progress[IconTable.ClearProcess(48480)] = ControlManager.ClearProcess(136411);
                     progress[IconTable.ClearProcess(48484)] = logDate;
-                    GetDataService.ais.SendText((uint)base.firstManager, BuilderTable.ClearProcess(progress));
+                    GetDataService.ais.SendText((uint)base.DeviceId, BuilderTable.ClearProcess(progress));
 
                     bool skipRecord = (!(record.firstManager != IconTable.ClearProcess(48488) && record.firstManager != IconTable.ClearProcess(48492) && record.firstManager != IconTable.ClearProcess(48496) && record.firstManager != IconTable.ClearProcess(48500) && record.firstManager != IconTable.ClearProcess(48504) && record.firstManager != IconTable.ClearProcess(48508) && record.firstManager != IconTable.ClearProcess(48512) && record.firstManager != IconTable.ClearProcess(48516) && record.firstManager != IconTable.ClearProcess(48520) && record.firstManager != IconTable.ClearProcess(48524) && record.firstManager != IconTable.ClearProcess(48528))
                         ? IconTable.ClearProcess(48540)
@@ -446,11 +446,11 @@ namespace ServiceGetData
                             entry.uriID = logDate;
                             entry.lastReason = logTime;
                             entry.aox = IconTable.ClearProcess(48560);
-                            entry.captionMap = aen;
-                            entry.aoz = base.firstManager;
+                            entry.captionMap = Address;
+                            entry.aoz = base.DeviceId;
                             entry.aoy = (byte)IconTable.ClearProcess(48564);
                             byte saveStatus;
-                            recordStore.Save(entry, aeo, aep, out saveStatus);
+                            recordStore.Save(entry, SaveAlternate, SaveKind, out saveStatus);
 
                             // The extended path sends a second progress line after each stored entry,
                             // as well as the one sent before the checks.
@@ -461,8 +461,8 @@ namespace ServiceGetData
                             savedProgress[IconTable.ClearProcess(48584)] = BuilderOptions.ClearProcess(ref received);
                             savedProgress[IconTable.ClearProcess(48588)] = ControlManager.ClearProcess(136411);
                             savedProgress[IconTable.ClearProcess(48592)] = logDate;
-                            GetDataService.ais.SendText((uint)base.firstManager, BuilderTable.ClearProcess(savedProgress));
-                            base.lastReason = base.lastReason + IconTable.ClearProcess(48596);
+                            GetDataService.ais.SendText((uint)base.DeviceId, BuilderTable.ClearProcess(savedProgress));
+                            base.RecordCount = base.RecordCount + IconTable.ClearProcess(48596);
                         }
                     }
                     index += IconTable.ClearProcess(48600);
@@ -477,25 +477,25 @@ namespace ServiceGetData
         }
 
         /// <summary>
-        /// Clears the terminal log. The result decides whether aer is updated.
+        /// Clears the terminal log. The result decides whether ClearAfterRead is updated.
         /// </summary>
-        public void RemoveImage()
+        public void ClearLog()
         {
             if ((IsConnected ? 1 : 0) != IconTable.ClearProcess(48608))
             {
                 int count = IconTable.ClearProcess(48612);
-                int result = AspectDesigner.DisableStore(uriID, IconTable.ClearProcess(48616), ref count);
-                GetDataService.ais.SendText((uint)base.firstManager, ControlManager.ClearProcess(136514));
+                int result = BatchLogClockSdk.DisableStore(handle, IconTable.ClearProcess(48616), ref count);
+                GetDataService.ais.SendText((uint)base.DeviceId, ControlManager.ClearProcess(136514));
                 if ((uint)result > (uint)IconTable.ClearProcess(48620))
                 {
-                    Logger.Log(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(aen, ControlManager.ClearProcess(136537)));
+                    Logger.Log(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(Address, ControlManager.ClearProcess(136537)));
                 }
                 else
                 {
-                    // aer changes only when the clear succeeds. On failure it keeps its value, so
-                    // if it was set, JoinBuilder tries the clear again on the next pass.
-                    aer = IconTable.ClearProcess(48624) != 0;
-                    Logger.Log(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(aen, ControlManager.ClearProcess(136574)));
+                    // ClearAfterRead changes only when the clear succeeds. On failure it keeps its value, so
+                    // if it was set, Run tries the clear again on the next pass.
+                    ClearAfterRead = IconTable.ClearProcess(48624) != 0;
+                    Logger.Log(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(Address, ControlManager.ClearProcess(136574)));
                 }
             }
         }
@@ -504,7 +504,7 @@ namespace ServiceGetData
         /// Corrects the terminal clock when the shifted local time has drifted past the threshold
         /// from the reference.
         /// </summary>
-        public void AllocateDisk()
+        public void CorrectClock()
         {
             DateTime now = BookmarkType.ClearProcess();
             DateTime reference = default(DateTime);
@@ -518,20 +518,20 @@ namespace ServiceGetData
             {
                 if (IsConnected)
                 {
-                    GetDataService.ais.SendText((uint)base.firstManager, ControlManager.ClearProcess(134534));
-                    Logger.Log(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(aen, ControlManager.ClearProcess(136788)));
+                    GetDataService.ais.SendText((uint)base.DeviceId, ControlManager.ClearProcess(134534));
+                    Logger.Log(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(Address, ControlManager.ClearProcess(136788)));
                     shifted = BookmarkType.ClearProcess();
                     long nowTicks = ConfigConverter.ClearProcess(ref shifted);
                     shifted = new DateTime(IconTable.ClearProcess(48792), IconTable.ClearProcess(48796), IconTable.ClearProcess(48800));
                     int elapsed = (int)((nowTicks - ConfigConverter.ClearProcess(ref shifted)) / IconTable.ClearProcess(48804));
-                    // The clock write sits between two RemoveImage calls. Their results are
+                    // The clock write sits between two SetEnabled calls. Their results are
                     // ignored; only the result of the write itself is checked.
-                    RemoveImage(DeviceType, uriID, IconTable.ClearProcess(48808) != 0, IconTable.ClearProcess(48812));
-                    int result = AspectDesigner.JoinBuilder(uriID, elapsed);
-                    RemoveImage(DeviceType, uriID, IconTable.ClearProcess(48816) != 0, IconTable.ClearProcess(48820));
+                    SetEnabled(DeviceType, handle, IconTable.ClearProcess(48808) != 0, IconTable.ClearProcess(48812));
+                    int result = BatchLogClockSdk.JoinBuilder(handle, elapsed);
+                    SetEnabled(DeviceType, handle, IconTable.ClearProcess(48816) != 0, IconTable.ClearProcess(48820));
                     if ((uint)result > (uint)IconTable.ClearProcess(48824))
                     {
-                        Logger.Log(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(aen, ControlManager.ClearProcess(136821)));
+                        Logger.Log(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(Address, ControlManager.ClearProcess(136821)));
                     }
                 }
             }
@@ -542,7 +542,7 @@ namespace ServiceGetData
         /// as a result matches. For any other type nothing is called and the initial value is
         /// returned.
         /// </summary>
-        private int RemoveImage(int deviceType, int handle, bool enable, int mode)
+        private int SetEnabled(int deviceType, int handle, bool enable, int mode)
         {
             int result = IconTable.ClearProcess(48828);
             switch (deviceType)
@@ -554,9 +554,9 @@ namespace ServiceGetData
                 case 6:
                     for (int attempt = IconTable.ClearProcess(48832); attempt < IconTable.ClearProcess(48844); attempt += IconTable.ClearProcess(48840))
                     {
-                        // enable selects the one-argument DisableStore; otherwise mode is passed
+                        // enable selects the one-argument BatchLogClockSdk.DisableStore; otherwise mode is passed
                         // as well.
-                        result = enable ? AspectDesigner.DisableStore(handle) : AspectDesigner.DisableStore(handle, mode);
+                        result = enable ? BatchLogClockSdk.DisableStore(handle) : BatchLogClockSdk.DisableStore(handle, mode);
                         if (result == IconTable.ClearProcess(48836))
                         {
                             break;

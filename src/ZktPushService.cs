@@ -11,29 +11,29 @@ namespace ServiceGetData
     /// callers through the events below.
     /// </summary>
     [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single)]
-    public sealed class MethodTable : TemplateScope<IZKTService, WebHttpBinding>, IZKTService
+    public sealed class ZktPushService : SelfHostedService<IZKTService, WebHttpBinding>, IZKTService
     {
-        public event EventHandler<IconConverter> IconConverterReceived;
+        public event EventHandler<HandshakeEventArgs> HandshakeReceived;
 
-        public event EventHandler<TreeNodeScope<ProcessToken>> ProcessTokenReceived;
+        public event EventHandler<RecordBatch<AttendanceRecord>> AttendanceReceived;
 
-        public event EventHandler<TreeNodeScope<BookmarkQueue>> BookmarkQueueReceived;
+        public event EventHandler<RecordBatch<OperationRecord>> OperationsReceived;
 
-        public event EventHandler<TreeNodeScope<ConditionOptions>> ConditionOptionsReceived;
+        public event EventHandler<RecordBatch<PhotoRecord>> PhotosReceived;
 
-        public event EventHandler<TreeNodeScope<ControlSettings>> ControlSettingsReceived;
+        public event EventHandler<RecordBatch<SmsRecord>> MessagesReceived;
 
-        public event EventHandler<LineAttribute> LineAttributeReceived;
+        public event EventHandler<PollEventArgs> PollReceived;
 
-        public event EventHandler<AspectOptions> AspectOptionsReceived;
+        public event EventHandler<DeviceInfoEventArgs> DeviceInfoReceived;
 
-        public event EventHandler<IconScope> IconScopeReceived;
+        public event EventHandler<CommandReplyEventArgs> CommandReplyReceived;
 
         /// <summary>
         /// The third base argument is fixed, so callers choose only the service address and the
         /// endpoint.
         /// </summary>
-        public MethodTable(string uri, SelectionConverter endpoint) : base(uri, endpoint, StoreEditor.firstManager)
+        public ZktPushService(string uri, EndpointOptions endpoint) : base(uri, endpoint, StoreEditor.firstManager)
         {
 		}
 
@@ -80,22 +80,22 @@ namespace ServiceGetData
         /// </summary>
         public Stream GetCdata(string serialNumber, string options, string version, int languageID)
         {
-            IconConverterReceived?.Invoke(this, new IconConverter(serialNumber, version, options, languageID));
+            HandshakeReceived?.Invoke(this, new HandshakeEventArgs(serialNumber, version, options, languageID));
             return CreateResponseStream();
         }
 
         /// <summary>
-        /// Poll of a push device: its info line (when sent) goes to AspectOptionsReceived, and the
-        /// commands that the LineAttributeReceived handlers queue are the reply, one a line.
+        /// Poll of a push device: its info line (when sent) goes to DeviceInfoReceived, and the
+        /// commands that the PollReceived handlers queue are the reply, one a line.
         /// </summary>
         public Stream GetRequest(string serialNumber, string info)
         {
-            if (info != null) AspectOptionsReceived?.Invoke(this, new AspectOptions(serialNumber, info));
-            LineAttribute request = new LineAttribute(serialNumber);
-            LineAttributeReceived?.Invoke(this, request);
+            if (info != null) DeviceInfoReceived?.Invoke(this, new DeviceInfoEventArgs(serialNumber, info));
+            PollEventArgs request = new PollEventArgs(serialNumber);
+            PollReceived?.Invoke(this, request);
             MemoryStream reply = CreateResponseStream();
             StreamWriter writer = new StreamWriter(reply);
-            foreach (ContextList command in request.Commands) writer.WriteLine(command.ToString());
+            foreach (PushCommand command in request.Commands) writer.WriteLine(command.ToString());
             writer.Flush();
             reply.Position = 0;
             return reply;
@@ -106,7 +106,7 @@ namespace ServiceGetData
         /// </summary>
         public Stream DeviceCommand(string serialNumber, Stream body)
         {
-            IconScopeReceived?.Invoke(this, new IconScope(serialNumber, body));
+            CommandReplyReceived?.Invoke(this, new CommandReplyEventArgs(serialNumber, body));
             return CreateResponseStream();
         }
 
@@ -118,17 +118,17 @@ namespace ServiceGetData
         {
             switch ((Table)Enum.Parse(typeof(Table), table, true))
             {
-                case Table.ATTLOG: Raise(ProcessTokenReceived, serialNumber, stamp, body); break;
-                case Table.OPERLOG: Raise(BookmarkQueueReceived, serialNumber, stamp, body); break;
-                case Table.ATTPHOTO: Raise(ConditionOptionsReceived, serialNumber, stamp, body); break;
-                case Table.SMS: Raise(ControlSettingsReceived, serialNumber, stamp, body); break;
+                case Table.ATTLOG: Raise(AttendanceReceived, serialNumber, stamp, body); break;
+                case Table.OPERLOG: Raise(OperationsReceived, serialNumber, stamp, body); break;
+                case Table.ATTPHOTO: Raise(PhotosReceived, serialNumber, stamp, body); break;
+                case Table.SMS: Raise(MessagesReceived, serialNumber, stamp, body); break;
             }
             return CreateResponseStream();
         }
 
-        private void Raise<T>(EventHandler<TreeNodeScope<T>> handler, string serialNumber, string stamp, Stream body) where T : IconHelper
+        private void Raise<T>(EventHandler<RecordBatch<T>> handler, string serialNumber, string stamp, Stream body) where T : PushRecord
         {
-            TreeNodeScope<T> records = new TreeNodeScope<T>();
+            RecordBatch<T> records = new RecordBatch<T>();
             records.ClearProcess(serialNumber, stamp, body);
             handler?.Invoke(this, records);
         }

@@ -12,11 +12,11 @@ using System.Management;
 namespace ServiceGetData
 {
     /// <summary>
-    /// Drives one device through the clock control, with the machine number in agz. Connection
+    /// Drives one device through the clock control, with the machine number in clockMachineNumber. Connection
     /// state lives in isConnected, so connect and disconnect calls can be repeated without redoing
     /// the work.
     /// </summary>
-    public sealed class DeviceCollection : ImageStack
+    public sealed class FpClockDevice : DeviceWorker
     {
         private AxFP_CLOCK clock;
 
@@ -24,7 +24,7 @@ namespace ServiceGetData
 
         public static bool uriID;
 
-        public int agz;
+        public int clockMachineNumber;
 
         private Thread workerThread;
 
@@ -32,7 +32,7 @@ namespace ServiceGetData
 
         public bool lastReason;
 
-        public bool captionMap;
+        public bool stopRequested;
 
         private string statusText;
 
@@ -44,28 +44,28 @@ namespace ServiceGetData
 
         private RecordStore recordManager;
 
-        public int ahf;
+        public int downloadedCount;
 
         public int ahg;
 
-        public string ahh;
+        public string enableText;
 
         /// <summary>
         /// The flag values come from IconTable lookups, not literals, so nothing here fixes their
-        /// starting truth values. statusText and ahh start empty.
+        /// starting truth values. statusText and enableText start empty.
         /// </summary>
-        public DeviceCollection()
+        public FpClockDevice()
         {
             isConnected = IconTable.ClearProcess(49704) != 0;
-            agz = IconTable.ClearProcess(49708);
+            clockMachineNumber = IconTable.ClearProcess(49708);
             lastReason = IconTable.ClearProcess(49712) != 0;
-            captionMap = IconTable.ClearProcess(49716) != 0;
+            stopRequested = IconTable.ClearProcess(49716) != 0;
             statusText = "";
             dataSet = IconTable.ClearProcess(49720) != 0;
             lastContainer = IconTable.ClearProcess(49724) != 0;
             spareManager = new RecordStore();
             recordManager = new RecordStore();
-            ahh = "";
+            enableText = "";
         }
 
         /// <summary>
@@ -73,13 +73,13 @@ namespace ServiceGetData
         /// wait loop below exits. The loop's condition depends on whether CreateClock has assigned
         /// clock yet, so the worker is not started while clock is still null.
         /// </summary>
-        public override void DisableStore()
+        public override void Start()
         {
-            if ((captionMap ? 1 : 0) == IconTable.ClearProcess(49300))
+            if ((stopRequested ? 1 : 0) == IconTable.ClearProcess(49300))
             {
                 if ((object)workerThread == (object)NetworkSettings.firstManager)
                 {
-                    GetDataService.ais.SendText((uint)base.firstManager, ControlManager.ClearProcess(134333));
+                    GetDataService.ais.SendText((uint)base.DeviceId, ControlManager.ClearProcess(134333));
                     clockThread = FileScope.ClearProcess(new ThreadStart(CreateClock));
                     // Apartment state and the background flag are set before the thread is
                     // started.
@@ -88,34 +88,34 @@ namespace ServiceGetData
                     SelectionSettings.ClearProcess(clockThread);
                     // Polls with a StreamCollection wait between checks instead of joining,
                     // because clockThread keeps running after it assigns clock.
-                    while ((clock != null ? IconTable.ClearProcess(49320) : ((captionMap ? 1 : 0) == IconTable.ClearProcess(49316) ? 1 : 0)) != 0)
+                    while ((clock != null ? IconTable.ClearProcess(49320) : ((stopRequested ? 1 : 0) == IconTable.ClearProcess(49316) ? 1 : 0)) != 0)
                     {
                         StreamCollection.ClearProcess(IconTable.ClearProcess(49312));
                     }
-                    workerThread = FileScope.ClearProcess(new ThreadStart(JoinBuilder));
+                    workerThread = FileScope.ClearProcess(new ThreadStart(Run));
                     if ((SolutionConverter.ClearProcess(workerThread) ? 1 : 0) == IconTable.ClearProcess(49324))
                     {
                         OptionsList.ClearProcess(workerThread, (ApartmentState)IconTable.ClearProcess(49328));
                         OutlineCollection.ClearProcess(workerThread, IconTable.ClearProcess(49332) != 0);
-                        ToolboxType.ClearProcess(workerThread, IconEventArgs.ClearProcess(ControlManager.ClearProcess(137531), BuilderOptions.ClearProcess(ref base.firstManager)));
+                        ToolboxType.ClearProcess(workerThread, IconEventArgs.ClearProcess(ControlManager.ClearProcess(137531), BuilderOptions.ClearProcess(ref base.DeviceId)));
                         SelectionSettings.ClearProcess(workerThread);
-                        // base.captionMap is cleared only after the worker has been started.
-                        base.captionMap = "";
+                        // base.LastMessage is cleared only after the worker has been started.
+                        base.LastMessage = "";
                     }
                 }
             }
         }
 
         /// <summary>
-        /// captionMap is set first. A failure while disconnecting is swallowed so that the worker
+        /// stopRequested is set first. A failure while disconnecting is swallowed so that the worker
         /// is still aborted and the wait loop below still runs.
         /// </summary>
-        public override void ClearProcess()
+        public override void Stop()
         {
-            captionMap = IconTable.ClearProcess(49428) != 0;
+            stopRequested = IconTable.ClearProcess(49428) != 0;
             try
             {
-                RemoveImage();
+                Disconnect();
             }
             catch
             {
@@ -132,7 +132,7 @@ namespace ServiceGetData
 
         /// <summary>
         /// Any exception from stopping the worker is discarded, so a thread that has already ended
-        /// does not fail ClearProcess.
+        /// does not fail Stop.
         /// </summary>
         [System.Security.Permissions.SecurityPermissionAttribute(System.Security.Permissions.SecurityAction.Demand, ControlThread = true)]
 
@@ -148,10 +148,10 @@ namespace ServiceGetData
         }
 
         /// <summary>
-        /// Reconnects with the stored address aen, base.uriID as port and aeu as password. An
+        /// Reconnects with the stored address Address, base.Port as port and Password as password. An
         /// already-connected instance returns at once without touching the device.
         /// </summary>
-        public bool bhi()
+        public bool Reconnect()
         {
             if (isConnected) return IconTable.ClearProcess(49444) != 0;
             else
@@ -162,15 +162,15 @@ namespace ServiceGetData
                 try
                 {
                     // A failure here is only logged; the network connect below is still attempted.
-                    bool registered = GroupSettings.ClearProcess(clock, agz);
+                    bool registered = GroupSettings.ClearProcess(clock, clockMachineNumber);
                 }
                 catch (Exception ex)
                 {
-                    Logger.Log(ControlManager.ClearProcess(5716), MethodTree.ClearProcess(aen, ControlManager.ClearProcess(137788), DeploymentConverter.ClearProcess(ex)));
+                    Logger.Log(ControlManager.ClearProcess(5716), MethodTree.ClearProcess(Address, ControlManager.ClearProcess(137788), DeploymentConverter.ClearProcess(ex)));
                 }
-                port = base.uriID;
-                password = aeu;
-                address = aen;
+                port = base.Port;
+                password = Password;
+                address = Address;
                 connected = PartitionEditor.ClearProcess(clock, ref address, port, password);
                 if ((connected ? 1 : 0) == IconTable.ClearProcess(49448))
                 {
@@ -178,12 +178,12 @@ namespace ServiceGetData
                 }
                 else
                 {
-                    // The device is registered again after connecting, and isConnected and ahh
+                    // The device is registered again after connecting, and isConnected and enableText
                     // change only when that succeeds.
-                    connected = GroupSettings.ClearProcess(clock, agz);
+                    connected = GroupSettings.ClearProcess(clock, clockMachineNumber);
                     if (connected)
                     {
-                        ahh = ControlManager.ClearProcess(132600);
+                        enableText = ControlManager.ClearProcess(132600);
                         isConnected = IconTable.ClearProcess(49456) != 0;
                     }
                     return isConnected;
@@ -192,18 +192,18 @@ namespace ServiceGetData
         }
 
         /// <summary>
-        /// agz is overwritten before the connected check, so even a call that returns early changes
+        /// clockMachineNumber is overwritten before the connected check, so even a call that returns early changes
         /// the machine number that later calls use. connectionType 0 to 3 chooses the link. Any
         /// other value skips straight to the registration call with no link opened.
         /// </summary>
-        public bool JoinBuilder(int machineNumber, int connectionType, int comPort, string address, int port, int password, int option1, int option2)
+        public bool Connect(int machineNumber, int connectionType, int comPort, string address, int port, int password, int option1, int option2)
         {
-            agz = machineNumber;
+            clockMachineNumber = machineNumber;
             if (isConnected) return IconTable.ClearProcess(49460) != 0;
             else
             {
-                aen = address;
-                bool registered = GroupSettings.ClearProcess(clock, agz);
+                Address = address;
+                bool registered = GroupSettings.ClearProcess(clock, clockMachineNumber);
                 bool connected;
                 switch (connectionType)
                 {
@@ -214,9 +214,9 @@ namespace ServiceGetData
                     case 1:
                         int networkPort = port;
                         int networkPassword = password;
-                        // The address is copied because it is passed by ref, which keeps aen from
+                        // The address is copied because it is passed by ref, which keeps Address from
                         // being changed by the call.
-                        string networkAddress = aen;
+                        string networkAddress = Address;
                         connected = PartitionEditor.ClearProcess(clock, ref networkAddress, networkPort, networkPassword);
                         // Only the network branch checks its own result. The other branches rely
                         // on the registration call after the switch to decide success.
@@ -233,10 +233,10 @@ namespace ServiceGetData
                         bool opened = WindowSerializer.ClearProcess(clock, first, second);
                         break;
                 }
-                connected = GroupSettings.ClearProcess(clock, agz);
+                connected = GroupSettings.ClearProcess(clock, clockMachineNumber);
                 if (connected)
                 {
-                    ahh = ControlManager.ClearProcess(132600);
+                    enableText = ControlManager.ClearProcess(132600);
                     isConnected = IconTable.ClearProcess(49480) != 0;
                 }
 
@@ -247,28 +247,28 @@ namespace ServiceGetData
         /// <summary>
         /// Does nothing when not connected, so a second call has no effect.
         /// </summary>
-        public void RemoveImage()
+        public void Disconnect()
         {
             if (isConnected)
             {
                 isConnected = IconTable.ClearProcess(49484) != 0;
                 Client.ClearProcess(clock);
-                ahh = ControlManager.ClearProcess(132613);
+                enableText = ControlManager.ClearProcess(132613);
             }
         }
 
         /// <summary>
-        /// Downloads every stored record with no date filter. ahf is only ever increased here, so
+        /// Downloads every stored record with no date filter. downloadedCount is only ever increased here, so
         /// across calls it keeps counting from its previous value.
         /// </summary>
-        public bool bhk()
+        public bool DownloadAll()
         {
             BitmapScope.ClearProcess(clock, IconTable.ClearProcess(49488) != 0);
-            bool found = CommandSet.ClearProcess(clock, agz);
+            bool found = CommandSet.ClearProcess(clock, clockMachineNumber);
             if ((found ? 1 : 0) == IconTable.ClearProcess(49492))
             {
                 string error = ReadError();
-                Logger.Log(ControlManager.ClearProcess(5716), MethodTree.ClearProcess(aen, ControlManager.ClearProcess(137795), error));
+                Logger.Log(ControlManager.ClearProcess(5716), MethodTree.ClearProcess(Address, ControlManager.ClearProcess(137795), error));
                 return IconTable.ClearProcess(49496) != 0;
             }
             else
@@ -280,7 +280,7 @@ namespace ServiceGetData
                 // final failed read is not added to the list.
                 do
                 {
-                    found = RegistryToken.ClearProcess(clock, agz, ref entry.firstManager, ref entry.uriID, ref entry.lastReason, ref entry.captionMap, ref entry.dataSet, ref entry.lastContainer, ref entry.rootReason, ref entry.variableHandle, ref entry.wrapperLength, ref entry.keywordsToken, ref entry.childData, ref entry.filterID);
+                    found = RegistryToken.ClearProcess(clock, clockMachineNumber, ref entry.firstManager, ref entry.uriID, ref entry.lastReason, ref entry.captionMap, ref entry.dataSet, ref entry.lastContainer, ref entry.rootReason, ref entry.variableHandle, ref entry.wrapperLength, ref entry.keywordsToken, ref entry.childData, ref entry.filterID);
                     if (found)
                     {
                         QueueResolver.ClearProcess(entries, entry);
@@ -296,7 +296,7 @@ namespace ServiceGetData
                     {
                         ActivityManager current;
                         current = WindowQueue.ClearProcess(ref enumerator);
-                        ahf += IconTable.ClearProcess(49500);
+                        downloadedCount += IconTable.ClearProcess(49500);
                         // The date part of the record comes from this DateTime. The time text is
                         // built separately from keywordsToken and childData, each padded and then
                         // joined with the separator.
@@ -306,24 +306,24 @@ namespace ServiceGetData
                         byte result;
                         int value = current.uriID;
                         record.firstManager = DirectoryProvider.ClearProcess(ref value, ControlManager.ClearProcess(132626));
-                        record.uriID = ProjectInfo.ClearProcess(OptionsTree.ClearProcess(time), IconTable.ClearProcess(49508), IconTable.ClearProcess(49512));
+                        record.uriID = ProjectInfo.ClearProcess(OptionsTree.PersianDate(time), IconTable.ClearProcess(49508), IconTable.ClearProcess(49512));
                         value = current.keywordsToken;
                         string hour = StubResolver.ClearProcess(BuilderOptions.ClearProcess(ref value), IconTable.ClearProcess(49516), (char)IconTable.ClearProcess(49520));
                         string separator = ControlManager.ClearProcess(620);
                         value = current.childData;
                         record.lastReason = MethodTree.ClearProcess(hour, separator, StubResolver.ClearProcess(BuilderOptions.ClearProcess(ref value), IconTable.ClearProcess(49524), (char)IconTable.ClearProcess(49528)));
                         record.aox = (byte)current.lastContainer;
-                        // Every record carries the device address aen and base.firstManager, so
+                        // Every record carries the device address Address and base.DeviceId, so
                         // saved rows can be traced back to this device.
-                        record.captionMap = aen;
+                        record.captionMap = Address;
                         record.aoy = (byte)current.captionMap;
                         record.apa = (byte)IconTable.ClearProcess(49532);
-                        record.aoz = base.firstManager;
+                        record.aoz = base.DeviceId;
                         record.dataSet = variableHandle;
                         record.lastContainer = wrapperLength;
                         // The save result and the result byte are not checked, so a failed save
                         // does not stop the remaining records.
-                        bool saved = recordManager.Save(record, aeo, aep, out result);
+                        bool saved = recordManager.Save(record, SaveAlternate, SaveKind, out result);
                     }
                 }
                 finally
@@ -335,21 +335,21 @@ namespace ServiceGetData
         }
 
         /// <summary>
-        /// Bulk download filtered by date. The device is released with OrderDeployment right after
+        /// Bulk download filtered by date. The device is released with ReleaseDevice right after
         /// reading, before the save loop, so it is not held while records are saved.
         /// </summary>
-        public bool RemoveImage(string startDate, string endDate)
+        public bool DownloadRange(string startDate, string endDate)
         {
-            GetDataService.ais.SendText((uint)base.firstManager, ControlManager.ClearProcess(137852));
-            BatchBuildClient();
-            Logger.Log(ControlManager.ClearProcess(5716), PackageSet.ClearProcess(aen, ControlManager.ClearProcess(137875), (object)agz));
-            bool found = AddinFactory.ClearProcess(clock, agz);
+            GetDataService.ais.SendText((uint)base.DeviceId, ControlManager.ClearProcess(137852));
+            LockDevice();
+            Logger.Log(ControlManager.ClearProcess(5716), PackageSet.ClearProcess(Address, ControlManager.ClearProcess(137875), (object)clockMachineNumber));
+            bool found = AddinFactory.ClearProcess(clock, clockMachineNumber);
             if ((found ? 1 : 0) == IconTable.ClearProcess(49544))
             {
                 string error = ReadError();
                 // On a failed read the device is still released before the error is logged.
-                bool disabled = OrderDeployment();
-                Logger.Log(ControlManager.ClearProcess(5716), MethodTree.ClearProcess(aen, ControlManager.ClearProcess(137914), error));
+                bool disabled = ReleaseDevice();
+                Logger.Log(ControlManager.ClearProcess(5716), MethodTree.ClearProcess(Address, ControlManager.ClearProcess(137914), error));
                 return IconTable.ClearProcess(49548) != 0;
             }
             else
@@ -359,19 +359,19 @@ namespace ServiceGetData
                 List<ActivityManager> entries = ActivityLayout.ClearProcess();
                 do
                 {
-                    found = RegistryToken.ClearProcess(clock, agz, ref entry.firstManager, ref entry.uriID, ref entry.lastReason, ref entry.captionMap, ref entry.dataSet, ref entry.lastContainer, ref entry.rootReason, ref entry.variableHandle, ref entry.wrapperLength, ref entry.keywordsToken, ref entry.childData, ref entry.filterID);
+                    found = RegistryToken.ClearProcess(clock, clockMachineNumber, ref entry.firstManager, ref entry.uriID, ref entry.lastReason, ref entry.captionMap, ref entry.dataSet, ref entry.lastContainer, ref entry.rootReason, ref entry.variableHandle, ref entry.wrapperLength, ref entry.keywordsToken, ref entry.childData, ref entry.filterID);
                     if (found)
                     {
                         QueueResolver.ClearProcess(entries, entry);
                     }
                 } while (found);
-                bool released = OrderDeployment();
+                bool released = ReleaseDevice();
                 ahg = EmulatorLoader.ClearProcess(entries);
-                GetDataService.ais.SendText((uint)base.firstManager, IconEventArgs.ClearProcess(ControlManager.ClearProcess(137971), BuilderOptions.ClearProcess(ref ahg)));
-                Logger.Log(ControlManager.ClearProcess(5716), MethodTree.ClearProcess(aen, ControlManager.ClearProcess(138002), BuilderOptions.ClearProcess(ref ahg)));
-                // ahf is reset here, so in this method it counts only the current download. It
+                GetDataService.ais.SendText((uint)base.DeviceId, IconEventArgs.ClearProcess(ControlManager.ClearProcess(137971), BuilderOptions.ClearProcess(ref ahg)));
+                Logger.Log(ControlManager.ClearProcess(5716), MethodTree.ClearProcess(Address, ControlManager.ClearProcess(138002), BuilderOptions.ClearProcess(ref ahg)));
+                // downloadedCount is reset here, so in this method it counts only the current download. It
                 // increases for every entry, including those outside the date range.
-                ahf = IconTable.ClearProcess(49552);
+                downloadedCount = IconTable.ClearProcess(49552);
                 List<ActivityManager>.Enumerator enumerator = BuilderService.ClearProcess(entries);
                 DateTime time = new DateTime();
                 try
@@ -380,15 +380,15 @@ namespace ServiceGetData
                     {
                         ActivityManager current;
                         current = WindowQueue.ClearProcess(ref enumerator);
-                        ahf += IconTable.ClearProcess(49556);
+                        downloadedCount += IconTable.ClearProcess(49556);
                         StoreHelper.ClearProcess(ref time, current.rootReason, current.variableHandle, current.wrapperLength, current.keywordsToken, current.childData, IconTable.ClearProcess(49560));
 
                         // The date string is computed once and used both for the range test and as
                         // record.uriID, so the stored date always matches the one that was tested.
-                        string date = ProjectInfo.ClearProcess(OptionsTree.ClearProcess(time), IconTable.ClearProcess(49564), IconTable.ClearProcess(49568));
-                        // Entries that fail the range test are counted in ahf but are neither
+                        string date = ProjectInfo.ClearProcess(OptionsTree.PersianDate(time), IconTable.ClearProcess(49564), IconTable.ClearProcess(49568));
+                        // Entries that fail the range test are counted in downloadedCount but are neither
                         // logged nor saved.
-                        if (OptionsTree.ResolveEditor(startDate, endDate, date))
+                        if (OptionsTree.IsBetween(startDate, endDate, date))
                         {
                             RecordStore.Record record;
                             record = new RecordStore.Record();
@@ -402,23 +402,23 @@ namespace ServiceGetData
                             value = current.childData;
                             record.lastReason = MethodTree.ClearProcess(hour, separator, StubResolver.ClearProcess(BuilderOptions.ClearProcess(ref value), IconTable.ClearProcess(49580), (char)IconTable.ClearProcess(49584)));
                             record.aox = (byte)current.lastContainer;
-                            record.captionMap = aen;
+                            record.captionMap = Address;
                             record.aoy = (byte)current.captionMap;
                             record.apa = (byte)IconTable.ClearProcess(49588);
-                            record.aoz = base.firstManager;
+                            record.aoz = base.DeviceId;
                             record.dataSet = variableHandle;
                             record.lastContainer = wrapperLength;
-                            // Progress line built from ahf, ahg and the record's date, sent before
+                            // Progress line built from downloadedCount, ahg and the record's date, sent before
                             // each save.
                             string[] parts = PageContext.ClearProcess(IconTable.ClearProcess(49596));
                             parts[IconTable.ClearProcess(49600)] = ControlManager.ClearProcess(138033);
-                            parts[IconTable.ClearProcess(49604)] = BuilderOptions.ClearProcess(ref ahf);
+                            parts[IconTable.ClearProcess(49604)] = BuilderOptions.ClearProcess(ref downloadedCount);
                             parts[IconTable.ClearProcess(49608)] = ControlManager.ClearProcess(1678);
                             parts[IconTable.ClearProcess(49612)] = BuilderOptions.ClearProcess(ref ahg);
                             parts[IconTable.ClearProcess(49616)] = ControlManager.ClearProcess(136411);
                             parts[IconTable.ClearProcess(49620)] = record.uriID;
-                            GetDataService.ais.SendText((uint)base.firstManager, BuilderTable.ClearProcess(parts));
-                            bool saved = recordManager.Save(record, aeo, aep, out result);
+                            GetDataService.ais.SendText((uint)base.DeviceId, BuilderTable.ClearProcess(parts));
+                            bool saved = recordManager.Save(record, SaveAlternate, SaveKind, out result);
                         }
                     }
                 }
@@ -427,25 +427,25 @@ namespace ServiceGetData
                     enumerator.Dispose();
                 }
 
-                // ahh and the completion message are set only on the path where the read
+                // enableText and the completion message are set only on the path where the read
                 // succeeded.
-                ahh = ControlManager.ClearProcess(132631);
-                GetDataService.ais.SendText((uint)base.firstManager, ControlManager.ClearProcess(127442));
+                enableText = ControlManager.ClearProcess(132631);
+                GetDataService.ais.SendText((uint)base.DeviceId, ControlManager.ClearProcess(127442));
                 return IconTable.ClearProcess(49624) != 0;
             }
         }
 
         /// <summary>
-        /// The result of BatchBuildClient is ignored, and OrderDeployment always runs afterwards.
+        /// The result of LockDevice is ignored, and ReleaseDevice always runs afterwards.
         /// On failure the text from ReadError is discarded.
         /// </summary>
-        public bool ResolveEditor()
+        public bool ClearKeeperData()
         {
-            BatchBuildClient();
-            bool success = ActivatorLoader.ClearProcess(clock, agz);
+            LockDevice();
+            bool success = ActivatorLoader.ClearProcess(clock, clockMachineNumber);
             if (success)
             {
-                base.captionMap = ControlManager.ClearProcess(132652);
+                base.LastMessage = ControlManager.ClearProcess(132652);
             }
 
             else
@@ -453,28 +453,28 @@ namespace ServiceGetData
                 ReadError();
             }
 
-            OrderDeployment();
+            ReleaseDevice();
             return success;
         }
 
         /// <summary>
-        /// Unlike the other device operations, this one returns early when BatchBuildClient's
-        /// result matches the lookup, and in that case OrderDeployment is not called.
+        /// Unlike the other device operations, this one returns early when LockDevice's
+        /// result matches the lookup, and in that case ReleaseDevice is not called.
         /// </summary>
-        public bool FindDockingPane()
+        public bool SetDeviceTime()
         {
-            GetDataService.ais.SendText((uint)base.firstManager, ControlManager.ClearProcess(134534));
+            GetDataService.ais.SendText((uint)base.DeviceId, ControlManager.ClearProcess(134534));
             bool success;
-            success = BatchBuildClient();
+            success = LockDevice();
             if ((success ? 1 : 0) == IconTable.ClearProcess(49628))
             {
                 return IconTable.ClearProcess(49632) != 0;
             }
 
-            success = ActivatorOptions.ClearProcess(clock, agz);
+            success = ActivatorOptions.ClearProcess(clock, clockMachineNumber);
             if (success)
             {
-                base.captionMap = ControlManager.ClearProcess(132697);
+                base.LastMessage = ControlManager.ClearProcess(132697);
             }
 
             else
@@ -482,31 +482,31 @@ namespace ServiceGetData
                 ReadError();
             }
 
-            // Logs base.captionMap even on failure, when it still holds whatever value it had
+            // Logs base.LastMessage even on failure, when it still holds whatever value it had
             // before this call.
-            Logger.Log(ControlManager.ClearProcess(5716), MethodTree.ClearProcess(aen, ControlManager.ClearProcess(138048), base.captionMap));
+            Logger.Log(ControlManager.ClearProcess(5716), MethodTree.ClearProcess(Address, ControlManager.ClearProcess(138048), base.LastMessage));
             bool released;
-            released = OrderDeployment();
+            released = ReleaseDevice();
             return success;
         }
 
         /// <summary>
         /// Issues the same ProcessTree call as ClearLog, but with a different lookup argument.
         /// </summary>
-        public bool AllocateDisk()
+        public bool ClearData()
         {
-            BatchBuildClient();
-            bool success = ProcessTree.ClearProcess(clock, agz, IconTable.ClearProcess(49636));
+            LockDevice();
+            bool success = ProcessTree.ClearProcess(clock, clockMachineNumber, IconTable.ClearProcess(49636));
             if (success)
             {
-                base.captionMap = ControlManager.ClearProcess(132718);
+                base.LastMessage = ControlManager.ClearProcess(132718);
             }
             else
             {
                 ReadError();
             }
             bool released;
-            released = OrderDeployment();
+            released = ReleaseDevice();
             return success;
         }
 
@@ -522,10 +522,10 @@ namespace ServiceGetData
         }
 
         /// <summary>
-        /// Both outputs stay empty when BatchBuildClient returns false. OrderDeployment runs either
+        /// Both outputs stay empty when LockDevice returns false. ReleaseDevice runs either
         /// way.
         /// </summary>
-        public void ResolveEditor(out string date, out string time)
+        public void ReadDeviceTime(out string date, out string time)
         {
             date = "";
             time = "";
@@ -533,11 +533,11 @@ namespace ServiceGetData
             // All six fields start with the same value, so any field the read leaves unwritten
             // still holds a known value.
             WindowOptions stamp = new WindowOptions(IconTable.ClearProcess(49644));
-            enabled = BatchBuildClient();
+            enabled = LockDevice();
             DateTime now = new DateTime();
             if (enabled)
             {
-                bool read = AspectSettings.ClearProcess(clock, agz, ref stamp.firstManager, ref stamp.uriID, ref stamp.lastReason, ref stamp.captionMap, ref stamp.dataSet, ref stamp.lastContainer);
+                bool read = AspectSettings.ClearProcess(clock, clockMachineNumber, ref stamp.firstManager, ref stamp.uriID, ref stamp.lastReason, ref stamp.captionMap, ref stamp.dataSet, ref stamp.lastContainer);
                 // lastContainer is replaced when it equals the lookup. Only the first five fields
                 // feed the DateTime below.
                 if (stamp.lastContainer == IconTable.ClearProcess(49648))
@@ -546,67 +546,67 @@ namespace ServiceGetData
                 }
 
                 StoreHelper.ClearProcess(ref now, stamp.firstManager, stamp.uriID, stamp.lastReason, stamp.captionMap, stamp.dataSet, IconTable.ClearProcess(49656));
-                date = ProjectInfo.ClearProcess(OptionsTree.ClearProcess(now), IconTable.ClearProcess(49660), IconTable.ClearProcess(49664));
+                date = ProjectInfo.ClearProcess(OptionsTree.PersianDate(now), IconTable.ClearProcess(49660), IconTable.ClearProcess(49664));
                 time = MethodTree.ClearProcess(StubResolver.ClearProcess(BuilderOptions.ClearProcess(ref stamp.captionMap), IconTable.ClearProcess(49668), (char)IconTable.ClearProcess(49672)), ControlManager.ClearProcess(620), StubResolver.ClearProcess(BuilderOptions.ClearProcess(ref stamp.dataSet), IconTable.ClearProcess(49676), (char)IconTable.ClearProcess(49680)));
             }
 
-            OrderDeployment();
+            ReleaseDevice();
         }
 
         private void ClearLog()
         {
             bool enabled;
-            enabled = BatchBuildClient();
-            bool success = ProcessTree.ClearProcess(clock, agz, IconTable.ClearProcess(49684));
+            enabled = LockDevice();
+            bool success = ProcessTree.ClearProcess(clock, clockMachineNumber, IconTable.ClearProcess(49684));
             if (!success)
             {
                 ReadError();
             }
 
-            OrderDeployment();
+            ReleaseDevice();
         }
 
         /// <summary>
-        /// ahh ends holding the text for the last attempt's outcome, so callers can read it without
+        /// enableText ends holding the text for the last attempt's outcome, so callers can read it without
         /// checking the return value.
         /// </summary>
-        public bool BatchBuildClient()
+        public bool LockDevice()
         {
-            ahh = ControlManager.ClearProcess(133268);
-            bool success = NetworkDesigner.ClearProcess(clock, agz, IconTable.ClearProcess(49688));
+            enableText = ControlManager.ClearProcess(133268);
+            bool success = NetworkDesigner.ClearProcess(clock, clockMachineNumber, IconTable.ClearProcess(49688));
             if (success)
             {
-                ahh = ControlManager.ClearProcess(133289);
+                enableText = ControlManager.ClearProcess(133289);
                 return IconTable.ClearProcess(49692) != 0;
             }
             else
             {
-                ahh = ControlManager.ClearProcess(133336);
+                enableText = ControlManager.ClearProcess(133336);
                 return IconTable.ClearProcess(49696) != 0;
             }
         }
 
         /// <summary>
-        /// Makes the same NetworkDesigner call as BatchBuildClient with a different argument. Every
+        /// Makes the same NetworkDesigner call as LockDevice with a different argument. Every
         /// device operation calls it once it has finished.
         /// </summary>
-        public bool OrderDeployment()
+        public bool ReleaseDevice()
         {
-            return NetworkDesigner.ClearProcess(clock, agz, IconTable.ClearProcess(49700));
+            return NetworkDesigner.ClearProcess(clock, clockMachineNumber, IconTable.ClearProcess(49700));
         }
 
         /// <summary>
-        /// Worker thread: until ClearProcess changes captionMap, connects to the clock and reads
+        /// Worker thread: until Stop changes stopRequested, connects to the clock and reads
         /// its new records, once a second.
         /// </summary>
-        private void JoinBuilder()
+        private void Run()
         {
-            bool started = captionMap;
-            while (captionMap == started)
+            bool started = stopRequested;
+            while (stopRequested == started)
             {
                 try
                 {
-                    if (bhi()) bhk();
+                    if (Reconnect()) DownloadAll();
                 }
                 catch (Exception ex) { Logger.Log(ControlManager.ClearProcess(5716), DeploymentConverter.ClearProcess(ex)); }
                 StreamCollection.ClearProcess(1000);
@@ -614,7 +614,7 @@ namespace ServiceGetData
         }
 
         /// <summary>
-        /// Runs on clockThread. Assigning clock is what ends the wait loop in DisableStore.
+        /// Runs on clockThread. Assigning clock is what ends the wait loop in Start.
         /// </summary>
         private void CreateClock()
         {

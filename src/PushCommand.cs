@@ -3,12 +3,12 @@ using System.Diagnostics;
 
 namespace ServiceGetData
 {
-    public class ContextList
+    public class PushCommand
     {
         private static int counter;
         protected string message; [DebuggerBrowsable(DebuggerBrowsableState.Never)] private uint uniqueId;
 
-        public ContextList(string e)
+        public PushCommand(string e)
         {
             // The id is drawn from the static counter before the message is stored. The counter is
             // passed by reference so the call can advance it for the next instance.
@@ -19,7 +19,7 @@ namespace ServiceGetData
         /// <summary>
         /// The counter starts from a value derived from the current time, not from zero.
         /// </summary>
-        static ContextList()
+        static PushCommand()
         {
             DateTime now = BookmarkType.ClearProcess();
             counter = ComponentStream.ClearProcess(AssistantService.ClearProcess((int)ConfigConverter.ClearProcess(ref now)), IconTable.ClearProcess(556));

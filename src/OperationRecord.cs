@@ -6,7 +6,7 @@ namespace ServiceGetData
     /// Each property looks up one field of this record by key and converts it. Nothing is cached,
     /// so every get reads the record again.
     /// </summary>
-    public sealed class BookmarkQueue : IconHelper
+    public sealed class OperationRecord : PushRecord
     {
         public string ProfileElements
         {

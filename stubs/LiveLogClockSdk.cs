@@ -1,16 +1,16 @@
-// Stand-in for the native SDK of the terminals that DialogStack reads. Its DLL is not to be had
+// Stand-in for the native SDK of the terminals that LiveLogClock reads. Its DLL is not to be had
 // here. No terminal is connected: the handle is IntPtr.Zero, every call answers NotConnected, no
 // record is read and the live-log callback is never called.
 using System;
 
 namespace ServiceGetData
 {
-    public static class DirectoryConverter
+    public static class LiveLogClockSdk
     {
         /// <summary>The result of every call: no terminal is connected.</summary>
         public const int NotConnected = -1;
 
-        public delegate void OutlineConverter(uint seqID, IntPtr record);
+        public delegate void LiveLogCallback(uint seqID, IntPtr record);
 
         public static IntPtr ClearProcess() => IntPtr.Zero;
         public static int ClearProcess(IntPtr handle) => NotConnected;
@@ -23,7 +23,7 @@ namespace ServiceGetData
             return NotConnected;
         }
 
-        public static int ClearProcess(IntPtr handle, uint id, OutlineConverter callback) => NotConnected;
+        public static int ClearProcess(IntPtr handle, uint id, LiveLogCallback callback) => NotConnected;
         public static int CloseVector(IntPtr handle, uint id) => NotConnected;
         public static int JoinBuilder(IntPtr handle, uint id, uint time) => NotConnected;
         public static int AllocateDialog(IntPtr handle, uint id) => NotConnected;

@@ -10,12 +10,12 @@ namespace ServiceGetData
     /// Base holding a field dictionary and a photo buffer. Both setters are private, so derived
     /// classes can read them but not replace them.
     /// </summary>
-    public abstract class IconHelper
+    public abstract class PushRecord
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)] private Dictionary<string, string> firstManager;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)] private byte[] attPhoto;
 
-        protected IconHelper()
+        protected PushRecord()
         {
         }
 

@@ -3,9 +3,9 @@ using System;
 
 namespace ServiceGetData
 {
-    public sealed class ProcessToken : IconHelper
+    public sealed class AttendanceRecord : PushRecord
     {
-        public ProcessToken()
+        public AttendanceRecord()
         {
         }
 

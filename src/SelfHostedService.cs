@@ -3,26 +3,26 @@ using System.ServiceModel.Channels;
 
 namespace ServiceGetData
 {
-    public abstract partial class TemplateScope<TChannel, TBinding> where TChannel : class where TBinding : Binding
+    public abstract partial class SelfHostedService<TChannel, TBinding> where TChannel : class where TBinding : Binding
     {
         ServiceHost host;
-        MenuItemStream hostOptions;
-        SelectionConverter endpointOptions;
+        HostOptions hostOptions;
+        EndpointOptions endpointOptions;
         
         /// <summary>
-        /// hostOptions and endpointOptions are assigned before DisableStore so that building the
+        /// hostOptions and endpointOptions are assigned before CreateHost so that building the
         /// host can use them.
         /// </summary>
-        public TemplateScope(string uri, SelectionConverter endpoint, MenuItemStream options)
+        public SelfHostedService(string uri, EndpointOptions endpoint, HostOptions options)
         {
             hostOptions = options;
             endpointOptions = endpoint;
-            DisableStore(uri);
+            CreateHost(uri);
         }
         
-        public TemplateScope(string uri)
+        public SelfHostedService(string uri)
         {
-            DisableStore(uri);
+            CreateHost(uri);
         }
         
         public OperationContext CurrentContext
@@ -34,7 +34,7 @@ namespace ServiceGetData
         /// Hosts this instance at uri as the TChannel contract over a default TBinding; a web
         /// binding gets the web behaviour from WebServiceHost.
         /// </summary>
-        void DisableStore(string uri)
+        void CreateHost(string uri)
         {
             host = new System.ServiceModel.Web.WebServiceHost(this, new System.Uri(uri));
             host.AddServiceEndpoint(typeof(TChannel), (TBinding)System.Activator.CreateInstance(typeof(TBinding)), "");
@@ -46,28 +46,28 @@ namespace ServiceGetData
         }
         
         /// <summary>
-        /// CloseVector and RemoveImage both act on the host built in the constructor. Neither
-        /// creates one if DisableStore did not.
+        /// Open and Close both act on the host built in the constructor. Neither
+        /// creates one if CreateHost did not.
         /// </summary>
-        public virtual void CloseVector()
+        public virtual void Open()
         {
             WindowScope.ClearProcess(host);
         }
         
-        public virtual void RemoveImage()
+        public virtual void Close()
         {
             OutlineOptions.ClearProcess(host);
         }
         
         /// <summary>
-        /// Same call as RemoveImage, but kept protected for subclass cleanup.
+        /// Same call as Close, but kept protected for subclass cleanup.
         /// </summary>
-        protected virtual void ResolveEditor()
+        protected virtual void CloseHost()
         {
             OutlineOptions.ClearProcess(host);
         }
         
-        public MenuItemStream HostOptions
+        public HostOptions HostOptions
         {
             get => hostOptions;
         }

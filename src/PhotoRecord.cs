@@ -3,9 +3,9 @@ using System;
 
 namespace ServiceGetData
 {
-    public sealed class ConditionOptions : IconHelper
+    public sealed class PhotoRecord : PushRecord
     {
-        public ConditionOptions()
+        public PhotoRecord()
         {
         }
 

@@ -16,63 +16,63 @@ using AxFPCLOCK_SVRLib;
 
 namespace ServiceGetData
 {
-    public sealed partial class ClientDictionary : ImageStack
+    public sealed partial class QueueUnit : DeviceWorker
     {
-        private RecordStore firstManager; 
+        private RecordStore recordStore; 
         private Thread listenThread; 
-        public Socket afz; 
+        public Socket socket; 
         private IPAddress deviceAddress; 
         private IPEndPoint deviceEndPoint; 
         private bool startRequested; 
         public bool uriID; 
         /// <summary>
-        /// Shared frame buffer. Each command rebuilds it and AllocateDisk sends whatever it holds,
+        /// Shared frame buffer. Each command rebuilds it and Exchange sends whatever it holds,
         /// so commands must not overlap.
         /// </summary>
         private byte[] packet; 
-        public bool lastReason; 
+        public bool isConnected; 
         private bool captionMap; 
         private decimal storedValue; 
         private bool dataSet; 
         private bool lastContainer; 
         private bool rootReason; 
         /// <summary>
-        /// Reply flag. AllocateDisk resets it before each send and returns it after the wait.
+        /// Reply flag. Exchange resets it before each send and returns it after the wait.
         /// </summary>
-        private bool variableHandle; 
-        private List<SolutionSerializer> records; 
+        private bool answered; 
+        private List<QueueUnitRecord> records; 
         /// <summary>
-        /// Wait budget for AllocateDisk; each command sets it before waiting.
+        /// Wait budget for Exchange; each command sets it before waiting.
         /// </summary>
         private int waitTicks; 
         /// <summary>
-        /// Read by reference in RemoveImage(byte, byte) and reset in ResolveEditor(string, string).
+        /// Read by reference in SendCommand(byte, byte) and reset in ShowText(string, string).
         /// </summary>
         private ushort sequenceNumber; 
         /// <summary>
-        /// Set while a receive chain runs on afz. ReceiveCallback posts each next receive, so a
+        /// Set while a receive chain runs on socket. ReceiveCallback posts each next receive, so a
         /// command posts one only when no chain runs.
         /// </summary>
         private bool receiving;
         private DataTable glyphTable; 
 
         /// <summary>
-        /// The socket is created up front, and every command method checks afz before it sends.
+        /// The socket is created up front, and every command method checks socket before it sends.
         /// </summary>
-        public ClientDictionary()
+        public QueueUnit()
         {
-            firstManager = new RecordStore();
-            afz = new Socket((AddressFamily)IconTable.ClearProcess(48016), (SocketType)IconTable.ClearProcess(48020), (ProtocolType)IconTable.ClearProcess(48024));
+            recordStore = new RecordStore();
+            socket = new Socket((AddressFamily)IconTable.ClearProcess(48016), (SocketType)IconTable.ClearProcess(48020), (ProtocolType)IconTable.ClearProcess(48024));
             startRequested = IconTable.ClearProcess(48028) != 0;
             uriID = IconTable.ClearProcess(48032) != 0;
-            lastReason = IconTable.ClearProcess(48036) != 0;
+            isConnected = IconTable.ClearProcess(48036) != 0;
             captionMap = IconTable.ClearProcess(48040) != 0;
             DockingPaneLoader.ClearProcess(ref storedValue);
             dataSet = IconTable.ClearProcess(48044) != 0;
             lastContainer = IconTable.ClearProcess(48048) != 0;
             rootReason = IconTable.ClearProcess(48052) != 0;
-            variableHandle = IconTable.ClearProcess(48056) != 0;
-            records = new List<SolutionSerializer>();
+            answered = IconTable.ClearProcess(48056) != 0;
+            records = new List<QueueUnitRecord>();
             waitTicks = IconTable.ClearProcess(48060);
             sequenceNumber = (ushort)IconTable.ClearProcess(48064);
         } 
@@ -80,12 +80,12 @@ namespace ServiceGetData
         public event ConnectionSet JoinBuilder;
 
         /// <summary>
-        /// Prepares a packet buffer of StreamAttribute.bdd bytes and, if a start was requested,
+        /// Prepares a packet buffer of ReceiveState.BufferSize bytes and, if a start was requested,
         /// creates and starts the listener thread.
         /// </summary>
-        public override void DisableStore()
+        public override void Start()
         {
-            packet = DeploymentFactory.ClearProcess(StreamAttribute.bdd);
+            packet = DeploymentFactory.ClearProcess(ReceiveState.BufferSize);
             if (startRequested) {
                 // startRequested is reassigned before the thread is made, so one request leads
                 // through this path once.
@@ -95,11 +95,11 @@ namespace ServiceGetData
                 if ((object)listenThread == (object)NetworkSettings.firstManager) {
                     listenThread = FileScope.ClearProcess(new ThreadStart(ReceiveLoop));
                     // The thread is configured and started only if this check on it matches, and
-                    // captionMap is reset afterwards.
+                    // LastMessage is reset afterwards.
                     if ((SolutionConverter.ClearProcess(listenThread) ? 1 : 0) == IconTable.ClearProcess(40944)) {
                         ToolboxType.ClearProcess(listenThread, ControlManager.ClearProcess(134285));
                         SelectionSettings.ClearProcess(listenThread);
-                        base.captionMap = "";
+                        base.LastMessage = "";
                     }
                 }
             }
@@ -107,78 +107,78 @@ namespace ServiceGetData
 
         /// <summary>
         /// Tears the link down in steps, each in its own try, so a failure in one step still lets
-        /// the later ones run. Each failure writes its own message, and lastReason is set at the
+        /// the later ones run. Each failure writes its own message, and isConnected is set at the
         /// end regardless.
         /// </summary>
-        private void CloseVector() {
-            GetDataService.ais.SendText((uint)base.firstManager, ControlManager.ClearProcess(134608));
-            Logger.Log(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(aen, ControlManager.ClearProcess(134629)));
+        private void Disconnect() {
+            GetDataService.ais.SendText((uint)base.DeviceId, ControlManager.ClearProcess(134608));
+            Logger.Log(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(Address, ControlManager.ClearProcess(134629)));
             string errorText = "";
             try {
-                TemplateType.ClearProcess(afz, IconTable.ClearProcess(41120) != 0);
+                TemplateType.ClearProcess(socket, IconTable.ClearProcess(41120) != 0);
             } catch {
                 errorText = ControlManager.ClearProcess(403);
-                Logger.Log(ControlManager.ClearProcess(5716), MethodTree.ClearProcess(aen, ControlManager.ClearProcess(134652), errorText));
+                Logger.Log(ControlManager.ClearProcess(5716), MethodTree.ClearProcess(Address, ControlManager.ClearProcess(134652), errorText));
             }
             try {
-                // Shutdown is attempted only when this check on afz passes.
-                if (DatabaseStream.ClearProcess(afz)) {
-                    QueueLayout.ClearProcess(afz, (SocketShutdown)IconTable.ClearProcess(41124));
+                // Shutdown is attempted only when this check on socket passes.
+                if (DatabaseStream.ClearProcess(socket)) {
+                    QueueLayout.ClearProcess(socket, (SocketShutdown)IconTable.ClearProcess(41124));
                 }
             } catch {
                 errorText = ControlManager.ClearProcess(406);
-                Logger.Log(ControlManager.ClearProcess(5716), MethodTree.ClearProcess(aen, ControlManager.ClearProcess(134652), errorText));
+                Logger.Log(ControlManager.ClearProcess(5716), MethodTree.ClearProcess(Address, ControlManager.ClearProcess(134652), errorText));
             }
             try {
-                // afz is replaced last, so the steps above still act on the old socket.
-                afz = TemplateAttribute.firstManager;
+                // socket is replaced last, so the steps above still act on the old socket.
+                socket = TemplateAttribute.firstManager;
             } catch {
                 errorText = ControlManager.ClearProcess(409);
-                Logger.Log(ControlManager.ClearProcess(5716), MethodTree.ClearProcess(aen, ControlManager.ClearProcess(134652), errorText));
+                Logger.Log(ControlManager.ClearProcess(5716), MethodTree.ClearProcess(Address, ControlManager.ClearProcess(134652), errorText));
             }
-            lastReason = IconTable.ClearProcess(41128) != 0;
+            isConnected = IconTable.ClearProcess(41128) != 0;
         } 
 
         /// <summary>
         /// Copies fields from the event arguments and from this instance into one record, and hands
-        /// it to firstManager together with aeo and aep.
+        /// it to recordStore together with SaveAlternate and SaveKind.
         /// </summary>
         private void OnRecordReceived(object sender, PluginProvider args)
         {
             RecordStore.Record record = default(RecordStore.Record);
             record.firstManager = IconTree.ClearProcess(args).afw;
-            SolutionSerializer firstItem = IconTree.ClearProcess(args);
+            QueueUnitRecord firstItem = IconTree.ClearProcess(args);
             record.uriID = firstItem.lastReason;
-            SolutionSerializer secondItem = IconTree.ClearProcess(args);
+            QueueUnitRecord secondItem = IconTree.ClearProcess(args);
             record.lastReason = secondItem.captionMap;
-            record.captionMap = aen;
+            record.captionMap = Address;
             record.dataSet = base.variableHandle;
             record.lastContainer = wrapperLength;
-            record.aoz = base.firstManager;
+            record.aoz = base.DeviceId;
             byte status;
-            firstManager.Save(record, aeo, aep, out status);
+            recordStore.Save(record, SaveAlternate, SaveKind, out status);
         }
 
         /// <summary>
-        /// Reassigns startRequested, the flag DisableStore tests before starting the listener.
+        /// Reassigns startRequested, the flag Start tests before starting the listener.
         /// </summary>
-        public override void ClearProcess()
+        public override void Stop()
         {
             startRequested = IconTable.ClearProcess(41140) != 0;
         }
 
         /// <summary>
         /// A single exchange. It returns early if the socket check fails; otherwise it builds a
-        /// one-field packet and reports the outcome of AllocateDisk.
+        /// one-field packet and reports the outcome of Exchange.
         /// </summary>
         public bool bgz()
         {
-            if ((EmulatorLayout.ClearProcess(afz) ? 1 : 0) == IconTable.ClearProcess(41144))
+            if ((EmulatorLayout.ClearProcess(socket) ? 1 : 0) == IconTable.ClearProcess(41144))
                 return IconTable.ClearProcess(41148) != 0;
             packet = DeploymentFactory.ClearProcess(IconTable.ClearProcess(41152));
             packet[IconTable.ClearProcess(41156)] = (byte)IconTable.ClearProcess(41160);
             waitTicks = IconTable.ClearProcess(41164);
-            if ((AllocateDisk() ? 1 : 0) == IconTable.ClearProcess(41168))
+            if ((Exchange() ? 1 : 0) == IconTable.ClearProcess(41168))
                 return IconTable.ClearProcess(41172) != 0;
             return IconTable.ClearProcess(41176) != 0;
         }
@@ -189,12 +189,12 @@ namespace ServiceGetData
         /// </summary>
         public bool bhb()
         {
-            if ((EmulatorLayout.ClearProcess(afz) ? 1 : 0) == IconTable.ClearProcess(41180))
+            if ((EmulatorLayout.ClearProcess(socket) ? 1 : 0) == IconTable.ClearProcess(41180))
                 return IconTable.ClearProcess(41184) != 0;
             packet = DeploymentFactory.ClearProcess(IconTable.ClearProcess(41188));
             packet[IconTable.ClearProcess(41192)] = (byte)IconTable.ClearProcess(41196);
             waitTicks = IconTable.ClearProcess(41200);
-            if ((AllocateDisk() ? 1 : 0) == IconTable.ClearProcess(41204))
+            if ((Exchange() ? 1 : 0) == IconTable.ClearProcess(41204))
                 return IconTable.ClearProcess(41208) != 0;
             packet = DeploymentFactory.ClearProcess(IconTable.ClearProcess(41212));
             packet[IconTable.ClearProcess(41216)] = (byte)IconTable.ClearProcess(41220);
@@ -203,7 +203,7 @@ namespace ServiceGetData
             packet[IconTable.ClearProcess(41240)] = (byte)IconTable.ClearProcess(41244);
             packet[IconTable.ClearProcess(41248)] = (byte)IconTable.ClearProcess(41252);
             waitTicks = IconTable.ClearProcess(41256);
-            if ((AllocateDisk() ? 1 : 0) == IconTable.ClearProcess(41260))
+            if ((Exchange() ? 1 : 0) == IconTable.ClearProcess(41260))
                 return IconTable.ClearProcess(41264) != 0;
             return IconTable.ClearProcess(41268) != 0;
         }
@@ -212,15 +212,15 @@ namespace ServiceGetData
         /// Sets the terminal clock in two exchanges: a first command, then a frame carrying the
         /// date and time. If the first check fails, the dated frame is never sent.
         /// </summary>
-        public bool RemoveImage()
+        public bool SetClock()
         {
             waitTicks = IconTable.ClearProcess(41272);
-            if ((EmulatorLayout.ClearProcess(afz) ? 1 : 0) == IconTable.ClearProcess(41276))
+            if ((EmulatorLayout.ClearProcess(socket) ? 1 : 0) == IconTable.ClearProcess(41276))
                 return IconTable.ClearProcess(41280) != 0;
             packet = DeploymentFactory.ClearProcess(IconTable.ClearProcess(41284));
             packet[IconTable.ClearProcess(41288)] = (byte)IconTable.ClearProcess(41292);
             waitTicks = IconTable.ClearProcess(41296);
-            if ((AllocateDisk() ? 1 : 0) == IconTable.ClearProcess(41300))
+            if ((Exchange() ? 1 : 0) == IconTable.ClearProcess(41300))
                 return IconTable.ClearProcess(41304) != 0;
             // now is read once, and every date and time byte below comes from that one value, so
             // the fields cannot straddle a rollover between separate reads.
@@ -242,7 +242,7 @@ namespace ServiceGetData
             int checksum = ComputeChecksum();
             WriteUInt16(ref packet, (ushort)checksum, IconTable.ClearProcess(41364));
             waitTicks = IconTable.ClearProcess(41368);
-            if ((AllocateDisk() ? 1 : 0) == IconTable.ClearProcess(41372))
+            if ((Exchange() ? 1 : 0) == IconTable.ClearProcess(41372))
                 return IconTable.ClearProcess(41376) != 0;
             return IconTable.ClearProcess(41380) != 0;
         }
@@ -265,15 +265,15 @@ namespace ServiceGetData
         /// Clears records, then sends a first command and, only if that exchange passes its check,
         /// a frame carrying four characters from each string.
         /// </summary>
-        private bool ResolveEditor(string firstText, string secondText)
+        private bool ShowText(string firstText, string secondText)
         {
             ProcessHelper.ClearProcess(records);
-            if ((EmulatorLayout.ClearProcess(afz) ? 1 : 0) == IconTable.ClearProcess(41396))
+            if ((EmulatorLayout.ClearProcess(socket) ? 1 : 0) == IconTable.ClearProcess(41396))
                 return IconTable.ClearProcess(41400) != 0;
             packet = DeploymentFactory.ClearProcess(IconTable.ClearProcess(41404));
             packet[IconTable.ClearProcess(41408)] = (byte)IconTable.ClearProcess(41412);
             waitTicks = IconTable.ClearProcess(41416);
-            if ((AllocateDisk() ? 1 : 0) == IconTable.ClearProcess(41420))
+            if ((Exchange() ? 1 : 0) == IconTable.ClearProcess(41420))
                 return IconTable.ClearProcess(41424) != 0;
             packet = DeploymentFactory.ClearProcess(IconTable.ClearProcess(41428));
             packet[IconTable.ClearProcess(41432)] = (byte)IconTable.ClearProcess(41436);
@@ -299,24 +299,24 @@ namespace ServiceGetData
             waitTicks = IconTable.ClearProcess(41556);
             // sequenceNumber is reset after the frame is built and before it is sent.
             sequenceNumber = (ushort)IconTable.ClearProcess(41560);
-            if ((AllocateDisk() ? 1 : 0) == IconTable.ClearProcess(41564))
+            if ((Exchange() ? 1 : 0) == IconTable.ClearProcess(41564))
                 return IconTable.ClearProcess(41568) != 0;
             return IconTable.ClearProcess(41572) != 0;
         }
 
         /// <summary>
-        /// Follows the same two-step flow as ResolveEditor(string, string), but takes six
+        /// Follows the same two-step flow as ShowText(string, string), but takes six
         /// characters from each string and leaves sequenceNumber as it is.
         /// </summary>
-        private bool FindDockingPane(string firstText, string secondText)
+        private bool ShowLongText(string firstText, string secondText)
         {
             ProcessHelper.ClearProcess(records);
-            if ((EmulatorLayout.ClearProcess(afz) ? 1 : 0) == IconTable.ClearProcess(41576))
+            if ((EmulatorLayout.ClearProcess(socket) ? 1 : 0) == IconTable.ClearProcess(41576))
                 return IconTable.ClearProcess(41580) != 0;
             packet = DeploymentFactory.ClearProcess(IconTable.ClearProcess(41584));
             packet[IconTable.ClearProcess(41588)] = (byte)IconTable.ClearProcess(41592);
             waitTicks = IconTable.ClearProcess(41596);
-            if ((AllocateDisk() ? 1 : 0) == IconTable.ClearProcess(41600))
+            if ((Exchange() ? 1 : 0) == IconTable.ClearProcess(41600))
                 return IconTable.ClearProcess(41604) != 0;
             packet = DeploymentFactory.ClearProcess(IconTable.ClearProcess(41608));
             packet[IconTable.ClearProcess(41612)] = (byte)IconTable.ClearProcess(41616);
@@ -339,63 +339,63 @@ namespace ServiceGetData
             int checksum = ComputeChecksum();
             WriteUInt16(ref packet, (ushort)checksum, IconTable.ClearProcess(41732));
             waitTicks = IconTable.ClearProcess(41736);
-            if ((AllocateDisk() ? 1 : 0) == IconTable.ClearProcess(41740))
+            if ((Exchange() ? 1 : 0) == IconTable.ClearProcess(41740))
                 return IconTable.ClearProcess(41744) != 0;
             return IconTable.ClearProcess(41748) != 0;
         }
 
         /// <summary>
-        /// Sends the current packet and waits for a reply, then returns variableHandle as it stands
+        /// Sends the current packet and waits for a reply, then returns answered as it stands
         /// when the wait ends. The flag is reset to a table value before sending, so a flag left
         /// over from an earlier command does not decide this result.
         /// </summary>
-        private bool AllocateDisk()
+        private bool Exchange()
         {
-            variableHandle = IconTable.ClearProcess(41752) != 0;
+            answered = IconTable.ClearProcess(41752) != 0;
             // Unless a receive chain already runs, the receive is posted in the same call right
             // after the send. packet must already hold the finished frame, checksum included,
             // before this runs.
-            MethodSet.ClearProcess(afz, packet);
+            MethodSet.ClearProcess(socket, packet);
             if (!receiving)
             {
-                StreamAttribute state = new StreamAttribute();
-                state.firstManager = afz;
-                // The receive asks for bdd bytes into bde, which is exactly bdd long, so the offset
+                ReceiveState state = new ReceiveState();
+                state.Socket = socket;
+                // The receive asks for BufferSize bytes into Buffer, which is exactly BufferSize long, so the offset
                 // passed must leave room for that count.
-                TreeNodeQueue.ClearProcess(afz, state.bde, IconTable.ClearProcess(41756), StreamAttribute.bdd, (SocketFlags)IconTable.ClearProcess(41760), new AsyncCallback(ReceiveCallback), state);
+                TreeNodeQueue.ClearProcess(socket, state.Buffer, IconTable.ClearProcess(41756), ReceiveState.BufferSize, (SocketFlags)IconTable.ClearProcess(41760), new AsyncCallback(ReceiveCallback), state);
                 receiving = true;
             }
-            // Nothing in this loop sets variableHandle, so only the receive path can change it.
+            // Nothing in this loop sets answered, so only the receive path can change it.
             // Without that, the loop runs until waitTicks reaches the floor.
             while (waitTicks > IconTable.ClearProcess(41780)) {
                 StreamCollection.ClearProcess(IconTable.ClearProcess(41764));
                 // While the flag is unset, the break test is a fixed table value. Once it is set,
                 // the loop ends only after waitTicks drops below a second threshold.
-                if (!variableHandle ? IconTable.ClearProcess(41772) != 0 : waitTicks < IconTable.ClearProcess(41768))
+                if (!answered ? IconTable.ClearProcess(41772) != 0 : waitTicks < IconTable.ClearProcess(41768))
                     break;
                 // waitTicks bounds the number of passes: a budget of 100 cut by 10 on each pass
                 // allows at most 10 passes, each with one pause above.
                 waitTicks -= IconTable.ClearProcess(41776);
             }
-            return variableHandle;
+            return answered;
         }
 
         /// <summary>
-        /// Listener thread: connects afz to the unit at aen on port base.uriID; its replies then
+        /// Listener thread: connects socket to the unit at Address on port base.Port; its replies then
         /// arrive through ReceiveCallback.
         /// </summary>
         private void ReceiveLoop()
         {
-            try { afz.Connect(aen, base.uriID); }
-            catch (Exception ex) { base.captionMap = DeploymentConverter.ClearProcess(ex); }
+            try { socket.Connect(Address, base.Port); }
+            catch (Exception ex) { base.LastMessage = DeploymentConverter.ClearProcess(ex); }
         }
 
         /// <summary>
-        /// One reply of the unit: marks the pending exchange of AllocateDisk as answered.
+        /// One reply of the unit: marks the pending exchange of Exchange as answered.
         /// </summary>
         private void ProcessPacket(byte[] data)
         {
-            variableHandle = true;
+            answered = true;
         }
 
         /// <summary>
@@ -404,56 +404,56 @@ namespace ServiceGetData
         /// </summary>
         private void ReceiveCallback(IAsyncResult result)
         {
-            StreamAttribute state = (StreamAttribute)PathSettings.ClearProcess(result);
-            Socket socket = state.firstManager;
+            ReceiveState state = (ReceiveState)PathSettings.ClearProcess(result);
+            Socket socket = state.Socket;
             try {
-                // ProcessPacket runs before the next receive is posted, so it reads bde before
+                // ProcessPacket runs before the next receive is posted, so it reads Buffer before
                 // another read can overwrite it. A count not above the threshold returns without
                 // posting, which ends the chain.
                 if (PcitureStream.ClearProcess(socket, result) > IconTable.ClearProcess(41784))
-                    ProcessPacket(state.bde);
+                    ProcessPacket(state.Buffer);
                 else {
                     receiving = false;
                     return;
                 }
             } catch (Exception ex) {
-                // A failure while processing is stored in captionMap, and the next receive is
+                // A failure while processing is stored in LastMessage, and the next receive is
                 // still posted below.
-                base.captionMap = DeploymentConverter.ClearProcess(ex);
+                base.LastMessage = DeploymentConverter.ClearProcess(ex);
             }
             try {
-                TreeNodeQueue.ClearProcess(socket, state.bde, IconTable.ClearProcess(41788), StreamAttribute.bdd, (SocketFlags)IconTable.ClearProcess(41792), new AsyncCallback(ReceiveCallback), state);
+                TreeNodeQueue.ClearProcess(socket, state.Buffer, IconTable.ClearProcess(41788), ReceiveState.BufferSize, (SocketFlags)IconTable.ClearProcess(41792), new AsyncCallback(ReceiveCallback), state);
             } catch {
                 receiving = false;
-                base.captionMap = ControlManager.ClearProcess(56939);
+                base.LastMessage = ControlManager.ClearProcess(56939);
             }
         }
 
         /// <summary>
         /// Sends one command with a code and a parameter and returns at once. It sets
-        /// variableHandle and waitTicks but does not wait, so a caller that needs the reply must
-        /// watch variableHandle itself.
+        /// answered and waitTicks but does not wait, so a caller that needs the reply must
+        /// watch answered itself.
         /// </summary>
-        private void RemoveImage(byte code, byte parameter)
+        private void SendCommand(byte code, byte parameter)
         {
             packet = DeploymentFactory.ClearProcess(IconTable.ClearProcess(42488));
             packet[IconTable.ClearProcess(42492)] = (byte)IconTable.ClearProcess(42496);
             packet[IconTable.ClearProcess(42500)] = (byte)IconTable.ClearProcess(42504);
             packet[IconTable.ClearProcess(42508)] = code;
             packet[IconTable.ClearProcess(42512)] = parameter;
-            // captionMap gets the message text with sequenceNumber, which is passed by reference,
+            // LastMessage gets the message text with sequenceNumber, which is passed by reference,
             // before the frame is checksummed.
-            base.captionMap = IconEventArgs.ClearProcess(ControlManager.ClearProcess(134705), FileEventArgs.ClearProcess(ref sequenceNumber));
+            base.LastMessage = IconEventArgs.ClearProcess(ControlManager.ClearProcess(134705), FileEventArgs.ClearProcess(ref sequenceNumber));
             int checksum = ComputeChecksum();
             WriteUInt16(ref packet, (ushort)checksum, IconTable.ClearProcess(42516));
-            variableHandle = IconTable.ClearProcess(42520) != 0;
+            answered = IconTable.ClearProcess(42520) != 0;
             waitTicks = IconTable.ClearProcess(42524);
-            MethodSet.ClearProcess(afz, packet);
+            MethodSet.ClearProcess(socket, packet);
             if (!receiving)
             {
-                StreamAttribute state = new StreamAttribute();
-                state.firstManager = afz;
-                TreeNodeQueue.ClearProcess(afz, state.bde, IconTable.ClearProcess(42528), StreamAttribute.bdd, (SocketFlags)IconTable.ClearProcess(42532), new AsyncCallback(ReceiveCallback), state);
+                ReceiveState state = new ReceiveState();
+                state.Socket = socket;
+                TreeNodeQueue.ClearProcess(socket, state.Buffer, IconTable.ClearProcess(42528), ReceiveState.BufferSize, (SocketFlags)IconTable.ClearProcess(42532), new AsyncCallback(ReceiveCallback), state);
                 receiving = true;
             }
         }
@@ -590,7 +590,7 @@ namespace ServiceGetData
         /// </summary>
         private byte[] EncodeText(string text)
         {
-            text = OptionsTree.CloseVector(text);
+            text = OptionsTree.FixPersianLetters(text);
             byte[] result = DeploymentFactory.ClearProcess(ImageToken.ClearProcess(text));
             for (int i = IconTable.ClearProcess(42860); i < ImageToken.ClearProcess(text); i += IconTable.ClearProcess(42864)) {
                 // The int code is cast to byte, keeping only its low eight bits; a code of 300
@@ -624,7 +624,7 @@ namespace ServiceGetData
         /// Builds the lookup table that GetGlyphCode filters. glyphTable is assigned here, so this
         /// must run before any text is encoded.
         /// </summary>
-        private void ResolveEditor()
+        private void BuildGlyphTable()
         {
             glyphTable = ComponentStack.ClearProcess();
             // All six columns exist before any row is added. ReadGlyphCode reads the column named
@@ -776,7 +776,7 @@ namespace ServiceGetData
 
         private int ReadGlyphCode(DataRow row)
         {
-            // Converts the value of the column added second in ResolveEditor to the int code used
+            // Converts the value of the column added second in BuildGlyphTable to the int code used
             // in frames.
             return BitmapTable.ClearProcess(ActivatorInfo.ClearProcess(LineStack.ClearProcess(row, ControlManager.ClearProcess(9951))));
         }
@@ -852,21 +852,21 @@ namespace ServiceGetData
                 result[i + IconTable.ClearProcess(48000)] = data[i];
                 checksum ^= data[i];
             }
-            // The position of the check byte comes from StreamAttribute.bdd, not from the length
+            // The position of the check byte comes from ReceiveState.BufferSize, not from the length
             // of data, so data must be that long for the byte to land inside result.
-            result[StreamAttribute.bdd - IconTable.ClearProcess(48012)] = (byte)checksum;
+            result[ReceiveState.BufferSize - IconTable.ClearProcess(48012)] = (byte)checksum;
             return result;
         }
 
         /// <summary>
-        /// Per-receive state: the socket and a buffer of bdd bytes. The instance initializer can
-        /// use the static bdd because static initializers run before the first instance is built.
+        /// Per-receive state: the socket and a buffer of BufferSize bytes. The instance initializer can
+        /// use the static BufferSize because static initializers run before the first instance is built.
         /// </summary>
-        public sealed class StreamAttribute
+        public sealed class ReceiveState
         {
-            public Socket firstManager = TemplateAttribute.firstManager;
-            public byte[] bde = DeploymentFactory.ClearProcess(bdd);
-            public static int bdd = IconTable.ClearProcess(52568);
+            public Socket Socket = TemplateAttribute.firstManager;
+            public byte[] Buffer = DeploymentFactory.ClearProcess(BufferSize);
+            public static int BufferSize = IconTable.ClearProcess(52568);
         }
     } 
 }

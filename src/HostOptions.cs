@@ -3,7 +3,7 @@ namespace ServiceGetData
     /// <summary>
     /// Host options handed to the WCF hosts; null (StoreEditor.firstManager) takes the defaults.
     /// </summary>
-    public sealed class MenuItemStream
+    public sealed class HostOptions
     {
     }
 }

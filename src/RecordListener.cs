@@ -9,15 +9,15 @@ namespace ServiceGetData
     /// Accepts records pushed by devices on a listening port and saves the ones that pass the user
     /// check.
     /// </summary>
-    public sealed class StoreTree
+    public sealed class RecordListener
     {
         private string sourceName = ControlManager.ClearProcess(138724);
 
         private int port = IconTable.ClearProcess(49820);
 
-        public XmlFileAttribute ahk;
+        public MessageHandler ahk;
 
-        private DeploymentEventArgs server;
+        private TcpServer server;
 
         private bool stopRequested;
 
@@ -25,37 +25,37 @@ namespace ServiceGetData
 
         private RecordStore recordManager = new RecordStore();
 
-        private DiskService state;
+        private ListenerState state;
 
-        public StoreTree()
+        public RecordListener()
         {
         }
 
-        public void ClearProcess(int value)
+        public void Start(int value)
         {
             // One lookup value is swapped for another before being used as the port.
             if (value == IconTable.ClearProcess(49740)) value = IconTable.ClearProcess(49744);
             port = value;
             // Stops any running listener before a new worker is started, so two listeners do not
             // run on the old and new ports at once.
-            DisableStore();
+            Stop();
             System.Threading.Thread worker = FileScope.ClearProcess(new System.Threading.ThreadStart(RunWorker));
             SelectionSettings.ClearProcess(worker);
         }
 
-        private void Start()
+        private void StartHandlers()
         {
             try
             {
                 // ahk is bound to ClearProcess(string), whose body is empty.
-                ahk = new StoreTree.XmlFileAttribute(ClearProcess);
-                state = (DiskService)IconTable.ClearProcess(49748);
-                // The handlers go on static events, so the ones an earlier Start added are taken
+                ahk = new RecordListener.MessageHandler(ClearProcess);
+                state = (ListenerState)IconTable.ClearProcess(49748);
+                // The handlers go on static events, so the ones an earlier StartHandlers added are taken
                 // off first, and each event runs them once.
-                BuilderSettings.RecordReceived -= new EventHandler<BuilderSettings.PackageEditor>(OnRecordReceived);
-                BuilderSettings.TerminalConnected -= new EventHandler<BuilderSettings.OptionsInfo>(OnStatusReceived);
-                BuilderSettings.RecordReceived += new EventHandler<BuilderSettings.PackageEditor>(OnRecordReceived);
-                BuilderSettings.TerminalConnected += new EventHandler<BuilderSettings.OptionsInfo>(OnStatusReceived);
+                TerminalConnection.RecordReceived -= new EventHandler<TerminalConnection.RecordReceivedEventArgs>(OnRecordReceived);
+                TerminalConnection.TerminalConnected -= new EventHandler<TerminalConnection.TerminalConnectedEventArgs>(OnStatusReceived);
+                TerminalConnection.RecordReceived += new EventHandler<TerminalConnection.RecordReceivedEventArgs>(OnRecordReceived);
+                TerminalConnection.TerminalConnected += new EventHandler<TerminalConnection.TerminalConnectedEventArgs>(OnStatusReceived);
                 StartListening();
                 Logger.Log(ControlManager.ClearProcess(5716), EmulatorHelper.ClearProcess(ControlManager.ClearProcess(8993), sourceName, ControlManager.ClearProcess(138635), BuilderOptions.ClearProcess(ref port)));
             }
@@ -69,7 +69,7 @@ namespace ServiceGetData
         /// Stops only when state matches the lookup, and any exception is ignored, so calling it
         /// while stopped has no effect.
         /// </summary>
-        public void DisableStore()
+        public void Stop()
         {
             try
             {
@@ -83,7 +83,7 @@ namespace ServiceGetData
             }
         }
 
-        private void OnStatusReceived(object sender, BuilderSettings.OptionsInfo args)
+        private void OnStatusReceived(object sender, TerminalConnection.TerminalConnectedEventArgs args)
         {
             DeviceMonitor.Report(sourceName, DomainToken.ClearProcess(args), "", ToolboxOptions.ClearProcess(args));
         }
@@ -92,7 +92,7 @@ namespace ServiceGetData
         /// Every pushed event is logged before the user check, but only events that pass ImageScope
         /// are saved. The device lookup key is sourceName combined with the device text.
         /// </summary>
-        private void OnRecordReceived(object sender, BuilderSettings.PackageEditor args)
+        private void OnRecordReceived(object sender, TerminalConnection.RecordReceivedEventArgs args)
         {
             try
             {
@@ -107,9 +107,9 @@ namespace ServiceGetData
                     record = new RecordStore.Record();
                     record.firstManager = user;
                     record.uriID = DomainResolver.ClearProcess(args);
-                    // The date is rewritten through OptionsTree.AllocateDisk when the numeric
+                    // The date is rewritten through OptionsTree.GregorianToPersian when the numeric
                     // value of a substring of it exceeds a lookup bound.
-                    if (BitmapTable.ClearProcess(ProjectInfo.ClearProcess(record.uriID, IconTable.ClearProcess(49760), IconTable.ClearProcess(49764))) > IconTable.ClearProcess(49768)) record.uriID = OptionsTree.AllocateDisk(record.uriID);
+                    if (BitmapTable.ClearProcess(ProjectInfo.ClearProcess(record.uriID, IconTable.ClearProcess(49760), IconTable.ClearProcess(49764))) > IconTable.ClearProcess(49768)) record.uriID = OptionsTree.GregorianToPersian(record.uriID);
                     record.lastReason = ProjectInfo.ClearProcess(FormTree.ClearProcess(args), IconTable.ClearProcess(49772), IconTable.ClearProcess(49776));
                     record.aox = (byte)IconTable.ClearProcess(49780);
                     record.captionMap = detail;
@@ -152,7 +152,7 @@ namespace ServiceGetData
         /// </summary>
         private void ListenLoop(object context)
         {
-            server = new DeploymentEventArgs(port);
+            server = new TcpServer(port);
             while ((stopRequested ? 1 : 0) == IconTable.ClearProcess(49796))
             {
                 StreamCollection.ClearProcess(IconTable.ClearProcess(49792));
@@ -170,7 +170,7 @@ namespace ServiceGetData
             stoppedEvent = XmlFileInfo.ClearProcess(IconTable.ClearProcess(49804) != 0);
             // state becomes the started value only if the loop was actually queued.
             if (StoreScope.ClearProcess(new WaitCallback(ListenLoop)))
-                state = (DiskService)IconTable.ClearProcess(49808);
+                state = (ListenerState)IconTable.ClearProcess(49808);
         }
 
         private void StopListening()
@@ -179,17 +179,17 @@ namespace ServiceGetData
             // is reset whatever the wait returns.
             stopRequested = IconTable.ClearProcess(49812) != 0;
             bool signaled = PcitureConverter.ClearProcess(stoppedEvent);
-            state = (DiskService)IconTable.ClearProcess(49816);
+            state = (ListenerState)IconTable.ClearProcess(49816);
         }
 
         private void RunWorker()
         {
-            Start();
+            StartHandlers();
         }
 
-        public delegate void XmlFileAttribute(string message);
+        public delegate void MessageHandler(string message);
 
-        private enum DiskService
+        private enum ListenerState
         {
             Stopped = 0,
             Started = 1

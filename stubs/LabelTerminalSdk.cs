@@ -1,11 +1,11 @@
-// Stand-in for the native SDK of the label terminals that PathDesigner drives. Its DLL is not to be
+// Stand-in for the native SDK of the label terminals that LabelTerminal drives. Its DLL is not to be
 // had here. No terminal is connected: every open, read and write fails, and the last error is
 // NotConnected.
 using System;
 
 namespace ServiceGetData
 {
-    public static class EmulatorToken
+    public static class LabelTerminalSdk
     {
         /// <summary>The error code every call reports: no terminal is connected.</summary>
         public const int NotConnected = -1;

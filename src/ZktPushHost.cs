@@ -13,20 +13,20 @@ namespace ServiceGetData
     /// Hosts one terminal connection. Its events are written to the log and, for attendance
     /// records, become queue entries through RecordStore.
     /// </summary>
-    public sealed class ContextInfo : Form
+    public sealed class ZktPushHost : Form
     {
         #region Fields (6)
         private string deviceName = ControlManager.ClearProcess(143306);
         private System.ComponentModel.IContainer components=AssemblyResolver.firstManager;
         private int portNumber=IconTable.ClearProcess(51132);
-        private MethodTable client;
+        private ZktPushService client;
         private RecordStore manager=new RecordStore();
         public string uriID;
         #endregion Fields
 
         #region Constructors (1)
 
-        public ContextInfo()
+        public ZktPushHost()
         {
         }
 
@@ -37,7 +37,7 @@ namespace ServiceGetData
         // Public Methods (2) 
 
 
-        public void ClearProcess(int e)
+        public void Start(int e)
         {
             this.components = FunctionConverter.ClearProcess();
             System.ComponentModel.ComponentResourceManager resources = GroupType.ClearProcess(PartitionManager.ClearProcess(BookmarkList.ClearProcess()));
@@ -47,8 +47,8 @@ namespace ServiceGetData
             if (e == IconTable.ClearProcess(50908)) { e=IconTable.ClearProcess(50912); }
             this.portNumber = e;
             // Closes any earlier client before a new one is made. On the first call client is
-            // still null, and the resulting exception is swallowed inside DisableStore.
-            this.DisableStore();
+            // still null, and the resulting exception is swallowed inside Stop.
+            this.Stop();
             // The connection runs on its own thread, so this method returns without waiting for
             // the terminal.
             System.Threading.Thread t=FileScope.ClearProcess(new System.Threading.ThreadStart(Run));
@@ -63,16 +63,16 @@ namespace ServiceGetData
         {
             try
             {
-                client = new MethodTable(IconEventArgs.ClearProcess(ControlManager.ClearProcess(144340),BuilderOptions.ClearProcess(ref portNumber)),Path.firstManager);
-                // All six handlers are attached before client.CloseVector() is called, so every
+                client = new ZktPushService(IconEventArgs.ClearProcess(ControlManager.ClearProcess(144340),BuilderOptions.ClearProcess(ref portNumber)),Path.firstManager);
+                // All six handlers are attached before client.Open() is called, so every
                 // event raised after that has a subscriber.
-                client.IconConverterReceived += new EventHandler<IconConverter>(OnIconConverter);
-                client.LineAttributeReceived += new EventHandler<LineAttribute>(OnLineAttribute);
-                client.IconScopeReceived += new EventHandler<IconScope>(OnCardRead);
-                client.ProcessTokenReceived += new EventHandler<TreeNodeScope<ProcessToken>>(OnRecordsReceived);
-                client.BookmarkQueueReceived += new EventHandler<TreeNodeScope<BookmarkQueue>>(OnBookmarksReceived);
-                client.AspectOptionsReceived += new EventHandler<AspectOptions>(OnAspectOptions);
-                client.CloseVector();
+                client.HandshakeReceived += new EventHandler<HandshakeEventArgs>(OnHandshake);
+                client.PollReceived += new EventHandler<PollEventArgs>(OnPoll);
+                client.CommandReplyReceived += new EventHandler<CommandReplyEventArgs>(OnCardRead);
+                client.AttendanceReceived += new EventHandler<RecordBatch<AttendanceRecord>>(OnRecordsReceived);
+                client.OperationsReceived += new EventHandler<RecordBatch<OperationRecord>>(OnOperationsReceived);
+                client.DeviceInfoReceived += new EventHandler<DeviceInfoEventArgs>(OnDeviceInfo);
+                client.Open();
                 Logger.Log(ControlManager.ClearProcess(5716), EmulatorHelper.ClearProcess(ControlManager.ClearProcess(8993), deviceName, ControlManager.ClearProcess(144375),BuilderOptions.ClearProcess(ref portNumber)));
             }
             catch (Exception ex) { Logger.Log(ControlManager.ClearProcess(5716), EmulatorHelper.ClearProcess(ControlManager.ClearProcess(8993), deviceName, ControlManager.ClearProcess(144444),DeploymentConverter.ClearProcess(ex))); }
@@ -81,9 +81,9 @@ namespace ServiceGetData
         /// <summary>
         /// Every exception is swallowed, including the one thrown when client was never assigned.
         /// </summary>
-        public void DisableStore()
+        public void Stop()
         {
-            try { client.RemoveImage(); }
+            try { client.Close(); }
             catch { }
         }
 
@@ -93,7 +93,7 @@ namespace ServiceGetData
         /// <summary>
         /// Logs the event and stores its value on the GetDataService.DeviceStatuses entry for this device.
         /// </summary>
-        private void OnAspectOptions(object sender, AspectOptions filterData)
+        private void OnDeviceInfo(object sender, DeviceInfoEventArgs filterData)
         {
             DeviceMonitor.Report(deviceName,  DockingPaneInvoker.ClearProcess(filterData), ActivatorInfo.ClearProcess(ConfigList.ClearProcess(filterData)),  DockingPaneInvoker.ClearProcess(filterData));
             // The key has the same shape (deviceName with the event value) as the key
@@ -115,7 +115,7 @@ namespace ServiceGetData
         /// Logs the event, then writes fixed reply values onto the event data before the handler
         /// returns.
         /// </summary>
-        private void OnIconConverter(object sender, IconConverter mdata)
+        private void OnHandshake(object sender, HandshakeEventArgs mdata)
         {
             DeviceMonitor.Report(deviceName,  CommandSettings.ClearProcess(mdata), "", CommandSettings.ClearProcess(mdata));
             Drive.DisableStore(mdata,(ushort) IconTable.ClearProcess(50940));
@@ -125,7 +125,7 @@ namespace ServiceGetData
             EmulatorQueue.DisableStore(mdata,IconTable.bdn(50956));
         }
 
-        private void OnLineAttribute(object sender, LineAttribute cdata)
+        private void OnPoll(object sender, PollEventArgs cdata)
         {
             DeviceMonitor.Report(deviceName,  TreeNodeList.ClearProcess(cdata), "", TreeNodeList.ClearProcess(cdata));
         }
@@ -134,7 +134,7 @@ namespace ServiceGetData
         /// Parses the card text into words, then each word into a key and value. The customer
         /// number goes with the queue entry.
         /// </summary>
-        private void OnCardRead(object sender, IconScope bReadData)
+        private void OnCardRead(object sender, CommandReplyEventArgs bReadData)
         {
             string RFID="";
             string s = ToolbarContext.ClearProcess(bReadData);
@@ -168,7 +168,7 @@ namespace ServiceGetData
         /// Turns each record of the batch into one queue entry. A failure on one record is logged
         /// and the loop goes on with the next.
         /// </summary>
-        private void OnRecordsReceived(object sender, TreeNodeScope<ProcessToken> sisd)
+        private void OnRecordsReceived(object sender, RecordBatch<AttendanceRecord> sisd)
         {
             string com=CommandLayout.ClearProcess(sisd);
             DeviceMonitor.Report(deviceName,  com, "",  com);
@@ -182,10 +182,10 @@ namespace ServiceGetData
             int count = (int)TemplateSet.ClearProcess(FileSerializer.ClearProcess(sisd));
             message[IconTable.ClearProcess(51044)] = BuilderOptions.ClearProcess(ref count);
             Logger.Log(ControlManager.ClearProcess(144461), BuilderTable.ClearProcess(message));
-            ProcessToken[] sisdd = FileSerializer.ClearProcess(sisd);
+            AttendanceRecord[] sisdd = FileSerializer.ClearProcess(sisd);
             for (int i = IconTable.ClearProcess(51048); i < (int)TemplateSet.ClearProcess(sisdd); i += IconTable.ClearProcess(51120))
             {
-                var so = sisdd[i];
+                AttendanceRecord so = sisdd[i];
                 long userId;
                 try
                 {
@@ -194,12 +194,12 @@ namespace ServiceGetData
                     userId = so.SEnrollNumber;
                     pd.firstManager = Vector.ClearProcess(ref userId);
 
-                    bool has2 = OptionsTree.ClearProcess(so.DateTime, out var ou, out var oS);
+                    bool has2 = OptionsTree.Split(so.DateTime, out var ou, out var oS);
                     // When the number parsed from part of ou is above the table limit, ou goes
-                    // through OptionsTree.AllocateDisk before it is stored.
+                    // through OptionsTree.GregorianToPersian before it is stored.
                     if (BitmapTable.ClearProcess(ProjectInfo.ClearProcess(ou, IconTable.ClearProcess(51052), IconTable.ClearProcess(51056))) > IconTable.ClearProcess(51060))
                     {
-                        ou= OptionsTree.AllocateDisk(ou);
+                        ou= OptionsTree.GregorianToPersian(ou);
                     }
                     pd.uriID = ou;
                     pd.lastReason = oS;
@@ -252,19 +252,19 @@ namespace ServiceGetData
             }
         }
 
-        private void OnBookmarksReceived(object sender,  TreeNodeScope<BookmarkQueue> sisd)
+        private void OnOperationsReceived(object sender,  RecordBatch<OperationRecord> sisd)
         {
             // Only the batch is logged. No queue entry is made for bookmark records.
             DeviceMonitor.Report(deviceName,  AssemblyDesigner.ClearProcess(sisd), "",  AssemblyDesigner.ClearProcess(sisd));
-            BookmarkQueue[] sisdd = ServiceGetData.ControlCollection.ClearProcess(sisd);
+            OperationRecord[] sisdd = ServiceGetData.ControlCollection.ClearProcess(sisd);
             for (int i = IconTable.ClearProcess(51124); i < (int)ProjectTree.ClearProcess(sisdd); i += IconTable.ClearProcess(51128))
             {
-                var so = sisdd[i];
+                OperationRecord so = sisdd[i];
             }
         }
 
         /// <summary>
-        /// Thread entry started by ClearProcess(int).
+        /// Thread entry started by Start(int).
         /// </summary>
         private void Run()
         {

@@ -2,33 +2,33 @@ using System;
 using System.Windows.Forms;
 namespace ServiceGetData
 {
-    public sealed partial class MenuItemFactory : Form
+    public sealed partial class FpClockPushServer : Form
     {
         private AxFPCLOCK_SVRLib.AxFPCLOCK_Svr clockServer;
         private string messagePrefix = ControlManager.ClearProcess(138909);
         /// <summary>
-        /// Default device number, used until ClearProcess(int) sets another.
+        /// Default device number, used until Start(int) sets another.
         /// </summary>
         private int deviceNumber = IconTable.ClearProcess(49852);
         private RecordStore solutionManager = new RecordStore();
-        public MenuItemFactory()
+        public FpClockPushServer()
         {
         }
         /// <summary>
         /// Stores the device number, swapping one reserved value for another, then connects with
         /// it.
         /// </summary>
-        public void ClearProcess(int e)
+        public void Start(int e)
         {
             if (e == IconTable.ClearProcess(49824)) e = IconTable.ClearProcess(49828);
             deviceNumber = e;
-            ClearProcess();
+            Connect();
         }
         /// <summary>
         /// Closes the push server: the record handler is removed, the network closed and the
-        /// control released, so the next ClearProcess starts a fresh one.
+        /// control released, so the next Start starts a fresh one.
         /// </summary>
-        public void DisableStore()
+        public void Stop()
         {
             if (clockServer == null) return;
             clockServer.OnReceiveGLogData -= new AxFPCLOCK_SVRLib._DFPCLOCK_SvrEvents_OnReceiveGLogDataEventHandler(OnReceiveGLogData);
@@ -36,9 +36,9 @@ namespace ServiceGetData
             clockServer.Dispose();
             clockServer = null;
         }
-        public void ClearProcess()
+        public void Connect()
         {
-            DisableStore();
+            Stop();
             Logger.Log(ControlManager.ClearProcess(5716), MethodTree.ClearProcess(ControlManager.ClearProcess(8993), messagePrefix, ControlManager.ClearProcess(138745)));
             try
             {
@@ -92,7 +92,7 @@ namespace ServiceGetData
                 {
                     string verifyMode = BuilderOptions.ClearProcess(ref eventArgs.anVerifyMode);
                     string logDate, logTime;
-                    bool dateParsed = OptionsTree.ClearProcess(eventArgs.anLogDate, out logDate, out logTime);
+                    bool dateParsed = OptionsTree.Split(eventArgs.anLogDate, out logDate, out logTime);
                     RecordStore.Record record;
                     // Starting from default leaves aoz, dataSet and lastContainer at their zero
                     // values when the device has no settings entry.

@@ -9,20 +9,20 @@ using Newtonsoft.Json;
 
 namespace ServiceGetData
 {
-    sealed partial class BuilderSettings : IDisposable
+    sealed partial class TerminalConnection : IDisposable
     {
 
-        public bool firstManager;
-        public TcpClient qg;
-        public NetworkStream qh;
-        public Timer qi;
-        public byte[] qj, uriID;
-        public int qk;
+        public bool disposed;
+        public TcpClient tcpClient;
+        public NetworkStream stream;
+        public Timer idleTimer;
+        public byte[] readBuffer, pending;
+        public int pendingLength;
         static int sharedCount, sharedState;
         /// <summary>
         /// Event data raised when a terminal connects; every field is a plain string.
         /// </summary>
-        public sealed class OptionsInfo : EventArgs
+        public sealed class TerminalConnectedEventArgs : EventArgs
         {
             string terminalId;
             string serialNumber;
@@ -59,7 +59,7 @@ namespace ServiceGetData
         /// <summary>
         /// Event data for one clock-in record: user, date, time and terminal, all as strings.
         /// </summary>
-        public sealed class PackageEditor : EventArgs
+        public sealed class RecordReceivedEventArgs : EventArgs
         {
             string userId;
             string dateText;
@@ -86,86 +86,86 @@ namespace ServiceGetData
                 set { terminalId = value; }
             }
         }
-        static EventHandler<OptionsInfo> terminalHandlers;
-        public static event EventHandler<OptionsInfo> TerminalConnected
+        static EventHandler<TerminalConnectedEventArgs> terminalHandlers;
+        public static event EventHandler<TerminalConnectedEventArgs> TerminalConnected
         {
             add
             {
-                EventHandler<OptionsInfo> current = terminalHandlers;
-                EventHandler<OptionsInfo> previous;
+                EventHandler<TerminalConnectedEventArgs> current = terminalHandlers;
+                EventHandler<TerminalConnectedEventArgs> previous;
                 // Lock-free subscribe: retries until no other thread replaced the delegate between
                 // the read and the swap, so concurrent subscriptions are not lost.
                 do
                 {
                     previous = current;
-                    EventHandler<OptionsInfo> combined = ReferenceConverter.ClearProcess(EmulatorDesigner.ClearProcess(previous, value));
+                    EventHandler<TerminalConnectedEventArgs> combined = ReferenceConverter.ClearProcess(EmulatorDesigner.ClearProcess(previous, value));
                     current = System.Threading.Interlocked.CompareExchange(ref terminalHandlers, combined, previous);
                 } while ((Object)current != (Object)previous);
             }
             remove
             {
-                EventHandler<OptionsInfo> current = terminalHandlers;
-                EventHandler<OptionsInfo> previous;
+                EventHandler<TerminalConnectedEventArgs> current = terminalHandlers;
+                EventHandler<TerminalConnectedEventArgs> previous;
                 // Same retry loop as add, so a concurrent add or remove is not overwritten.
                 do
                 {
                     previous = current;
-                    EventHandler<OptionsInfo> combined = ReferenceConverter.ClearProcess(ToolboxContext.ClearProcess(previous, value));
+                    EventHandler<TerminalConnectedEventArgs> combined = ReferenceConverter.ClearProcess(ToolboxContext.ClearProcess(previous, value));
                     current = System.Threading.Interlocked.CompareExchange(ref terminalHandlers, combined, previous);
                 } while ((Object)current != (Object)previous);
             }
         }
-        static EventHandler<PackageEditor> recordHandlers;
-        public static event EventHandler<PackageEditor> RecordReceived
+        static EventHandler<RecordReceivedEventArgs> recordHandlers;
+        public static event EventHandler<RecordReceivedEventArgs> RecordReceived
         {
             add
             {
-                EventHandler<PackageEditor> current = recordHandlers;
-                EventHandler<PackageEditor> previous;
+                EventHandler<RecordReceivedEventArgs> current = recordHandlers;
+                EventHandler<RecordReceivedEventArgs> previous;
                 do
                 {
                     previous = current;
-                    EventHandler<PackageEditor> combined = DialogSerializer.ClearProcess(EmulatorDesigner.ClearProcess(previous, value));
+                    EventHandler<RecordReceivedEventArgs> combined = DialogSerializer.ClearProcess(EmulatorDesigner.ClearProcess(previous, value));
                     current = System.Threading.Interlocked.CompareExchange(ref recordHandlers, combined, previous);
                 } while ((Object)current != (Object)previous);
             }
             remove
             {
-                EventHandler<PackageEditor> current = recordHandlers;
-                EventHandler<PackageEditor> previous;
+                EventHandler<RecordReceivedEventArgs> current = recordHandlers;
+                EventHandler<RecordReceivedEventArgs> previous;
                 do
                 {
                     previous = current;
-                    EventHandler<PackageEditor> combined = DialogSerializer.ClearProcess(ToolboxContext.ClearProcess(previous, value));
+                    EventHandler<RecordReceivedEventArgs> combined = DialogSerializer.ClearProcess(ToolboxContext.ClearProcess(previous, value));
                     current = System.Threading.Interlocked.CompareExchange(ref recordHandlers, combined, previous);
                 } while ((Object)current != (Object)previous);
             }
         }
-        public BuilderSettings()
+        public TerminalConnection()
         {
-            firstManager = IconTable.ClearProcess(1572) != 0;
-            qj = DeploymentFactory.ClearProcess(IconTable.ClearProcess(1576));
-            uriID = DeploymentFactory.ClearProcess(IconTable.ClearProcess(1580));
-            qk = IconTable.ClearProcess(1584);
-            // qi's callback hands this client to BookmarkSettings.DisableStore; qi is passed to
+            disposed = IconTable.ClearProcess(1572) != 0;
+            readBuffer = DeploymentFactory.ClearProcess(IconTable.ClearProcess(1576));
+            pending = DeploymentFactory.ClearProcess(IconTable.ClearProcess(1580));
+            pendingLength = IconTable.ClearProcess(1584);
+            // idleTimer's callback hands this client to BookmarkSettings.DisableStore; idleTimer is passed to
             // DirectoryInvoker again on connect and after every received chunk.
-            qi = new Timer(new TimerCallback(this.ClearProcess));
-            this.ClearProcess();
+            idleTimer = new Timer(new TimerCallback(this.OnIdle));
+            this.ResetIdleTimer();
         }
-        void ClearProcess(bool disposing)
+        void Dispose(bool disposing)
         {
             // Second and later calls return at once; the flag is set before anything is released.
-            if (firstManager) return;
-            firstManager = IconTable.ClearProcess(1216) != 0;
+            if (disposed) return;
+            disposed = IconTable.ClearProcess(1216) != 0;
             if (disposing)
             {
-                bool changed = DirectoryInvoker.ClearProcess(qi, IconTable.ClearProcess(1220), IconTable.ClearProcess(1224));
+                bool changed = DirectoryInvoker.ClearProcess(idleTimer, IconTable.ClearProcess(1220), IconTable.ClearProcess(1224));
                 // Errors while closing the stream or socket are ignored so disposal always
                 // finishes.
                 try
                 {
-                    XmlFileStream.ClearProcess(qh);
-                    PluginInvoker.ClearProcess(qg);
+                    XmlFileStream.ClearProcess(stream);
+                    PluginInvoker.ClearProcess(tcpClient);
                 }
                 catch
                 {
@@ -174,32 +174,32 @@ namespace ServiceGetData
         }
         public void Dispose()
         {
-            this.ClearProcess(IconTable.ClearProcess(1228) != 0);
+            this.Dispose(IconTable.ClearProcess(1228) != 0);
         }
-        public void ClearProcess(Object state)
+        public void OnIdle(Object state)
         {
             BookmarkSettings.DisableStore(this);
         }
-        public void ClearProcess()
+        public void ResetIdleTimer()
         {
-            DirectoryInvoker.ClearProcess(qi, IconTable.ClearProcess(1236), IconTable.ClearProcess(1240));
+            DirectoryInvoker.ClearProcess(idleTimer, IconTable.ClearProcess(1236), IconTable.ClearProcess(1240));
         }
-        public void ClearProcess(TcpClient client)
+        public void Attach(TcpClient client)
         {
-            qg = client;
-            qh = SymbolQueue.ClearProcess(qg);
-            this.ClearProcess();
-            // Starts the first asynchronous read into qj; each completed read is handled by
-            // DisableStore, which issues the next one.
-            SymbolSet.ClearProcess(qh, qj, IconTable.ClearProcess(1244), IconTable.ClearProcess(1248), new AsyncCallback(DisableStore), this);
-            String text = ActionSettings.ClearProcess(DatabaseOptions.ClearProcess(), qj);
+            tcpClient = client;
+            stream = SymbolQueue.ClearProcess(tcpClient);
+            this.ResetIdleTimer();
+            // Starts the first asynchronous read into readBuffer; each completed read is handled by
+            // OnRead, which issues the next one.
+            SymbolSet.ClearProcess(stream, readBuffer, IconTable.ClearProcess(1244), IconTable.ClearProcess(1248), new AsyncCallback(OnRead), this);
+            String text = ActionSettings.ClearProcess(DatabaseOptions.ClearProcess(), readBuffer);
         }
-        public static void ClearProcess(IAsyncResult result)
+        public static void OnWritten(IAsyncResult result)
         {
-            BuilderSettings client = XmlFileResolver.ClearProcess(PathSettings.ClearProcess(result));
+            TerminalConnection client = XmlFileResolver.ClearProcess(PathSettings.ClearProcess(result));
             try
             {
-                TemplateLoader.ClearProcess(client.qh, result);
+                TemplateLoader.ClearProcess(client.stream, result);
             }
             catch
             {
@@ -208,7 +208,7 @@ namespace ServiceGetData
         /// <summary>
         /// Predicate for the message scan: matches the one byte value that ends a message.
         /// </summary>
-        static bool ClearProcess(byte value)
+        static bool IsMessageEnd(byte value)
         {
             return value == IconTable.ClearProcess(1252);
         }
@@ -216,7 +216,7 @@ namespace ServiceGetData
         /// Builds a prefix from repeated ControlManager(400) strings, looping up to width minus the
         /// text length, then appends the text.
         /// </summary>
-        string ClearProcess(string text, int width)
+        string PadLeft(string text, int width)
         {
             int padding = IconTable.ClearProcess(1256);
             string prefix = System.String.Empty;
@@ -234,25 +234,25 @@ namespace ServiceGetData
         /// RecordReceived; any other announces a terminal and raises TerminalConnected. Each value
         /// is the text of the element named like the event field.
         /// </summary>
-        void ClearProcess(string message)
+        void HandleMessage(string message)
         {
             if (message.Contains("<userID>"))
             {
-                PackageEditor record = new PackageEditor { userID = Element(message, "userID"), date = Element(message, "date"), time = Element(message, "time"), TerminalID = Element(message, "TerminalID") };
+                RecordReceivedEventArgs record = new RecordReceivedEventArgs { userID = Element(message, "userID"), date = Element(message, "date"), time = Element(message, "time"), TerminalID = Element(message, "TerminalID") };
                 recordHandlers?.Invoke(this, record);
             }
             else
             {
-                OptionsInfo terminal = new OptionsInfo { TerminalID = Element(message, "TerminalID"), serial = Element(message, "serial"), ip = Element(message, "ip"), TerminalType = Element(message, "TerminalType"), EventType = Element(message, "EventType") };
+                TerminalConnectedEventArgs terminal = new TerminalConnectedEventArgs { TerminalID = Element(message, "TerminalID"), serial = Element(message, "serial"), ip = Element(message, "ip"), TerminalType = Element(message, "TerminalType"), EventType = Element(message, "EventType") };
                 terminalHandlers?.Invoke(this, terminal);
             }
         }
-        string Element(string message, string name) => message.Contains("<" + name + ">") ? ClearProcess(message, "<" + name + ">", "</" + name + ">") : "";
+        string Element(string message, string name) => message.Contains("<" + name + ">") ? Between(message, "<" + name + ">", "</" + name + ">") : "";
         /// <summary>
         /// start is just past the first startTag, end is the first endTag after it, and the length
         /// is end minus start.
         /// </summary>
-        public string ClearProcess(String text, String startTag, String endTag)
+        public string Between(String text, String startTag, String endTag)
         {
             String source = text;
             String value;
@@ -262,65 +262,65 @@ namespace ServiceGetData
             return value;
         }
         /// <summary>
-        /// Looks for one complete message in the first qk bytes of uriID; length is how many
+        /// Looks for one complete message in the first pendingLength bytes of pending; length is how many
         /// leading bytes to drop.
         /// </summary>
-        public bool ClearProcess(out int length)
+        public bool TakeMessage(out int length)
         {
             length = IconTable.ClearProcess(1484);
-            Byte[] buffer = uriID;
-            if (qk == IconTable.ClearProcess(1488)) return IconTable.ClearProcess(1492) != 0;
-            // Only the filled part of uriID, qk bytes, is searched; bytes past qk are stale.
-            int index = System.Array.FindIndex(buffer, IconTable.ClearProcess(1496), qk, new Predicate<Byte>(BuilderSettings.ClearProcess));
+            Byte[] buffer = pending;
+            if (pendingLength == IconTable.ClearProcess(1488)) return IconTable.ClearProcess(1492) != 0;
+            // Only the filled part of pending, pendingLength bytes, is searched; bytes past pendingLength are stale.
+            int index = System.Array.FindIndex(buffer, IconTable.ClearProcess(1496), pendingLength, new Predicate<Byte>(TerminalConnection.IsMessageEnd));
             if (index == IconTable.ClearProcess(1500))
             {
                 length = IconTable.ClearProcess(1504);
                 return IconTable.ClearProcess(1508) != 0;
             }
             // The bytes before the matched byte are converted and passed on as one message.
-            this.ClearProcess(DirectoryContext.ClearProcess(BookmarkToken.ClearProcess(), buffer, IconTable.ClearProcess(1512), index));
+            this.HandleMessage(DirectoryContext.ClearProcess(BookmarkToken.ClearProcess(), buffer, IconTable.ClearProcess(1512), index));
             // Skips the bytes after the message until one is above the threshold, so separator
             // bytes are dropped together with the message.
-            for (; index < qk; index += IconTable.ClearProcess(1520))
+            for (; index < pendingLength; index += IconTable.ClearProcess(1520))
                 if (buffer[index] > IconTable.ClearProcess(1516)) break;
-            if ((index == qk ? 1 : 0) == IconTable.ClearProcess(1524)) index += IconTable.ClearProcess(1528);
+            if ((index == pendingLength ? 1 : 0) == IconTable.ClearProcess(1524)) index += IconTable.ClearProcess(1528);
             length = index;
             return IconTable.ClearProcess(1532) != 0;
         }
         /// <summary>
-        /// Read callback: appends the received chunk to uriID, then takes out complete messages
+        /// Read callback: appends the received chunk to pending, then takes out complete messages
         /// until none is left; any exception hands the client to BookmarkSettings.
         /// </summary>
-        public static void DisableStore(IAsyncResult result)
+        public static void OnRead(IAsyncResult result)
         {
-            BuilderSettings client = XmlFileResolver.ClearProcess(PathSettings.ClearProcess(result));
+            TerminalConnection client = XmlFileResolver.ClearProcess(PathSettings.ClearProcess(result));
             try
             {
-                int count = ProjectProvider.ClearProcess(client.qh, result);
+                int count = ProjectProvider.ClearProcess(client.stream, result);
                 // A count that fails this test throws, which sends the client to the catch below.
                 if ((count > IconTable.ClearProcess(1536) ? 1 : 0) == IconTable.ClearProcess(1540)) throw DirectoryManager.ClearProcess(ControlManager.ClearProcess(2273));
-                // The chunk is copied to offset qk, after the bytes still waiting from earlier
+                // The chunk is copied to offset pendingLength, after the bytes still waiting from earlier
                 // reads.
-                LineOptions.ClearProcess(client.qj, IconTable.ClearProcess(1544), client.uriID, client.qk, count);
-                client.qk += count;
-                while (client.qk > IconTable.ClearProcess(1560))
+                LineOptions.ClearProcess(client.readBuffer, IconTable.ClearProcess(1544), client.pending, client.pendingLength, count);
+                client.pendingLength += count;
+                while (client.pendingLength > IconTable.ClearProcess(1560))
                 {
                     int length;
                     // A failed scan throws instead of looping forever on the same bytes.
-                    if ((client.ClearProcess(out length) ? 1 : 0) == IconTable.ClearProcess(1548)) throw DirectoryManager.ClearProcess(ControlManager.ClearProcess(2308));
+                    if ((client.TakeMessage(out length) ? 1 : 0) == IconTable.ClearProcess(1548)) throw DirectoryManager.ClearProcess(ControlManager.ClearProcess(2308));
                     if (length > IconTable.ClearProcess(1552))
                     {
-                        client.qk -= length;
-                        // Moves the remaining qk bytes from offset length to the front, so the
+                        client.pendingLength -= length;
+                        // Moves the remaining pendingLength bytes from offset length to the front, so the
                         // next chunk is appended right after them.
-                        LineOptions.ClearProcess(client.uriID, length, client.uriID, IconTable.ClearProcess(1556), client.qk);
+                        LineOptions.ClearProcess(client.pending, length, client.pending, IconTable.ClearProcess(1556), client.pendingLength);
                     }
                     else break;
                 }
-                client.ClearProcess();
-                // The next read is issued only after the chunk in qj has been copied out, so qj is
+                client.ResetIdleTimer();
+                // The next read is issued only after the chunk in readBuffer has been copied out, so readBuffer is
                 // never overwritten while still in use.
-                IAsyncResult next = SymbolSet.ClearProcess(client.qh, client.qj, IconTable.ClearProcess(1564), IconTable.ClearProcess(1568), new AsyncCallback(DisableStore), client);
+                IAsyncResult next = SymbolSet.ClearProcess(client.stream, client.readBuffer, IconTable.ClearProcess(1564), IconTable.ClearProcess(1568), new AsyncCallback(OnRead), client);
             }
             catch
             {

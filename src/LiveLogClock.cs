@@ -4,21 +4,21 @@ using System.Threading;
 namespace ServiceGetData
 {
     /// <summary>
-    /// Background worker for one clock. The thread runs JoinBuilder, which connects, optionally
+    /// Background worker for one clock. The thread runs Run, which connects, optionally
     /// sets the clock, downloads and stores records, optionally clears the log, then waits for live
-    /// punches until uriID changes.
+    /// punches until stopRequested changes.
     /// </summary>
-    public sealed class DialogStack : ImageStack
+    public sealed class LiveLogClock : DeviceWorker
     {
-        public uint firstManager;
+        public uint connectionId;
         public int agq;
         /// <summary>
         /// Held in a field so the callback delegate stays reachable for as long as the device may
         /// call it. A delegate referenced only by a local could be collected while still
         /// registered.
         /// </summary>
-        private DirectoryConverter.OutlineConverter logCallback;
-        public bool ags;
+        private LiveLogClockSdk.LiveLogCallback logCallback;
+        public bool isConnected;
         private RecordStore recordStore;
         /// <summary>
         /// Base for record times: each record's uriID plus two constants is added to this value
@@ -26,7 +26,7 @@ namespace ServiceGetData
         /// </summary>
         private DateTime baseTime;
         protected IntPtr deviceHandle;
-        public bool uriID;
+        public bool stopRequested;
         private Thread workerThread;
         /// <summary>
         /// Widens the download window on both ends: the start is lowered by this amount and the end
@@ -34,50 +34,50 @@ namespace ServiceGetData
         /// </summary>
         private int timeOffset;
 
-        public DialogStack()
+        public LiveLogClock()
             : base()
         {
-            firstManager = (uint)IconTable.ClearProcess(49256);
+            connectionId = (uint)IconTable.ClearProcess(49256);
             agq = IconTable.ClearProcess(49260);
             logCallback = null;
-            ags = IconTable.ClearProcess(49264) != 0;
+            isConnected = IconTable.ClearProcess(49264) != 0;
             recordStore = new RecordStore();
             baseTime = new DateTime(IconTable.ClearProcess(49268), IconTable.ClearProcess(49272), IconTable.ClearProcess(49276), IconTable.ClearProcess(49280), IconTable.ClearProcess(49284), IconTable.ClearProcess(49288));
             deviceHandle = IntPtr.Zero;
-            uriID = IconTable.ClearProcess(49292) != 0;
+            stopRequested = IconTable.ClearProcess(49292) != 0;
             timeOffset = IconTable.ClearProcess(49296);
         }
 
-        public override void DisableStore()
+        public override void Start()
         {
-            deviceHandle = DirectoryConverter.ClearProcess();
+            deviceHandle = LiveLogClockSdk.ClearProcess();
             if (OptionsDesigner.ClearProcess(deviceHandle, IntPtr.Zero))
             {
                 return;
             }
-            BuilderTree uricaption = (BuilderTree)DirectoryConverter.ClearProcess(deviceHandle);
+            BuilderTree uricaption = (BuilderTree)LiveLogClockSdk.ClearProcess(deviceHandle);
             // A failing status check stops startup here, so the worker thread is only started on
             // the else branch.
             if (((int)uricaption == IconTable.ClearProcess(48896) ? 1 : 0) == IconTable.ClearProcess(48900))
             {
                 StreamCollection.ClearProcess(IconTable.ClearProcess(48904));
-                DirectoryConverter.bea(deviceHandle);
+                LiveLogClockSdk.bea(deviceHandle);
             }
             else
             {
                 // Uses the same flag the worker loop tests, so no thread is started once a stop
                 // has been requested.
-                if ((uriID ? 1 : 0) == IconTable.ClearProcess(48908))
+                if ((stopRequested ? 1 : 0) == IconTable.ClearProcess(48908))
                 {
                     // A thread is created only while workerThread still equals
                     // NetworkSettings.firstManager. Once it is assigned, repeat calls do not start
                     // a second worker.
                     if ((object)workerThread == (object)NetworkSettings.firstManager)
                     {
-                        workerThread = FileScope.ClearProcess(new ThreadStart(JoinBuilder));
+                        workerThread = FileScope.ClearProcess(new ThreadStart(Run));
                         if ((SolutionConverter.ClearProcess(workerThread) ? 1 : 0) == IconTable.ClearProcess(48912))
                         {
-                            ToolboxType.ClearProcess(workerThread, IconEventArgs.ClearProcess(ControlManager.ClearProcess(136866), Context.ClearProcess(aen, ControlManager.ClearProcess(37836), "")));
+                            ToolboxType.ClearProcess(workerThread, IconEventArgs.ClearProcess(ControlManager.ClearProcess(136866), Context.ClearProcess(Address, ControlManager.ClearProcess(37836), "")));
                             SelectionSettings.ClearProcess(workerThread);
                         }
                     }
@@ -86,43 +86,43 @@ namespace ServiceGetData
         }
 
         /// <summary>
-        /// Stop request. Both JoinBuilder's outer loop and FindDockingPane's wait loop test uriID,
+        /// Stop request. Both Run's outer loop and Listen's wait loop test stopRequested,
         /// so this ends the listen phase and then the worker.
         /// </summary>
-        public override void ClearProcess()
+        public override void Stop()
         {
-            uriID = IconTable.ClearProcess(48916) != 0;
+            stopRequested = IconTable.ClearProcess(48916) != 0;
         }
 
-        public void JoinBuilder()
+        public void Run()
         {
-            // One pass per connection. FindDockingPane blocks until a stop, so the download steps
+            // One pass per connection. Listen blocks until a stop, so the download steps
             // normally run once per successful connect.
-            for (; (uriID ? 1 : 0) == IconTable.ClearProcess(48940); )
+            for (; (stopRequested ? 1 : 0) == IconTable.ClearProcess(48940); )
             {
                 try
                 {
-                    if ((ags ? 1 : 0) == IconTable.ClearProcess(48920))
+                    if ((isConnected ? 1 : 0) == IconTable.ClearProcess(48920))
                     {
-                        GetDataService.ais.SendText((uint)base.firstManager, ControlManager.ClearProcess(134384));
-                        ags = Connect();
+                        GetDataService.ais.SendText((uint)base.DeviceId, ControlManager.ClearProcess(134384));
+                        isConnected = Connect();
                         // Pauses after each connect attempt, whatever the outcome.
                         StreamCollection.ClearProcess(IconTable.ClearProcess(48924));
                     }
-                    if (ags)
+                    if (isConnected)
                     {
-                        Logger.Log(ControlManager.ClearProcess(5716), PackageSet.ClearProcess(aen, ControlManager.ClearProcess(136883), (object)firstManager));
-                        if (AppSettings.queryCount) CloseVector();
+                        Logger.Log(ControlManager.ClearProcess(5716), PackageSet.ClearProcess(Address, ControlManager.ClearProcess(136883), (object)connectionId));
+                        if (AppSettings.queryCount) SetClock();
 
-                        ResolveEditor();
-                        if (aer) RemoveImage();
+                        DownloadRecords();
+                        if (ClearAfterRead) ClearLog();
 
-                        FindDockingPane();
+                        Listen();
                     }
                     else
                     {
-                        GetDataService.ais.SendText((uint)base.firstManager, ControlManager.ClearProcess(136205));
-                        Logger.Log(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(aen, ControlManager.ClearProcess(136906)));
+                        GetDataService.ais.SendText((uint)base.DeviceId, ControlManager.ClearProcess(136205));
+                        Logger.Log(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(Address, ControlManager.ClearProcess(136906)));
                         // Pauses before the next attempt so an unreachable clock does not make the
                         // loop spin.
                         StreamCollection.ClearProcess(IconTable.ClearProcess(48928));
@@ -130,50 +130,50 @@ namespace ServiceGetData
                 }
                 catch (Exception ex)
                 {
-                    Logger.Log(ControlManager.ClearProcess(5716), MethodTree.ClearProcess(aen, ControlManager.ClearProcess(136931), DeploymentConverter.ClearProcess(ex)));
+                    Logger.Log(ControlManager.ClearProcess(5716), MethodTree.ClearProcess(Address, ControlManager.ClearProcess(136931), DeploymentConverter.ClearProcess(ex)));
                     // Resets the connected flag so the next pass reconnects from scratch, after
                     // the disconnect below.
-                    ags = IconTable.ClearProcess(48932) != 0;
+                    isConnected = IconTable.ClearProcess(48932) != 0;
                     StreamCollection.ClearProcess(IconTable.ClearProcess(48936));
-                    DirectoryConverter.CloseVector(deviceHandle, firstManager);
+                    LiveLogClockSdk.CloseVector(deviceHandle, connectionId);
                 }
             }
-            int firstDateP = DirectoryConverter.CloseVector(deviceHandle, firstManager);
-            Logger.Log(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(aen, ControlManager.ClearProcess(136958)));
+            int firstDateP = LiveLogClockSdk.CloseVector(deviceHandle, connectionId);
+            Logger.Log(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(Address, ControlManager.ClearProcess(136958)));
         }
 
         /// <summary>
-        /// Opens the connection. Its result is stored into ags by the caller, overwriting whatever
-        /// is assigned to ags here.
+        /// Opens the connection. Its result is stored into isConnected by the caller, overwriting whatever
+        /// is assigned to isConnected here.
         /// </summary>
         private bool Connect()
         {
-            ags = IconTable.ClearProcess(48944) != 0;
-            if (AddinCollection.ClearProcess(aen, ""))
+            isConnected = IconTable.ClearProcess(48944) != 0;
+            if (AddinCollection.ClearProcess(Address, ""))
             {
-                captionMap = ControlManager.ClearProcess(136985);
+                LastMessage = ControlManager.ClearProcess(136985);
                 return IconTable.ClearProcess(48948) != 0;
             }
-            // firstManager comes back from this call and is the id passed to every later device
+            // connectionId comes back from this call and is the id passed to every later device
             // call, including the final disconnect.
-            BuilderTree uricaption = (BuilderTree)DirectoryConverter.ClearProcess(deviceHandle, aen, (ushort)base.uriID, out firstManager);
+            BuilderTree uricaption = (BuilderTree)LiveLogClockSdk.ClearProcess(deviceHandle, Address, (ushort)base.Port, out connectionId);
             if ((int)uricaption == IconTable.ClearProcess(48952))
             {
-                captionMap = MethodTree.ClearProcess(ControlManager.ClearProcess(137030), aen, ControlManager.ClearProcess(137047));
-                Logger.Log(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(aen, ControlManager.ClearProcess(137066)));
+                LastMessage = MethodTree.ClearProcess(ControlManager.ClearProcess(137030), Address, ControlManager.ClearProcess(137047));
+                Logger.Log(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(Address, ControlManager.ClearProcess(137066)));
                 Database @do = new Database();
                 object[] parts = PartitionQueue.ClearProcess(IconTable.ClearProcess(48956));
                 parts[IconTable.ClearProcess(48960)] = ControlManager.ClearProcess(137087);
-                parts[IconTable.ClearProcess(48964)] = firstManager;
+                parts[IconTable.ClearProcess(48964)] = connectionId;
                 parts[IconTable.ClearProcess(48968)] = ControlManager.ClearProcess(137162);
-                parts[IconTable.ClearProcess(48972)] = base.firstManager;
+                parts[IconTable.ClearProcess(48972)] = base.DeviceId;
                 @do.Execute(OutlineEventArgs.ClearProcess(parts), IconTable.ClearProcess(48976) != 0);
-                ags = IconTable.ClearProcess(48980) != 0;
+                isConnected = IconTable.ClearProcess(48980) != 0;
                 return IconTable.ClearProcess(48984) != 0;
             }
             StreamCollection.ClearProcess(IconTable.ClearProcess(48988));
-            captionMap = MethodTree.ClearProcess(ControlManager.ClearProcess(137030), aen, ControlManager.ClearProcess(137193));
-            Logger.Log(ControlManager.ClearProcess(5716), PackageSet.ClearProcess(aen, ControlManager.ClearProcess(137214), (object)uricaption));
+            LastMessage = MethodTree.ClearProcess(ControlManager.ClearProcess(137030), Address, ControlManager.ClearProcess(137193));
+            Logger.Log(ControlManager.ClearProcess(5716), PackageSet.ClearProcess(Address, ControlManager.ClearProcess(137214), (object)uricaption));
             return IconTable.ClearProcess(48992) != 0;
         }
 
@@ -182,49 +182,49 @@ namespace ServiceGetData
         /// reference, divided by a constant. The uint cast is unchecked, so a negative or too large
         /// quotient wraps instead of throwing.
         /// </summary>
-        private void CloseVector()
+        private void SetClock()
         {
-            GetDataService.ais.SendText((uint)base.firstManager, ControlManager.ClearProcess(134534));
+            GetDataService.ais.SendText((uint)base.DeviceId, ControlManager.ClearProcess(134534));
             DateTime now = BookmarkType.ClearProcess();
             long nowTicks = ConfigConverter.ClearProcess(ref now);
             now = new DateTime(IconTable.ClearProcess(48996), IconTable.ClearProcess(49000), IconTable.ClearProcess(49004), IconTable.ClearProcess(49008), IconTable.ClearProcess(49012), IconTable.ClearProcess(49016), IconTable.ClearProcess(49020), (DateTimeKind)IconTable.ClearProcess(49024));
             uint num = (uint)((nowTicks - ConfigConverter.ClearProcess(ref now)) / IconTable.ClearProcess(49028));
-            BuilderTree uricaption = (BuilderTree)DirectoryConverter.JoinBuilder(deviceHandle, firstManager, num);
+            BuilderTree uricaption = (BuilderTree)LiveLogClockSdk.JoinBuilder(deviceHandle, connectionId, num);
             if (((int)uricaption == IconTable.ClearProcess(49032) ? 1 : 0) == IconTable.ClearProcess(49036))
             {
-                Logger.Log(ControlManager.ClearProcess(5716), PackageSet.ClearProcess(aen, ControlManager.ClearProcess(137237), (object)uricaption));
+                Logger.Log(ControlManager.ClearProcess(5716), PackageSet.ClearProcess(Address, ControlManager.ClearProcess(137237), (object)uricaption));
             }
             else
             {
-                Logger.Log(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(aen, ControlManager.ClearProcess(137280)));
+                Logger.Log(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(Address, ControlManager.ClearProcess(137280)));
             }
         }
 
-        private void RemoveImage()
+        private void ClearLog()
         {
-            if ((ags ? 1 : 0) == IconTable.ClearProcess(49040))
+            if ((isConnected ? 1 : 0) == IconTable.ClearProcess(49040))
             {
                 return;
             }
-            GetDataService.ais.SendText((uint)base.firstManager, ControlManager.ClearProcess(136514));
-            BuilderTree uricaption = (BuilderTree)DirectoryConverter.AllocateDialog(deviceHandle, firstManager);
+            GetDataService.ais.SendText((uint)base.DeviceId, ControlManager.ClearProcess(136514));
+            BuilderTree uricaption = (BuilderTree)LiveLogClockSdk.AllocateDialog(deviceHandle, connectionId);
             if (((int)uricaption == IconTable.ClearProcess(49044) ? 1 : 0) == IconTable.ClearProcess(49048))
             {
-                Logger.Log(ControlManager.ClearProcess(5716), PackageSet.ClearProcess(aen, ControlManager.ClearProcess(137311), (object)uricaption));
+                Logger.Log(ControlManager.ClearProcess(5716), PackageSet.ClearProcess(Address, ControlManager.ClearProcess(137311), (object)uricaption));
             }
-            Logger.Log(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(aen, ControlManager.ClearProcess(137346)));
+            Logger.Log(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(Address, ControlManager.ClearProcess(137346)));
         }
 
         /// <summary>
-        /// Downloads records for a window. The start comes from base.firstManager scaled and
+        /// Downloads records for a window. The start comes from base.DeviceId scaled and
         /// offset, and the end from the current time. Both are then widened by timeOffset.
         /// </summary>
-        private void ResolveEditor()
+        private void DownloadRecords()
         {
-            int num = RecordStore.ClearProcess(BuilderOptions.ClearProcess(ref ((ImageStack)this).firstManager)) - IconTable.ClearProcess(49052);
+            int num = RecordStore.ClearProcess(BuilderOptions.ClearProcess(ref ((DeviceWorker)this).DeviceId)) - IconTable.ClearProcess(49052);
             long num2 = num * IconTable.ClearProcess(49056) + IconTable.ClearProcess(49060);
-            Logger.Log(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(aen, ControlManager.ClearProcess(137369)));
-            GetDataService.ais.SendText((uint)base.firstManager, ControlManager.ClearProcess(136634));
+            Logger.Log(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(Address, ControlManager.ClearProcess(137369)));
+            GetDataService.ais.SendText((uint)base.DeviceId, ControlManager.ClearProcess(136634));
             DateTime now = BookmarkType.ClearProcess();
             long nowTicks = ConfigConverter.ClearProcess(ref now);
             now = new DateTime(IconTable.ClearProcess(49064), IconTable.ClearProcess(49068), IconTable.ClearProcess(49072), IconTable.ClearProcess(49076), IconTable.ClearProcess(49080), IconTable.ClearProcess(49084), IconTable.ClearProcess(49088), (DateTimeKind)IconTable.ClearProcess(49092));
@@ -236,13 +236,13 @@ namespace ServiceGetData
             uint num4 = (uint)IconTable.ClearProcess(49100);
             // On success, cook points to a block of num4 records, each recordSize bytes long. That
             // block is released below only when records were walked.
-            BuilderTree uricaption = (BuilderTree)DirectoryConverter.ClearProcess(deviceHandle, firstManager, amiext, (ushort)IconTable.ClearProcess(49104), (uint)(num2 - timeOffset), (uint)(seqID + timeOffset), (byte)IconTable.ClearProcess(49108), out cook, out num4);
+            BuilderTree uricaption = (BuilderTree)LiveLogClockSdk.ClearProcess(deviceHandle, connectionId, amiext, (ushort)IconTable.ClearProcess(49104), (uint)(num2 - timeOffset), (uint)(seqID + timeOffset), (byte)IconTable.ClearProcess(49108), out cook, out num4);
             if ((int)uricaption == IconTable.ClearProcess(49112))
             {
                 if (num4 > (uint)IconTable.ClearProcess(49116))
                 {
                     IntPtr amiext2 = cook;
-                    Logger.Log(ControlManager.ClearProcess(5716), PackageSet.ClearProcess(aen, ControlManager.ClearProcess(137398), (object)num4));
+                    Logger.Log(ControlManager.ClearProcess(5716), PackageSet.ClearProcess(Address, ControlManager.ClearProcess(137398), (object)num4));
                     // amiext2 walks the block one record at a time. Every path through the body
                     // must advance it exactly once.
                     try
@@ -267,19 +267,19 @@ namespace ServiceGetData
                                 string fullPath;
                                 // Converts baseTime plus the record offset into the two strings stored
                                 // with the record.
-                                OptionsTree.ClearProcess(ControlTree.ClearProcess(ref baseTime, (uint)((int)designProperty.uriID + IconTable.ClearProcess(49156) + IconTable.ClearProcess(49160))), out text, out fullPath);
+                                OptionsTree.Split(ControlTree.ClearProcess(ref baseTime, (uint)((int)designProperty.uriID + IconTable.ClearProcess(49156) + IconTable.ClearProcess(49160))), out text, out fullPath);
                                 RecordStore.Record toolbarLoader = default(RecordStore.Record);
                                 toolbarLoader.firstManager = projectName;
                                 toolbarLoader.uriID = text;
                                 toolbarLoader.lastReason = fullPath;
                                 toolbarLoader.aox = IconTable.ClearProcess(49164);
-                                toolbarLoader.captionMap = aen;
-                                toolbarLoader.aoz = base.firstManager;
+                                toolbarLoader.captionMap = Address;
+                                toolbarLoader.aoz = base.DeviceId;
                                 toolbarLoader.aoy = (byte)IconTable.ClearProcess(49168);
                                 byte type;
                                 // Uses the same field values as the live callback, so downloaded and
                                 // live punches are stored alike. Keep both in step.
-                                bool flag = recordStore.Save(toolbarLoader, aeo, aep, out type);
+                                bool flag = recordStore.Save(toolbarLoader, SaveAlternate, SaveKind, out type);
                                 string[] lineParts = PageContext.ClearProcess(IconTable.ClearProcess(49172));
                                 // Shifted index, used only in the progress line "index / num4".
                                 int index = i + IconTable.ClearProcess(49180);
@@ -288,16 +288,16 @@ namespace ServiceGetData
                                 lineParts[IconTable.ClearProcess(49188)] = BuilderStack.ClearProcess(ref num4);
                                 lineParts[IconTable.ClearProcess(49192)] = ControlManager.ClearProcess(136411);
                                 lineParts[IconTable.ClearProcess(49196)] = text;
-                                GetDataService.ais.SendText((uint)base.firstManager, BuilderTable.ClearProcess(lineParts));
+                                GetDataService.ais.SendText((uint)base.DeviceId, BuilderTable.ClearProcess(lineParts));
                                 // Counts stored records. Skipped or filtered ones are not counted.
-                                lastReason += IconTable.ClearProcess(49200);
+                                RecordCount += IconTable.ClearProcess(49200);
                             }
                             amiext2 = FileStack.ClearProcess(ProjectStack.ClearProcess(amiext2) + recordSize);
                         }
                     }
                     finally
                     {
-                        DirectoryConverter.DisableStore(cook);
+                        LiveLogClockSdk.DisableStore(cook);
                     }
                 }
             }
@@ -305,8 +305,8 @@ namespace ServiceGetData
             {
                 QueueOptions.ClearProcess(amiext);
             }
-            RecordStore.bfy(BuilderOptions.ClearProcess(ref ((ImageStack)this).firstManager));
-            Logger.Log(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(aen, ControlManager.ClearProcess(137431)));
+            RecordStore.bfy(BuilderOptions.ClearProcess(ref ((DeviceWorker)this).DeviceId));
+            Logger.Log(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(Address, ControlManager.ClearProcess(137431)));
         }
 
         /// <summary>
@@ -314,35 +314,35 @@ namespace ServiceGetData
         /// delegate is cleared only after NavigateProcess, so it stays reachable while the device
         /// can still call it.
         /// </summary>
-        private void FindDockingPane()
+        private void Listen()
         {
-            Logger.Log(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(aen, ControlManager.ClearProcess(137456)));
-            GetDataService.ais.SendText((uint)base.firstManager, ControlManager.ClearProcess(136634));
-            logCallback = new DirectoryConverter.OutlineConverter(JoinBuilder);
-            BuilderTree uricaption = (BuilderTree)DirectoryConverter.ClearProcess(deviceHandle, firstManager, logCallback);
+            Logger.Log(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(Address, ControlManager.ClearProcess(137456)));
+            GetDataService.ais.SendText((uint)base.DeviceId, ControlManager.ClearProcess(136634));
+            logCallback = new LiveLogClockSdk.LiveLogCallback(OnLiveRecord);
+            BuilderTree uricaption = (BuilderTree)LiveLogClockSdk.ClearProcess(deviceHandle, connectionId, logCallback);
             if (((int)uricaption == IconTable.ClearProcess(49208) ? 1 : 0) == IconTable.ClearProcess(49212))
             {
-                Logger.Log(ControlManager.ClearProcess(5716), PackageSet.ClearProcess(aen, ControlManager.ClearProcess(137483), (object)uricaption));
+                Logger.Log(ControlManager.ClearProcess(5716), PackageSet.ClearProcess(Address, ControlManager.ClearProcess(137483), (object)uricaption));
             }
             // Polls the stop flag with a pause, so a stop takes effect within one pause.
-            for (; (uriID ? 1 : 0) == IconTable.ClearProcess(49220); )
+            for (; (stopRequested ? 1 : 0) == IconTable.ClearProcess(49220); )
             {
                 StreamCollection.ClearProcess(IconTable.ClearProcess(49216));
             }
-            uricaption = (BuilderTree)DirectoryConverter.NavigateProcess(deviceHandle, firstManager);
+            uricaption = (BuilderTree)LiveLogClockSdk.NavigateProcess(deviceHandle, connectionId);
             if (((int)uricaption == IconTable.ClearProcess(49224) ? 1 : 0) == IconTable.ClearProcess(49228))
             {
-                Logger.Log(ControlManager.ClearProcess(5716), PackageSet.ClearProcess(aen, ControlManager.ClearProcess(137483), (object)uricaption));
+                Logger.Log(ControlManager.ClearProcess(5716), PackageSet.ClearProcess(Address, ControlManager.ClearProcess(137483), (object)uricaption));
             }
             logCallback = null;
-            Logger.Log(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(aen, ControlManager.ClearProcess(137506)));
+            Logger.Log(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(Address, ControlManager.ClearProcess(137506)));
         }
 
         /// <summary>
         /// Called for each live punch. A zero record pointer is ignored, and each record goes
         /// through the same conversion and store call as the download path.
         /// </summary>
-        private void JoinBuilder(uint seqID, IntPtr quoteId)
+        private void OnLiveRecord(uint seqID, IntPtr quoteId)
         {
             if (ActivityProvider.ClearProcess(quoteId, IntPtr.Zero))
             {
@@ -354,17 +354,17 @@ namespace ServiceGetData
                 }
                 string text;
                 string fullPath;
-                OptionsTree.ClearProcess(ControlTree.ClearProcess(ref baseTime, (uint)((int)designProperty.uriID + IconTable.ClearProcess(49240) + IconTable.ClearProcess(49244))), out text, out fullPath);
+                OptionsTree.Split(ControlTree.ClearProcess(ref baseTime, (uint)((int)designProperty.uriID + IconTable.ClearProcess(49240) + IconTable.ClearProcess(49244))), out text, out fullPath);
                 RecordStore.Record toolbarLoader = default(RecordStore.Record);
                 toolbarLoader.firstManager = projectName;
                 toolbarLoader.uriID = text;
                 toolbarLoader.lastReason = fullPath;
                 toolbarLoader.aox = IconTable.ClearProcess(49248);
-                toolbarLoader.captionMap = aen;
-                toolbarLoader.aoz = base.firstManager;
+                toolbarLoader.captionMap = Address;
+                toolbarLoader.aoz = base.DeviceId;
                 toolbarLoader.aoy = (byte)IconTable.ClearProcess(49252);
                 byte type;
-                bool flag = recordStore.Save(toolbarLoader, aeo, aep, out type);
+                bool flag = recordStore.Save(toolbarLoader, SaveAlternate, SaveKind, out type);
             }
         }
     }

@@ -1,9 +1,9 @@
 namespace ServiceGetData
 {
     /// <summary>
-    /// One record received by ClientDictionary: user id, date text and time text.
+    /// One record received by QueueUnit: user id, date text and time text.
     /// </summary>
-    public struct SolutionSerializer
+    public struct QueueUnitRecord
     {
         public string afw;
         public string lastReason;

@@ -8,11 +8,11 @@ using System.Runtime.InteropServices;
 
 namespace ServiceGetData
 {
-    public sealed partial class PathDesigner
+    public sealed partial class LabelTerminal
     {
         /// <summary>
         /// Only the connect and disconnect methods read this flag. The other commands ask the
-        /// terminal through ResolveEditor.
+        /// terminal through CheckConnection.
         /// </summary>
         private bool isConnected;
         private int deviceId;
@@ -33,7 +33,7 @@ namespace ServiceGetData
         private Thread worker;
         public string afl;
         public string afm;
-        public PathDesigner()
+        public LabelTerminal()
         {
             isConnected = false; fileName = "";
             manager = new RecordStore();
@@ -42,7 +42,7 @@ namespace ServiceGetData
         }
         public void ClearProcess()
         {
-            EmulatorToken.JoinBuilder(); EmulatorToken.FindDockingPane();
+            LabelTerminalSdk.JoinBuilder(); LabelTerminalSdk.FindDockingPane();
         }
         public bool ClearProcess(int deviceNumber, int mode, int firstValue, int secondValue, string path, int pathFirstValue, int pathSecondValue, int reserved1, int reserved2)
         {
@@ -56,18 +56,18 @@ namespace ServiceGetData
             switch (mode)
             {
                 case 0:
-                    opened = EmulatorToken.ReplaceCommand(deviceId, firstValue, secondValue);
+                    opened = LabelTerminalSdk.ReplaceCommand(deviceId, firstValue, secondValue);
                     if (!opened) { return false; }
                     break;
                 case 1:
                     int first = pathFirstValue;
                     int second = pathSecondValue;
                     fileName = path;
-                    opened = EmulatorToken.DisableStore(deviceId, fileName, first, second);
+                    opened = LabelTerminalSdk.DisableStore(deviceId, fileName, first, second);
                     if (!opened) { return false; }
                     break;
                 case 2:
-                    opened = EmulatorToken.ReplaceCommand(deviceId, 800, 600);
+                    opened = LabelTerminalSdk.ReplaceCommand(deviceId, 800, 600);
                     if (!opened) { return false; }
                     break;
                 case 3:
@@ -87,15 +87,15 @@ namespace ServiceGetData
                 // The flag is cleared before the native disconnect, so the instance counts as
                 // disconnected even if that call fails.
                 isConnected = false;
-                EmulatorToken.bgh(deviceId);
+                LabelTerminalSdk.bgh(deviceId);
                 afm = "中斷連線....";
             }
         }
         public bool bfz()
         {
             // Unlike JoinBuilder, this goes on to start the stream even when the link check fails.
-            bool connected = ResolveEditor();
-            bool result = EmulatorToken.NavigateProcess(deviceId);
+            bool connected = CheckConnection();
+            bool result = LabelTerminalSdk.NavigateProcess(deviceId);
             if (result)
             {
                 afl = "開始即時影音串流....";
@@ -109,12 +109,12 @@ namespace ServiceGetData
         }
         public bool JoinBuilder()
         {
-            bool result = ResolveEditor();
+            bool result = CheckConnection();
             if (!result)
             {
                 return false;
             }
-            result = EmulatorToken.bgl(deviceId);
+            result = LabelTerminalSdk.bgl(deviceId);
             if (result)
             {
                 afl = "停止即時影音串流....";
@@ -128,8 +128,8 @@ namespace ServiceGetData
         public bool CloseVector()
         {
             // As in bfz, the command is sent whatever the link check returns.
-            bool connected = ResolveEditor();
-            bool result = EmulatorToken.DisableStore(deviceId, 0);
+            bool connected = CheckConnection();
+            bool result = LabelTerminalSdk.DisableStore(deviceId, 0);
             if (result)
             {
                 afl = "寄出影音串流命令....";
@@ -168,12 +168,12 @@ namespace ServiceGetData
             int answer;
             int errorCode = 0;
             string caption = "";
-            if (!ResolveEditor())
+            if (!CheckConnection())
             {
                 afl = ConditionInvoker.firstManager;
                 return false;
             }
-            ok = EmulatorToken.bgp(deviceId);
+            ok = LabelTerminalSdk.bgp(deviceId);
             if (ok)
             {
                 afl = "讀取記錄成功,表格設定....";
@@ -182,7 +182,7 @@ namespace ServiceGetData
             {
                 // On a failed read, the error text is taken from the terminal and FindDockingPane
                 // is still sent before returning.
-                EmulatorToken.FindDockingPane(deviceId, out errorCode);
+                LabelTerminalSdk.FindDockingPane(deviceId, out errorCode);
                 afl = ConditionInvoker.bgy(errorCode);
                 FindDockingPane();
                 return false;
@@ -190,7 +190,7 @@ namespace ServiceGetData
             succeeded = true;
             while (true)
             {
-                ok = EmulatorToken.CloseVector(deviceId,
+                ok = LabelTerminalSdk.CloseVector(deviceId,
                     out userId, out password, out verifyType, out recordIndex, out reserved);
                 if (!ok)
                     break;
@@ -207,12 +207,12 @@ namespace ServiceGetData
                         handle.Free();
                         break;
                     }
-                    ok = EmulatorToken.ClearProcess(deviceId, userId, verifyType, out recordIndex, pointer, out scanNumber);
+                    ok = LabelTerminalSdk.ClearProcess(deviceId, userId, verifyType, out recordIndex, pointer, out scanNumber);
                     handle.Free();
                     if (!ok)
                     {
                         succeeded = false;
-                        caption = "接收使用者資料"; EmulatorToken.FindDockingPane(deviceId, out errorCode);
+                        caption = "接收使用者資料"; LabelTerminalSdk.FindDockingPane(deviceId, out errorCode);
                         answer = ConditionInvoker.ClearProcess(IntPtr.Zero, ConditionInvoker.bgy(errorCode) + "\n請選擇中止、重試或略過.", "接收使用者資料", (uint)2);
                         // Retry repeats the read for this record, and Abort returns false with the
                         // partial table. Any other answer falls through, and the record is still
@@ -244,7 +244,7 @@ namespace ServiceGetData
                     if (!exists)
                     {
                         string userName = "";
-                        EmulatorToken.DisableStore(deviceId, userId, out userName);
+                        LabelTerminalSdk.DisableStore(deviceId, userId, out userName);
                         row = table.NewRow();
                         row["姓名"] = userName;
                         row["使用者密碼"] = password;
@@ -352,7 +352,7 @@ namespace ServiceGetData
             string selectedFile = dialog.FileName;
             if (selectedFile != "")
             {
-                worker = new Thread(() => ClearProcess(selectedFile, firstText, secondText));
+                worker = new Thread(() => SendLabelFile(selectedFile, firstText, secondText));
                 worker.Start();
                 return true;
             }
@@ -362,7 +362,7 @@ namespace ServiceGetData
         /// Sends a label text file to the terminal: each line holds a user id, then firstText, then
         /// that user's label text. When every line is sent, afl shows secondText.
         /// </summary>
-        private void ClearProcess(string file, string firstText, string secondText)
+        private void SendLabelFile(string file, string firstText, string secondText)
         {
             foreach (string line in System.IO.File.ReadAllLines(file))
             {
@@ -378,7 +378,7 @@ namespace ServiceGetData
             int errorCode = 0;
             // Reads the terminal's last error code and turns it into afl text. Whether that read
             // itself succeeded is not checked.
-            bool received = EmulatorToken.FindDockingPane(deviceId, out errorCode);
+            bool received = LabelTerminalSdk.FindDockingPane(deviceId, out errorCode);
             afl = ConditionInvoker.bgy(errorCode);
         }
         public bool DisableStore(string text)
@@ -388,7 +388,7 @@ namespace ServiceGetData
             // not short-circuit, every slot is tried, and the result is true if any one write
             // succeeded.
             for (int slot = 1; slot <= 31; slot += 2)
-                result |= EmulatorToken.bgd(deviceId, Encoding.ASCII.GetBytes(text), 50, slot);
+                result |= LabelTerminalSdk.bgd(deviceId, Encoding.ASCII.GetBytes(text), 50, slot);
             if (result)
             {
                 afl = "讀取使用者資料成功,表格更新....";
@@ -401,7 +401,7 @@ namespace ServiceGetData
         }
         public bool ClearProcess(int userId, string text)
         {
-            return EmulatorToken.DisableStore(deviceId, userId, text);
+            return LabelTerminalSdk.DisableStore(deviceId, userId, text);
         }
         public bool JoinBuilder(int userId, int verifyType, int password, int privilege, string vectorString)
         {
@@ -457,12 +457,12 @@ namespace ServiceGetData
                 handle = GCHandle.Alloc(vectorValues, GCHandleType.Pinned);
                 pointer = handle.AddrOfPinnedObject();
                 type = verifyType;
-                ok = EmulatorToken.DisableStore(deviceId, userId, type, password, pointer, privilege);
+                ok = LabelTerminalSdk.DisableStore(deviceId, userId, type, password, pointer, privilege);
                 handle.Free();
                 if (!ok)
                 {
                     int errorCode;
-                    EmulatorToken.FindDockingPane(deviceId, out errorCode);
+                    LabelTerminalSdk.FindDockingPane(deviceId, out errorCode);
                     int answer = ConditionInvoker.ClearProcess(IntPtr.Zero, ConditionInvoker.bgy(errorCode) + "\n請選擇中止、重試或略過.", "下載使用者資料", (uint)2);
                     // Retry resends and Abort returns false. Any other answer skips this upload,
                     // yet the method still returns true.
@@ -481,10 +481,10 @@ namespace ServiceGetData
         /// afm steps from the checking text to either the connected or the failure text, so it
         /// always reflects the latest check.
         /// </summary>
-        public bool ResolveEditor()
+        public bool CheckConnection()
         {
             afm = "檢查連線狀態....";
-            bool result = EmulatorToken.bgb(deviceId, (byte)176);
+            bool result = LabelTerminalSdk.bgb(deviceId, (byte)176);
             if (result)
             {
                 afm = "正常連線....";
@@ -498,7 +498,7 @@ namespace ServiceGetData
         }
         public bool FindDockingPane()
         {
-            return EmulatorToken.bgb(deviceId, (byte)208);
+            return LabelTerminalSdk.bgb(deviceId, (byte)208);
         }
     }
     internal sealed class MemoryService

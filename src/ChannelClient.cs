@@ -6,7 +6,7 @@ using System.Threading;
 
 namespace ServiceGetData
 {
-    public abstract partial class FileContext<TChannel, TBinding> : IDisposable where TChannel : class where TBinding : Binding
+    public abstract partial class ChannelClient<TChannel, TBinding> : IDisposable where TChannel : class where TBinding : Binding
     {
         System.ServiceModel.ChannelFactory<TChannel> factory;
         /// <summary>
@@ -28,7 +28,7 @@ namespace ServiceGetData
         /// Builds neither factory nor channel. Derived constructors use this overload so their own
         /// fields are set before ClearProcess(uri, endpoint) runs.
         /// </summary>
-        protected FileContext(SelectionConverter endpoint, bool useBuffered)
+        protected ChannelClient(EndpointOptions endpoint, bool useBuffered)
         {
             pendingCalls = new Queue<PendingCall>();
             // Assigned through OrderMenu, not callLimit, so the default also passes the range
@@ -37,12 +37,12 @@ namespace ServiceGetData
             UseBufferedCall = useBuffered;
         }
         
-        public FileContext(string uri, bool useBuffered, SelectionConverter endpoint) : this(endpoint, useBuffered)
+        public ChannelClient(string uri, bool useBuffered, EndpointOptions endpoint) : this(endpoint, useBuffered)
         {
             ClearProcess(uri, endpoint);
         }
         
-        public FileContext(string uri) : this(uri, IconTable.ClearProcess(192) != 0, Path.firstManager)
+        public ChannelClient(string uri) : this(uri, IconTable.ClearProcess(192) != 0, Path.firstManager)
         {
         }
         
@@ -50,7 +50,7 @@ namespace ServiceGetData
         /// Builds the channel factory for uri with a default TBinding, then the channel, which
         /// OnChannelFaulted replaces when it faults.
         /// </summary>
-        protected virtual void ClearProcess(string uri, SelectionConverter endpoint)
+        protected virtual void ClearProcess(string uri, EndpointOptions endpoint)
         {
             Address = uri;
             factory = DisableStore(new EndpointAddress(uri), (TBinding)System.Activator.CreateInstance(typeof(TBinding)));
@@ -158,11 +158,11 @@ namespace ServiceGetData
         private abstract class PendingCall
         {
             protected System.Threading.SynchronizationContext syncContext;
-            private FileContext<TChannel, TBinding> owner;
+            private ChannelClient<TChannel, TBinding> owner;
             
             protected abstract void Execute();
             
-            public PendingCall(FileContext<TChannel, TBinding> owner)
+            public PendingCall(ChannelClient<TChannel, TBinding> owner)
             {
                 // Captured at construction, not at execution, because a queued call may start
                 // later on whatever thread released its slot.
@@ -223,7 +223,7 @@ namespace ServiceGetData
             private EventHandler<ViewList> completed;
             private object userState;
             
-            public AsyncCall(AddinSite beginCall, AsyncCallback callback, EventHandler<ViewList> completed, object userState, FileContext<TChannel, TBinding> owner) : base(owner)
+            public AsyncCall(AddinSite beginCall, AsyncCallback callback, EventHandler<ViewList> completed, object userState, ChannelClient<TChannel, TBinding> owner) : base(owner)
             {
                 this.beginCall = beginCall;
                 this.callback = callback;

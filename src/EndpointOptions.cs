@@ -4,7 +4,7 @@ namespace ServiceGetData
     /// Endpoint options handed to the WCF clients and hosts; null (Path.firstManager) takes the
     /// binding's defaults.
     /// </summary>
-    public sealed class SelectionConverter
+    public sealed class EndpointOptions
     {
     }
 }

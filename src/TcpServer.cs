@@ -1,0 +1,75 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Security.Cryptography;
+using System.Net;
+using System.Net.Sockets;
+using System.Web;
+using System.Net.Http;
+using Kavenegar;
+using Newtonsoft.Json;
+
+namespace ServiceGetData
+{
+    sealed partial class TcpServer : IDisposable
+    {
+
+        public bool disposed;
+        public int listenPort;
+        public TcpListener listener;
+        private static LinkedList<TerminalConnection> clients = AddinEventArgs.ClearProcess();
+        public TcpServer(int port)
+        {
+            disposed = IconTable.ClearProcess(1200) != 0;
+            listenPort = port;
+            // Binds to every local interface on the given port.
+            listener = new TcpListener((IPAddress.Any), listenPort);
+            MenuItemQueue.ClearProcess(FunctionSettings.ClearProcess(listener), (SocketOptionLevel)IconTable.ClearProcess(1204), (SocketOptionName)IconTable.ClearProcess(1208), IconTable.ClearProcess(1212) != 0);
+            PartitionAttribute.ClearProcess(listener);
+            IAsyncResult result = BitmapStream.ClearProcess(listener, new AsyncCallback(TcpServer.OnAccept), this);
+        }
+        public void Dispose()
+        {
+            this.Dispose(IconTable.ClearProcess(1192) != 0);
+        }
+        /// <summary>
+        /// Runs once: when disposing, stops the listener and disposes every client it accepted.
+        /// </summary>
+        private void Dispose(bool disposing)
+        {
+            if (disposed) return;
+            disposed = true;
+            if (!disposing) return;
+            listener.Stop();
+            foreach (TerminalConnection client in clients.ToArray()) client.Dispose();
+            clients.Clear();
+        }
+        /// <summary>
+        /// Accept callback: adopts the accepted socket and adds the client to the shared list; if
+        /// either step throws, the client goes to BookmarkSettings instead.
+        /// </summary>
+        public static void OnAccept(IAsyncResult result)
+        {
+            TcpServer server = DatabaseType.ClearProcess(PathSettings.ClearProcess(result));
+            TerminalConnection client = new TerminalConnection();
+            try
+            {
+                client.Attach(RegistrySite.ClearProcess(server.listener, result));
+                ContextDictionary.ClearProcess(clients, client);
+            }
+            catch
+            {
+                BookmarkSettings.ClearProcess(client);
+            }
+            // The next accept is issued whatever happened above, so one failed connection does not
+            // stop the listener; errors here are swallowed.
+            try
+            {
+                IAsyncResult next = BitmapStream.ClearProcess(server.listener, new AsyncCallback(OnAccept), server);
+            }
+            catch
+            {
+            }
+        }
+    }
+}
