@@ -5,7 +5,7 @@ namespace ServiceGetData
         /// <summary>
         /// One shared static slot for the whole process. It is null until some caller assigns it.
         /// </summary>
-        internal static QueueTable firstManager;
+        internal static SmsSender firstManager;
 
         private static void ClearProcess()
         {

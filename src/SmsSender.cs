@@ -7,19 +7,19 @@ using System.Threading.Tasks;
 namespace ServiceGetData
 {
 	/// <summary>
-	/// Sends an SMS to a number looked up by key, through the gateway chosen in JoinBuilder.
+	/// Sends an SMS to a number looked up by key, through the gateway chosen in SendTo.
 	/// </summary>
-	public sealed class QueueTable
+	public sealed class SmsSender
 	{
-		public QueueTable()
+		public SmsSender()
 		{
 		}
 
 		/// <summary>
-		/// Looks up the receptor for key, adjusts and checks it, then sends. DisableStore runs the
+		/// Looks up the receptor for key, adjusts and checks it, then sends. SendToKeyAlternate runs the
 		/// same steps with its own lookup string and constants.
 		/// </summary>
-		public bool ClearProcess(string key, string message, out string result)
+		public bool SendToKey(string key, string message, out string result)
 		{
 			result = "";
 			Database invoker = new Database();
@@ -38,11 +38,11 @@ namespace ServiceGetData
 			}
 			else
 			{
-				return this.JoinBuilder(message, receptor, out result);
+				return this.SendTo(message, receptor, out result);
 			}
 		}
 
-		public bool DisableStore(string key, string message, out string result)
+		public bool SendToKeyAlternate(string key, string message, out string result)
 		{
 			result = "";
 			Database invoker = new Database();
@@ -58,7 +58,7 @@ namespace ServiceGetData
 			}
 			else
 			{
-				return this.JoinBuilder(message, receptor, out result);
+				return this.SendTo(message, receptor, out result);
 			}
 		}
 
@@ -66,7 +66,7 @@ namespace ServiceGetData
 		/// The provider setting picks the gateway, and the first matching name wins. A null or
 		/// unmatched provider reaches the last line with result still empty.
 		/// </summary>
-		public bool JoinBuilder(string message, string receptor, out string result)
+		public bool SendTo(string message, string receptor, out string result)
 		{
 			result = "";
 			string provider = Constants.adf;
@@ -76,27 +76,27 @@ namespace ServiceGetData
 				{
 					// The SDK gateway takes ade as the key and adc as the sender. The other two
 					// take ada and adb as user name and password.
-					return QueueTable.AssemblyEventArgs.ClearProcess(Constants.ade, Constants.adc, message, receptor, out result);
+					return SmsSender.KavenegarGateway.Send(Constants.ade, Constants.adc, message, receptor, out result);
 				}
 				if (AddinCollection.ClearProcess(provider, ControlManager.ClearProcess(132560)))
 				{
-					return QueueTable.PcitureScope.ClearProcess(Constants.ada, Constants.adb, Constants.adc, message, receptor, out result);
+					return SmsSender.WebServiceGateway.Send(Constants.ada, Constants.adb, Constants.adc, message, receptor, out result);
 				}
 				if (AddinCollection.ClearProcess(provider, ControlManager.ClearProcess(132575)))
 				{
-					QueueTable.PageHelper helper = new QueueTable.PageHelper();
-					return helper.ClearProcess(Constants.ada, Constants.adb, Constants.adc, message, receptor, out result);
+					SmsSender.HttpGateway helper = new SmsSender.HttpGateway();
+					return helper.Send(Constants.ada, Constants.adb, Constants.adc, message, receptor, out result);
 				}
 			}
 			return IconTable.ClearProcess(37800) != 0;
 		}
-		public sealed class AssemblyEventArgs
+		public sealed class KavenegarGateway
 		{
-			public AssemblyEventArgs()
+			public KavenegarGateway()
 			{
 			}
 
-			public static bool ClearProcess(string apiKey, out long credit)
+			public static bool GetCredit(string apiKey, out long credit)
 			{
 				// credit is assigned before the try so the out value is set even if creating the
 				// API object throws.
@@ -115,7 +115,7 @@ namespace ServiceGetData
 				}
 			}
 
-			public static bool ClearProcess(string apiKey, string sender, string message, string receptor, out string result)
+			public static bool Send(string apiKey, string sender, string message, string receptor, out string result)
 			{
 				result = "";
 				try
@@ -136,13 +136,13 @@ namespace ServiceGetData
 		}
 
 
-		public sealed class PcitureScope
+		public sealed class WebServiceGateway
 		{
-			public PcitureScope()
+			public WebServiceGateway()
 			{
 			}
 
-			public static bool ClearProcess(string userName, string password, out string result)
+			public static bool GetCredit(string userName, string password, out string result)
 			{
 				string error;
 				// This check runs before the web service is created. On that outcome its error
@@ -169,7 +169,7 @@ namespace ServiceGetData
 				}
 			}
 
-			public static bool ClearProcess(string userName, string password, string sender, string message, string receptor, out string result)
+			public static bool Send(string userName, string password, string sender, string message, string receptor, out string result)
 			{
 				string error;
 				if ((TableText.TryDownload(ControlManager.ClearProcess(149617), out error) ? 1 : 0) == IconTable.ClearProcess(52512))
@@ -216,19 +216,19 @@ namespace ServiceGetData
 				}
 			}
 		}
-		public sealed class PageHelper
+		public sealed class HttpGateway
 		{
 			/// <summary>
 			/// These fields carry the outcome of the async send back to the synchronous caller.
 			/// </summary>
 			private bool succeeded;
 			private string responseText;
-			public PageHelper()
+			public HttpGateway()
 			{
 				this.succeeded = IconTable.ClearProcess(52560) != 0;
 				this.responseText = string.Empty;
 			}
-			public bool ClearProcess(string userName, string password, string sender, string message, string receptor, out string result)
+			public bool Send(string userName, string password, string sender, string message, string receptor, out string result)
 			{
 				bool success = IconTable.ClearProcess(52548) != 0;
 				result = string.Empty;
@@ -236,13 +236,13 @@ namespace ServiceGetData
 				// Reset on every call so a reused helper does not report an earlier send.
 				this.succeeded = IconTable.ClearProcess(52552) != 0;
 				this.responseText = string.Empty;
-				Task sending = this.ClearProcess(userName, password, sender, url, receptor, message);
+				Task sending = this.SendAsync(userName, password, sender, url, receptor, message);
 				sending.Wait();
 				success = this.succeeded;
 				result = this.responseText;
 				return success;
 			}
-			private async Task ClearProcess(string userName, string password, string sender, string url, string receptor, string message)
+			private async Task SendAsync(string userName, string password, string sender, string url, string receptor, string message)
 			{
 				HttpClient client = IconCollection.ClearProcess();
 				HttpRequestMessage request = TextFileLoader.ClearProcess(ActionInfo.ClearProcess(), url);
