@@ -100,7 +100,7 @@ namespace ServiceGetData
                     // is written to this class's handle.
                     if ((IsConnected ? 1 : 0) == IconTable.ClearProcess(48100))
                     {
-                        GetDataService.ais.SendText((uint)base.DeviceId, ControlManager.ClearProcess(134384));
+                        GetDataService.PacketSender.SendText((uint)base.DeviceId, ControlManager.ClearProcess(134384));
                         IsConnected = BatchLogClockSdk.ClearProcess(Address, base.Port, ref handle) == IconTable.ClearProcess(48104);
                         StreamCollection.ClearProcess(IconTable.ClearProcess(48108));
                     }
@@ -158,7 +158,7 @@ namespace ServiceGetData
                     }
                     else
                     {
-                        GetDataService.ais.SendText((uint)base.DeviceId, ControlManager.ClearProcess(136205));
+                        GetDataService.PacketSender.SendText((uint)base.DeviceId, ControlManager.ClearProcess(136205));
                         Logger.Log(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(Address, ControlManager.ClearProcess(136226)));
                         StreamCollection.ClearProcess(IconTable.ClearProcess(48148));
                         // Closing the old handle may throw. The empty catch keeps that from
@@ -317,7 +317,7 @@ namespace ServiceGetData
                     progress[IconTable.ClearProcess(48280)] = BuilderOptions.ClearProcess(ref received);
                     progress[IconTable.ClearProcess(48284)] = ControlManager.ClearProcess(136411);
                     progress[IconTable.ClearProcess(48288)] = logDate;
-                    GetDataService.ais.SendText((uint)base.DeviceId, BuilderTable.ClearProcess(progress));
+                    GetDataService.PacketSender.SendText((uint)base.DeviceId, BuilderTable.ClearProcess(progress));
 
                     // A record's firstManager is first tested against eleven looked-up values and then
                     // against a twelfth. Each branch yields a looked-up flag, and only a false result
@@ -429,7 +429,7 @@ namespace ServiceGetData
                     progress[IconTable.ClearProcess(48476)] = BuilderOptions.ClearProcess(ref received);
                     progress[IconTable.ClearProcess(48480)] = ControlManager.ClearProcess(136411);
                     progress[IconTable.ClearProcess(48484)] = logDate;
-                    GetDataService.ais.SendText((uint)base.DeviceId, BuilderTable.ClearProcess(progress));
+                    GetDataService.PacketSender.SendText((uint)base.DeviceId, BuilderTable.ClearProcess(progress));
 
                     bool skipRecord = (!(record.firstManager != IconTable.ClearProcess(48488) && record.firstManager != IconTable.ClearProcess(48492) && record.firstManager != IconTable.ClearProcess(48496) && record.firstManager != IconTable.ClearProcess(48500) && record.firstManager != IconTable.ClearProcess(48504) && record.firstManager != IconTable.ClearProcess(48508) && record.firstManager != IconTable.ClearProcess(48512) && record.firstManager != IconTable.ClearProcess(48516) && record.firstManager != IconTable.ClearProcess(48520) && record.firstManager != IconTable.ClearProcess(48524) && record.firstManager != IconTable.ClearProcess(48528))
                         ? IconTable.ClearProcess(48540)
@@ -461,7 +461,7 @@ namespace ServiceGetData
                             savedProgress[IconTable.ClearProcess(48584)] = BuilderOptions.ClearProcess(ref received);
                             savedProgress[IconTable.ClearProcess(48588)] = ControlManager.ClearProcess(136411);
                             savedProgress[IconTable.ClearProcess(48592)] = logDate;
-                            GetDataService.ais.SendText((uint)base.DeviceId, BuilderTable.ClearProcess(savedProgress));
+                            GetDataService.PacketSender.SendText((uint)base.DeviceId, BuilderTable.ClearProcess(savedProgress));
                             base.RecordCount = base.RecordCount + IconTable.ClearProcess(48596);
                         }
                     }
@@ -485,7 +485,7 @@ namespace ServiceGetData
             {
                 int count = IconTable.ClearProcess(48612);
                 int result = BatchLogClockSdk.DisableStore(handle, IconTable.ClearProcess(48616), ref count);
-                GetDataService.ais.SendText((uint)base.DeviceId, ControlManager.ClearProcess(136514));
+                GetDataService.PacketSender.SendText((uint)base.DeviceId, ControlManager.ClearProcess(136514));
                 if ((uint)result > (uint)IconTable.ClearProcess(48620))
                 {
                     Logger.Log(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(Address, ControlManager.ClearProcess(136537)));
@@ -518,7 +518,7 @@ namespace ServiceGetData
             {
                 if (IsConnected)
                 {
-                    GetDataService.ais.SendText((uint)base.DeviceId, ControlManager.ClearProcess(134534));
+                    GetDataService.PacketSender.SendText((uint)base.DeviceId, ControlManager.ClearProcess(134534));
                     Logger.Log(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(Address, ControlManager.ClearProcess(136788)));
                     shifted = BookmarkType.ClearProcess();
                     long nowTicks = ConfigConverter.ClearProcess(ref shifted);

@@ -20,28 +20,28 @@ namespace ServiceGetData
             running = IconTable.ClearProcess(37164) != 0;
             try
             {
-                GetDataService.aim.Stop();
+                GetDataService.FpClockPushServer.Stop();
             }
             catch
             {
             }
             try
             {
-                GetDataService.ain.Stop();
+                GetDataService.ZktPushHost.Stop();
             }
             catch
             {
             }
             try
             {
-                GetDataService.aio.Stop();
+                GetDataService.UcsTerminalServer.Stop();
             }
             catch
             {
             }
             try
             {
-                GetDataService.aip.Stop();
+                GetDataService.RecordListener.Stop();
             }
             catch
             {
@@ -76,7 +76,7 @@ namespace ServiceGetData
                                 if (elapsed > IconTable.ClearProcess(37172))
                                 {
                                     if (SelectionProvider.ClearProcess(GetDataService.DeviceStatuses, key))
-                                        GetDataService.ais.SendText((uint)ConfigFactory.ClearProcess(GetDataService.DeviceStatuses, key).id, ControlManager.ClearProcess(127382));
+                                        GetDataService.PacketSender.SendText((uint)ConfigFactory.ClearProcess(GetDataService.DeviceStatuses, key).id, ControlManager.ClearProcess(127382));
                                     if (DatabaseSettings.ClearProcess(Statuses, key))
                                     {
                                         string[] logParts = PageContext.ClearProcess(IconTable.ClearProcess(37176));
@@ -93,7 +93,7 @@ namespace ServiceGetData
                                 else
                                 {
                                     if (SelectionProvider.ClearProcess(GetDataService.DeviceStatuses, key))
-                                        GetDataService.ais.SendText((uint)ConfigFactory.ClearProcess(GetDataService.DeviceStatuses, key).id, ControlManager.ClearProcess(127442));
+                                        GetDataService.PacketSender.SendText((uint)ConfigFactory.ClearProcess(GetDataService.DeviceStatuses, key).id, ControlManager.ClearProcess(127442));
                                 }
 
                                 if (ConfigFactory.ClearProcess(GetDataService.DeviceStatuses, key).id == IconTable.ClearProcess(37204))
@@ -122,7 +122,7 @@ namespace ServiceGetData
                                         insertParts[IconTable.ClearProcess(37280)] = ControlManager.ClearProcess(127859);
                                         string newId = database.GetValue(BuilderTable.ClearProcess(insertParts), ControlManager.ClearProcess(9951));
                                         ConfigFactory.ClearProcess(GetDataService.DeviceStatuses, key).id = BitmapTable.ClearProcess(newId);
-                                        GetDataService.ais.SendText(ControlManager.ClearProcess(127882));
+                                        GetDataService.PacketSender.SendText(ControlManager.ClearProcess(127882));
                                     }
                                 }
                                 else
@@ -131,7 +131,7 @@ namespace ServiceGetData
                                     {
                                         database.Execute(EmulatorHelper.ClearProcess(ControlManager.ClearProcess(127901), ConfigFactory.ClearProcess(GetDataService.DeviceStatuses, key).status, ControlManager.ClearProcess(127980), BuilderOptions.ClearProcess(ref ConfigFactory.ClearProcess(GetDataService.DeviceStatuses, key).id)), IconTable.ClearProcess(37284) != 0);
                                         ConfigFactory.ClearProcess(GetDataService.DeviceStatuses, key).changed = IconTable.ClearProcess(37288) != 0;
-                                        GetDataService.ais.SendText(ControlManager.ClearProcess(127882));
+                                        GetDataService.PacketSender.SendText(ControlManager.ClearProcess(127882));
                                     }
                                 }
                             }

@@ -79,7 +79,7 @@ namespace ServiceGetData
             {
                 if ((object)workerThread == (object)NetworkSettings.firstManager)
                 {
-                    GetDataService.ais.SendText((uint)base.DeviceId, ControlManager.ClearProcess(134333));
+                    GetDataService.PacketSender.SendText((uint)base.DeviceId, ControlManager.ClearProcess(134333));
                     clockThread = FileScope.ClearProcess(new ThreadStart(CreateClock));
                     // Apartment state and the background flag are set before the thread is
                     // started.
@@ -340,7 +340,7 @@ namespace ServiceGetData
         /// </summary>
         public bool DownloadRange(string startDate, string endDate)
         {
-            GetDataService.ais.SendText((uint)base.DeviceId, ControlManager.ClearProcess(137852));
+            GetDataService.PacketSender.SendText((uint)base.DeviceId, ControlManager.ClearProcess(137852));
             LockDevice();
             Logger.Log(ControlManager.ClearProcess(5716), PackageSet.ClearProcess(Address, ControlManager.ClearProcess(137875), (object)clockMachineNumber));
             bool found = AddinFactory.ClearProcess(clock, clockMachineNumber);
@@ -367,7 +367,7 @@ namespace ServiceGetData
                 } while (found);
                 bool released = ReleaseDevice();
                 ahg = EmulatorLoader.ClearProcess(entries);
-                GetDataService.ais.SendText((uint)base.DeviceId, IconEventArgs.ClearProcess(ControlManager.ClearProcess(137971), BuilderOptions.ClearProcess(ref ahg)));
+                GetDataService.PacketSender.SendText((uint)base.DeviceId, IconEventArgs.ClearProcess(ControlManager.ClearProcess(137971), BuilderOptions.ClearProcess(ref ahg)));
                 Logger.Log(ControlManager.ClearProcess(5716), MethodTree.ClearProcess(Address, ControlManager.ClearProcess(138002), BuilderOptions.ClearProcess(ref ahg)));
                 // downloadedCount is reset here, so in this method it counts only the current download. It
                 // increases for every entry, including those outside the date range.
@@ -417,7 +417,7 @@ namespace ServiceGetData
                             parts[IconTable.ClearProcess(49612)] = BuilderOptions.ClearProcess(ref ahg);
                             parts[IconTable.ClearProcess(49616)] = ControlManager.ClearProcess(136411);
                             parts[IconTable.ClearProcess(49620)] = record.uriID;
-                            GetDataService.ais.SendText((uint)base.DeviceId, BuilderTable.ClearProcess(parts));
+                            GetDataService.PacketSender.SendText((uint)base.DeviceId, BuilderTable.ClearProcess(parts));
                             bool saved = recordManager.Save(record, SaveAlternate, SaveKind, out result);
                         }
                     }
@@ -430,7 +430,7 @@ namespace ServiceGetData
                 // enableText and the completion message are set only on the path where the read
                 // succeeded.
                 enableText = ControlManager.ClearProcess(132631);
-                GetDataService.ais.SendText((uint)base.DeviceId, ControlManager.ClearProcess(127442));
+                GetDataService.PacketSender.SendText((uint)base.DeviceId, ControlManager.ClearProcess(127442));
                 return IconTable.ClearProcess(49624) != 0;
             }
         }
@@ -463,7 +463,7 @@ namespace ServiceGetData
         /// </summary>
         public bool SetDeviceTime()
         {
-            GetDataService.ais.SendText((uint)base.DeviceId, ControlManager.ClearProcess(134534));
+            GetDataService.PacketSender.SendText((uint)base.DeviceId, ControlManager.ClearProcess(134534));
             bool success;
             success = LockDevice();
             if ((success ? 1 : 0) == IconTable.ClearProcess(49628))

@@ -26,18 +26,18 @@ namespace ServiceGetData
         public static Dictionary<string, DeviceStatus> DeviceStatuses;
         public static Dictionary<string, DeviceWorker> Servers;
         public static Dictionary<string, Worker> Workers;
-        public static FpClockPushServer aim;
-        public static ZktPushHost ain;
-        public static UcsTerminalServer aio;
-        public static RecordListener aip;
+        public static FpClockPushServer FpClockPushServer;
+        public static ZktPushHost ZktPushHost;
+        public static UcsTerminalServer UcsTerminalServer;
+        public static RecordListener RecordListener;
         public int ait = IconTable.ClearProcess(51832);
         public static int aiq;
         public static string StartDate;
         public static string StartTime;
-        public static PacketSender ais;
+        public static PacketSender PacketSender;
         public static bool aiu;
         private System.ComponentModel.IContainer components =AssemblyResolver.firstManager;
-        public static UdpSender aiv;
+        public static UdpSender UdpSender;
         #endregion Fields
 
         #region Constructors (2)
@@ -51,14 +51,14 @@ namespace ServiceGetData
             DeviceStatuses = MethodDictionary.ClearProcess(IconTable.ClearProcess(51840));
             Servers =CommandOptions.ClearProcess(IconTable.ClearProcess(51844));/// مشخص کردن سرویس بارگیر و تخصیص نوع سرور و عنوان
             Workers = LineResolver.ClearProcess(IconTable.ClearProcess(51848));
-            aim = new FpClockPushServer();
-            ain = new ZktPushHost();
-            aio = new UcsTerminalServer(); /// این گزینه باید بعد از فراخوانی خواندن فایلهای پیکربندی باشد چون جدول ساختار بایستی ایجاد شده باشد
-            aip = new RecordListener();
+            FpClockPushServer = new FpClockPushServer();
+            ZktPushHost = new ZktPushHost();
+            UcsTerminalServer = new UcsTerminalServer(); /// این گزینه باید بعد از فراخوانی خواندن فایلهای پیکربندی باشد چون جدول ساختار بایستی ایجاد شده باشد
+            RecordListener = new RecordListener();
             aiq = IconTable.ClearProcess(51852);
             StartDate = OptionsTree.CloseVector();
             StartTime = OptionsTree.NowTime();
-            ais = new PacketSender();
+            PacketSender = new PacketSender();
             aiu = IconTable.ClearProcess(51856)!=0;
         }
 
@@ -127,11 +127,11 @@ namespace ServiceGetData
             int lx = database.Execute(ControlManager.ClearProcess(147992),IconTable.ClearProcess(51796)!=0);
             DeviceMonitor.Stop();
             Logger.Log(ControlManager.ClearProcess(5716),  ControlManager.ClearProcess(148085));
-            ais.SendText((PacketSender.PacketKind)IconTable.ClearProcess(51800),ControlManager.ClearProcess(148120));
-            ain.Stop();
-            aio.Stop();
-            aim.Stop();
-            aip.Stop();
+            PacketSender.SendText((PacketSender.PacketKind)IconTable.ClearProcess(51800),ControlManager.ClearProcess(148120));
+            ZktPushHost.Stop();
+            UcsTerminalServer.Stop();
+            FpClockPushServer.Stop();
+            RecordListener.Stop();
             StreamCollection.ClearProcess(IconTable.ClearProcess(51804));
             Logger.Stop();
         }
@@ -145,11 +145,11 @@ namespace ServiceGetData
             try
             {
                 if (!AppSettings.Load()) return;
-                aiv = new UdpSender();
-                aiv.Subscribe(new EventHandler<UdpSender.MessageEventArgs>(OnMessage));
+                UdpSender = new UdpSender();
+                UdpSender.Subscribe(new EventHandler<UdpSender.MessageEventArgs>(OnMessage));
                 DeviceMonitor.Start();
-                aio.Start(aio.Port);
-                aim.Connect();
+                UcsTerminalServer.Start(UcsTerminalServer.Port);
+                FpClockPushServer.Connect();
                 foreach (DeviceWorker server in Servers.Values) server.Start();
             }
             catch (Exception ex) { Logger.Log(ControlManager.ClearProcess(5716), DeploymentConverter.ClearProcess(ex)); }

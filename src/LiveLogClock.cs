@@ -104,7 +104,7 @@ namespace ServiceGetData
                 {
                     if ((isConnected ? 1 : 0) == IconTable.ClearProcess(48920))
                     {
-                        GetDataService.ais.SendText((uint)base.DeviceId, ControlManager.ClearProcess(134384));
+                        GetDataService.PacketSender.SendText((uint)base.DeviceId, ControlManager.ClearProcess(134384));
                         isConnected = Connect();
                         // Pauses after each connect attempt, whatever the outcome.
                         StreamCollection.ClearProcess(IconTable.ClearProcess(48924));
@@ -121,7 +121,7 @@ namespace ServiceGetData
                     }
                     else
                     {
-                        GetDataService.ais.SendText((uint)base.DeviceId, ControlManager.ClearProcess(136205));
+                        GetDataService.PacketSender.SendText((uint)base.DeviceId, ControlManager.ClearProcess(136205));
                         Logger.Log(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(Address, ControlManager.ClearProcess(136906)));
                         // Pauses before the next attempt so an unreachable clock does not make the
                         // loop spin.
@@ -184,7 +184,7 @@ namespace ServiceGetData
         /// </summary>
         private void SetClock()
         {
-            GetDataService.ais.SendText((uint)base.DeviceId, ControlManager.ClearProcess(134534));
+            GetDataService.PacketSender.SendText((uint)base.DeviceId, ControlManager.ClearProcess(134534));
             DateTime now = BookmarkType.ClearProcess();
             long nowTicks = ConfigConverter.ClearProcess(ref now);
             now = new DateTime(IconTable.ClearProcess(48996), IconTable.ClearProcess(49000), IconTable.ClearProcess(49004), IconTable.ClearProcess(49008), IconTable.ClearProcess(49012), IconTable.ClearProcess(49016), IconTable.ClearProcess(49020), (DateTimeKind)IconTable.ClearProcess(49024));
@@ -206,7 +206,7 @@ namespace ServiceGetData
             {
                 return;
             }
-            GetDataService.ais.SendText((uint)base.DeviceId, ControlManager.ClearProcess(136514));
+            GetDataService.PacketSender.SendText((uint)base.DeviceId, ControlManager.ClearProcess(136514));
             BuilderTree uricaption = (BuilderTree)LiveLogClockSdk.AllocateDialog(deviceHandle, connectionId);
             if (((int)uricaption == IconTable.ClearProcess(49044) ? 1 : 0) == IconTable.ClearProcess(49048))
             {
@@ -224,7 +224,7 @@ namespace ServiceGetData
             int num = RecordStore.ClearProcess(BuilderOptions.ClearProcess(ref ((DeviceWorker)this).DeviceId)) - IconTable.ClearProcess(49052);
             long num2 = num * IconTable.ClearProcess(49056) + IconTable.ClearProcess(49060);
             Logger.Log(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(Address, ControlManager.ClearProcess(137369)));
-            GetDataService.ais.SendText((uint)base.DeviceId, ControlManager.ClearProcess(136634));
+            GetDataService.PacketSender.SendText((uint)base.DeviceId, ControlManager.ClearProcess(136634));
             DateTime now = BookmarkType.ClearProcess();
             long nowTicks = ConfigConverter.ClearProcess(ref now);
             now = new DateTime(IconTable.ClearProcess(49064), IconTable.ClearProcess(49068), IconTable.ClearProcess(49072), IconTable.ClearProcess(49076), IconTable.ClearProcess(49080), IconTable.ClearProcess(49084), IconTable.ClearProcess(49088), (DateTimeKind)IconTable.ClearProcess(49092));
@@ -288,7 +288,7 @@ namespace ServiceGetData
                                 lineParts[IconTable.ClearProcess(49188)] = BuilderStack.ClearProcess(ref num4);
                                 lineParts[IconTable.ClearProcess(49192)] = ControlManager.ClearProcess(136411);
                                 lineParts[IconTable.ClearProcess(49196)] = text;
-                                GetDataService.ais.SendText((uint)base.DeviceId, BuilderTable.ClearProcess(lineParts));
+                                GetDataService.PacketSender.SendText((uint)base.DeviceId, BuilderTable.ClearProcess(lineParts));
                                 // Counts stored records. Skipped or filtered ones are not counted.
                                 RecordCount += IconTable.ClearProcess(49200);
                             }
@@ -317,7 +317,7 @@ namespace ServiceGetData
         private void Listen()
         {
             Logger.Log(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(Address, ControlManager.ClearProcess(137456)));
-            GetDataService.ais.SendText((uint)base.DeviceId, ControlManager.ClearProcess(136634));
+            GetDataService.PacketSender.SendText((uint)base.DeviceId, ControlManager.ClearProcess(136634));
             logCallback = new LiveLogClockSdk.LiveLogCallback(OnLiveRecord);
             BuilderTree uricaption = (BuilderTree)LiveLogClockSdk.ClearProcess(deviceHandle, connectionId, logCallback);
             if (((int)uricaption == IconTable.ClearProcess(49208) ? 1 : 0) == IconTable.ClearProcess(49212))

@@ -4,7 +4,7 @@ using System.Data;
 namespace ServiceGetData {
 	/// <summary>
 	/// Builds command packets for the clocks and hands each one, with a target string and an int,
-	/// to GetDataService.aiv.
+	/// to GetDataService.UdpSender.
 	/// </summary>
 	public sealed class PacketSender {
 		#region Methods (9) 
@@ -20,9 +20,9 @@ namespace ServiceGetData {
 			// so the remainder of the division is dropped.
 			this.Write(ref packet, (ulong)(GroupList.ClearProcess(ref now) / IconTable.ClearProcess(6432)), IconTable.ClearProcess(6436));
 			for (int row = IconTable.ClearProcess(6440); row < SymbolList.ClearProcess(LineEventArgs.ClearProcess(table)); row += IconTable.ClearProcess(6448)) {
-				GetDataService.aiv.Send(ActivatorInfo.ClearProcess(LineStack.ClearProcess(DeploymentQueue.ClearProcess(LineEventArgs.ClearProcess(table), row), ControlManager.ClearProcess(5513))), IconTable.ClearProcess(6444), packet);
+				GetDataService.UdpSender.Send(ActivatorInfo.ClearProcess(LineStack.ClearProcess(DeploymentQueue.ClearProcess(LineEventArgs.ClearProcess(table), row), ControlManager.ClearProcess(5513))), IconTable.ClearProcess(6444), packet);
 			}
-			GetDataService.aiv.Send(ControlManager.ClearProcess(5534), IconTable.ClearProcess(6452), packet);
+			GetDataService.UdpSender.Send(ControlManager.ClearProcess(5534), IconTable.ClearProcess(6452), packet);
 		}
 
 		/// <summary>
@@ -60,9 +60,9 @@ namespace ServiceGetData {
 						RecordStore.Record currentEntry = ClientLoader.ClearProcess(RecordStore.Pending, index);
 						rows = MenuStream.ClearProcess(source, PackageSet.ClearProcess(filterPrefix, (object)currentEntry.aoz, ControlManager.ClearProcess(5610)));
 						for (int r = IconTable.ClearProcess(6500); r < (int)FormDictionary.ClearProcess(rows); r += IconTable.ClearProcess(6520)) {
-							GetDataService.aiv.Send(ActivatorInfo.ClearProcess(LineStack.ClearProcess(rows[r], ControlManager.ClearProcess(5513))), IconTable.ClearProcess(6504), packet);
+							GetDataService.UdpSender.Send(ActivatorInfo.ClearProcess(LineStack.ClearProcess(rows[r], ControlManager.ClearProcess(5513))), IconTable.ClearProcess(6504), packet);
 						}
-						GetDataService.aiv.Send(ControlManager.ClearProcess(5534), IconTable.ClearProcess(6524), packet);
+						GetDataService.UdpSender.Send(ControlManager.ClearProcess(5534), IconTable.ClearProcess(6524), packet);
 						packet = DeploymentFactory.ClearProcess(IconTable.ClearProcess(6508));
 						packet[IconTable.ClearProcess(6512)] = header;
 						offset = IconTable.ClearProcess(6516);
@@ -109,8 +109,8 @@ namespace ServiceGetData {
 			// Sends the last group, which no aoz change inside the loop flushed.
 			if ((lastGroup == IconTable.ClearProcess(6588) ? 1 : 0) == IconTable.ClearProcess(6592)) {
 				rows = MenuStream.ClearProcess(table, PackageSet.ClearProcess(ControlManager.ClearProcess(5617), (object)lastGroup, ControlManager.ClearProcess(5664)));
-				for (int r = IconTable.ClearProcess(6596); r < (int)FormDictionary.ClearProcess(rows); r += IconTable.ClearProcess(6604)) GetDataService.aiv.Send(ActivatorInfo.ClearProcess(LineStack.ClearProcess(rows[r], ControlManager.ClearProcess(5513))), IconTable.ClearProcess(6600), packet);
-				GetDataService.aiv.Send(ControlManager.ClearProcess(5534), IconTable.ClearProcess(6608), packet);
+				for (int r = IconTable.ClearProcess(6596); r < (int)FormDictionary.ClearProcess(rows); r += IconTable.ClearProcess(6604)) GetDataService.UdpSender.Send(ActivatorInfo.ClearProcess(LineStack.ClearProcess(rows[r], ControlManager.ClearProcess(5513))), IconTable.ClearProcess(6600), packet);
+				GetDataService.UdpSender.Send(ControlManager.ClearProcess(5534), IconTable.ClearProcess(6608), packet);
 			}
 		}
 
@@ -127,7 +127,7 @@ namespace ServiceGetData {
 			packet[IconTable.ClearProcess(6620)] = header;
 			packet[IconTable.ClearProcess(6624)] = (byte)(int)kind;
 			ConditionContext.ClearProcess(textBytes, packet, IconTable.ClearProcess(6628));
-			GetDataService.aiv.Send(ControlManager.ClearProcess(5534), IconTable.ClearProcess(6632), packet);
+			GetDataService.UdpSender.Send(ControlManager.ClearProcess(5534), IconTable.ClearProcess(6632), packet);
 		}
 
 		/// <summary>
@@ -139,7 +139,7 @@ namespace ServiceGetData {
 			byte[] packet = DeploymentFactory.ClearProcess(length);
 			packet[IconTable.ClearProcess(6640)] = (byte)IconTable.ClearProcess(6644);
 			ConditionContext.ClearProcess(textBytes, packet, IconTable.ClearProcess(6648));
-			GetDataService.aiv.Send(ControlManager.ClearProcess(5534), IconTable.ClearProcess(6652), packet);
+			GetDataService.UdpSender.Send(ControlManager.ClearProcess(5534), IconTable.ClearProcess(6652), packet);
 		}
 
 		/// <summary>
@@ -155,7 +155,7 @@ namespace ServiceGetData {
 			packet[IconTable.ClearProcess(6664)] = header;
 			this.Write(ref packet, value, IconTable.ClearProcess(6668));
 			ConditionContext.ClearProcess(textBytes, packet, IconTable.ClearProcess(6672));
-			GetDataService.aiv.Send(ControlManager.ClearProcess(5534), IconTable.ClearProcess(6676), packet);
+			GetDataService.UdpSender.Send(ControlManager.ClearProcess(5534), IconTable.ClearProcess(6676), packet);
 		}
 
 		/// <summary>

@@ -111,7 +111,7 @@ namespace ServiceGetData
         /// end regardless.
         /// </summary>
         private void Disconnect() {
-            GetDataService.ais.SendText((uint)base.DeviceId, ControlManager.ClearProcess(134608));
+            GetDataService.PacketSender.SendText((uint)base.DeviceId, ControlManager.ClearProcess(134608));
             Logger.Log(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(Address, ControlManager.ClearProcess(134629)));
             string errorText = "";
             try {

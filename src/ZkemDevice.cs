@@ -119,7 +119,7 @@ namespace ServiceGetData
                     }
 
 
-                    GetDataService.ais.SendText((uint)base.DeviceId, ControlManager.ClearProcess(134333));
+                    GetDataService.PacketSender.SendText((uint)base.DeviceId, ControlManager.ClearProcess(134333));
                     // The connecting thread is created and started before the real-time thread.
                     // The wait below holds Start until that thread has assigned axCZKEM.
                     connectThread = FileScope.ClearProcess(new ThreadStart(Connect));
@@ -286,11 +286,11 @@ namespace ServiceGetData
             isOnline = AssistantSite.ClearProcess(device, Address, base.Port);
             if (isOnline)
             {
-                GetDataService.ais.SendText((uint)base.DeviceId, ControlManager.ClearProcess(127442));
+                GetDataService.PacketSender.SendText((uint)base.DeviceId, ControlManager.ClearProcess(127442));
             }
             else
             {
-                GetDataService.ais.SendText((uint)base.DeviceId, ControlManager.ClearProcess(127382));
+                GetDataService.PacketSender.SendText((uint)base.DeviceId, ControlManager.ClearProcess(127382));
             }
             if (isOnline)
             {
@@ -321,7 +321,7 @@ namespace ServiceGetData
                     // cleared, and the method goes straight to the closing steps.
                     if (recordCount > IconTable.ClearProcess(50504))
                     {
-                        GetDataService.ais.SendText((uint)base.DeviceId, IconEventArgs.ClearProcess(ControlManager.ClearProcess(143716), BuilderOptions.ClearProcess(ref recordCount)));
+                        GetDataService.PacketSender.SendText((uint)base.DeviceId, IconEventArgs.ClearProcess(ControlManager.ClearProcess(143716), BuilderOptions.ClearProcess(ref recordCount)));
                         Logger.Log(ControlManager.ClearProcess(5716), MethodTree.ClearProcess(Address, ControlManager.ClearProcess(143749), BuilderOptions.ClearProcess(ref recordCount)));
                         // If AssistantContext fails, MenuStack fills errorCode, and that code is
                         // neither logged nor returned.
@@ -383,7 +383,7 @@ namespace ServiceGetData
                                     break;
                                 }
                                 GetDataService.aiq = IconTable.ClearProcess(50540);
-                                PacketSender token = GetDataService.ais;
+                                PacketSender token = GetDataService.PacketSender;
                                 int machine = base.DeviceId;
                                 string[] parts = PageContext.ClearProcess(IconTable.ClearProcess(50544));
                                 parts[IconTable.ClearProcess(50548)] = BuilderOptions.ClearProcess(ref index);
@@ -402,7 +402,7 @@ namespace ServiceGetData
                             // after every kept record has been passed to attendanceStore.
                             if (ClearAfterRead)
                             {
-                                GetDataService.ais.SendText((uint)base.DeviceId, ControlManager.ClearProcess(136514));
+                                GetDataService.PacketSender.SendText((uint)base.DeviceId, ControlManager.ClearProcess(136514));
                                 // If the connection was lost during the save loop, the method
                                 // returns here. The device log is then left as it is, and the
                                 // closing steps below do not run on this path.
@@ -445,7 +445,7 @@ namespace ServiceGetData
                 OptionsContext.ClearProcess(device);
                 OptionsContext.ClearProcess(device);
                 OptionsContext.ClearProcess(device);
-                GetDataService.ais.SendText((uint)base.DeviceId, ControlManager.ClearProcess(136205));
+                GetDataService.PacketSender.SendText((uint)base.DeviceId, ControlManager.ClearProcess(136205));
                 // isOnline is reset after the device object is released, and result is set only on this
                 // connected path. A failed connect returns the value set at the top.
                 isOnline = IconTable.ClearProcess(50608) != 0;
@@ -477,7 +477,7 @@ namespace ServiceGetData
             int errorCode = IconTable.ClearProcess(50684);
             if (VectorContext.ClearProcess(axCZKEM, MachineNumber, IconTable.ClearProcess(50688), ref recordCount))
             {
-                GetDataService.ais.SendText((uint)base.DeviceId, IconEventArgs.ClearProcess(ControlManager.ClearProcess(143716), BuilderOptions.ClearProcess(ref recordCount)));
+                GetDataService.PacketSender.SendText((uint)base.DeviceId, IconEventArgs.ClearProcess(ControlManager.ClearProcess(143716), BuilderOptions.ClearProcess(ref recordCount)));
                 if (recordCount > IconTable.ClearProcess(50692))
                 {
                     Logger.Log(ControlManager.ClearProcess(5716), MethodTree.ClearProcess(Address, ControlManager.ClearProcess(143925), BuilderOptions.ClearProcess(ref recordCount)));
@@ -564,7 +564,7 @@ namespace ServiceGetData
                                 break;
                             }
                             GetDataService.aiq = IconTable.ClearProcess(50780);
-                            PacketSender token = GetDataService.ais;
+                            PacketSender token = GetDataService.PacketSender;
                             int machine = base.DeviceId;
                             string[] parts = PageContext.ClearProcess(IconTable.ClearProcess(50784));
                             byte status;
@@ -585,7 +585,7 @@ namespace ServiceGetData
                         // again.
                         if (ClearAfterRead)
                         {
-                            GetDataService.ais.SendText((uint)base.DeviceId, ControlManager.ClearProcess(136514));
+                            GetDataService.PacketSender.SendText((uint)base.DeviceId, ControlManager.ClearProcess(136514));
                             Logger.Log(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(Address, ControlManager.ClearProcess(144137)));
                             if (isOnline)
                             {
