@@ -28,11 +28,11 @@ namespace ServiceGetData
         public static string acz;
         public static int outputDisposed;
         public static int namesMap = 0;
-        public static string ada = "";
-        public static string adb = "";
-        public static string adc = "";
-        public static string ade = "";
-        public static string adf = "";
+        public static string SmsUserName = "";
+        public static string SmsPassword = "";
+        public static string SmsSenderNumber = "";
+        public static string SmsApiKey = "";
+        public static string SmsProvider = "";
         public static bool adg = false;
         public static bool adh = false, adi = false;
         public static string adj = "CodeBank:Sepidar3";

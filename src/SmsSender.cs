@@ -69,23 +69,23 @@ namespace ServiceGetData
 		public bool SendTo(string message, string receptor, out string result)
 		{
 			result = "";
-			string provider = Constants.adf;
+			string provider = Constants.SmsProvider;
 			if (provider != null)
 			{
 				if (AddinCollection.ClearProcess(provider, ControlManager.ClearProcess(132541)))
 				{
-					// The SDK gateway takes ade as the key and adc as the sender. The other two
-					// take ada and adb as user name and password.
-					return SmsSender.KavenegarGateway.Send(Constants.ade, Constants.adc, message, receptor, out result);
+					// The SDK gateway takes SmsApiKey as the key and SmsSenderNumber as the sender. The other two
+					// take SmsUserName and SmsPassword as user name and password.
+					return SmsSender.KavenegarGateway.Send(Constants.SmsApiKey, Constants.SmsSenderNumber, message, receptor, out result);
 				}
 				if (AddinCollection.ClearProcess(provider, ControlManager.ClearProcess(132560)))
 				{
-					return SmsSender.WebServiceGateway.Send(Constants.ada, Constants.adb, Constants.adc, message, receptor, out result);
+					return SmsSender.WebServiceGateway.Send(Constants.SmsUserName, Constants.SmsPassword, Constants.SmsSenderNumber, message, receptor, out result);
 				}
 				if (AddinCollection.ClearProcess(provider, ControlManager.ClearProcess(132575)))
 				{
 					SmsSender.HttpGateway helper = new SmsSender.HttpGateway();
-					return helper.Send(Constants.ada, Constants.adb, Constants.adc, message, receptor, out result);
+					return helper.Send(Constants.SmsUserName, Constants.SmsPassword, Constants.SmsSenderNumber, message, receptor, out result);
 				}
 			}
 			return IconTable.ClearProcess(37800) != 0;
