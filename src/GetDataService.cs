@@ -43,7 +43,7 @@ namespace ServiceGetData
         #region Constructors (2)
 
         /// <summary>
-        /// The dictionaries are created before aio, as the comment below requires.
+        /// The dictionaries are created before UcsTerminalServer, as the comment below requires.
         /// </summary>
         static GetDataService()
         {
