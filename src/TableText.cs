@@ -190,7 +190,7 @@ namespace ServiceGetData
             component = IconInvoker.ClearProcess(ref color);
             return MethodTree.ClearProcess(red, green, NetworkHelper.ClearProcess(ref component, ControlManager.ClearProcess(8974)));
         }
-        public static int ColorToArgb(string colorName)
+        public static int ColorNameToArgb(string colorName)
         {
             System.Drawing.Color color = ProjectConverter.ClearProcess(colorName);
             return IconContext.ClearProcess(ref color);
