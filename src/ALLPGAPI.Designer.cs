@@ -1,13 +1,13 @@
 namespace ServiceGetData
 {
     using System.ServiceModel;
-    internal sealed class OutlineOptions
+    internal sealed class ICommunicationObjectClose
     {
-        protected internal static readonly OutlineOptions firstManager;
+        protected internal static readonly ICommunicationObjectClose Instance;
         /// <summary>
         /// ICommunicationObject.Close() (ChannelFactory / ServiceHost).
         /// </summary>
-        internal static void ClearProcess(ICommunicationObject e) => e.Close();
+        internal static void Call(ICommunicationObject e) => e.Close();
     }
 }
 
@@ -15,7 +15,7 @@ namespace ServiceGetData
 {
     internal sealed class OutlineQueue
     {
-        internal static readonly OutlineQueue firstManager;
+        internal static readonly OutlineQueue Instance;
 
 
     }
@@ -24,26 +24,26 @@ namespace ServiceGetData
 namespace ServiceGetData
 {
     using System.Threading;
-    internal sealed class OutlineScope
+    internal sealed class SynchronizationContextPost
     {
-        protected internal static readonly OutlineScope firstManager;
+        protected internal static readonly SynchronizationContextPost Instance;
         /// <summary>
         /// SynchronizationContext.Post.
         /// </summary>
-        internal static void ClearProcess(SynchronizationContext e, SendOrPostCallback d, object state) => e.Post(d, state);
+        internal static void Call(SynchronizationContext e, SendOrPostCallback d, object state) => e.Post(d, state);
     }
 }
 
 namespace ServiceGetData
 {
     using zkemkeeper;
-    internal sealed class OutlineSerializer
+    internal sealed class ZkemGetSerialNumber
     {
-        protected internal static readonly OutlineSerializer firstManager;
+        protected internal static readonly ZkemGetSerialNumber Instance;
         /// <summary>
         /// CZKEMClass.GetSerialNumber(int, out string) (second info string).
         /// </summary>
-        internal static bool ClearProcess(CZKEMClass e, int machine, ref string value) => e.GetSerialNumber(machine, out value);
+        internal static bool Call(CZKEMClass e, int machine, ref string value) => e.GetSerialNumber(machine, out value);
     }
 }
 
@@ -65,13 +65,13 @@ namespace ServiceGetData
 namespace ServiceGetData
 {
     using System;
-    internal sealed class OutlineSet
+    internal sealed class EnumParse
     {
-        internal static readonly OutlineSet firstManager;
+        internal static readonly EnumParse Instance;
         /// <summary>
         /// Enum.Parse(Type,string,bool).
         /// </summary>
-        internal static object ClearProcess(Type enumType, string value, bool ignoreCase) => Enum.Parse(enumType, value, ignoreCase);
+        internal static object Call(Type enumType, string value, bool ignoreCase) => Enum.Parse(enumType, value, ignoreCase);
     }
 }
 
@@ -79,7 +79,7 @@ namespace ServiceGetData
 {
     internal sealed class OutlineStack
     {
-        protected internal static readonly OutlineStack firstManager;
+        protected internal static readonly OutlineStack Instance;
 
 
     }
@@ -120,7 +120,7 @@ namespace ServiceGetData
 {
     internal sealed class PackageContext
     {
-        protected internal static readonly PackageContext firstManager;
+        protected internal static readonly PackageContext Instance;
 
 
     }
@@ -130,13 +130,13 @@ namespace ServiceGetData
 {
     using System;
     using System.Runtime.InteropServices;
-    internal sealed class PackageEventArgs
+    internal sealed class MarshalSizeOf
     {
-        internal static readonly PackageEventArgs firstManager;
+        internal static readonly MarshalSizeOf Instance;
         /// <summary>
         /// Marshal.SizeOf(Type).
         /// </summary>
-        internal static int ClearProcess(Type t) => Marshal.SizeOf(t);
+        internal static int Call(Type t) => Marshal.SizeOf(t);
     }
 }
 
@@ -150,7 +150,7 @@ namespace ServiceGetData
 {
     internal sealed class PackageHelper
     {
-        protected internal static readonly PackageHelper firstManager;
+        protected internal static readonly PackageHelper Instance;
 
 
     }
@@ -174,7 +174,7 @@ namespace ServiceGetData
 {
     internal sealed class PackageInvoker
     {
-        protected internal static readonly PackageInvoker firstManager;
+        protected internal static readonly PackageInvoker Instance;
 
 
     }
@@ -193,13 +193,13 @@ namespace ServiceGetData
 
 namespace ServiceGetData
 {
-    internal sealed class PackageList
+    internal sealed class StringToLower
     {
-        protected internal static readonly PackageList firstManager;
+        protected internal static readonly StringToLower Instance;
         /// <summary>
         /// string.ToLower().
         /// </summary>
-        internal static string ClearProcess(string e) => e.ToLower();
+        internal static string Call(string e) => e.ToLower();
     }
 }
 
@@ -237,13 +237,13 @@ namespace ServiceGetData
 namespace ServiceGetData
 {
     using System;
-    internal sealed class PackageQueue
+    internal sealed class ConvertToBase64String
     {
-        internal static readonly PackageQueue firstManager;
+        internal static readonly ConvertToBase64String Instance;
         /// <summary>
         /// Convert.ToBase64String(byte[]) (image bytes → text).
         /// </summary>
-        internal static string ClearProcess(byte[] e) => Convert.ToBase64String(e);
+        internal static string Call(byte[] e) => Convert.ToBase64String(e);
     }
 }
 
@@ -281,37 +281,33 @@ namespace ServiceGetData
 
 namespace ServiceGetData
 {
-    internal sealed class PackageSet
+    internal sealed class StringFormat
     {
-        internal static readonly PackageSet firstManager;
+        internal static readonly StringFormat Instance;
         /// <summary>
         /// string.Format(string,object,object).
         /// </summary>
-        internal static string ClearProcess(string format, object arg0, object arg1) => string.Format(format, arg0, arg1);
-    }
-}
-
-namespace ServiceGetData
-{
-    internal sealed class PackageSettings
-    {
-        internal static readonly PackageSettings firstManager;
+        internal static string Call(string format, object arg0, object arg1) => string.Format(format, arg0, arg1);
         /// <summary>
         /// string.Format(string, params object[]).
         /// </summary>
-        internal static string ClearProcess(string format, object[] args) => string.Format(format, args);
+        internal static string Call(string format, object[] args) => string.Format(format, args);
     }
 }
 
 namespace ServiceGetData
 {
-    internal sealed class PackageStream
+}
+
+namespace ServiceGetData
+{
+    internal sealed class SetPushCommandPrvUniqueID
     {
-        internal static readonly PackageStream firstManager;
+        internal static readonly SetPushCommandPrvUniqueID Instance;
         /// <summary>
         /// PushCommand.prvUniqueID set (private setter).
         /// </summary>
-        internal static void ClearProcess(PushCommand e, uint value) => e.prvUniqueID = value;
+        internal static void Call(PushCommand e, uint value) => e.prvUniqueID = value;
     }
 }
 
@@ -319,7 +315,7 @@ namespace ServiceGetData
 {
     internal sealed class PackageTable
     {
-        protected internal static readonly PackageTable firstManager;
+        protected internal static readonly PackageTable Instance;
 
 
     }
@@ -327,13 +323,13 @@ namespace ServiceGetData
 
 namespace ServiceGetData
 {
-    internal sealed class PackageType
+    internal sealed class TcpServerDispose
     {
-        protected internal static readonly PackageType firstManager;
+        protected internal static readonly TcpServerDispose Instance;
         /// <summary>
         /// TcpServer.Dispose() (project).
         /// </summary>
-        internal static void ClearProcess(TcpServer e) => e.Dispose();
+        internal static void Call(TcpServer e) => e.Dispose();
     }
 }
 
@@ -354,7 +350,7 @@ namespace ServiceGetData
 {
     internal sealed class PageConverter
     {
-        internal static readonly PageConverter firstManager;
+        internal static readonly PageConverter Instance;
 
 
     }
@@ -363,26 +359,26 @@ namespace ServiceGetData
 namespace ServiceGetData
 {
     using System.Collections.Generic;
-    internal sealed class PageDesigner
+    internal sealed class GetDeviceStatusDictionaryKeyCollectionEnumeratorCurrent
     {
-        internal static readonly PageDesigner firstManager;
+        internal static readonly GetDeviceStatusDictionaryKeyCollectionEnumeratorCurrent Instance;
         /// <summary>
         /// KeyCollection.Enumerator.Current.
         /// </summary>
-        internal static string ClearProcess(ref Dictionary<string, DeviceStatus>.KeyCollection.Enumerator e) => e.Current;
+        internal static string Call(ref Dictionary<string, DeviceStatus>.KeyCollection.Enumerator e) => e.Current;
     }
 }
 
 namespace ServiceGetData
 {
     using zkemkeeper;
-    internal sealed class PageEditor
+    internal sealed class ZkemRefreshData
     {
-        protected internal static readonly PageEditor firstManager;
+        protected internal static readonly ZkemRefreshData Instance;
         /// <summary>
         /// CZKEMClass.RefreshData(int) (after successful clear).
         /// </summary>
-        internal static bool ClearProcess(CZKEMClass e, int machine) => e.RefreshData(machine);
+        internal static bool Call(CZKEMClass e, int machine) => e.RefreshData(machine);
     }
 }
 
@@ -408,7 +404,7 @@ namespace ServiceGetData
 {
     internal sealed class PageFactory
     {
-        protected internal static readonly PageFactory firstManager;
+        protected internal static readonly PageFactory Instance;
 
 
     }
@@ -418,7 +414,7 @@ namespace ServiceGetData
 {
     internal sealed class PageList
     {
-        internal static readonly PageList firstManager;
+        internal static readonly PageList Instance;
 
 
     }
@@ -426,53 +422,45 @@ namespace ServiceGetData
 
 namespace ServiceGetData
 {
-    internal sealed class PageLoader
+    internal sealed class SetDeviceInfoEventArgsFingerprintDownloadSupported
     {
-        internal static readonly PageLoader firstManager;
+        internal static readonly SetDeviceInfoEventArgsFingerprintDownloadSupported Instance;
         /// <summary>
         /// DeviceInfoEventArgs.FingerprintDownloadSupported set (private setter).
         /// </summary>
-        internal static void ClearProcess(DeviceInfoEventArgs e, bool? value) => e.FingerprintDownloadSupported = value;
+        internal static void Call(DeviceInfoEventArgs e, bool? value) => e.FingerprintDownloadSupported = value;
     }
 }
 
 namespace ServiceGetData
 {
     using System.Threading;
-    internal sealed class PageOptions
+    internal sealed class InterlockedIncrement
     {
-        internal static readonly PageOptions firstManager;
+        internal static readonly InterlockedIncrement Instance;
         /// <summary>
         /// Interlocked.Increment(ref int).
         /// </summary>
-        internal static int ClearProcess(ref int location) => Interlocked.Increment(ref location);
+        internal static int Call(ref int location) => Interlocked.Increment(ref location);
     }
 }
 
 namespace ServiceGetData
 {
     using System;
-    internal sealed class PageQueue
-    {
-        internal static readonly PageQueue firstManager;
-        /// <summary>
-        /// BitConverter.GetBytes(double).
-        /// </summary>
-        internal static byte[] ClearProcess(double e) => BitConverter.GetBytes(e);
-    }
 }
 
 namespace ServiceGetData
 {
     using System.Net.Http;
     using System.Threading.Tasks;
-    internal sealed class PageTree
+    internal sealed class GetHttpResponseMessageTaskResult
     {
-        protected internal static readonly PageTree firstManager;
+        protected internal static readonly GetHttpResponseMessageTaskResult Instance;
         /// <summary>
         /// Task{HttpResponseMessage}.Result get (sync wait on SendAsync).
         /// </summary>
-        internal static HttpResponseMessage ClearProcess(Task<HttpResponseMessage> e) => e.Result;
+        internal static HttpResponseMessage Call(Task<HttpResponseMessage> e) => e.Result;
     }
 }
 
@@ -480,33 +468,33 @@ namespace ServiceGetData
 {
     internal sealed class PageType
     {
-        protected internal static readonly PageType firstManager;
+        protected internal static readonly PageType Instance;
     }
 }
 
 namespace ServiceGetData
 {
     using System.Diagnostics;
-    internal sealed class PaneCollection
+    internal sealed class NewStopwatch
     {
-        internal static readonly PaneCollection firstManager;
+        internal static readonly NewStopwatch Instance;
         /// <summary>
         /// new Stopwatch().
         /// </summary>
-        internal static Stopwatch ClearProcess() => new Stopwatch();
+        internal static Stopwatch Call() => new Stopwatch();
     }
 }
 
 namespace ServiceGetData
 {
     using System.Collections.Generic;
-    internal sealed class PaneConverter
+    internal sealed class GetEntryListCount
     {
-        protected internal static readonly PaneConverter firstManager;
+        protected internal static readonly GetEntryListCount Instance;
         /// <summary>
         /// List{Entry}.Count.
         /// </summary>
-        internal static int ClearProcess(List<Logger.Entry> e) => e.Count;
+        internal static int Call(List<Logger.Entry> e) => e.Count;
     }
 }
 
@@ -514,7 +502,7 @@ namespace ServiceGetData
 {
     internal sealed class PaneEditor
     {
-        protected internal static readonly PaneEditor firstManager;
+        protected internal static readonly PaneEditor Instance;
 
 
     }
@@ -524,7 +512,7 @@ namespace ServiceGetData
 {
     internal sealed class PaneFactory
     {
-        internal static readonly PaneFactory firstManager;
+        internal static readonly PaneFactory Instance;
 
 
     }
@@ -534,7 +522,7 @@ namespace ServiceGetData
 {
     internal sealed class PaneHelper
     {
-        protected internal static readonly PaneHelper firstManager;
+        protected internal static readonly PaneHelper Instance;
 
 
     }
@@ -544,13 +532,13 @@ namespace ServiceGetData
 {
     using System.Net.Http;
     using System.Threading.Tasks;
-    internal sealed class PaneInfo
+    internal sealed class HttpContentReadAsStringAsync
     {
-        protected internal static readonly PaneInfo firstManager;
+        protected internal static readonly HttpContentReadAsStringAsync Instance;
         /// <summary>
         /// HttpContent.ReadAsStringAsync().
         /// </summary>
-        internal static Task<string> ClearProcess(HttpContent e) => e.ReadAsStringAsync();
+        internal static Task<string> Call(HttpContent e) => e.ReadAsStringAsync();
     }
 }
 
@@ -558,7 +546,7 @@ namespace ServiceGetData
 {
     internal sealed class PaneInvoker
     {
-        protected internal static readonly PaneInvoker firstManager;
+        protected internal static readonly PaneInvoker Instance;
 
 
     }
@@ -568,7 +556,7 @@ namespace ServiceGetData
 {
     internal sealed class PaneLayout
     {
-        internal static readonly PaneLayout firstManager;
+        internal static readonly PaneLayout Instance;
 
 
     }
@@ -578,7 +566,7 @@ namespace ServiceGetData
 {
     internal sealed class PaneLoader
     {
-        internal static readonly PaneLoader firstManager;
+        internal static readonly PaneLoader Instance;
 
 
     }
@@ -588,7 +576,7 @@ namespace ServiceGetData
 {
     internal sealed class PaneOptions
     {
-        protected internal static readonly PaneOptions firstManager;
+        protected internal static readonly PaneOptions Instance;
 
 
     }
@@ -612,7 +600,7 @@ namespace ServiceGetData
 {
     internal sealed class PaneQueue
     {
-        protected internal static readonly PaneQueue firstManager;
+        protected internal static readonly PaneQueue Instance;
 
 
     }
@@ -634,7 +622,7 @@ namespace ServiceGetData
 {
     internal sealed class PaneSite
     {
-        protected internal static readonly PaneSite firstManager;
+        protected internal static readonly PaneSite Instance;
 
 
     }
@@ -644,13 +632,13 @@ namespace ServiceGetData
 {
     using System.Data;
     using Newtonsoft.Json;
-    internal sealed class PaneStack
+    internal sealed class JsonConvertSerializeObject
     {
-        internal static readonly PaneStack firstManager;
+        internal static readonly JsonConvertSerializeObject Instance;
         /// <summary>
         /// Newtonsoft JsonConvert.SerializeObject(object).
         /// </summary>
-        internal static string ClearProcess(DataTable e) => JsonConvert.SerializeObject(e);
+        internal static string Call(DataTable e) => JsonConvert.SerializeObject(e);
     }
 }
 
@@ -658,7 +646,7 @@ namespace ServiceGetData
 {
     internal sealed class PaneTable
     {
-        protected internal static readonly PaneTable firstManager;
+        protected internal static readonly PaneTable Instance;
 
 
     }
@@ -668,20 +656,20 @@ namespace ServiceGetData
 {
     internal sealed class PaneToken
     {
-        protected internal static readonly PaneToken firstManager;
+        protected internal static readonly PaneToken Instance;
     }
 }
 
 namespace ServiceGetData
 {
     using System.Net.Sockets;
-    internal sealed class PartitionAttribute
+    internal sealed class TcpListenerStart
     {
-        protected internal static readonly PartitionAttribute firstManager;
+        protected internal static readonly TcpListenerStart Instance;
         /// <summary>
         /// TcpListener.Start().
         /// </summary>
-        internal static void ClearProcess(TcpListener e) => e.Start();
+        internal static void Call(TcpListener e) => e.Start();
     }
 }
 
@@ -689,7 +677,7 @@ namespace ServiceGetData
 {
     internal sealed class PartitionCollection
     {
-        protected internal static readonly PartitionCollection firstManager;
+        protected internal static readonly PartitionCollection Instance;
 
 
     }
@@ -698,13 +686,13 @@ namespace ServiceGetData
 namespace ServiceGetData
 {
     using AxFP_CLOCKLib;
-    internal sealed class PartitionEditor
+    internal sealed class FpClockSetIPAddress
     {
-        protected internal static readonly PartitionEditor firstManager;
+        protected internal static readonly FpClockSetIPAddress Instance;
         /// <summary>
         /// AxFP_CLOCK.SetIPAddress(ref string,int,int).
         /// </summary>
-        internal static bool ClearProcess(AxFP_CLOCK e, ref string ip, int port, int password) => e.SetIPAddress(ref ip, port, password);
+        internal static bool Call(AxFP_CLOCK e, ref string ip, int port, int password) => e.SetIPAddress(ref ip, port, password);
     }
 }
 
@@ -712,7 +700,7 @@ namespace ServiceGetData
 {
     internal sealed class PartitionLayout
     {
-        internal static readonly PartitionLayout firstManager;
+        internal static readonly PartitionLayout Instance;
 
 
     }
@@ -722,7 +710,7 @@ namespace ServiceGetData
 {
     internal sealed class PartitionList
     {
-        protected internal static readonly PartitionList firstManager;
+        protected internal static readonly PartitionList Instance;
 
 
     }
@@ -731,26 +719,26 @@ namespace ServiceGetData
 namespace ServiceGetData
 {
     using System;
-    internal sealed class PartitionManager
+    internal sealed class TypeGetTypeFromHandle
     {
-        internal static readonly PartitionManager firstManager;
+        internal static readonly TypeGetTypeFromHandle Instance;
         /// <summary>
         /// Type.GetTypeFromHandle.
         /// </summary>
-        internal static Type ClearProcess(RuntimeTypeHandle h) => Type.GetTypeFromHandle(h);
+        internal static Type Call(RuntimeTypeHandle h) => Type.GetTypeFromHandle(h);
     }
 }
 
 namespace ServiceGetData
 {
     using System;
-    internal sealed class PartitionOptions
+    internal sealed class NewArgumentOutOfRangeException
     {
-        internal static readonly PartitionOptions firstManager;
+        internal static readonly NewArgumentOutOfRangeException Instance;
         /// <summary>
         /// new ArgumentOutOfRangeException(string,string) (OrderMenu range check).
         /// </summary>
-        internal static Exception ClearProcess(string paramName, string message) => new ArgumentOutOfRangeException(paramName, message);
+        internal static Exception Call(string paramName, string message) => new ArgumentOutOfRangeException(paramName, message);
     }
 }
 
@@ -758,7 +746,7 @@ namespace ServiceGetData
 {
     internal sealed class PartitionResolver
     {
-        protected internal static readonly PartitionResolver firstManager;
+        protected internal static readonly PartitionResolver Instance;
 
 
     }
@@ -768,7 +756,7 @@ namespace ServiceGetData
 {
     internal sealed class PartitionSerializer
     {
-        protected internal static readonly PartitionSerializer firstManager;
+        protected internal static readonly PartitionSerializer Instance;
 
 
     }
@@ -778,7 +766,7 @@ namespace ServiceGetData
 {
     internal sealed class PartitionService
     {
-        protected internal static readonly PartitionService firstManager;
+        protected internal static readonly PartitionService Instance;
 
 
     }
@@ -788,7 +776,7 @@ namespace ServiceGetData
 {
     internal sealed class PartitionSet
     {
-        internal static readonly PartitionSet firstManager;
+        internal static readonly PartitionSet Instance;
 
 
     }
@@ -798,7 +786,7 @@ namespace ServiceGetData
 {
     internal sealed class PartitionSettings
     {
-        internal static readonly PartitionSettings firstManager;
+        internal static readonly PartitionSettings Instance;
 
 
     }
@@ -812,13 +800,13 @@ namespace ServiceGetData
 namespace ServiceGetData
 {
     using AxFP_CLOCKLib;
-    internal sealed class PartitionTable
+    internal sealed class SetFpClockIsUSB
     {
-        protected internal static readonly PartitionTable firstManager;
+        protected internal static readonly SetFpClockIsUSB Instance;
         /// <summary>
         /// AxFP_CLOCK.IsUSB set.
         /// </summary>
-        internal static void ClearProcess(AxFP_CLOCK e, bool value) => e.IsUSB = value;
+        internal static void Call(AxFP_CLOCK e, bool value) => e.IsUSB = value;
     }
 }
 
@@ -826,7 +814,7 @@ namespace ServiceGetData
 {
     internal sealed class PathDictionary
     {
-        protected internal static readonly PathDictionary firstManager;
+        protected internal static readonly PathDictionary Instance;
 
 
     }
@@ -835,13 +823,13 @@ namespace ServiceGetData
 namespace ServiceGetData
 {
     using System.ServiceProcess;
-    internal sealed class PathEditor
+    internal sealed class ServiceBaseRun
     {
-        internal static readonly PathEditor firstManager;
+        internal static readonly ServiceBaseRun Instance;
         /// <summary>
         /// ServiceBase.Run(ServiceBase[]).
         /// </summary>
-        internal static void ClearProcess(ServiceBase[] services) => ServiceBase.Run(services);
+        internal static void Call(ServiceBase[] services) => ServiceBase.Run(services);
     }
 }
 
@@ -849,7 +837,7 @@ namespace ServiceGetData
 {
     internal sealed class PathEventArgs
     {
-        protected internal static readonly PathEventArgs firstManager;
+        protected internal static readonly PathEventArgs Instance;
 
 
     }
@@ -859,7 +847,7 @@ namespace ServiceGetData
 {
     internal sealed class PathFactory
     {
-        internal static readonly PathFactory firstManager;
+        internal static readonly PathFactory Instance;
 
 
     }
@@ -869,7 +857,7 @@ namespace ServiceGetData
 {
     internal sealed class PathHelper
     {
-        internal static readonly PathHelper firstManager;
+        internal static readonly PathHelper Instance;
 
 
     }
@@ -878,13 +866,13 @@ namespace ServiceGetData
 namespace ServiceGetData
 {
     using System;
-    internal sealed class PathInfo
+    internal sealed class DateTimeToString
     {
-        internal static readonly PathInfo firstManager;
+        internal static readonly DateTimeToString Instance;
         /// <summary>
         /// DateTime.ToString().
         /// </summary>
-        internal static string ClearProcess(ref DateTime e) => e.ToString();
+        internal static string Call(ref DateTime e) => e.ToString();
     }
 }
 
@@ -892,7 +880,7 @@ namespace ServiceGetData
 {
     internal sealed class PathInvoker
     {
-        internal static readonly PathInvoker firstManager;
+        internal static readonly PathInvoker Instance;
 
 
     }
@@ -902,7 +890,7 @@ namespace ServiceGetData
 {
     internal sealed class PathLayout
     {
-        protected internal static readonly PathLayout firstManager;
+        protected internal static readonly PathLayout Instance;
 
 
     }
@@ -912,7 +900,7 @@ namespace ServiceGetData
 {
     internal sealed class PathLoader
     {
-        protected internal static readonly PathLoader firstManager;
+        protected internal static readonly PathLoader Instance;
 
 
     }
@@ -943,7 +931,7 @@ namespace ServiceGetData
 {
     internal sealed class PathProvider
     {
-        protected internal static readonly PathProvider firstManager;
+        protected internal static readonly PathProvider Instance;
 
 
     }
@@ -952,13 +940,13 @@ namespace ServiceGetData
 namespace ServiceGetData
 {
     using System;
-    internal sealed class PathSettings
+    internal sealed class GetIAsyncResultAsyncState
     {
-        protected internal static readonly PathSettings firstManager;
+        protected internal static readonly GetIAsyncResultAsyncState Instance;
         /// <summary>
         /// IAsyncResult.AsyncState get.
         /// </summary>
-        internal static object ClearProcess(IAsyncResult e) => e.AsyncState;
+        internal static object Call(IAsyncResult e) => e.AsyncState;
     }
 }
 
@@ -966,7 +954,7 @@ namespace ServiceGetData
 {
     internal sealed class PathStack
     {
-        protected internal static readonly PathStack firstManager;
+        protected internal static readonly PathStack Instance;
 
 
     }
@@ -976,7 +964,7 @@ namespace ServiceGetData
 {
     internal sealed class PathTree
     {
-        internal static readonly PathTree firstManager;
+        internal static readonly PathTree Instance;
 
 
     }
@@ -986,7 +974,7 @@ namespace ServiceGetData
 {
     internal sealed class PathType
     {
-        internal static readonly PathType firstManager;
+        internal static readonly PathType Instance;
 
 
     }
@@ -996,7 +984,7 @@ namespace ServiceGetData
 {
     internal sealed class Pciture
     {
-        protected internal static readonly Pciture firstManager;
+        protected internal static readonly Pciture Instance;
 
 
     }
@@ -1006,7 +994,7 @@ namespace ServiceGetData
 {
     internal sealed class PcitureAttribute
     {
-        internal static readonly PcitureAttribute firstManager;
+        internal static readonly PcitureAttribute Instance;
 
 
     }
@@ -1016,7 +1004,7 @@ namespace ServiceGetData
 {
     internal sealed class PcitureContext
     {
-        protected internal static readonly PcitureContext firstManager;
+        protected internal static readonly PcitureContext Instance;
 
 
     }
@@ -1025,38 +1013,38 @@ namespace ServiceGetData
 namespace ServiceGetData
 {
     using System.Threading;
-    internal sealed class PcitureConverter
+    internal sealed class WaitHandleWaitOne
     {
-        protected internal static readonly PcitureConverter firstManager;
+        protected internal static readonly WaitHandleWaitOne Instance;
         /// <summary>
         /// WaitHandle.WaitOne().
         /// </summary>
-        internal static bool ClearProcess(WaitHandle e) => e.WaitOne();
+        internal static bool Call(WaitHandle e) => e.WaitOne();
     }
 }
 
 namespace ServiceGetData
 {
     using System.ServiceModel.Web;
-    internal sealed class PcitureDesigner
+    internal sealed class GetWebOperationContextOutgoingResponse
     {
-        protected internal static readonly PcitureDesigner firstManager;
+        protected internal static readonly GetWebOperationContextOutgoingResponse Instance;
         /// <summary>
         /// WebOperationContext.OutgoingResponse get.
         /// </summary>
-        internal static OutgoingWebResponseContext ClearProcess(WebOperationContext e) => e.OutgoingResponse;
+        internal static OutgoingWebResponseContext Call(WebOperationContext e) => e.OutgoingResponse;
     }
 }
 
 namespace ServiceGetData
 {
-    internal sealed class PcitureEditor
+    internal sealed class StringContains
     {
-        protected internal static readonly PcitureEditor firstManager;
+        protected internal static readonly StringContains Instance;
         /// <summary>
         /// string.Contains(string).
         /// </summary>
-        internal static bool ClearProcess(string a, string b) => a.Contains(b);
+        internal static bool Call(string a, string b) => a.Contains(b);
     }
 }
 
@@ -1095,7 +1083,7 @@ namespace ServiceGetData
 {
     internal sealed class PcitureInfo
     {
-        protected internal static readonly PcitureInfo firstManager;
+        protected internal static readonly PcitureInfo Instance;
 
 
     }
@@ -1104,26 +1092,26 @@ namespace ServiceGetData
 namespace ServiceGetData
 {
     using System.Data;
-    internal sealed class PcitureInvoker
+    internal sealed class SetDataRowItem
     {
-        protected internal static readonly PcitureInvoker firstManager;
+        protected internal static readonly SetDataRowItem Instance;
         /// <summary>
         /// DataRow.this[string] set.
         /// </summary>
-        internal static void ClearProcess(DataRow e, string column, object value) => e[column] = value;
+        internal static void Call(DataRow e, string column, object value) => e[column] = value;
     }
 }
 
 namespace ServiceGetData
 {
     using zkemkeeper;
-    internal sealed class PcitureLayout
+    internal sealed class NewZkem
     {
-        internal static readonly PcitureLayout firstManager;
+        internal static readonly NewZkem Instance;
         /// <summary>
         /// new CZKEMClass().
         /// </summary>
-        internal static CZKEMClass ClearProcess() => new CZKEMClass();
+        internal static CZKEMClass Call() => new CZKEMClass();
     }
 }
 
@@ -1131,7 +1119,7 @@ namespace ServiceGetData
 {
     internal sealed class PcitureList
     {
-        internal static readonly PcitureList firstManager;
+        internal static readonly PcitureList Instance;
 
 
     }
@@ -1141,7 +1129,7 @@ namespace ServiceGetData
 {
     internal sealed class PcitureLoader
     {
-        protected internal static readonly PcitureLoader firstManager;
+        protected internal static readonly PcitureLoader Instance;
 
 
     }
@@ -1151,7 +1139,7 @@ namespace ServiceGetData
 {
     internal sealed class PcitureProvider
     {
-        protected internal static readonly PcitureProvider firstManager;
+        protected internal static readonly PcitureProvider Instance;
 
 
     }
@@ -1189,13 +1177,13 @@ namespace ServiceGetData
 {
     using System;
     using System.Net.Sockets;
-    internal sealed class PcitureStream
+    internal sealed class SocketEndReceive
     {
-        protected internal static readonly PcitureStream firstManager;
+        protected internal static readonly SocketEndReceive Instance;
         /// <summary>
         /// Socket.EndReceive(IAsyncResult).
         /// </summary>
-        internal static int ClearProcess(Socket e, IAsyncResult result) => e.EndReceive(result);
+        internal static int Call(Socket e, IAsyncResult result) => e.EndReceive(result);
     }
 }
 
@@ -1203,7 +1191,7 @@ namespace ServiceGetData
 {
     internal sealed class PcitureTree
     {
-        protected internal static readonly PcitureTree firstManager;
+        protected internal static readonly PcitureTree Instance;
     }
 }
 
@@ -1228,7 +1216,7 @@ namespace ServiceGetData
 {
     internal sealed class PluginDictionary
     {
-        protected internal static readonly PluginDictionary firstManager;
+        protected internal static readonly PluginDictionary Instance;
 
 
     }
@@ -1237,13 +1225,13 @@ namespace ServiceGetData
 namespace ServiceGetData
 {
     using System.ServiceModel.Web;
-    internal sealed class PluginEditor
+    internal sealed class GetWebOperationContextCurrent
     {
-        internal static readonly PluginEditor firstManager;
+        internal static readonly GetWebOperationContextCurrent Instance;
         /// <summary>
         /// WebOperationContext.Current get.
         /// </summary>
-        internal static WebOperationContext ClearProcess() => WebOperationContext.Current;
+        internal static WebOperationContext Call() => WebOperationContext.Current;
     }
 }
 
@@ -1251,7 +1239,7 @@ namespace ServiceGetData
 {
     internal sealed class PluginEventArgs
     {
-        protected internal static readonly PluginEventArgs firstManager;
+        protected internal static readonly PluginEventArgs Instance;
 
 
     }
@@ -1260,13 +1248,13 @@ namespace ServiceGetData
 namespace ServiceGetData
 {
     using System.Net.Sockets;
-    internal sealed class PluginInvoker
+    internal sealed class TcpClientClose
     {
-        protected internal static readonly PluginInvoker firstManager;
+        protected internal static readonly TcpClientClose Instance;
         /// <summary>
         /// TcpClient.Close().
         /// </summary>
-        internal static void ClearProcess(TcpClient e) => e.Close();
+        internal static void Call(TcpClient e) => e.Close();
     }
 }
 
@@ -1274,7 +1262,7 @@ namespace ServiceGetData
 {
     internal sealed class PluginList
     {
-        internal static readonly PluginList firstManager;
+        internal static readonly PluginList Instance;
 
 
     }
@@ -1284,7 +1272,7 @@ namespace ServiceGetData
 {
     internal sealed class PluginLoader
     {
-        internal static readonly PluginLoader firstManager;
+        internal static readonly PluginLoader Instance;
 
 
     }
@@ -1294,7 +1282,7 @@ namespace ServiceGetData
 {
     internal sealed class PluginOptions
     {
-        protected internal static readonly PluginOptions firstManager;
+        protected internal static readonly PluginOptions Instance;
 
 
     }
@@ -1304,7 +1292,7 @@ namespace ServiceGetData
 {
     internal sealed class PluginQueue
     {
-        protected internal static readonly PluginQueue firstManager;
+        protected internal static readonly PluginQueue Instance;
 
 
     }
@@ -1314,7 +1302,7 @@ namespace ServiceGetData
 {
     internal sealed class PluginResolver
     {
-        protected internal static readonly PluginResolver firstManager;
+        protected internal static readonly PluginResolver Instance;
 
 
     }
@@ -1324,7 +1312,7 @@ namespace ServiceGetData
 {
     internal sealed class PluginScope
     {
-        protected internal static readonly PluginScope firstManager;
+        protected internal static readonly PluginScope Instance;
 
 
     }
@@ -1333,13 +1321,13 @@ namespace ServiceGetData
 namespace ServiceGetData
 {
     using System.Collections.Generic;
-    internal sealed class PluginService
+    internal sealed class Int32StringDictionaryAdd
     {
-        protected internal static readonly PluginService firstManager;
+        protected internal static readonly Int32StringDictionaryAdd Instance;
         /// <summary>
         /// Dictionary{int,string}.Add (error-code text table).
         /// </summary>
-        internal static void ClearProcess(Dictionary<int, string> e, int key, string value) => e.Add(key, value);
+        internal static void Call(Dictionary<int, string> e, int key, string value) => e.Add(key, value);
     }
 }
 
@@ -1360,7 +1348,7 @@ namespace ServiceGetData
 {
     internal sealed class PluginStack
     {
-        internal static readonly PluginStack firstManager;
+        internal static readonly PluginStack Instance;
 
 
     }
@@ -1370,7 +1358,7 @@ namespace ServiceGetData
 {
     internal sealed class PluginStream
     {
-        protected internal static readonly PluginStream firstManager;
+        protected internal static readonly PluginStream Instance;
 
 
     }
@@ -1380,7 +1368,7 @@ namespace ServiceGetData
 {
     internal sealed class PluginTable
     {
-        internal static readonly PluginTable firstManager;
+        internal static readonly PluginTable Instance;
 
 
     }
@@ -1390,7 +1378,7 @@ namespace ServiceGetData
 {
     internal sealed class PluginToken
     {
-        internal static readonly PluginToken firstManager;
+        internal static readonly PluginToken Instance;
 
 
     }
@@ -1399,13 +1387,13 @@ namespace ServiceGetData
 namespace ServiceGetData
 {
     using System.Collections.Generic;
-    internal sealed class PluginType
+    internal sealed class Int32TimeWindowDictionaryClear
     {
-        protected internal static readonly PluginType firstManager;
+        protected internal static readonly Int32TimeWindowDictionaryClear Instance;
         /// <summary>
         /// Dictionary{int,TimeWindow}.Clear().
         /// </summary>
-        internal static void ClearProcess(Dictionary<int, TimeWindows.TimeWindow> e) => e.Clear();
+        internal static void Call(Dictionary<int, TimeWindows.TimeWindow> e) => e.Clear();
     }
 }
 
@@ -1413,7 +1401,7 @@ namespace ServiceGetData
 {
     internal sealed class Process
     {
-        internal static readonly Process firstManager;
+        internal static readonly Process Instance;
 
 
     }
@@ -1423,26 +1411,26 @@ namespace ServiceGetData
 {
     using System;
     using System.ServiceModel;
-    internal sealed class ProcessAttribute
+    internal sealed class AddICommunicationObjectFaulted
     {
-        protected internal static readonly ProcessAttribute firstManager;
+        protected internal static readonly AddICommunicationObjectFaulted Instance;
         /// <summary>
         /// ICommunicationObject.Faulted add.
         /// </summary>
-        internal static void ClearProcess(ICommunicationObject e, EventHandler handler) => e.Faulted += handler;
+        internal static void Call(ICommunicationObject e, EventHandler handler) => e.Faulted += handler;
     }
 }
 
 namespace ServiceGetData
 {
     using System.Net.Sockets;
-    internal sealed class ProcessConverter
+    internal sealed class UdpClientClose
     {
-        protected internal static readonly ProcessConverter firstManager;
+        protected internal static readonly UdpClientClose Instance;
         /// <summary>
         /// UdpClient.Close().
         /// </summary>
-        internal static void ClearProcess(UdpClient e) => e.Close();
+        internal static void Call(UdpClient e) => e.Close();
     }
 }
 
@@ -1450,7 +1438,7 @@ namespace ServiceGetData
 {
     internal sealed class ProcessDesigner
     {
-        protected internal static readonly ProcessDesigner firstManager;
+        protected internal static readonly ProcessDesigner Instance;
 
 
     }
@@ -1460,7 +1448,7 @@ namespace ServiceGetData
 {
     internal sealed class ProcessFactory
     {
-        internal static readonly ProcessFactory firstManager;
+        internal static readonly ProcessFactory Instance;
 
 
     }
@@ -1469,13 +1457,13 @@ namespace ServiceGetData
 namespace ServiceGetData
 {
     using System.Collections.Generic;
-    internal sealed class ProcessHelper
+    internal sealed class QueueUnitRecordListClear
     {
-        protected internal static readonly ProcessHelper firstManager;
+        protected internal static readonly QueueUnitRecordListClear Instance;
         /// <summary>
         /// List{QueueUnitRecord}.Clear().
         /// </summary>
-        internal static void ClearProcess(List<QueueUnitRecord> e) => e.Clear();
+        internal static void Call(List<QueueUnitRecord> e) => e.Clear();
     }
 }
 
@@ -1495,7 +1483,7 @@ namespace ServiceGetData
 {
     internal sealed class ProcessInvoker
     {
-        protected internal static readonly ProcessInvoker firstManager;
+        protected internal static readonly ProcessInvoker Instance;
 
 
     }
@@ -1504,13 +1492,13 @@ namespace ServiceGetData
 namespace ServiceGetData
 {
     using AxFPCLOCK_SVRLib;
-    internal sealed class ProcessManager
+    internal sealed class FpClockServerBeginInit
     {
-        protected internal static readonly ProcessManager firstManager;
+        protected internal static readonly FpClockServerBeginInit Instance;
         /// <summary>
         /// ISupportInitialize.BeginInit() on AxHost (before Controls.Add/EndInit).
         /// </summary>
-        internal static void ClearProcess(AxFPCLOCK_Svr e) => ((System.ComponentModel.ISupportInitialize)e).BeginInit();
+        internal static void Call(AxFPCLOCK_Svr e) => ((System.ComponentModel.ISupportInitialize)e).BeginInit();
     }
 }
 
@@ -1531,13 +1519,13 @@ namespace ServiceGetData
 namespace ServiceGetData
 {
     using System.Data;
-    internal sealed class ProcessProvider
+    internal sealed class GetDataColumnCollectionItem
     {
-        protected internal static readonly ProcessProvider firstManager;
+        protected internal static readonly GetDataColumnCollectionItem Instance;
         /// <summary>
         /// DataColumnCollection.this[int] get.
         /// </summary>
-        internal static DataColumn ClearProcess(DataColumnCollection e, int index) => e[index];
+        internal static DataColumn Call(DataColumnCollection e, int index) => e[index];
     }
 }
 
@@ -1551,7 +1539,7 @@ namespace ServiceGetData
 {
     internal sealed class ProcessSettings
     {
-        internal static readonly ProcessSettings firstManager;
+        internal static readonly ProcessSettings Instance;
 
 
     }
@@ -1561,26 +1549,26 @@ namespace ServiceGetData
 {
     using System.Net.Http;
     using System.Threading.Tasks;
-    internal sealed class ProcessStream
+    internal sealed class HttpClientSendAsync
     {
-        protected internal static readonly ProcessStream firstManager;
+        protected internal static readonly HttpClientSendAsync Instance;
         /// <summary>
         /// HttpClient.SendAsync(HttpRequestMessage).
         /// </summary>
-        internal static Task<HttpResponseMessage> ClearProcess(HttpClient e, HttpRequestMessage request) => e.SendAsync(request);
+        internal static Task<HttpResponseMessage> Call(HttpClient e, HttpRequestMessage request) => e.SendAsync(request);
     }
 }
 
 namespace ServiceGetData
 {
     using AxFP_CLOCKLib;
-    internal sealed class ProcessTree
+    internal sealed class FpClockClearData
     {
-        protected internal static readonly ProcessTree firstManager;
+        protected internal static readonly FpClockClearData Instance;
         /// <summary>
         /// AxFP_CLOCK.ClearData(int,int).
         /// </summary>
-        internal static bool ClearProcess(AxFP_CLOCK e, int machine, int value) => e.ClearData(machine, value);
+        internal static bool Call(AxFP_CLOCK e, int machine, int value) => e.ClearData(machine, value);
     }
 }
 
@@ -1601,7 +1589,7 @@ namespace ServiceGetData
 {
     internal sealed class ProjectAttribute
     {
-        protected internal static readonly ProjectAttribute firstManager;
+        protected internal static readonly ProjectAttribute Instance;
 
 
     }
@@ -1610,13 +1598,13 @@ namespace ServiceGetData
 namespace ServiceGetData
 {
     using System.Drawing;
-    internal sealed class ProjectConverter
+    internal sealed class ColorFromName
     {
-        internal static readonly ProjectConverter firstManager;
+        internal static readonly ColorFromName Instance;
         /// <summary>
         /// Color.FromName(string).
         /// </summary>
-        internal static Color ClearProcess(string name) => Color.FromName(name);
+        internal static Color Call(string name) => Color.FromName(name);
     }
 }
 
@@ -1624,7 +1612,7 @@ namespace ServiceGetData
 {
     internal sealed class ProjectDesigner
     {
-        internal static readonly ProjectDesigner firstManager;
+        internal static readonly ProjectDesigner Instance;
 
 
     }
@@ -1648,13 +1636,13 @@ namespace ServiceGetData
 namespace ServiceGetData
 {
     using System.Collections.Generic;
-    internal sealed class ProjectEditor
+    internal sealed class StringDictionaryRemove
     {
-        protected internal static readonly ProjectEditor firstManager;
+        protected internal static readonly StringDictionaryRemove Instance;
         /// <summary>
         /// Dictionary{string,string}.Remove (bool discarded).
         /// </summary>
-        internal static void ClearProcess(Dictionary<string, string> e, string key) => e.Remove(key);
+        internal static void Call(Dictionary<string, string> e, string key) => e.Remove(key);
     }
 }
 
@@ -1689,7 +1677,7 @@ namespace ServiceGetData
 {
     internal sealed class ProjectLayout
     {
-        internal static readonly ProjectLayout firstManager;
+        internal static readonly ProjectLayout Instance;
 
 
     }
@@ -1710,7 +1698,7 @@ namespace ServiceGetData
 {
     internal sealed class ProjectLoader
     {
-        internal static readonly ProjectLoader firstManager;
+        internal static readonly ProjectLoader Instance;
 
 
     }
@@ -1720,7 +1708,7 @@ namespace ServiceGetData
 {
     internal sealed class ProjectManager
     {
-        internal static readonly ProjectManager firstManager;
+        internal static readonly ProjectManager Instance;
 
 
     }
@@ -1730,7 +1718,7 @@ namespace ServiceGetData
 {
     internal sealed class ProjectOptions
     {
-        internal static readonly ProjectOptions firstManager;
+        internal static readonly ProjectOptions Instance;
 
 
     }
@@ -1740,13 +1728,13 @@ namespace ServiceGetData
 {
     using System;
     using System.IO;
-    internal sealed class ProjectProvider
+    internal sealed class StreamEndRead
     {
-        protected internal static readonly ProjectProvider firstManager;
+        protected internal static readonly StreamEndRead Instance;
         /// <summary>
         /// StandardLog.EndRead(IAsyncResult).
         /// </summary>
-        internal static int ClearProcess(Stream e, IAsyncResult result) => e.EndRead(result);
+        internal static int Call(Stream e, IAsyncResult result) => e.EndRead(result);
     }
 }
 
@@ -1754,7 +1742,7 @@ namespace ServiceGetData
 {
     internal sealed class ProjectQueue
     {
-        internal static readonly ProjectQueue firstManager;
+        internal static readonly ProjectQueue Instance;
 
 
     }
@@ -1764,7 +1752,7 @@ namespace ServiceGetData
 {
     internal sealed class ProjectResolver
     {
-        protected internal static readonly ProjectResolver firstManager;
+        protected internal static readonly ProjectResolver Instance;
 
 
     }
@@ -1774,7 +1762,7 @@ namespace ServiceGetData
 {
     internal sealed class ProjectSerializer
     {
-        protected internal static readonly ProjectSerializer firstManager;
+        protected internal static readonly ProjectSerializer Instance;
 
 
     }
@@ -1784,7 +1772,7 @@ namespace ServiceGetData
 {
     internal sealed class ProjectService
     {
-        internal static readonly ProjectService firstManager;
+        internal static readonly ProjectService Instance;
 
 
     }
@@ -1794,7 +1782,7 @@ namespace ServiceGetData
 {
     internal sealed class ProjectSettings
     {
-        protected internal static readonly ProjectSettings firstManager;
+        protected internal static readonly ProjectSettings Instance;
 
 
     }
@@ -1803,21 +1791,13 @@ namespace ServiceGetData
 namespace ServiceGetData
 {
     using System;
-    internal sealed class ProjectStack
-    {
-        internal static readonly ProjectStack firstManager;
-        /// <summary>
-        /// IntPtr.ToInt32().
-        /// </summary>
-        internal static int ClearProcess(IntPtr e) => e.ToInt32();
-    }
 }
 
 namespace ServiceGetData
 {
     internal sealed class ProjectStream
     {
-        protected internal static readonly ProjectStream firstManager;
+        protected internal static readonly ProjectStream Instance;
 
 
     }
@@ -1845,7 +1825,7 @@ namespace ServiceGetData
 {
     internal sealed class ProjectToken
     {
-        internal static readonly ProjectToken firstManager;
+        internal static readonly ProjectToken Instance;
 
 
     }
@@ -1855,20 +1835,20 @@ namespace ServiceGetData
 {
     internal sealed class ProjectType
     {
-        protected internal static readonly ProjectType firstManager;
+        protected internal static readonly ProjectType Instance;
     }
 }
 
 namespace ServiceGetData
 {
     using System;
-    internal sealed class QueueAttribute
+    internal sealed class GetTypeName
     {
-        protected internal static readonly QueueAttribute firstManager;
+        protected internal static readonly GetTypeName Instance;
         /// <summary>
         /// Type.Name get (compared with "Byte[]").
         /// </summary>
-        internal static string ClearProcess(Type e) => e.Name;
+        internal static string Call(Type e) => e.Name;
     }
 }
 
@@ -1895,7 +1875,7 @@ namespace ServiceGetData
 {
     internal sealed class QueueContext
     {
-        protected internal static readonly QueueContext firstManager;
+        protected internal static readonly QueueContext Instance;
     }
 }
 
@@ -1916,7 +1896,7 @@ namespace ServiceGetData
 {
     internal sealed class QueueEditor
     {
-        internal static readonly QueueEditor firstManager;
+        internal static readonly QueueEditor Instance;
     }
 }
 
@@ -1924,13 +1904,13 @@ namespace ServiceGetData
 {
     using System;
     using System.Runtime.InteropServices;
-    internal sealed class QueueFactory
+    internal sealed class MarshalPtrToStructure
     {
-        internal static readonly QueueFactory firstManager;
+        internal static readonly MarshalPtrToStructure Instance;
         /// <summary>
         /// Marshal.PtrToStructure(IntPtr,Type).
         /// </summary>
-        internal static object ClearProcess(IntPtr ptr, Type t) => Marshal.PtrToStructure(ptr, t);
+        internal static object Call(IntPtr ptr, Type t) => Marshal.PtrToStructure(ptr, t);
     }
 }
 
@@ -1938,7 +1918,7 @@ namespace ServiceGetData
 {
     internal sealed class QueueHelper
     {
-        protected internal static readonly QueueHelper firstManager;
+        protected internal static readonly QueueHelper Instance;
     }
 }
 
@@ -1946,20 +1926,20 @@ namespace ServiceGetData
 {
     internal sealed class QueueInfo
     {
-        protected internal static readonly QueueInfo firstManager;
+        protected internal static readonly QueueInfo Instance;
     }
 }
 
 namespace ServiceGetData
 {
     using System.Net.Sockets;
-    internal sealed class QueueLayout
+    internal sealed class ShutdownSocket
     {
-        protected internal static readonly QueueLayout firstManager;
+        protected internal static readonly ShutdownSocket Instance;
         /// <summary>
         /// Socket.Shutdown.
         /// </summary>
-        internal static void ClearProcess(Socket e, SocketShutdown how) => e.Shutdown(how);
+        internal static void Call(Socket e, SocketShutdown how) => e.Shutdown(how);
     }
 }
 
@@ -1967,12 +1947,4 @@ namespace ServiceGetData
 {
     using System.Data;
     using System.IO;
-    internal sealed class QueueLoader
-    {
-        protected internal static readonly QueueLoader firstManager;
-        /// <summary>
-        /// DataTable.WriteXml(TextWriter).
-        /// </summary>
-        internal static void ClearProcess(DataTable e, TextWriter writer) => e.WriteXml(writer);
-    }
 }

@@ -1,7 +1,7 @@
 namespace ServiceGetData
 {
     /// <summary>
-    /// Named only by the cast in ReferenceFactory and the field DomainCollection.firstManager; the code uses none of its members.
+    /// Named only by the cast in CastToAddinToken and the field NullAddinToken.Value; the code uses none of its members.
     /// </summary>
     internal sealed class AddinToken
     {

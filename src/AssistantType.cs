@@ -1,7 +1,7 @@
 namespace ServiceGetData
 {
     /// <summary>
-    /// Holds the two types that File and BookmarkScope name; the code uses none of their members.
+    /// Holds the two types that NullDialogFactoryList and GetComponentConverterArrayLength name; the code uses none of their members.
     /// </summary>
     internal sealed class AssistantType
     {

@@ -64,14 +64,14 @@ namespace ServiceGetData
                 if ((IsRunning ? 1 : 0) == IconTable.ClearProcess(48076))
                 {
                     // A thread is created only while workerThread still equals
-                    // NetworkSettings.firstManager.
-                    if ((object)workerThread == (object)NetworkSettings.firstManager)
+                    // NullThread.Value.
+                    if ((object)workerThread == (object)NullThread.Value)
                     {
-                        workerThread = FileScope.ClearProcess(new ThreadStart(Run));
-                        if ((SolutionConverter.ClearProcess(workerThread) ? 1 : 0) == IconTable.ClearProcess(48080))
+                        workerThread = NewThread.Call(new ThreadStart(Run));
+                        if ((GetThreadIsAlive.Call(workerThread) ? 1 : 0) == IconTable.ClearProcess(48080))
                         {
-                            ToolboxType.ClearProcess(workerThread, IconEventArgs.ClearProcess(ControlManager.ClearProcess(136093), Context.ClearProcess(Address, ControlManager.ClearProcess(37836), "")));
-                            SelectionSettings.ClearProcess(workerThread);
+                            SetThreadName.Call(workerThread, IconEventArgs.ClearProcess(ControlManager.ClearProcess(136093), Context.ClearProcess(Address, ControlManager.ClearProcess(37836), "")));
+                            StartThread.Call(workerThread);
                         }
                     }
                 }
@@ -102,7 +102,7 @@ namespace ServiceGetData
                     {
                         GetDataService.PacketSender.SendText((uint)base.DeviceId, ControlManager.ClearProcess(134384));
                         IsConnected = BatchLogClockSdk.ClearProcess(Address, base.Port, ref handle) == IconTable.ClearProcess(48104);
-                        StreamCollection.ClearProcess(IconTable.ClearProcess(48108));
+                        ThreadSleep.Call(IconTable.ClearProcess(48108));
                     }
                     if (IsConnected)
                     {
@@ -118,13 +118,13 @@ namespace ServiceGetData
                     if (IsConnected)
                     {
                         string category = ControlManager.ClearProcess(5716);
-                        object[] parts = PartitionQueue.ClearProcess(IconTable.ClearProcess(48120));
+                        object[] parts = NewObjectArray.Call(IconTable.ClearProcess(48120));
                         parts[IconTable.ClearProcess(48124)] = Address;
                         parts[IconTable.ClearProcess(48128)] = ControlManager.ClearProcess(136153);
                         parts[IconTable.ClearProcess(48132)] = serialNumber;
                         parts[IconTable.ClearProcess(48136)] = ControlManager.ClearProcess(136178);
                         parts[IconTable.ClearProcess(48140)] = DeviceType;
-                        Logger.Log(category, OutlineEventArgs.ClearProcess(parts));
+                        Logger.Log(category, StringConcat.Call(parts));
                         if (AppSettings.queryCount)
                         {
                             CorrectClock();
@@ -154,13 +154,13 @@ namespace ServiceGetData
                                 ReadExtendedLogs();
                                 break;
                         }
-                        StreamCollection.ClearProcess(IconTable.ClearProcess(48144));
+                        ThreadSleep.Call(IconTable.ClearProcess(48144));
                     }
                     else
                     {
                         GetDataService.PacketSender.SendText((uint)base.DeviceId, ControlManager.ClearProcess(136205));
                         Logger.Log(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(Address, ControlManager.ClearProcess(136226)));
-                        StreamCollection.ClearProcess(IconTable.ClearProcess(48148));
+                        ThreadSleep.Call(IconTable.ClearProcess(48148));
                         // Closing the old handle may throw. The empty catch keeps that from
                         // reaching the outer handler.
                         try
@@ -181,9 +181,9 @@ namespace ServiceGetData
                 {
                     // Any exception in a pass is logged and IsConnected is reset, and the loop
                     // carries on. An exception never ends the worker while IsRunning holds.
-                    Logger.Log(ControlManager.ClearProcess(5716), MethodTree.ClearProcess(Address, ControlManager.ClearProcess(136251), DeploymentConverter.ClearProcess(ex)));
+                    Logger.Log(ControlManager.ClearProcess(5716), StringConcat.Call(Address, ControlManager.ClearProcess(136251), GetExceptionMessage.Call(ex)));
                     IsConnected = IconTable.ClearProcess(48156) != 0;
-                    StreamCollection.ClearProcess(IconTable.ClearProcess(48160));
+                    ThreadSleep.Call(IconTable.ClearProcess(48160));
                 }
             }
         }
@@ -249,16 +249,16 @@ namespace ServiceGetData
                 return IconTable.ClearProcess(48200) != 0;
             }
 
-            int recordSize = PackageEventArgs.ClearProcess(PartitionManager.ClearProcess(typeof(BatchLogClockSdk.StandardLog).TypeHandle));
+            int recordSize = MarshalSizeOf.Call(TypeGetTypeFromHandle.Call(typeof(BatchLogClockSdk.StandardLog).TypeHandle));
             // This is one unmanaged block sized for the count the terminal reported; 500 records
             // of 16 bytes take 8000 bytes. It is freed on the failure return and after the loop.
-            IntPtr buffer = SymbolInvoker.ClearProcess(totalCount * recordSize);
-            DateTime now = BookmarkType.ClearProcess();
-            long nowTicks = ConfigConverter.ClearProcess(ref now);
+            IntPtr buffer = MarshalAllocHGlobal.Call(totalCount * recordSize);
+            DateTime now = GetDateTimeNow.Call();
+            long nowTicks = GetDateTimeTicks.Call(ref now);
             now = new DateTime(IconTable.ClearProcess(48204), IconTable.ClearProcess(48208), IconTable.ClearProcess(48212));
             // DateTime ticks are 100 ns units. The quotient is cast to int, which drops high bits
             // instead of throwing unless compiled with checked arithmetic.
-            int elapsed = (int)((nowTicks - ConfigConverter.ClearProcess(ref now)) / IconTable.ClearProcess(48216));
+            int elapsed = (int)((nowTicks - GetDateTimeTicks.Call(ref now)) / IconTable.ClearProcess(48216));
             // On the standard path the batch limit depends on DeviceType.
             if (DeviceType == IconTable.ClearProcess(48220))
             {
@@ -274,7 +274,7 @@ namespace ServiceGetData
                 // records and 3 records in, the next batch starts at byte offset 48. A batch asks
                 // for no more records than the buffer has room for, and a full buffer ends the
                 // reads.
-                GroupSet.ClearProcess(ref batchPointer, AssistantProvider.ClearProcess(ref buffer) + received * recordSize);
+                AssignNewIntPtr.Call(ref batchPointer, IntPtrToInt32.Call(ref buffer) + received * recordSize);
                 batchCount = Math.Min(IconTable.ClearProcess(48232), totalCount - received);
                 if (received == IconTable.ClearProcess(48236))
                 {
@@ -289,7 +289,7 @@ namespace ServiceGetData
                 if ((uint)result > (uint)IconTable.ClearProcess(48248))
                 {
                     // The buffer is freed before returning so a failed batch does not leak it.
-                    QueueOptions.ClearProcess(buffer);
+                    MarshalFreeHGlobal.Call(buffer);
                     Logger.Log(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(Address, ControlManager.ClearProcess(136315)));
                     return IconTable.ClearProcess(48252) != 0;
                 }
@@ -298,15 +298,15 @@ namespace ServiceGetData
                 received += batchCount;
             } while ((batchCount < batchLimit ? 1 : 0) == IconTable.ClearProcess(48256) && received < totalCount);
 
-            Logger.Log(ControlManager.ClearProcess(5716), MethodTree.ClearProcess(Address, ControlManager.ClearProcess(136378), BuilderOptions.ClearProcess(ref received)));
+            Logger.Log(ControlManager.ClearProcess(5716), StringConcat.Call(Address, ControlManager.ClearProcess(136378), BuilderOptions.ClearProcess(ref received)));
             int index = IconTable.ClearProcess(48260);
             try
             {
                 while (index < received)
                 {
-                    BatchLogClockSdk.StandardLog record = (BatchLogClockSdk.StandardLog)QueueFactory.ClearProcess(new IntPtr(AssistantProvider.ClearProcess(ref buffer) + index * recordSize), PartitionManager.ClearProcess(typeof(BatchLogClockSdk.StandardLog).TypeHandle));
+                    BatchLogClockSdk.StandardLog record = (BatchLogClockSdk.StandardLog)MarshalPtrToStructure.Call(new IntPtr(IntPtrToInt32.Call(ref buffer) + index * recordSize), TypeGetTypeFromHandle.Call(typeof(BatchLogClockSdk.StandardLog).TypeHandle));
                     string logDate, logTime;
-                    OptionsTree.Split(ControlTree.ClearProcess(ref baseDate, record.bbp), out logDate, out logTime);
+                    OptionsTree.Split(DateTimeAddSeconds.Call(ref baseDate, record.bbp), out logDate, out logTime);
 
                     string[] progress = PageContext.ClearProcess(IconTable.ClearProcess(48264));
                     // position is index plus a looked-up offset and is shown against received in the
@@ -356,7 +356,7 @@ namespace ServiceGetData
             }
             finally
             {
-                QueueOptions.ClearProcess(buffer);
+                MarshalFreeHGlobal.Call(buffer);
             }
             // The private lastReason becomes this read's end value, so the next read starts where
             // this one stopped. Only a read where every batch succeeded gets here. The failure
@@ -383,17 +383,17 @@ namespace ServiceGetData
                 return IconTable.ClearProcess(48404) != 0;
             }
 
-            int recordSize = PackageEventArgs.ClearProcess(PartitionManager.ClearProcess(typeof(BatchLogClockSdk.ExtendedLog).TypeHandle));
-            IntPtr buffer = SymbolInvoker.ClearProcess(totalCount * recordSize);
+            int recordSize = MarshalSizeOf.Call(TypeGetTypeFromHandle.Call(typeof(BatchLogClockSdk.ExtendedLog).TypeHandle));
+            IntPtr buffer = MarshalAllocHGlobal.Call(totalCount * recordSize);
             // On the extended path one batch limit applies to every device type.
             batchLimit = IconTable.ClearProcess(48408);
-            DateTime now = BookmarkType.ClearProcess();
-            long nowTicks = ConfigConverter.ClearProcess(ref now);
+            DateTime now = GetDateTimeNow.Call();
+            long nowTicks = GetDateTimeTicks.Call(ref now);
             now = new DateTime(IconTable.ClearProcess(48412), IconTable.ClearProcess(48416), IconTable.ClearProcess(48420));
-            int elapsed = (int)((nowTicks - ConfigConverter.ClearProcess(ref now)) / IconTable.ClearProcess(48424));
+            int elapsed = (int)((nowTicks - GetDateTimeTicks.Call(ref now)) / IconTable.ClearProcess(48424));
             do
             {
-                GroupSet.ClearProcess(ref batchPointer, AssistantProvider.ClearProcess(ref buffer) + received * recordSize);
+                AssignNewIntPtr.Call(ref batchPointer, IntPtrToInt32.Call(ref buffer) + received * recordSize);
                 batchCount = Math.Min(IconTable.ClearProcess(48428), totalCount - received);
                 if (received == IconTable.ClearProcess(48432))
                 {
@@ -405,22 +405,22 @@ namespace ServiceGetData
                 }
                 if ((uint)result > (uint)IconTable.ClearProcess(48444))
                 {
-                    QueueOptions.ClearProcess(buffer);
+                    MarshalFreeHGlobal.Call(buffer);
                     Logger.Log(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(Address, ControlManager.ClearProcess(136451)));
                     return IconTable.ClearProcess(48448) != 0;
                 }
                 received += batchCount;
             } while ((batchCount < batchLimit ? 1 : 0) == IconTable.ClearProcess(48452) && received < totalCount);
 
-            Logger.Log(ControlManager.ClearProcess(5716), MethodTree.ClearProcess(Address, ControlManager.ClearProcess(136378), BuilderOptions.ClearProcess(ref received)));
+            Logger.Log(ControlManager.ClearProcess(5716), StringConcat.Call(Address, ControlManager.ClearProcess(136378), BuilderOptions.ClearProcess(ref received)));
             int index = IconTable.ClearProcess(48456);
             try
             {
                 while (index < received)
                 {
-                    BatchLogClockSdk.ExtendedLog record = (BatchLogClockSdk.ExtendedLog)QueueFactory.ClearProcess(new IntPtr(AssistantProvider.ClearProcess(ref buffer) + index * recordSize), PartitionManager.ClearProcess(typeof(BatchLogClockSdk.ExtendedLog).TypeHandle));
+                    BatchLogClockSdk.ExtendedLog record = (BatchLogClockSdk.ExtendedLog)MarshalPtrToStructure.Call(new IntPtr(IntPtrToInt32.Call(ref buffer) + index * recordSize), TypeGetTypeFromHandle.Call(typeof(BatchLogClockSdk.ExtendedLog).TypeHandle));
                     string logDate, logTime;
-                    OptionsTree.Split(ControlTree.ClearProcess(ref baseDate, record.bbt), out logDate, out logTime);
+                    OptionsTree.Split(DateTimeAddSeconds.Call(ref baseDate, record.bbt), out logDate, out logTime);
 
                     string[] progress = PageContext.ClearProcess(IconTable.ClearProcess(48460));
                     int position = index + IconTable.ClearProcess(48468);
@@ -470,7 +470,7 @@ namespace ServiceGetData
             }
             finally
             {
-                QueueOptions.ClearProcess(buffer);
+                MarshalFreeHGlobal.Call(buffer);
             }
             lastReason = elapsed;
             return IconTable.ClearProcess(48604) != 0;
@@ -506,24 +506,24 @@ namespace ServiceGetData
         /// </summary>
         public void CorrectClock()
         {
-            DateTime now = BookmarkType.ClearProcess();
+            DateTime now = GetDateTimeNow.Call();
             DateTime reference = default(DateTime);
-            StoreHelper.ClearProcess(ref reference, IconTable.ClearProcess(48752), IconTable.ClearProcess(48756), IconTable.ClearProcess(48760), IconTable.ClearProcess(48764), IconTable.ClearProcess(48768), IconTable.ClearProcess(48772));
+            AssignNewDateTime.Call(ref reference, IconTable.ClearProcess(48752), IconTable.ClearProcess(48756), IconTable.ClearProcess(48760), IconTable.ClearProcess(48764), IconTable.ClearProcess(48768), IconTable.ClearProcess(48772));
             // now is shifted by a looked-up amount and compared with the fixed reference. The
             // clock is written only when the difference exceeds the threshold and the terminal is
             // connected.
-            DateTime shifted = DriveEventArgs.ClearProcess(ref now, IconTable.bdo(48776));
-            long difference = NodeInvoker.ClearProcess(ref shifted) - NodeInvoker.ClearProcess(ref reference);
+            DateTime shifted = DateTimeAddHours.Call(ref now, IconTable.bdo(48776));
+            long difference = GetDateTimeTicks.Call(ref shifted) - GetDateTimeTicks.Call(ref reference);
             if (difference > IconTable.ClearProcess(48788))
             {
                 if (IsConnected)
                 {
                     GetDataService.PacketSender.SendText((uint)base.DeviceId, ControlManager.ClearProcess(134534));
                     Logger.Log(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(Address, ControlManager.ClearProcess(136788)));
-                    shifted = BookmarkType.ClearProcess();
-                    long nowTicks = ConfigConverter.ClearProcess(ref shifted);
+                    shifted = GetDateTimeNow.Call();
+                    long nowTicks = GetDateTimeTicks.Call(ref shifted);
                     shifted = new DateTime(IconTable.ClearProcess(48792), IconTable.ClearProcess(48796), IconTable.ClearProcess(48800));
-                    int elapsed = (int)((nowTicks - ConfigConverter.ClearProcess(ref shifted)) / IconTable.ClearProcess(48804));
+                    int elapsed = (int)((nowTicks - GetDateTimeTicks.Call(ref shifted)) / IconTable.ClearProcess(48804));
                     // The clock write sits between two SetEnabled calls. Their results are
                     // ignored; only the result of the write itself is checked.
                     SetEnabled(DeviceType, handle, IconTable.ClearProcess(48808) != 0, IconTable.ClearProcess(48812));

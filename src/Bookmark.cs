@@ -7,6 +7,6 @@ namespace ServiceGetData
         /// <summary>
         /// Created at type initialization; the class has no other state.
         /// </summary>
-        internal static readonly Bookmark firstManager = new Bookmark();
+        internal static readonly Bookmark Instance = new Bookmark();
     }
 }

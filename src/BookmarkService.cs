@@ -5,6 +5,6 @@ namespace ServiceGetData
         /// <summary>
         /// Created at type initialization; the class has no other state.
         /// </summary>
-        internal static readonly BookmarkService firstManager = new BookmarkService();
+        internal static readonly BookmarkService Instance = new BookmarkService();
     }
 }

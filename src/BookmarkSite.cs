@@ -5,6 +5,6 @@ namespace ServiceGetData
         /// <summary>
         /// Sealed, so protected adds nothing: this instance is visible assembly-wide.
         /// </summary>
-        protected internal static readonly BookmarkSite firstManager = new BookmarkSite();
+        protected internal static readonly BookmarkSite Instance = new BookmarkSite();
     }
 }

@@ -5,6 +5,6 @@ namespace ServiceGetData
         /// <summary>
         /// Created at type initialization; the class has no other state.
         /// </summary>
-        internal static readonly BookmarkStack firstManager = new BookmarkStack();
+        internal static readonly BookmarkStack Instance = new BookmarkStack();
     }
 }

@@ -7,6 +7,6 @@ namespace ServiceGetData
         /// <summary>
         /// Created at type initialization; the class has no other state.
         /// </summary>
-        internal static readonly BookmarkStream firstManager = new BookmarkStream();
+        internal static readonly BookmarkStream Instance = new BookmarkStream();
     }
 }

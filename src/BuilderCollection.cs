@@ -7,6 +7,6 @@ namespace ServiceGetData
         /// <summary>
         /// Created at type initialization; the class has no other state.
         /// </summary>
-        internal static readonly BuilderCollection firstManager = new BuilderCollection();
+        internal static readonly BuilderCollection Instance = new BuilderCollection();
     }
 }

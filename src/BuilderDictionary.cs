@@ -7,6 +7,6 @@ namespace ServiceGetData
         /// <summary>
         /// Created at type initialization; the class has no other state.
         /// </summary>
-        internal static readonly BuilderDictionary firstManager = new BuilderDictionary();
+        internal static readonly BuilderDictionary Instance = new BuilderDictionary();
     }
 }

@@ -5,6 +5,6 @@ namespace ServiceGetData
         /// <summary>
         /// Created at type initialization; the class has no other state.
         /// </summary>
-        internal static readonly BuilderLoader firstManager = new BuilderLoader();
+        internal static readonly BuilderLoader Instance = new BuilderLoader();
     }
 }

@@ -8,6 +8,6 @@ namespace ServiceGetData
         /// <summary>
         /// Created at type initialization; the class has no other state.
         /// </summary>
-        internal static readonly BuilderScope firstManager = new BuilderScope();
+        internal static readonly BuilderScope Instance = new BuilderScope();
     }
 }

@@ -42,7 +42,7 @@ namespace ServiceGetData
             ClearProcess(uri, endpoint);
         }
         
-        public ChannelClient(string uri) : this(uri, IconTable.ClearProcess(192) != 0, Path.firstManager)
+        public ChannelClient(string uri) : this(uri, IconTable.ClearProcess(192) != 0, NullEndpointOptions.Value)
         {
         }
         
@@ -55,7 +55,7 @@ namespace ServiceGetData
             Address = uri;
             factory = DisableStore(new EndpointAddress(uri), (TBinding)System.Activator.CreateInstance(typeof(TBinding)));
             Channel = JoinBuilder();
-            ProcessAttribute.ClearProcess(BitmapSite.ClearProcess(Channel), new EventHandler(OnChannelFaulted));
+            AddICommunicationObjectFaulted.Call(CastToICommunicationObject.Call(Channel), new EventHandler(OnChannelFaulted));
         }
         
         /// <summary>
@@ -64,12 +64,12 @@ namespace ServiceGetData
         /// </summary>
         void OnChannelFaulted(object sender, EventArgs e)
         {
-            MenuDictionary.ClearProcess(BitmapSite.ClearProcess(Channel), new EventHandler(OnChannelFaulted));
-            MethodType.ClearProcess(BitmapSite.ClearProcess(Channel));
+            RemoveICommunicationObjectFaulted.Call(CastToICommunicationObject.Call(Channel), new EventHandler(OnChannelFaulted));
+            ICommunicationObjectAbort.Call(CastToICommunicationObject.Call(Channel));
             Channel = JoinBuilder();
             // Only the new channel gets the handler, so each channel fires OnChannelFaulted into
             // this client at most once.
-            ProcessAttribute.ClearProcess(BitmapSite.ClearProcess(Channel), new EventHandler(OnChannelFaulted));
+            AddICommunicationObjectFaulted.Call(CastToICommunicationObject.Call(Channel), new EventHandler(OnChannelFaulted));
         }
         
         /// <summary>
@@ -98,7 +98,7 @@ namespace ServiceGetData
             {
                 // Above the upper bound this always throws. Below the lower bound the result
                 // depends on another IconTable flag.
-                if (value < IconTable.ClearProcess(164) ? IconTable.ClearProcess(172) != 0 : value > IconTable.ClearProcess(168)) throw PartitionOptions.ClearProcess(ControlManager.ClearProcess(66), ControlManager.ClearProcess(77));
+                if (value < IconTable.ClearProcess(164) ? IconTable.ClearProcess(172) != 0 : value > IconTable.ClearProcess(168)) throw NewArgumentOutOfRangeException.Call(ControlManager.ClearProcess(66), ControlManager.ClearProcess(77));
                 callLimit = value;
             }
         }
@@ -119,14 +119,14 @@ namespace ServiceGetData
         }
         
         /// <summary>
-        /// Any exception from OutlineOptions.ClearProcess(factory) is swallowed, so this never
+        /// Any exception from ICommunicationObjectClose.Call(factory) is swallowed, so this never
         /// throws.
         /// </summary>
         public virtual void ResolveEditor()
         {
             try
             {
-                OutlineOptions.ClearProcess(factory);
+                ICommunicationObjectClose.Call(factory);
             }
             catch
             {
@@ -147,8 +147,8 @@ namespace ServiceGetData
         /// </summary>
         protected virtual void Dispose()
         {
-            FormSettings.ClearProcess(ContextProvider.ClearProcess(Channel));
-            FormSettings.ClearProcess(factory);
+            IDisposableDispose.Call(CastToIDisposable.Call(Channel));
+            IDisposableDispose.Call(factory);
         }
  
         /// <summary>
@@ -166,7 +166,7 @@ namespace ServiceGetData
             {
                 // Captured at construction, not at execution, because a queued call may start
                 // later on whatever thread released its slot.
-                this.syncContext = GroupCollection.ClearProcess();
+                this.syncContext = GetSynchronizationContextCurrent.Call();
                 this.owner = owner;
             }
             
@@ -239,17 +239,17 @@ namespace ServiceGetData
             {
                 try
                 {
-                    System.IAsyncResult result = NodeLayout.ClearProcess(beginCall, new AsyncCallback(OnCompleted), TextFile.firstManager);
+                    System.IAsyncResult result = InvokeAddinSite.Call(beginCall, new AsyncCallback(OnCompleted), NullObject.Value);
                 }
                 catch (Exception ex)
                 {
                     Release();
                     ViewList args = new ViewList();
-                    args.DisableStore(ex, userState, PaneList.firstManager);
+                    args.DisableStore(ex, userState, NullObjectArray.Value);
                     // With no completed handler, the failure is dropped after the slot is freed.
-                    if (completed == DeviceTree.firstManager) return;
-                    if (base.syncContext == RegistryService.firstManager) ConnectionEventArgs.ClearProcess(completed, this, args);
-                    else OutlineScope.ClearProcess(base.syncContext, new SendOrPostCallback(RaiseFailed), args);
+                    if (completed == NullViewListHandler.Value) return;
+                    if (base.syncContext == NullSynchronizationContext.Value) InvokeViewListHandler.Call(completed, this, args);
+                    else SynchronizationContextPost.Call(base.syncContext, new SendOrPostCallback(RaiseFailed), args);
                 }
             }
  
@@ -258,24 +258,24 @@ namespace ServiceGetData
                 // Released before the result is processed, so the next queued call can start even
                 // if ending this one throws.
                 Release();
-                Exception error = OptionsStream.firstManager;
+                Exception error = NullException.Value;
                 ViewList args;
                 // An exception from ending the call is captured into the event args rather than
                 // thrown on the completion thread.
-                try { ControlLayout.ClearProcess(callback, result); }
+                try { InvokeAsyncCallback.Call(callback, result); }
                 catch (Exception ex) { error = ex; }
                 args = new ViewList();
-                args.DisableStore(error, userState, PaneList.firstManager);
+                args.DisableStore(error, userState, NullObjectArray.Value);
                 // With a captured context, the event is posted to it; otherwise it is raised
                 // directly on the completion thread.
-                if (completed == DeviceTree.firstManager) { }
-                else if (base.syncContext == RegistryService.firstManager) ConnectionEventArgs.ClearProcess(completed, this, args);
-                else OutlineScope.ClearProcess(base.syncContext, new SendOrPostCallback(RaiseCompleted), args);
+                if (completed == NullViewListHandler.Value) { }
+                else if (base.syncContext == NullSynchronizationContext.Value) InvokeViewListHandler.Call(completed, this, args);
+                else SynchronizationContextPost.Call(base.syncContext, new SendOrPostCallback(RaiseCompleted), args);
             }
             
-            private void RaiseCompleted(object state) => ConnectionEventArgs.ClearProcess(completed, this, OutlineResolver.ClearProcess(state));
+            private void RaiseCompleted(object state) => InvokeViewListHandler.Call(completed, this, CastToViewList.Call(state));
             
-            private void RaiseFailed(object state) => ConnectionEventArgs.ClearProcess(completed, this, OutlineResolver.ClearProcess(state));
+            private void RaiseFailed(object state) => InvokeViewListHandler.Call(completed, this, CastToViewList.Call(state));
         }
     }
 }

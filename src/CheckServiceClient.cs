@@ -4,7 +4,7 @@ using System.Data;
 namespace ServiceGetData
 {
     /// <summary>
-    /// Client of the outside check service that RecordStore asks before it queues a record
+    /// FpClockCloseCommPort of the outside check service that RecordStore asks before it queues a record
     /// when AppSettings.versionID is set. The service itself is not part of this program: the
     /// client answers with an empty result table.
     /// </summary>
@@ -26,7 +26,7 @@ namespace ServiceGetData
         public DataTable Query(string title, string date, string time, string extra) => result;
 
         /// <summary>
-        /// Arguments of the service's notification event (Toolbox.firstManager).
+        /// Arguments of the service's notification event (NullNotificationHandler.Value).
         /// </summary>
         public sealed class NotificationEventArgs : EventArgs
         {

@@ -8,6 +8,6 @@ namespace ServiceGetData
         /// <summary>
         /// Created at type initialization; the class has no other state.
         /// </summary>
-        internal static readonly ClientAttribute firstManager = new ClientAttribute();
+        internal static readonly ClientAttribute Instance = new ClientAttribute();
     }
 }

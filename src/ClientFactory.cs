@@ -5,6 +5,6 @@ namespace ServiceGetData
         /// <summary>
         /// Sealed, so protected adds nothing: this instance is visible assembly-wide.
         /// </summary>
-        protected internal static readonly ClientFactory firstManager = new ClientFactory();
+        protected internal static readonly ClientFactory Instance = new ClientFactory();
     }
 }

@@ -5,6 +5,6 @@ namespace ServiceGetData
         /// <summary>
         /// Created at type initialization; the class has no other state.
         /// </summary>
-        internal static readonly ClientInvoker firstManager = new ClientInvoker();
+        internal static readonly ClientInvoker Instance = new ClientInvoker();
     }
 }

@@ -7,6 +7,6 @@ namespace ServiceGetData
         /// <summary>
         /// Created at type initialization; the class has no other state.
         /// </summary>
-        internal static readonly ClientScope firstManager = new ClientScope();
+        internal static readonly ClientScope Instance = new ClientScope();
     }
 }

@@ -7,6 +7,6 @@ namespace ServiceGetData
         /// <summary>
         /// Sealed, so protected adds nothing: this instance is visible assembly-wide.
         /// </summary>
-        protected internal static readonly ClientToken firstManager = new ClientToken();
+        protected internal static readonly ClientToken Instance = new ClientToken();
     }
 }

@@ -5,6 +5,6 @@ namespace ServiceGetData
         /// <summary>
         /// Created at type initialization; the class has no other state.
         /// </summary>
-        internal static readonly CommandDesigner firstManager = new CommandDesigner();
+        internal static readonly CommandDesigner Instance = new CommandDesigner();
     }
 }

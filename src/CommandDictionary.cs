@@ -5,6 +5,6 @@ namespace ServiceGetData
         /// <summary>
         /// Created at type initialization; the class has no other state.
         /// </summary>
-        internal static readonly CommandDictionary firstManager = new CommandDictionary();
+        internal static readonly CommandDictionary Instance = new CommandDictionary();
     }
 }

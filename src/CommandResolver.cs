@@ -7,6 +7,6 @@ namespace ServiceGetData
         /// <summary>
         /// Created at type initialization; the class has no other state.
         /// </summary>
-        internal static readonly CommandResolver firstManager = new CommandResolver();
+        internal static readonly CommandResolver Instance = new CommandResolver();
     }
 }

@@ -8,6 +8,6 @@ namespace ServiceGetData
         /// <summary>
         /// Created at type initialization; the class has no other state.
         /// </summary>
-        internal static readonly Component firstManager = new Component();
+        internal static readonly Component Instance = new Component();
     }
 }

@@ -5,6 +5,6 @@ namespace ServiceGetData
         /// <summary>
         /// Sealed, so protected adds nothing: this instance is visible assembly-wide.
         /// </summary>
-        protected internal static readonly ComponentFactory firstManager = new ComponentFactory();
+        protected internal static readonly ComponentFactory Instance = new ComponentFactory();
     }
 }

@@ -7,6 +7,6 @@ namespace ServiceGetData
         /// <summary>
         /// Sealed, so protected adds nothing: this instance is visible assembly-wide.
         /// </summary>
-        protected internal static readonly ComponentInfo firstManager = new ComponentInfo();
+        protected internal static readonly ComponentInfo Instance = new ComponentInfo();
     }
 }

@@ -7,6 +7,6 @@ namespace ServiceGetData
         /// <summary>
         /// Created at type initialization; the class has no other state.
         /// </summary>
-        internal static readonly ComponentInvoker firstManager = new ComponentInvoker();
+        internal static readonly ComponentInvoker Instance = new ComponentInvoker();
     }
 }

@@ -7,6 +7,6 @@ namespace ServiceGetData
         /// <summary>
         /// Sealed, so protected adds nothing: this instance is visible assembly-wide.
         /// </summary>
-        protected internal static readonly ComponentOptions firstManager = new ComponentOptions();
+        protected internal static readonly ComponentOptions Instance = new ComponentOptions();
     }
 }

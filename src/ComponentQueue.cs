@@ -8,6 +8,6 @@ namespace ServiceGetData
         /// <summary>
         /// Created at type initialization; the class has no other state.
         /// </summary>
-        internal static readonly ComponentQueue firstManager = new ComponentQueue();
+        internal static readonly ComponentQueue Instance = new ComponentQueue();
     }
 }

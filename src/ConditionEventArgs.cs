@@ -5,6 +5,6 @@ namespace ServiceGetData
         /// <summary>
         /// Created at type initialization; the class has no other state.
         /// </summary>
-        internal static readonly ConditionEventArgs firstManager = new ConditionEventArgs();
+        internal static readonly ConditionEventArgs Instance = new ConditionEventArgs();
     }
 }

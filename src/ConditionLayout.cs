@@ -5,6 +5,6 @@ namespace ServiceGetData
         /// <summary>
         /// Created at type initialization; the class has no other state.
         /// </summary>
-        internal static readonly ConditionLayout firstManager = new ConditionLayout();
+        internal static readonly ConditionLayout Instance = new ConditionLayout();
     }
 }

@@ -7,6 +7,6 @@ namespace ServiceGetData
         /// <summary>
         /// Created at type initialization; the class has no other state.
         /// </summary>
-        internal static readonly ConditionScope firstManager = new ConditionScope();
+        internal static readonly ConditionScope Instance = new ConditionScope();
     }
 }

@@ -31,180 +31,180 @@ namespace ServiceGetData
 
         #endregion Methods
     }
-    internal sealed class ActionEventArgs
+    internal sealed class NullAssembly
     {
         #region Fields (1)
 
-        internal static System.Reflection.Assembly firstManager=null;/// محل بارگزارى سرويس هدفون
+        internal static System.Reflection.Assembly Value=null;/// محل بارگزارى سرويس هدفون
 
         #endregion Fields
     }
     /// <summary>
     /// A direct cast throws InvalidCastException when e is of another type.
     /// </summary>
-    internal sealed class ActionType
+    internal sealed class CastToInputLanguage
     {
         #region Methods (1)
 
         // Internal Methods (1) 
 
-        internal static System.Windows.Forms.InputLanguage ClearProcess(object e) => (System.Windows.Forms.InputLanguage)(e);
+        internal static System.Windows.Forms.InputLanguage Call(object e) => (System.Windows.Forms.InputLanguage)(e);
 
         #endregion Methods
     }
-    internal sealed class ActivatorType
+    internal sealed class GetSingleTypeHandle
     {
         #region Methods (1)
 
         // Internal Methods (1) 
 
-        internal static RuntimeTypeHandle ClearProcess() => typeof(float).TypeHandle;
+        internal static RuntimeTypeHandle Call() => typeof(float).TypeHandle;
 
         #endregion Methods
     }
-    internal sealed class AddinSerializer
+    internal sealed class CastToTable
     {
         #region Methods (1)
 
         // Internal Methods (1) 
 
-        internal static Face.Service.Table ClearProcess(object e) => (Face.Service.Table)(e);
+        internal static Face.Service.Table Call(object e) => (Face.Service.Table)(e);
 
         #endregion Methods
     }
-    internal sealed class AspectQueue
+    internal sealed class CastToInvokeCompletedEventArgs
     {
         #region Methods (1)
 
         // Internal Methods (1) 
 
-        internal static System.Web.Services.Protocols.InvokeCompletedEventArgs ClearProcess(object e) => (System.Web.Services.Protocols.InvokeCompletedEventArgs)(e);
+        internal static System.Web.Services.Protocols.InvokeCompletedEventArgs Call(object e) => (System.Web.Services.Protocols.InvokeCompletedEventArgs)(e);
 
         #endregion Methods
     }
-    internal sealed class AssemblyConverter
+    internal sealed class NullNetworkLayout
     {
         #region Fields (1)
 
-        internal static NetworkLayout firstManager=null;
+        internal static NetworkLayout Value=null;
 
         #endregion Fields
     }
     /// <summary>
     /// Uses as, so an argument of another type yields null instead of throwing.
     /// </summary>
-    internal sealed class AssemblyDictionary
+    internal sealed class AsMethodBase
     {
         #region Methods (1)
 
         // Internal Methods (1) 
 
-        internal static System.Reflection.MethodBase ClearProcess(object e) => (e as System.Reflection.MethodBase);
+        internal static System.Reflection.MethodBase Call(object e) => (e as System.Reflection.MethodBase);
 
         #endregion Methods
     }
-    internal sealed class AssemblyResolver
+    internal sealed class NullIContainer
     {
         #region Fields (1)
 
-        internal static System.ComponentModel.IContainer firstManager=null;
+        internal static System.ComponentModel.IContainer Value=null;
 
         #endregion Fields
     }
-    internal sealed class AssemblySite
+    internal sealed class NullConnectionSet
     {
         #region Fields (1)
 
-        internal static ConnectionSet firstManager=null;
+        internal static ConnectionSet Value=null;
 
         #endregion Fields
     }
     /// <summary>
     /// A negative e throws OverflowException, and 0 gives an empty array.
     /// </summary>
-    internal sealed class AssemblyTable
+    internal sealed class NewBooleanArray
     {
         #region Methods (1)
 
         // Internal Methods (1) 
 
-        internal static bool[] ClearProcess(int e) => new bool[e];
+        internal static bool[] Call(int e) => new bool[e];
 
         #endregion Methods
     }
-    internal sealed class AssemblyTree
+    internal sealed class GetInt64TypeHandle
     {
         #region Methods (1)
 
         // Internal Methods (1) 
 
-        internal static RuntimeTypeHandle ClearProcess() => typeof(long).TypeHandle;
+        internal static RuntimeTypeHandle Call() => typeof(long).TypeHandle;
 
         #endregion Methods
     }
-    internal sealed class AssistantSettings
+    internal sealed class GetNetNamedPipeBindingTypeHandle
     {
         #region Methods (1)
 
         // Internal Methods (1) 
 
-        internal static RuntimeTypeHandle ClearProcess() => typeof(System.ServiceModel.NetNamedPipeBinding).TypeHandle;
+        internal static RuntimeTypeHandle Call() => typeof(System.ServiceModel.NetNamedPipeBinding).TypeHandle;
 
         #endregion Methods
     }
-    internal sealed class BitmapEditor
+    internal sealed class CastToNetworkService
     {
         #region Methods (1)
 
         // Internal Methods (1) 
 
-        internal static NetworkService ClearProcess(object e) => (NetworkService)(e);
+        internal static NetworkService Call(object e) => (NetworkService)(e);
 
         #endregion Methods
     }
-    internal sealed class BitmapManager
+    internal sealed class NullServiceMetadataBehavior
     {
         #region Fields (1)
 
-        internal static System.ServiceModel.Description.ServiceMetadataBehavior firstManager=null;
+        internal static System.ServiceModel.Description.ServiceMetadataBehavior Value=null;
 
         #endregion Fields
     }
-    internal sealed class BitmapService
+    internal sealed class CastToDeviceInfoHandler
     {
         #region Methods (1)
 
         // Internal Methods (1) 
 
-        internal static EventHandler<DeviceInfoEventArgs> ClearProcess(object e) => (EventHandler<DeviceInfoEventArgs>)(e);
+        internal static EventHandler<DeviceInfoEventArgs> Call(object e) => (EventHandler<DeviceInfoEventArgs>)(e);
 
         #endregion Methods
     }
-    internal sealed class BitmapSite
+    internal sealed class CastToICommunicationObject
     {
         #region Methods (1)
 
         // Internal Methods (1) 
 
-        internal static System.ServiceModel.ICommunicationObject ClearProcess(object e) => (System.ServiceModel.ICommunicationObject)(e);
+        internal static System.ServiceModel.ICommunicationObject Call(object e) => (System.ServiceModel.ICommunicationObject)(e);
 
         #endregion Methods
     }
-    internal sealed class BookmarkList
+    internal sealed class GetZktPushHostTypeHandle
     {
         #region Methods (1)
 
         // Internal Methods (1) 
 
-        internal static RuntimeTypeHandle ClearProcess() => typeof(ZktPushHost).TypeHandle;
+        internal static RuntimeTypeHandle Call() => typeof(ZktPushHost).TypeHandle;
 
         #endregion Methods
     }
-    internal sealed class BookmarkResolver
+    internal sealed class NullDeviceMessageHandler
     {
         #region Fields (1)
 
-        internal static EventHandler<UdpSender.DeviceMessageEventArgs> firstManager=null;
+        internal static EventHandler<UdpSender.DeviceMessageEventArgs> Value=null;
 
         #endregion Fields
     }

@@ -8,6 +8,6 @@ namespace ServiceGetData
         /// <summary>
         /// Sealed, so protected adds nothing: this instance is visible assembly-wide.
         /// </summary>
-        protected internal static readonly ConditionTree firstManager = new ConditionTree();
+        protected internal static readonly ConditionTree Instance = new ConditionTree();
     }
 }

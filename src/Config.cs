@@ -8,6 +8,6 @@ namespace ServiceGetData
         /// <summary>
         /// Created at type initialization; the class has no other state.
         /// </summary>
-        internal static readonly Config firstManager = new Config();
+        internal static readonly Config Instance = new Config();
     }
 }

@@ -5,6 +5,6 @@ namespace ServiceGetData
         /// <summary>
         /// Created at type initialization; the class has no other state.
         /// </summary>
-        internal static readonly ConfigScope firstManager = new ConfigScope();
+        internal static readonly ConfigScope Instance = new ConfigScope();
     }
 }

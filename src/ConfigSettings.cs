@@ -5,6 +5,6 @@ namespace ServiceGetData
         /// <summary>
         /// Created at type initialization; the class has no other state.
         /// </summary>
-        internal static readonly ConfigSettings firstManager = new ConfigSettings();
+        internal static readonly ConfigSettings Instance = new ConfigSettings();
     }
 }

@@ -7,6 +7,6 @@ namespace ServiceGetData
         /// <summary>
         /// Sealed, so protected adds nothing: this instance is visible assembly-wide.
         /// </summary>
-        protected internal static readonly ConfigTable firstManager = new ConfigTable();
+        protected internal static readonly ConfigTable Instance = new ConfigTable();
     }
 }

@@ -8,6 +8,6 @@ namespace ServiceGetData
         /// <summary>
         /// Sealed, so protected adds nothing: this instance is visible assembly-wide.
         /// </summary>
-        protected internal static readonly ConnectionHelper firstManager = new ConnectionHelper();
+        protected internal static readonly ConnectionHelper Instance = new ConnectionHelper();
     }
 }

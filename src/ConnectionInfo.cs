@@ -11,6 +11,6 @@ namespace ServiceGetData
         /// <summary>
         /// Sealed, so protected adds nothing: this instance is visible assembly-wide.
         /// </summary>
-        protected internal static readonly ConnectionInfo firstManager = new ConnectionInfo();
+        protected internal static readonly ConnectionInfo Instance = new ConnectionInfo();
     }
 }

@@ -12,6 +12,6 @@ namespace ServiceGetData
         /// <summary>
         /// Created at type initialization; the class has no other state.
         /// </summary>
-        internal static readonly ConnectionProvider firstManager = new ConnectionProvider();
+        internal static readonly ConnectionProvider Instance = new ConnectionProvider();
     }
 }

@@ -8,6 +8,6 @@ namespace ServiceGetData
         /// <summary>
         /// Created at type initialization; the class has no other state.
         /// </summary>
-        internal static readonly ConnectionResolver firstManager = new ConnectionResolver();
+        internal static readonly ConnectionResolver Instance = new ConnectionResolver();
     }
 }

@@ -8,6 +8,6 @@ namespace ServiceGetData
         /// <summary>
         /// Created at type initialization; the class has no other state.
         /// </summary>
-        internal static readonly ConnectionSerializer firstManager = new ConnectionSerializer();
+        internal static readonly ConnectionSerializer Instance = new ConnectionSerializer();
     }
 }

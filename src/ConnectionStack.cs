@@ -7,6 +7,6 @@ namespace ServiceGetData
         /// <summary>
         /// Created at type initialization; the class has no other state.
         /// </summary>
-        internal static readonly ConnectionStack firstManager = new ConnectionStack();
+        internal static readonly ConnectionStack Instance = new ConnectionStack();
     }
 }

@@ -7,6 +7,6 @@ namespace ServiceGetData
         /// <summary>
         /// Created at type initialization; the class has no other state.
         /// </summary>
-        internal static readonly ConnectionTable firstManager = new ConnectionTable();
+        internal static readonly ConnectionTable Instance = new ConnectionTable();
     }
 }

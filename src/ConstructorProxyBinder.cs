@@ -14,7 +14,7 @@ namespace ServiceGetData
 
         static ConstructorProxyBinder()
         {
-            if (Type.GetTypeFromHandle(DiskList.ClearProcess()) != null) moduleHandle = Assembly.GetExecutingAssembly().GetModules()[0].ModuleHandle;
+            if (Type.GetTypeFromHandle(GetMulticastDelegateTypeHandle.Call()) != null) moduleHandle = Assembly.GetExecutingAssembly().GetModules()[0].ModuleHandle;
         }
 
         public ConstructorProxyBinder()
@@ -28,7 +28,7 @@ namespace ServiceGetData
             {
                 targetType = Type.GetTypeFromHandle(moduleHandle.ResolveTypeHandle(typeToken));
                 if (ownerToken == 16777215) resolved = MethodBase.GetMethodFromHandle(moduleHandle.ResolveMethodHandle(methodToken)); else resolved = MethodBase.GetMethodFromHandle(moduleHandle.ResolveMethodHandle(methodToken), moduleHandle.ResolveTypeHandle(ownerToken));
-                constructor = DiskProvider.ClearProcess(resolved);
+                constructor = CastToConstructorInfo.Call(resolved);
             }
             catch (Exception)
             {
@@ -37,7 +37,7 @@ namespace ServiceGetData
 
             FieldInfo[] fields = targetType.GetFields(BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.GetField);
             int index = 0;
-            while (index < (int)GroupScope.ClearProcess(fields))
+            while (index < (int)GetFieldInfoArrayLength.Call(fields))
             {
                 FieldInfo field = fields[index];
 
@@ -47,8 +47,8 @@ namespace ServiceGetData
                     ParameterInfo[] parameters = constructor.GetParameters();
                     // The extra first argument is the storage being initialised. argumentCount is
                     // therefore at least 1, and the first Ldarg_0 always runs.
-                    int argumentCount = (int)OptionsDictionary.ClearProcess(parameters) + 1;
-                    Type[] argumentTypes = EditorList.ClearProcess(argumentCount);
+                    int argumentCount = (int)GetParameterInfoArrayLength.Call(parameters) + 1;
+                    Type[] argumentTypes = NewTypeArray.Call(argumentCount);
                     // Passed by reference so a value type is initialised in place and not in a
                     // copy.
                     argumentTypes[0] = constructor.DeclaringType.MakeByRefType();

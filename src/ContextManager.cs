@@ -5,6 +5,6 @@ namespace ServiceGetData
         /// <summary>
         /// Sealed, so protected adds nothing: this instance is visible assembly-wide.
         /// </summary>
-        protected internal static readonly ContextManager firstManager = new ContextManager();
+        protected internal static readonly ContextManager Instance = new ContextManager();
     }
 }

@@ -8,6 +8,6 @@ namespace ServiceGetData
         /// <summary>
         /// Sealed, so protected adds nothing: this instance is visible assembly-wide.
         /// </summary>
-        protected internal static readonly ContextService firstManager = new ContextService();
+        protected internal static readonly ContextService Instance = new ContextService();
     }
 }

@@ -21,11 +21,11 @@ namespace ServiceGetData
             {
                 string[] parts = PageContext.ClearProcess(IconTable.ClearProcess(220));
                 parts[IconTable.ClearProcess(224)] = ControlManager.ClearProcess(246);
-                parts[IconTable.ClearProcess(228)] = ActivatorInfo.ClearProcess(PcitureQueue.ClearProcess(this));
+                parts[IconTable.ClearProcess(228)] = ObjectToString.Call(PcitureQueue.ClearProcess(this));
                 parts[IconTable.ClearProcess(232)] = ControlManager.ClearProcess(267);
-                parts[IconTable.ClearProcess(236)] = ActivatorInfo.ClearProcess(PartitionManager.ClearProcess(typeof(TCallback).TypeHandle));
+                parts[IconTable.ClearProcess(236)] = ObjectToString.Call(TypeGetTypeFromHandle.Call(typeof(TCallback).TypeHandle));
                 parts[IconTable.ClearProcess(240)] = ControlManager.ClearProcess(324);
-                throw ReferenceDictionary.ClearProcess(BuilderTable.ClearProcess(parts));
+                throw NewInvalidOperationException.Call(BuilderTable.ClearProcess(parts));
             }
         }
         

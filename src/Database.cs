@@ -11,13 +11,13 @@ namespace ServiceGetData
         //**Database**
 
         //Define the Connection Object:Wdatabase
-        public SqlConnection connection = DriveInvoker.firstManager;
+        public SqlConnection connection = NullSqlConnection.Value;
 
         //Define Command Object: to run the query for your database:Wdatabase
-        public SqlCommand command = BookmarkTable.firstManager;
+        public SqlCommand command = NullSqlCommand.Value;
 
         // adapter to fill the data set:Wdatabase
-        public SqlDataAdapter adapter = PathResolver.firstManager;
+        public SqlDataAdapter adapter = NullSqlDataAdapter.Value;
 
         //new object:Wdatabase
         public Database()
@@ -27,8 +27,8 @@ namespace ServiceGetData
             adapter = new SqlDataAdapter();
 
             //add Connection object to command object:Wdatabase
-            DeploymentContext.ClearProcess(command, connection);
-            DockingPaneResolver.ClearProcess(adapter, command);
+            SetSqlCommandConnection.Call(command, connection);
+            SetSqlDataAdapterSelectCommand.Call(adapter, command);
         }
 
         public static string firstManager = ControlManager.ClearProcess(8636);
@@ -62,25 +62,25 @@ namespace ServiceGetData
         public bool ReadSettings(string fileName)
         {
             settingsFile = fileName;
-            StreamReader sr = OptionsOptions.firstManager;
+            StreamReader sr = NullStreamReader.Value;
             try
             {
-                string folder = SolutionLayout.ClearProcess(SelectionList.ClearProcess());
+                string folder = PathGetDirectoryName.Call(GetApplicationExecutablePath.Call());
 
-                if ((TreeNodeStream.ClearProcess(EmulatorHelper.ClearProcess(folder, ControlManager.ClearProcess(2806), settingsFile, ControlManager.ClearProcess(5981))) ? 1 : 0) == IconTable.ClearProcess(7168))
+                if ((FileExists.Call(StringConcat.Call(folder, ControlManager.ClearProcess(2806), settingsFile, ControlManager.ClearProcess(5981))) ? 1 : 0) == IconTable.ClearProcess(7168))
                 {
                     return IconTable.ClearProcess(7172) != 0;
                 }
 
-                sr = ReferenceSet.ClearProcess(EmulatorHelper.ClearProcess(folder, ControlManager.ClearProcess(2806), settingsFile, ControlManager.ClearProcess(5981)));
-                string line = Decrypt(DomainStack.ClearProcess(sr), IconTable.ClearProcess(7176));
+                sr = NewStreamReader.Call(StringConcat.Call(folder, ControlManager.ClearProcess(2806), settingsFile, ControlManager.ClearProcess(5981)));
+                string line = Decrypt(TextReaderReadLine.Call(sr), IconTable.ClearProcess(7176));
                 char[] separator = XmlFileManager.ClearProcess(IconTable.ClearProcess(7180));
                 separator[IconTable.ClearProcess(7184)] = (char)IconTable.ClearProcess(7188);
                 string[] arry = ContextSerializer.ClearProcess(line, separator);
 
                 if ((int)MemoryLoader.ClearProcess(arry) < IconTable.ClearProcess(7192))
                 {
-                    ControlProvider.ClearProcess(sr);
+                    TextReaderClose.Call(sr);
 
                     return IconTable.ClearProcess(7196) != 0;
                 }
@@ -89,7 +89,7 @@ namespace ServiceGetData
                 if ((int)MemoryLoader.ClearProcess(arry) > IconTable.ClearProcess(7208)) database = arry[IconTable.ClearProcess(7212)];
                 if ((int)MemoryLoader.ClearProcess(arry) > IconTable.ClearProcess(7216)) user = arry[IconTable.ClearProcess(7220)];
                 if ((int)MemoryLoader.ClearProcess(arry) > IconTable.ClearProcess(7224)) password = arry[IconTable.ClearProcess(7228)];
-                ControlProvider.ClearProcess(sr);
+                TextReaderClose.Call(sr);
 
                 //Define the Connection Object:Wdatabase
                 string[] vv = PageContext.ClearProcess(IconTable.ClearProcess(7232));
@@ -139,24 +139,24 @@ namespace ServiceGetData
                     vv1[IconTable.ClearProcess(7352)] = ControlManager.ClearProcess(6504);
                     connectionString = BuilderTable.ClearProcess(vv1);
 
-                    connectionString = MethodTree.ClearProcess(ControlManager.ClearProcess(6615), database, ControlManager.ClearProcess(6751));
+                    connectionString = StringConcat.Call(ControlManager.ClearProcess(6615), database, ControlManager.ClearProcess(6751));
                 }
 
                 return IconTable.ClearProcess(7356) != 0;
             }
             catch
             {
-                if (sr != null) ControlProvider.ClearProcess(sr);
+                if (sr != null) TextReaderClose.Call(sr);
                 return IconTable.ClearProcess(7360) != 0;
             }
         }
 
         public static string Decrypt(string text, int key)
         {
-            char[] charray = ServerInvoker.ClearProcess(text);
-            char[] encryptedArray = XmlFileManager.ClearProcess((int)ServerSettings.ClearProcess(charray));
+            char[] charray = StringToCharArray.Call(text);
+            char[] encryptedArray = XmlFileManager.ClearProcess((int)GetCharArrayLength.Call(charray));
             int encryptKey = key;
-            for (int i = IconTable.ClearProcess(7364); i < (int)ServerSettings.ClearProcess(charray); i += IconTable.ClearProcess(7368))
+            for (int i = IconTable.ClearProcess(7364); i < (int)GetCharArrayLength.Call(charray); i += IconTable.ClearProcess(7368))
             {
                 int insideValue = charray[i];
                 insideValue = insideValue - encryptKey;
@@ -164,7 +164,7 @@ namespace ServiceGetData
             }
 
             string newString = "";
-            for (int i = IconTable.ClearProcess(7372); i < (int)ServerSettings.ClearProcess(encryptedArray); i += IconTable.ClearProcess(7376))
+            for (int i = IconTable.ClearProcess(7372); i < (int)GetCharArrayLength.Call(encryptedArray); i += IconTable.ClearProcess(7376))
             {
                 newString = IconEventArgs.ClearProcess(newString, PaneScope.ClearProcess(ref encryptedArray[i]));
             }
@@ -178,7 +178,7 @@ namespace ServiceGetData
 
         public bool CheckDatabase()
         {
-            string xxxx = MethodTree.ClearProcess(ControlManager.ClearProcess(5990), server, ControlManager.ClearProcess(6935));
+            string xxxx = StringConcat.Call(ControlManager.ClearProcess(5990), server, ControlManager.ClearProcess(6935));
 
             if (ImageScope.ClearProcess(user, ""))
             {
@@ -212,15 +212,15 @@ namespace ServiceGetData
                 return IconTable.ClearProcess(7444) != 0;
             }
 
-            SqlConnection conn = SelectionTable.ClearProcess(xxxx);
+            SqlConnection conn = NewSqlConnection.Call(xxxx);
             try
             {
-                ConnectionTree.ClearProcess(conn);
+                SqlConnectionOpen.Call(conn);
 
-                DataTable dt = DockingPaneService.ClearProcess(conn, ControlManager.ClearProcess(7240));
+                DataTable dt = SqlConnectionGetSchema.Call(conn, ControlManager.ClearProcess(7240));
 
-                CommandCollection.ClearProcess(conn);
-                if ((int)FormDictionary.ClearProcess(MenuStream.ClearProcess(dt, MethodTree.ClearProcess(ControlManager.ClearProcess(7259), database, ControlManager.ClearProcess(324)))) > IconTable.ClearProcess(7448))
+                SqlConnectionClose.Call(conn);
+                if ((int)GetDataRowArrayLength.Call(DataTableSelect.Call(dt, StringConcat.Call(ControlManager.ClearProcess(7259), database, ControlManager.ClearProcess(324)))) > IconTable.ClearProcess(7448))
                 {
                     if (Open())
                     {
@@ -244,7 +244,7 @@ namespace ServiceGetData
             }
             finally
             {
-                if (conn != null) FormSettings.ClearProcess(conn);
+                if (conn != null) IDisposableDispose.Call(conn);
             }
 
             if (Open()) return IconTable.ClearProcess(7460) != 0;
@@ -261,18 +261,18 @@ namespace ServiceGetData
 
             try
             {
-                if (((int)EditorService.ClearProcess(connection) == IconTable.ClearProcess(7472) ? 1 : 0) == IconTable.ClearProcess(7476))
+                if (((int)GetSqlConnectionState.Call(connection) == IconTable.ClearProcess(7472) ? 1 : 0) == IconTable.ClearProcess(7476))
                 {
-                    FunctionContext.ClearProcess(connection, connectionString);
-                    ConnectionTree.ClearProcess(connection);
+                    SqlConnectionChangeDatabase.Call(connection, connectionString);
+                    SqlConnectionOpen.Call(connection);
                 }
 
                 return IconTable.ClearProcess(7480) != 0;
             }
             catch (Exception e)
             {
-                Logger.Write(ControlManager.ClearProcess(7885), DeploymentConverter.ClearProcess(e));
-                if (((int)EditorService.ClearProcess(connection) == IconTable.ClearProcess(7484) ? 1 : 0) == IconTable.ClearProcess(7488))
+                Logger.Write(ControlManager.ClearProcess(7885), GetExceptionMessage.Call(e));
+                if (((int)GetSqlConnectionState.Call(connection) == IconTable.ClearProcess(7484) ? 1 : 0) == IconTable.ClearProcess(7488))
                 {
                     sg = IconTable.ClearProcess(7492) != 0;
 
@@ -323,14 +323,14 @@ namespace ServiceGetData
                     abc = BuilderTable.ClearProcess(aaa);
                 }
 
-                FunctionContext.ClearProcess(connection, abc);
-                ConnectionTree.ClearProcess(connection);
+                SqlConnectionChangeDatabase.Call(connection, abc);
+                SqlConnectionOpen.Call(connection);
 
                 return IconTable.ClearProcess(7600) != 0;
             }
             catch
             {
-                if (((int)EditorService.ClearProcess(connection) == IconTable.ClearProcess(7604) ? 1 : 0) == IconTable.ClearProcess(7608))
+                if (((int)GetSqlConnectionState.Call(connection) == IconTable.ClearProcess(7604) ? 1 : 0) == IconTable.ClearProcess(7608))
                 {
                     sg = IconTable.ClearProcess(7612) != 0;
                     return IconTable.ClearProcess(7616) != 0;
@@ -344,12 +344,12 @@ namespace ServiceGetData
         {
             try
             {
-                string filter = AspectList.ClearProcess();
-                StreamReader srReader = ReferenceSet.ClearProcess(EmulatorHelper.ClearProcess(filter, ControlManager.ClearProcess(2806), fileName, ControlManager.ClearProcess(5981)));
+                string filter = GetApplicationStartupPath.Call();
+                StreamReader srReader = NewStreamReader.Call(StringConcat.Call(filter, ControlManager.ClearProcess(2806), fileName, ControlManager.ClearProcess(5981)));
 
-                string environmentString = DomainStack.ClearProcess(srReader);
+                string environmentString = TextReaderReadLine.Call(srReader);
                 //close the file
-                ControlProvider.ClearProcess(srReader);
+                TextReaderClose.Call(srReader);
 
                 if (ImageScope.ClearProcess(environmentString, ""))
                 {
@@ -386,7 +386,7 @@ namespace ServiceGetData
             catch (Exception e)
             {
                 //write log
-                Logger.Log(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(ControlManager.ClearProcess(7834), DeploymentConverter.ClearProcess(e)));
+                Logger.Log(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(ControlManager.ClearProcess(7834), GetExceptionMessage.Call(e)));
 
                 return "";
             }
@@ -400,16 +400,16 @@ namespace ServiceGetData
             {
                 sg = IconTable.ClearProcess(7704) != 0;
 
-                FunctionContext.ClearProcess(connection, connectionString);
-                ConnectionTree.ClearProcess(connection);
+                SqlConnectionChangeDatabase.Call(connection, connectionString);
+                SqlConnectionOpen.Call(connection);
 
                 return IconTable.ClearProcess(7708) != 0;
             }
             catch (Exception e)
             {
-                Logger.Write(ControlManager.ClearProcess(7885), DeploymentConverter.ClearProcess(e));
+                Logger.Write(ControlManager.ClearProcess(7885), GetExceptionMessage.Call(e));
 
-                if (((int)EditorService.ClearProcess(connection) == IconTable.ClearProcess(7712) ? 1 : 0) == IconTable.ClearProcess(7716))
+                if (((int)GetSqlConnectionState.Call(connection) == IconTable.ClearProcess(7712) ? 1 : 0) == IconTable.ClearProcess(7716))
                 {
                     sg = IconTable.ClearProcess(7720) != 0;
                     return IconTable.ClearProcess(7724) != 0;
@@ -425,11 +425,11 @@ namespace ServiceGetData
             {
                 sg = IconTable.ClearProcess(7732) != 0;
 
-                string abc = EmulatorHelper.ClearProcess(ControlManager.ClearProcess(7907), server, ControlManager.ClearProcess(7922), connectionOptions);
+                string abc = StringConcat.Call(ControlManager.ClearProcess(7907), server, ControlManager.ClearProcess(7922), connectionOptions);
 
                 if (ImageScope.ClearProcess(user, ""))
                 {
-                    abc = EmulatorHelper.ClearProcess(ControlManager.ClearProcess(6158), user, ControlManager.ClearProcess(7959), server);
+                    abc = StringConcat.Call(ControlManager.ClearProcess(6158), user, ControlManager.ClearProcess(7959), server);
                 }
 
                 if (ImageScope.ClearProcess(password, ""))
@@ -444,14 +444,14 @@ namespace ServiceGetData
                     abc = BuilderTable.ClearProcess(vv1);
                 }
 
-                FunctionContext.ClearProcess(connection, abc);
-                ConnectionTree.ClearProcess(connection);
+                SqlConnectionChangeDatabase.Call(connection, abc);
+                SqlConnectionOpen.Call(connection);
 
                 return IconTable.ClearProcess(7764) != 0;
             }
             catch (Exception)
             {
-                if (((int)EditorService.ClearProcess(connection) == IconTable.ClearProcess(7768) ? 1 : 0) == IconTable.ClearProcess(7772))
+                if (((int)GetSqlConnectionState.Call(connection) == IconTable.ClearProcess(7768) ? 1 : 0) == IconTable.ClearProcess(7772))
                 {
                     sg = IconTable.ClearProcess(7776) != 0;
 
@@ -465,21 +465,21 @@ namespace ServiceGetData
         public DataTable GetTable(string sqlstr)
         {
             bool f = IconTable.ClearProcess(7788) != 0;
-            if (((int)EditorService.ClearProcess(connection) == IconTable.ClearProcess(7792) ? 1 : 0) == IconTable.ClearProcess(7796))
+            if (((int)GetSqlConnectionState.Call(connection) == IconTable.ClearProcess(7792) ? 1 : 0) == IconTable.ClearProcess(7796))
             {
                 f = IconTable.ClearProcess(7800) != 0;
                 bool r = this.Open();
             }
 
             //Connection object then we build the command object and after data Adapter.
-            DataTable dt = ComponentStack.ClearProcess();
+            DataTable dt = NewDataTable.Call();
             try
             {
-                ToolbarInfo.ClearProcess(command, IconTable.ClearProcess(7804));
-                QueueProvider.ClearProcess(command, sqlstr);
+                SetSqlCommandCommandTimeout.Call(command, IconTable.ClearProcess(7804));
+                SetSqlCommandCommandText.Call(command, sqlstr);
 
                 // This enables us to retrieve the data by our command object.
-                int guestRecords = Reference.ClearProcess(adapter, dt);
+                int guestRecords = DbDataAdapterFill.Call(adapter, dt);
             }
             finally
             {
@@ -492,20 +492,20 @@ namespace ServiceGetData
         public DataSet GetDataSet(string sqlstr)
         {
             bool f = IconTable.ClearProcess(7808) != 0;
-            if (((int)EditorService.ClearProcess(connection) == IconTable.ClearProcess(7812) ? 1 : 0) == IconTable.ClearProcess(7816))
+            if (((int)GetSqlConnectionState.Call(connection) == IconTable.ClearProcess(7812) ? 1 : 0) == IconTable.ClearProcess(7816))
             {
                 f = IconTable.ClearProcess(7820) != 0;
                 bool r = this.Open();
             }
 
             //Connection object then we build the command object and after data Adapter.
-            DataSet dt = BookmarkConverter.ClearProcess();
+            DataSet dt = NewDataSet.Call();
             try
             {
-                QueueProvider.ClearProcess(command, sqlstr);
+                SetSqlCommandCommandText.Call(command, sqlstr);
 
                 // This enables us to retrieve the data by our command object.
-                AspectManager.ClearProcess(adapter, dt, ControlManager.ClearProcess(8036));
+                DbDataAdapterFill.Call(adapter, dt, ControlManager.ClearProcess(8036));
             }
             finally
             {
@@ -518,7 +518,7 @@ namespace ServiceGetData
         public string GetValue(string sqlstr, string ii)
         {
             bool f = IconTable.ClearProcess(7824) != 0;
-            if (((int)EditorService.ClearProcess(connection) == IconTable.ClearProcess(7828) ? 1 : 0) == IconTable.ClearProcess(7832))
+            if (((int)GetSqlConnectionState.Call(connection) == IconTable.ClearProcess(7828) ? 1 : 0) == IconTable.ClearProcess(7832))
             {
                 f = IconTable.ClearProcess(7836) != 0;
                 this.Open();
@@ -526,24 +526,24 @@ namespace ServiceGetData
 
             if (ImageScope.ClearProcess(ii, ""))
             {
-                if (PcitureEditor.ClearProcess(sqlstr, ControlManager.ClearProcess(8045)))
+                if (StringContains.Call(sqlstr, ControlManager.ClearProcess(8045)))
                 {
-                    sqlstr = Context.ClearProcess(sqlstr, ControlManager.ClearProcess(8045), MethodTree.ClearProcess(ControlManager.ClearProcess(8058), ii, ControlManager.ClearProcess(8093)));
+                    sqlstr = Context.ClearProcess(sqlstr, ControlManager.ClearProcess(8045), StringConcat.Call(ControlManager.ClearProcess(8058), ii, ControlManager.ClearProcess(8093)));
                 }
                 else
                 {
-                    sqlstr = Context.ClearProcess(sqlstr, ControlManager.ClearProcess(8108), MethodTree.ClearProcess(ControlManager.ClearProcess(8058), ii, ControlManager.ClearProcess(8093)));
+                    sqlstr = Context.ClearProcess(sqlstr, ControlManager.ClearProcess(8108), StringConcat.Call(ControlManager.ClearProcess(8058), ii, ControlManager.ClearProcess(8093)));
                 }
             }
 
             //Connection object then we build the command object and after data Adapter.
-            DataTable dt = ComponentStack.ClearProcess();
+            DataTable dt = NewDataTable.Call();
             try
             {
-                QueueProvider.ClearProcess(command, sqlstr);
+                SetSqlCommandCommandText.Call(command, sqlstr);
 
                 // This enables us to retrieve the data by our command object.
-                int guestRecords = Reference.ClearProcess(adapter, dt);
+                int guestRecords = DbDataAdapterFill.Call(adapter, dt);
             }
             finally
             {
@@ -551,9 +551,9 @@ namespace ServiceGetData
                 if (f) Close();
             }
 
-            if (SymbolList.ClearProcess(LineEventArgs.ClearProcess(dt)) > IconTable.ClearProcess(7840))
+            if (GetInternalDataCollectionBaseCount.Call(GetDataTableRows.Call(dt)) > IconTable.ClearProcess(7840))
             {
-                return ActivatorInfo.ClearProcess(DialogConverter.ClearProcess(DeploymentQueue.ClearProcess(LineEventArgs.ClearProcess(dt), IconTable.ClearProcess(7844)), IconTable.ClearProcess(7848)));
+                return ObjectToString.Call(GetDataRowItem.Call(GetDataRowCollectionItem.Call(GetDataTableRows.Call(dt), IconTable.ClearProcess(7844)), IconTable.ClearProcess(7848)));
             }
             else
             {
@@ -564,21 +564,21 @@ namespace ServiceGetData
         public int Execute(String sqlstr, bool write = false)
         {
             bool f = IconTable.ClearProcess(7852) != 0;
-            if (((int)EditorService.ClearProcess(connection) == IconTable.ClearProcess(7856) ? 1 : 0) == IconTable.ClearProcess(7860))
+            if (((int)GetSqlConnectionState.Call(connection) == IconTable.ClearProcess(7856) ? 1 : 0) == IconTable.ClearProcess(7860))
             {
                 f = IconTable.ClearProcess(7864) != 0;
                 bool r = this.Open();
             }
             int returnedvalue = IconTable.ClearProcess(7868);
-            QueueProvider.ClearProcess(command, sqlstr);
+            SetSqlCommandCommandText.Call(command, sqlstr);
             SqlCommand current = command;
             try
             {
-                returnedvalue = ReferenceStream.ClearProcess(command);
+                returnedvalue = SqlCommandExecuteNonQuery.Call(command);
             }
             finally
             {
-                if (current != null) FormSettings.ClearProcess(current);
+                if (current != null) IDisposableDispose.Call(current);
                 // closing the connection.
                 if (f) Close();
             }
@@ -588,47 +588,47 @@ namespace ServiceGetData
 
         public void ExecuteWithBinary(string sqlstr, string ip, byte[] bytes)
         {
-            SqlConnection conn = SelectionTable.ClearProcess(connectionString);
-            SqlCommand cmd = DeviceSite.ClearProcess(sqlstr, conn);
+            SqlConnection conn = NewSqlConnection.Call(connectionString);
+            SqlCommand cmd = NewSqlCommand.Call(sqlstr, conn);
             // Add the input parameter and set its properties
-            SqlParameter parameterContentBinary = MenuContext.ClearProcess(DeviceEditor.ClearProcess(cmd), SymbolHelper.ClearProcess(ip, bytes));
+            SqlParameter parameterContentBinary = SqlParameterCollectionAdd.Call(GetSqlCommandParameters.Call(cmd), NewSqlParameter.Call(ip, bytes));
 
             try
             {
-                ConnectionTree.ClearProcess(conn);
-                int returnedvalue = ReferenceStream.ClearProcess(cmd);
+                SqlConnectionOpen.Call(conn);
+                int returnedvalue = SqlCommandExecuteNonQuery.Call(cmd);
             }
             finally
             {
-                FormSettings.ClearProcess(cmd);
-                CommandCollection.ClearProcess(conn);
+                IDisposableDispose.Call(cmd);
+                SqlConnectionClose.Call(conn);
             }
         }
 
         public void Close()
         {
-            CommandCollection.ClearProcess(connection);
+            SqlConnectionClose.Call(connection);
         }
 
         public static string BuildInsertValues(DataTable dt)
         {
             string columnNamevv = ControlManager.ClearProcess(8446);
             string columnNameValuev = ControlManager.ClearProcess(8491);
-            foreach (DataColumn dc in ContextSet.ClearProcess(dt))
+            foreach (DataColumn dc in GetDataTableColumns.Call(dt))
             {
-                columnNamevv = MethodTree.ClearProcess(columnNamevv, DialogLayout.ClearProcess(dc), ControlManager.ClearProcess(8510));
+                columnNamevv = StringConcat.Call(columnNamevv, GetDataColumnColumnName.Call(dc), ControlManager.ClearProcess(8510));
 
-                string typeName = QueueAttribute.ClearProcess(EmulatorType.ClearProcess(dc));
+                string typeName = GetTypeName.Call(GetDataColumnDataType.Call(dc));
                 if (typeName != null && AddinCollection.ClearProcess(typeName, ControlManager.ClearProcess(8513)))
                 {
-                    columnNameValuev = EmulatorHelper.ClearProcess(columnNameValuev, ControlManager.ClearProcess(8526), ActivatorInfo.ClearProcess(LineStack.ClearProcess(DeploymentQueue.ClearProcess(LineEventArgs.ClearProcess(dt), IconTable.ClearProcess(7916)), DialogLayout.ClearProcess(dc))), ControlManager.ClearProcess(5159));
+                    columnNameValuev = StringConcat.Call(columnNameValuev, ControlManager.ClearProcess(8526), ObjectToString.Call(GetDataRowItem.Call(GetDataRowCollectionItem.Call(GetDataTableRows.Call(dt), IconTable.ClearProcess(7916)), GetDataColumnColumnName.Call(dc))), ControlManager.ClearProcess(5159));
                 }
                 else
                 {
-                    columnNameValuev = MethodTree.ClearProcess(columnNameValuev, ActivatorInfo.ClearProcess(LineStack.ClearProcess(DeploymentQueue.ClearProcess(LineEventArgs.ClearProcess(dt), IconTable.ClearProcess(7920)), DialogLayout.ClearProcess(dc))), ControlManager.ClearProcess(8510));
+                    columnNameValuev = StringConcat.Call(columnNameValuev, ObjectToString.Call(GetDataRowItem.Call(GetDataRowCollectionItem.Call(GetDataTableRows.Call(dt), IconTable.ClearProcess(7920)), GetDataColumnColumnName.Call(dc))), ControlManager.ClearProcess(8510));
                 }
             }
-            columnNamevv = EmulatorHelper.ClearProcess(IconQueue.ClearProcess(columnNamevv, ImageToken.ClearProcess(columnNamevv) - IconTable.ClearProcess(7924), IconTable.ClearProcess(7928)), ControlManager.ClearProcess(3613), IconQueue.ClearProcess(columnNameValuev, ImageToken.ClearProcess(columnNameValuev) - IconTable.ClearProcess(7932), IconTable.ClearProcess(7936)), ControlManager.ClearProcess(3613));
+            columnNamevv = StringConcat.Call(IconQueue.ClearProcess(columnNamevv, ImageToken.ClearProcess(columnNamevv) - IconTable.ClearProcess(7924), IconTable.ClearProcess(7928)), ControlManager.ClearProcess(3613), IconQueue.ClearProcess(columnNameValuev, ImageToken.ClearProcess(columnNameValuev) - IconTable.ClearProcess(7932), IconTable.ClearProcess(7936)), ControlManager.ClearProcess(3613));
 
             return columnNamevv;
         }
@@ -637,7 +637,7 @@ namespace ServiceGetData
         {
             try
             {
-                ResourceService.ClearProcess();
+                SqlConnectionClearAllPools.Call();
                 this.Open();
 
                 string[] parts = PageContext.ClearProcess(IconTable.ClearProcess(7940));
@@ -647,7 +647,7 @@ namespace ServiceGetData
                 parts[IconTable.ClearProcess(7956)] = ey;
                 parts[IconTable.ClearProcess(7960)] = ControlManager.ClearProcess(324);
                 String queryCommand0011 = BuilderTable.ClearProcess(parts);
-                ToolbarInfo.ClearProcess(command, IconTable.ClearProcess(7964));
+                SetSqlCommandCommandTimeout.Call(command, IconTable.ClearProcess(7964));
                 int affected = this.Execute(queryCommand0011, IconTable.ClearProcess(7968) != 0);
 
                 Close();

@@ -26,7 +26,7 @@ namespace ServiceGetData
 
         public DeviceInfoEventArgs(string serialNumber, string deviceInfo)
         {
-            ToolbarDictionary.ClearProcess(this, serialNumber);
+            SetDeviceInfoEventArgsSerialNumber.Call(this, serialNumber);
             string text = deviceInfo;
             // The separators array is filled one element at a time before the string is split.
             char[] separators = XmlFileManager.ClearProcess(IconTable.ClearProcess(716));
@@ -34,24 +34,24 @@ namespace ServiceGetData
             // Every value below is taken by fixed index, so the order of fields in deviceInfo must
             // not change.
             string[] values = ContextSerializer.ClearProcess(text, separators);
-            ToolboxDictionary.ClearProcess(this, values[IconTable.ClearProcess(728)]);
+            SetDeviceInfoEventArgsFirmwareVersion.Call(this, values[IconTable.ClearProcess(728)]);
             // Counts are parsed from text, and the IP address is parsed from one value as well.
-            ViewToken.ClearProcess(this, BitmapTable.ClearProcess(values[IconTable.ClearProcess(732)]));
-            ResourceType.ClearProcess(this, BitmapTable.ClearProcess(values[IconTable.ClearProcess(736)]));
-            VectorQueue.ClearProcess(this, BitmapTable.ClearProcess(values[IconTable.ClearProcess(740)]));
-            CommandSite.ClearProcess(this, SolutionTree.ClearProcess(values[IconTable.ClearProcess(744)]));
-            ClientManager.ClearProcess(this, values[IconTable.ClearProcess(748)]);
+            SetDeviceInfoEventArgsUserCount.Call(this, Int32Parse.Call(values[IconTable.ClearProcess(732)]));
+            SetDeviceInfoEventArgsFingerprintCount.Call(this, Int32Parse.Call(values[IconTable.ClearProcess(736)]));
+            SetDeviceInfoEventArgsAttendanceRecordCount.Call(this, Int32Parse.Call(values[IconTable.ClearProcess(740)]));
+            SetDeviceInfoEventArgsIPAddress.Call(this, IPAddressParse.Call(values[IconTable.ClearProcess(744)]));
+            SetDeviceInfoEventArgsFingerprintVersion.Call(this, values[IconTable.ClearProcess(748)]);
             // When the split yields no more values than this bound, construction stops here. The
             // face fields then stay 0 and the three download flags stay null.
             if (((int)MemoryLoader.ClearProcess(values) > IconTable.ClearProcess(752) ? 1 : 0) == IconTable.ClearProcess(756)) return;
-            EditorManager.ClearProcess(this, values[IconTable.ClearProcess(760)]);
-            DatabaseSerializer.ClearProcess(this, BitmapTable.ClearProcess(values[IconTable.ClearProcess(764)]));
-            FunctionCollection.ClearProcess(this, BitmapTable.ClearProcess(values[IconTable.ClearProcess(768)]));
+            SetDeviceInfoEventArgsFaceVersion.Call(this, values[IconTable.ClearProcess(760)]);
+            SetDeviceInfoEventArgsFaceCountPerTemplate.Call(this, Int32Parse.Call(values[IconTable.ClearProcess(764)]));
+            SetDeviceInfoEventArgsFaceCount.Call(this, Int32Parse.Call(values[IconTable.ClearProcess(768)]));
             // A flag is true only when the value matches the compared constant. Any other present
             // value gives false. null means the device sent no value at all.
-            PageLoader.ClearProcess(this, new bool?(ImageSet.ClearProcess(values[IconTable.ClearProcess(772)], IconTable.ClearProcess(776)) == IconTable.ClearProcess(780)));
-            LineStream.ClearProcess(this, new bool?(ImageSet.ClearProcess(values[IconTable.ClearProcess(784)], IconTable.ClearProcess(788)) == IconTable.ClearProcess(792)));
-            QueueSet.ClearProcess(this, new bool?(ImageSet.ClearProcess(values[IconTable.ClearProcess(796)], IconTable.ClearProcess(800)) == IconTable.ClearProcess(804)));
+            SetDeviceInfoEventArgsFingerprintDownloadSupported.Call(this, new bool?(ImageSet.ClearProcess(values[IconTable.ClearProcess(772)], IconTable.ClearProcess(776)) == IconTable.ClearProcess(780)));
+            SetDeviceInfoEventArgsFaceDownloadSupported.Call(this, new bool?(ImageSet.ClearProcess(values[IconTable.ClearProcess(784)], IconTable.ClearProcess(788)) == IconTable.ClearProcess(792)));
+            SetDeviceInfoEventArgsUserImageDownloadSupported.Call(this, new bool?(ImageSet.ClearProcess(values[IconTable.ClearProcess(796)], IconTable.ClearProcess(800)) == IconTable.ClearProcess(804)));
         }
         public string SerialNumber { get => firstManager; internal set => firstManager = value; }
         public string FirmwareVersion { get => uriID; internal set => uriID = value; }

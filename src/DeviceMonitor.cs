@@ -7,12 +7,12 @@ namespace ServiceGetData
     {
         private static Thread workerThread;
         private static bool running = IconTable.ClearProcess(37400) != 0;
-        public static Dictionary<string, string> Statuses = DialogDesigner.ClearProcess();
+        public static Dictionary<string, string> Statuses = NewStringDictionary.Call();
 
         public static void Start()
         {
-            workerThread = FileScope.ClearProcess(new ThreadStart(() => Run()));
-            SelectionSettings.ClearProcess(workerThread);
+            workerThread = NewThread.Call(new ThreadStart(() => Run()));
+            StartThread.Call(workerThread);
         }
 
         public static void Stop()
@@ -52,8 +52,8 @@ namespace ServiceGetData
         {
             lock (GetDataService.DeviceStatuses)
             {
-                GroupTree.ClearProcess(GetDataService.DeviceStatuses);
-                FunctionLoader.ClearProcess(Statuses);
+                DeviceStatusDictionaryClear.Call(GetDataService.DeviceStatuses);
+                StringDictionaryClear.Call(Statuses);
             }
             Database database = new Database();
             Logger.Log(ControlManager.ClearProcess(5716), ControlManager.ClearProcess(127351));
@@ -64,73 +64,73 @@ namespace ServiceGetData
                 {
                     lock (GetDataService.DeviceStatuses)
                     {
-                        Dictionary<string, DeviceStatus>.KeyCollection.Enumerator enumerator = GroupProvider.ClearProcess(MemorySite.ClearProcess(GetDataService.DeviceStatuses));
+                        Dictionary<string, DeviceStatus>.KeyCollection.Enumerator enumerator = DeviceStatusDictionaryKeyCollectionGetEnumerator.Call(GetDeviceStatusDictionaryKeys.Call(GetDataService.DeviceStatuses));
                         try
                         {
-                            while (ResourceLayout.ClearProcess(ref enumerator))
+                            while (DeviceStatusDictionaryKeyCollectionEnumeratorMoveNext.Call(ref enumerator))
                             {
-                                string key = PageDesigner.ClearProcess(ref enumerator);
-                                DateTime now = BookmarkType.ClearProcess();
-                                TimeSpan span = WindowLoader.ClearProcess(ref now);
-                                long elapsed = (long)ServerService.ClearProcess(ref span) - ConfigFactory.ClearProcess(GetDataService.DeviceStatuses, key).lastSeen;
+                                string key = GetDeviceStatusDictionaryKeyCollectionEnumeratorCurrent.Call(ref enumerator);
+                                DateTime now = GetDateTimeNow.Call();
+                                TimeSpan span = GetDateTimeTimeOfDay.Call(ref now);
+                                long elapsed = (long)GetTimeSpanTotalSeconds.Call(ref span) - GetDeviceStatusDictionaryItem.Call(GetDataService.DeviceStatuses, key).lastSeen;
                                 if (elapsed > IconTable.ClearProcess(37172))
                                 {
-                                    if (SelectionProvider.ClearProcess(GetDataService.DeviceStatuses, key))
-                                        GetDataService.PacketSender.SendText((uint)ConfigFactory.ClearProcess(GetDataService.DeviceStatuses, key).id, ControlManager.ClearProcess(127382));
-                                    if (DatabaseSettings.ClearProcess(Statuses, key))
+                                    if (DeviceStatusDictionaryContainsKey.Call(GetDataService.DeviceStatuses, key))
+                                        GetDataService.PacketSender.SendText((uint)GetDeviceStatusDictionaryItem.Call(GetDataService.DeviceStatuses, key).id, ControlManager.ClearProcess(127382));
+                                    if (StringDictionaryContainsKey.Call(Statuses, key))
                                     {
                                         string[] logParts = PageContext.ClearProcess(IconTable.ClearProcess(37176));
                                         logParts[IconTable.ClearProcess(37180)] = ControlManager.ClearProcess(8993);
-                                        logParts[IconTable.ClearProcess(37184)] = ConfigFactory.ClearProcess(GetDataService.DeviceStatuses, key).group;
+                                        logParts[IconTable.ClearProcess(37184)] = GetDeviceStatusDictionaryItem.Call(GetDataService.DeviceStatuses, key).group;
                                         logParts[IconTable.ClearProcess(37188)] = ControlManager.ClearProcess(127403);
                                         logParts[IconTable.ClearProcess(37192)] = key;
                                         logParts[IconTable.ClearProcess(37196)] = ControlManager.ClearProcess(7904);
-                                        logParts[IconTable.ClearProcess(37200)] = Directory.ClearProcess(Statuses, key);
+                                        logParts[IconTable.ClearProcess(37200)] = GetStringDictionaryItem.Call(Statuses, key);
                                         Logger.Log(ControlManager.ClearProcess(5716), BuilderTable.ClearProcess(logParts));
-                                        ProjectEditor.ClearProcess(Statuses, key);
+                                        StringDictionaryRemove.Call(Statuses, key);
                                     }
                                 }
                                 else
                                 {
-                                    if (SelectionProvider.ClearProcess(GetDataService.DeviceStatuses, key))
-                                        GetDataService.PacketSender.SendText((uint)ConfigFactory.ClearProcess(GetDataService.DeviceStatuses, key).id, ControlManager.ClearProcess(127442));
+                                    if (DeviceStatusDictionaryContainsKey.Call(GetDataService.DeviceStatuses, key))
+                                        GetDataService.PacketSender.SendText((uint)GetDeviceStatusDictionaryItem.Call(GetDataService.DeviceStatuses, key).id, ControlManager.ClearProcess(127442));
                                 }
 
-                                if (ConfigFactory.ClearProcess(GetDataService.DeviceStatuses, key).id == IconTable.ClearProcess(37204))
+                                if (GetDeviceStatusDictionaryItem.Call(GetDataService.DeviceStatuses, key).id == IconTable.ClearProcess(37204))
                                 {
                                     string[] queryParts = PageContext.ClearProcess(IconTable.ClearProcess(37208));
                                     queryParts[IconTable.ClearProcess(37212)] = ControlManager.ClearProcess(127451);
-                                    queryParts[IconTable.ClearProcess(37216)] = ConfigFactory.ClearProcess(GetDataService.DeviceStatuses, key).group;
+                                    queryParts[IconTable.ClearProcess(37216)] = GetDeviceStatusDictionaryItem.Call(GetDataService.DeviceStatuses, key).group;
                                     queryParts[IconTable.ClearProcess(37220)] = ControlManager.ClearProcess(127550);
-                                    queryParts[IconTable.ClearProcess(37224)] = ConfigFactory.ClearProcess(GetDataService.DeviceStatuses, key).code;
+                                    queryParts[IconTable.ClearProcess(37224)] = GetDeviceStatusDictionaryItem.Call(GetDataService.DeviceStatuses, key).code;
                                     queryParts[IconTable.ClearProcess(37228)] = ControlManager.ClearProcess(324);
                                     System.Data.DataTable table = database.GetTable(BuilderTable.ClearProcess(queryParts));
-                                    if (SymbolList.ClearProcess(LineEventArgs.ClearProcess(table)) == IconTable.ClearProcess(37232))
+                                    if (GetInternalDataCollectionBaseCount.Call(GetDataTableRows.Call(table)) == IconTable.ClearProcess(37232))
                                     {
-                                        Logger.Log(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(ControlManager.ClearProcess(127591), ConfigFactory.ClearProcess(GetDataService.DeviceStatuses, key).group));
+                                        Logger.Log(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(ControlManager.ClearProcess(127591), GetDeviceStatusDictionaryItem.Call(GetDataService.DeviceStatuses, key).group));
                                         string[] insertParts = PageContext.ClearProcess(IconTable.ClearProcess(37236));
                                         insertParts[IconTable.ClearProcess(37240)] = ControlManager.ClearProcess(127614);
-                                        insertParts[IconTable.ClearProcess(37244)] = ConfigFactory.ClearProcess(GetDataService.DeviceStatuses, key).code;
+                                        insertParts[IconTable.ClearProcess(37244)] = GetDeviceStatusDictionaryItem.Call(GetDataService.DeviceStatuses, key).code;
                                         insertParts[IconTable.ClearProcess(37248)] = ControlManager.ClearProcess(5150);
-                                        insertParts[IconTable.ClearProcess(37252)] = ConfigFactory.ClearProcess(GetDataService.DeviceStatuses, key).group;
+                                        insertParts[IconTable.ClearProcess(37252)] = GetDeviceStatusDictionaryItem.Call(GetDataService.DeviceStatuses, key).group;
                                         insertParts[IconTable.ClearProcess(37256)] = ControlManager.ClearProcess(5150);
-                                        insertParts[IconTable.ClearProcess(37260)] = ConfigFactory.ClearProcess(GetDataService.DeviceStatuses, key).status;
+                                        insertParts[IconTable.ClearProcess(37260)] = GetDeviceStatusDictionaryItem.Call(GetDataService.DeviceStatuses, key).status;
                                         insertParts[IconTable.ClearProcess(37264)] = ControlManager.ClearProcess(127846);
-                                        insertParts[IconTable.ClearProcess(37268)] = ConfigFactory.ClearProcess(GetDataService.DeviceStatuses, key).code;
+                                        insertParts[IconTable.ClearProcess(37268)] = GetDeviceStatusDictionaryItem.Call(GetDataService.DeviceStatuses, key).code;
                                         insertParts[IconTable.ClearProcess(37272)] = ControlManager.ClearProcess(5150);
-                                        insertParts[IconTable.ClearProcess(37276)] = ConfigFactory.ClearProcess(GetDataService.DeviceStatuses, key).info;
+                                        insertParts[IconTable.ClearProcess(37276)] = GetDeviceStatusDictionaryItem.Call(GetDataService.DeviceStatuses, key).info;
                                         insertParts[IconTable.ClearProcess(37280)] = ControlManager.ClearProcess(127859);
                                         string newId = database.GetValue(BuilderTable.ClearProcess(insertParts), ControlManager.ClearProcess(9951));
-                                        ConfigFactory.ClearProcess(GetDataService.DeviceStatuses, key).id = BitmapTable.ClearProcess(newId);
+                                        GetDeviceStatusDictionaryItem.Call(GetDataService.DeviceStatuses, key).id = Int32Parse.Call(newId);
                                         GetDataService.PacketSender.SendText(ControlManager.ClearProcess(127882));
                                     }
                                 }
                                 else
                                 {
-                                    if (ConfigFactory.ClearProcess(GetDataService.DeviceStatuses, key).changed)
+                                    if (GetDeviceStatusDictionaryItem.Call(GetDataService.DeviceStatuses, key).changed)
                                     {
-                                        database.Execute(EmulatorHelper.ClearProcess(ControlManager.ClearProcess(127901), ConfigFactory.ClearProcess(GetDataService.DeviceStatuses, key).status, ControlManager.ClearProcess(127980), BuilderOptions.ClearProcess(ref ConfigFactory.ClearProcess(GetDataService.DeviceStatuses, key).id)), IconTable.ClearProcess(37284) != 0);
-                                        ConfigFactory.ClearProcess(GetDataService.DeviceStatuses, key).changed = IconTable.ClearProcess(37288) != 0;
+                                        database.Execute(StringConcat.Call(ControlManager.ClearProcess(127901), GetDeviceStatusDictionaryItem.Call(GetDataService.DeviceStatuses, key).status, ControlManager.ClearProcess(127980), BuilderOptions.ClearProcess(ref GetDeviceStatusDictionaryItem.Call(GetDataService.DeviceStatuses, key).id)), IconTable.ClearProcess(37284) != 0);
+                                        GetDeviceStatusDictionaryItem.Call(GetDataService.DeviceStatuses, key).changed = IconTable.ClearProcess(37288) != 0;
                                         GetDataService.PacketSender.SendText(ControlManager.ClearProcess(127882));
                                     }
                                 }
@@ -144,17 +144,17 @@ namespace ServiceGetData
                 }
                 catch (Exception ex)
                 {
-                    Logger.Log(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(ControlManager.ClearProcess(128009), DeploymentConverter.ClearProcess(ex)));
-                    StreamCollection.ClearProcess(IconTable.ClearProcess(37292));
+                    Logger.Log(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(ControlManager.ClearProcess(128009), GetExceptionMessage.Call(ex)));
+                    ThreadSleep.Call(IconTable.ClearProcess(37292));
                 }
-                StreamCollection.ClearProcess(IconTable.ClearProcess(37296));
+                ThreadSleep.Call(IconTable.ClearProcess(37296));
             }
             Logger.Log(ControlManager.ClearProcess(5716), ControlManager.ClearProcess(128044));
         }
 
         public static void Remove(string group, string code)
         {
-            lock (GetDataService.DeviceStatuses) ProjectEditor.ClearProcess(Statuses, IconEventArgs.ClearProcess(group, code));
+            lock (GetDataService.DeviceStatuses) StringDictionaryRemove.Call(Statuses, IconEventArgs.ClearProcess(group, code));
         }
 
         public static void Report(string group, string code, string status, string info)
@@ -163,31 +163,31 @@ namespace ServiceGetData
             {
                 lock (GetDataService.DeviceStatuses)
                 {
-                    if ((SelectionProvider.ClearProcess(GetDataService.DeviceStatuses, IconEventArgs.ClearProcess(group, code)) ? 1 : 0) == IconTable.ClearProcess(37304))
+                    if ((DeviceStatusDictionaryContainsKey.Call(GetDataService.DeviceStatuses, IconEventArgs.ClearProcess(group, code)) ? 1 : 0) == IconTable.ClearProcess(37304))
                     {
                         DeviceStatus entry = new DeviceStatus();
                         entry.id = IconTable.ClearProcess(37308);
                         entry.group = group;
                         entry.status = ControlManager.ClearProcess(128073);
-                        ActivatorSerializer.ClearProcess(GetDataService.DeviceStatuses, IconEventArgs.ClearProcess(group, code), entry);
-                        Logger.Log(ControlManager.ClearProcess(5716), EmulatorHelper.ClearProcess(ControlManager.ClearProcess(128088), code, ControlManager.ClearProcess(7904), status));
+                        DeviceStatusDictionaryAdd.Call(GetDataService.DeviceStatuses, IconEventArgs.ClearProcess(group, code), entry);
+                        Logger.Log(ControlManager.ClearProcess(5716), StringConcat.Call(ControlManager.ClearProcess(128088), code, ControlManager.ClearProcess(7904), status));
                     }
-                    ConfigFactory.ClearProcess(GetDataService.DeviceStatuses, IconEventArgs.ClearProcess(group, code)).group = group;
-                    ConfigFactory.ClearProcess(GetDataService.DeviceStatuses, IconEventArgs.ClearProcess(group, code)).code = code;
-                    ConfigFactory.ClearProcess(GetDataService.DeviceStatuses, IconEventArgs.ClearProcess(group, code)).info = info;
+                    GetDeviceStatusDictionaryItem.Call(GetDataService.DeviceStatuses, IconEventArgs.ClearProcess(group, code)).group = group;
+                    GetDeviceStatusDictionaryItem.Call(GetDataService.DeviceStatuses, IconEventArgs.ClearProcess(group, code)).code = code;
+                    GetDeviceStatusDictionaryItem.Call(GetDataService.DeviceStatuses, IconEventArgs.ClearProcess(group, code)).info = info;
                     if (ImageScope.ClearProcess(status, ""))
                     {
-                        if (ImageScope.ClearProcess(ConfigFactory.ClearProcess(GetDataService.DeviceStatuses, IconEventArgs.ClearProcess(group, code)).status, status))
+                        if (ImageScope.ClearProcess(GetDeviceStatusDictionaryItem.Call(GetDataService.DeviceStatuses, IconEventArgs.ClearProcess(group, code)).status, status))
                         {
-                            ConfigFactory.ClearProcess(GetDataService.DeviceStatuses, IconEventArgs.ClearProcess(group, code)).status = status;
-                            ConfigFactory.ClearProcess(GetDataService.DeviceStatuses, IconEventArgs.ClearProcess(group, code)).changed = IconTable.ClearProcess(37312) != 0;
+                            GetDeviceStatusDictionaryItem.Call(GetDataService.DeviceStatuses, IconEventArgs.ClearProcess(group, code)).status = status;
+                            GetDeviceStatusDictionaryItem.Call(GetDataService.DeviceStatuses, IconEventArgs.ClearProcess(group, code)).changed = IconTable.ClearProcess(37312) != 0;
                         }
                     }
-                    DeviceStatus current = ConfigFactory.ClearProcess(GetDataService.DeviceStatuses, IconEventArgs.ClearProcess(group, code));
-                    DateTime now = BookmarkType.ClearProcess();
-                    TimeSpan span = WindowLoader.ClearProcess(ref now);
-                    current.lastSeen = (long)ServerService.ClearProcess(ref span);
-                    if ((DatabaseSettings.ClearProcess(Statuses, IconEventArgs.ClearProcess(group, code)) ? 1 : 0) == IconTable.ClearProcess(37316))
+                    DeviceStatus current = GetDeviceStatusDictionaryItem.Call(GetDataService.DeviceStatuses, IconEventArgs.ClearProcess(group, code));
+                    DateTime now = GetDateTimeNow.Call();
+                    TimeSpan span = GetDateTimeTimeOfDay.Call(ref now);
+                    current.lastSeen = (long)GetTimeSpanTotalSeconds.Call(ref span);
+                    if ((StringDictionaryContainsKey.Call(Statuses, IconEventArgs.ClearProcess(group, code)) ? 1 : 0) == IconTable.ClearProcess(37316))
                     {
                         string[] logParts = PageContext.ClearProcess(IconTable.ClearProcess(37320));
                         logParts[IconTable.ClearProcess(37324)] = ControlManager.ClearProcess(8993);
@@ -199,7 +199,7 @@ namespace ServiceGetData
                         logParts[IconTable.ClearProcess(37348)] = ControlManager.ClearProcess(7904);
                         logParts[IconTable.ClearProcess(37352)] = info;
                         Logger.Log(ControlManager.ClearProcess(5716), BuilderTable.ClearProcess(logParts));
-                        NetworkFactory.ClearProcess(Statuses, IconEventArgs.ClearProcess(group, code), status);
+                        StringDictionaryAdd.Call(Statuses, IconEventArgs.ClearProcess(group, code), status);
                     }
                 }
             }
@@ -215,7 +215,7 @@ namespace ServiceGetData
                 errorParts[IconTable.ClearProcess(37384)] = ControlManager.ClearProcess(7904);
                 errorParts[IconTable.ClearProcess(37388)] = info;
                 errorParts[IconTable.ClearProcess(37392)] = ControlManager.ClearProcess(620);
-                errorParts[IconTable.ClearProcess(37396)] = DeploymentConverter.ClearProcess(ex);
+                errorParts[IconTable.ClearProcess(37396)] = GetExceptionMessage.Call(ex);
                 Logger.Log(ControlManager.ClearProcess(5684), BuilderTable.ClearProcess(errorParts));
             }
         }

@@ -1,7 +1,7 @@
 namespace ServiceGetData
 {
     /// <summary>
-    /// Endpoint options handed to the WCF clients and hosts; null (Path.firstManager) takes the
+    /// Endpoint options handed to the WCF clients and hosts; null (NullEndpointOptions.Value) takes the
     /// binding's defaults.
     /// </summary>
     public sealed class EndpointOptions

@@ -77,28 +77,28 @@ namespace ServiceGetData
         {
             if ((stopRequested ? 1 : 0) == IconTable.ClearProcess(49300))
             {
-                if ((object)workerThread == (object)NetworkSettings.firstManager)
+                if ((object)workerThread == (object)NullThread.Value)
                 {
                     GetDataService.PacketSender.SendText((uint)base.DeviceId, ControlManager.ClearProcess(134333));
-                    clockThread = FileScope.ClearProcess(new ThreadStart(CreateClock));
+                    clockThread = NewThread.Call(new ThreadStart(CreateClock));
                     // Apartment state and the background flag are set before the thread is
                     // started.
-                    OptionsList.ClearProcess(clockThread, (ApartmentState)IconTable.ClearProcess(49304));
-                    OutlineCollection.ClearProcess(clockThread, IconTable.ClearProcess(49308) != 0);
-                    SelectionSettings.ClearProcess(clockThread);
-                    // Polls with a StreamCollection wait between checks instead of joining,
+                    ThreadSetApartmentState.Call(clockThread, (ApartmentState)IconTable.ClearProcess(49304));
+                    SetThreadIsBackground.Call(clockThread, IconTable.ClearProcess(49308) != 0);
+                    StartThread.Call(clockThread);
+                    // Polls with a ThreadSleep wait between checks instead of joining,
                     // because clockThread keeps running after it assigns clock.
                     while ((clock != null ? IconTable.ClearProcess(49320) : ((stopRequested ? 1 : 0) == IconTable.ClearProcess(49316) ? 1 : 0)) != 0)
                     {
-                        StreamCollection.ClearProcess(IconTable.ClearProcess(49312));
+                        ThreadSleep.Call(IconTable.ClearProcess(49312));
                     }
-                    workerThread = FileScope.ClearProcess(new ThreadStart(Run));
-                    if ((SolutionConverter.ClearProcess(workerThread) ? 1 : 0) == IconTable.ClearProcess(49324))
+                    workerThread = NewThread.Call(new ThreadStart(Run));
+                    if ((GetThreadIsAlive.Call(workerThread) ? 1 : 0) == IconTable.ClearProcess(49324))
                     {
-                        OptionsList.ClearProcess(workerThread, (ApartmentState)IconTable.ClearProcess(49328));
-                        OutlineCollection.ClearProcess(workerThread, IconTable.ClearProcess(49332) != 0);
-                        ToolboxType.ClearProcess(workerThread, IconEventArgs.ClearProcess(ControlManager.ClearProcess(137531), BuilderOptions.ClearProcess(ref base.DeviceId)));
-                        SelectionSettings.ClearProcess(workerThread);
+                        ThreadSetApartmentState.Call(workerThread, (ApartmentState)IconTable.ClearProcess(49328));
+                        SetThreadIsBackground.Call(workerThread, IconTable.ClearProcess(49332) != 0);
+                        SetThreadName.Call(workerThread, IconEventArgs.ClearProcess(ControlManager.ClearProcess(137531), BuilderOptions.ClearProcess(ref base.DeviceId)));
+                        StartThread.Call(workerThread);
                         // base.LastMessage is cleared only after the worker has been started.
                         base.LastMessage = "";
                     }
@@ -125,8 +125,8 @@ namespace ServiceGetData
             {
                 // Returns as soon as the worker-thread check matches the lookup. Otherwise it
                 // keeps waiting between polls for as long as lastContainer matches.
-                if ((SolutionConverter.ClearProcess(workerThread) ? 1 : 0) == IconTable.ClearProcess(49432)) return;
-                StreamCollection.ClearProcess(IconTable.ClearProcess(49436));
+                if ((GetThreadIsAlive.Call(workerThread) ? 1 : 0) == IconTable.ClearProcess(49432)) return;
+                ThreadSleep.Call(IconTable.ClearProcess(49436));
             }
         }
 
@@ -140,7 +140,7 @@ namespace ServiceGetData
         {
             try
             {
-                Resource.ClearProcess(workerThread);
+                ThreadAbort.Call(workerThread);
             }
             catch (Exception)
             {
@@ -162,16 +162,16 @@ namespace ServiceGetData
                 try
                 {
                     // A failure here is only logged; the network connect below is still attempted.
-                    bool registered = GroupSettings.ClearProcess(clock, clockMachineNumber);
+                    bool registered = FpClockOpenCommPort.Call(clock, clockMachineNumber);
                 }
                 catch (Exception ex)
                 {
-                    Logger.Log(ControlManager.ClearProcess(5716), MethodTree.ClearProcess(Address, ControlManager.ClearProcess(137788), DeploymentConverter.ClearProcess(ex)));
+                    Logger.Log(ControlManager.ClearProcess(5716), StringConcat.Call(Address, ControlManager.ClearProcess(137788), GetExceptionMessage.Call(ex)));
                 }
                 port = base.Port;
                 password = Password;
                 address = Address;
-                connected = PartitionEditor.ClearProcess(clock, ref address, port, password);
+                connected = FpClockSetIPAddress.Call(clock, ref address, port, password);
                 if ((connected ? 1 : 0) == IconTable.ClearProcess(49448))
                 {
                     return IconTable.ClearProcess(49452) != 0;
@@ -180,7 +180,7 @@ namespace ServiceGetData
                 {
                     // The device is registered again after connecting, and isConnected and enableText
                     // change only when that succeeds.
-                    connected = GroupSettings.ClearProcess(clock, clockMachineNumber);
+                    connected = FpClockOpenCommPort.Call(clock, clockMachineNumber);
                     if (connected)
                     {
                         enableText = ControlManager.ClearProcess(132600);
@@ -203,13 +203,13 @@ namespace ServiceGetData
             else
             {
                 Address = address;
-                bool registered = GroupSettings.ClearProcess(clock, clockMachineNumber);
+                bool registered = FpClockOpenCommPort.Call(clock, clockMachineNumber);
                 bool connected;
                 switch (connectionType)
                 {
                     case 0:
-                        BitmapInfo.ClearProcess(clock, comPort);
-                        WindowToken.ClearProcess(clock, IconTable.ClearProcess(49464));
+                        SetFpClockCommPort.Call(clock, comPort);
+                        SetFpClockBaudrate.Call(clock, IconTable.ClearProcess(49464));
                         break;
                     case 1:
                         int networkPort = port;
@@ -217,7 +217,7 @@ namespace ServiceGetData
                         // The address is copied because it is passed by ref, which keeps Address from
                         // being changed by the call.
                         string networkAddress = Address;
-                        connected = PartitionEditor.ClearProcess(clock, ref networkAddress, networkPort, networkPassword);
+                        connected = FpClockSetIPAddress.Call(clock, ref networkAddress, networkPort, networkPassword);
                         // Only the network branch checks its own result. The other branches rely
                         // on the registration call after the switch to decide success.
                         if ((connected ? 1 : 0) == IconTable.ClearProcess(49468))
@@ -226,14 +226,14 @@ namespace ServiceGetData
                         }
                         break;
                     case 2:
-                        PartitionTable.ClearProcess(clock, IconTable.ClearProcess(49476) != 0);
+                        SetFpClockIsUSB.Call(clock, IconTable.ClearProcess(49476) != 0);
                         break;
                     case 3:
                         int first = option1, second = option2;
-                        bool opened = WindowSerializer.ClearProcess(clock, first, second);
+                        bool opened = FpClockOpenCommPortEx.Call(clock, first, second);
                         break;
                 }
-                connected = GroupSettings.ClearProcess(clock, clockMachineNumber);
+                connected = FpClockOpenCommPort.Call(clock, clockMachineNumber);
                 if (connected)
                 {
                     enableText = ControlManager.ClearProcess(132600);
@@ -252,7 +252,7 @@ namespace ServiceGetData
             if (isConnected)
             {
                 isConnected = IconTable.ClearProcess(49484) != 0;
-                Client.ClearProcess(clock);
+                FpClockCloseCommPort.Call(clock);
                 enableText = ControlManager.ClearProcess(132613);
             }
         }
@@ -263,55 +263,55 @@ namespace ServiceGetData
         /// </summary>
         public bool DownloadAll()
         {
-            BitmapScope.ClearProcess(clock, IconTable.ClearProcess(49488) != 0);
-            bool found = CommandSet.ClearProcess(clock, clockMachineNumber);
+            SetFpClockReadMark.Call(clock, IconTable.ClearProcess(49488) != 0);
+            bool found = FpClockReadAllGLogData.Call(clock, clockMachineNumber);
             if ((found ? 1 : 0) == IconTable.ClearProcess(49492))
             {
                 string error = ReadError();
-                Logger.Log(ControlManager.ClearProcess(5716), MethodTree.ClearProcess(Address, ControlManager.ClearProcess(137795), error));
+                Logger.Log(ControlManager.ClearProcess(5716), StringConcat.Call(Address, ControlManager.ClearProcess(137795), error));
                 return IconTable.ClearProcess(49496) != 0;
             }
             else
             {
                 ActivityManager entry = new ActivityManager();
-                OptionsService.ClearProcess(ref entry);
-                List<ActivityManager> entries = ActivityLayout.ClearProcess();
+                ResetActivityManager.Call(ref entry);
+                List<ActivityManager> entries = NewActivityManagerList.Call();
                 // Reads one record per call into the same entry until the read returns false. The
                 // final failed read is not added to the list.
                 do
                 {
-                    found = RegistryToken.ClearProcess(clock, clockMachineNumber, ref entry.firstManager, ref entry.uriID, ref entry.lastReason, ref entry.captionMap, ref entry.dataSet, ref entry.lastContainer, ref entry.rootReason, ref entry.variableHandle, ref entry.wrapperLength, ref entry.keywordsToken, ref entry.childData, ref entry.filterID);
+                    found = FpClockGetAllGLogData.Call(clock, clockMachineNumber, ref entry.firstManager, ref entry.uriID, ref entry.lastReason, ref entry.captionMap, ref entry.dataSet, ref entry.lastContainer, ref entry.rootReason, ref entry.variableHandle, ref entry.wrapperLength, ref entry.keywordsToken, ref entry.childData, ref entry.filterID);
                     if (found)
                     {
-                        QueueResolver.ClearProcess(entries, entry);
+                        ActivityManagerListAdd.Call(entries, entry);
                     }
                 } while (found);
-                List<ActivityManager>.Enumerator enumerator = BuilderService.ClearProcess(entries);
+                List<ActivityManager>.Enumerator enumerator = ActivityManagerListGetEnumerator.Call(entries);
                 DateTime time = new DateTime();
                 // The enumerator is disposed in finally, so an exception from building or saving a
                 // record still releases it.
                 try
                 {
-                    while (ContextDesigner.ClearProcess(ref enumerator))
+                    while (ActivityManagerListEnumeratorMoveNext.Call(ref enumerator))
                     {
                         ActivityManager current;
-                        current = WindowQueue.ClearProcess(ref enumerator);
+                        current = GetActivityManagerListEnumeratorCurrent.Call(ref enumerator);
                         downloadedCount += IconTable.ClearProcess(49500);
                         // The date part of the record comes from this DateTime. The time text is
                         // built separately from keywordsToken and childData, each padded and then
                         // joined with the separator.
-                        StoreHelper.ClearProcess(ref time, current.rootReason, current.variableHandle, current.wrapperLength, current.keywordsToken, current.childData, IconTable.ClearProcess(49504));
+                        AssignNewDateTime.Call(ref time, current.rootReason, current.variableHandle, current.wrapperLength, current.keywordsToken, current.childData, IconTable.ClearProcess(49504));
                         RecordStore.Record record;
                         record = new RecordStore.Record();
                         byte result;
                         int value = current.uriID;
-                        record.firstManager = DirectoryProvider.ClearProcess(ref value, ControlManager.ClearProcess(132626));
+                        record.firstManager = Int32ToString.Call(ref value, ControlManager.ClearProcess(132626));
                         record.uriID = ProjectInfo.ClearProcess(OptionsTree.PersianDate(time), IconTable.ClearProcess(49508), IconTable.ClearProcess(49512));
                         value = current.keywordsToken;
                         string hour = StubResolver.ClearProcess(BuilderOptions.ClearProcess(ref value), IconTable.ClearProcess(49516), (char)IconTable.ClearProcess(49520));
                         string separator = ControlManager.ClearProcess(620);
                         value = current.childData;
-                        record.lastReason = MethodTree.ClearProcess(hour, separator, StubResolver.ClearProcess(BuilderOptions.ClearProcess(ref value), IconTable.ClearProcess(49524), (char)IconTable.ClearProcess(49528)));
+                        record.lastReason = StringConcat.Call(hour, separator, StubResolver.ClearProcess(BuilderOptions.ClearProcess(ref value), IconTable.ClearProcess(49524), (char)IconTable.ClearProcess(49528)));
                         record.aox = (byte)current.lastContainer;
                         // Every record carries the device address Address and base.DeviceId, so
                         // saved rows can be traced back to this device.
@@ -342,46 +342,46 @@ namespace ServiceGetData
         {
             GetDataService.PacketSender.SendText((uint)base.DeviceId, ControlManager.ClearProcess(137852));
             LockDevice();
-            Logger.Log(ControlManager.ClearProcess(5716), PackageSet.ClearProcess(Address, ControlManager.ClearProcess(137875), (object)clockMachineNumber));
-            bool found = AddinFactory.ClearProcess(clock, clockMachineNumber);
+            Logger.Log(ControlManager.ClearProcess(5716), StringFormat.Call(Address, ControlManager.ClearProcess(137875), (object)clockMachineNumber));
+            bool found = FpClockReadGeneralLogData.Call(clock, clockMachineNumber);
             if ((found ? 1 : 0) == IconTable.ClearProcess(49544))
             {
                 string error = ReadError();
                 // On a failed read the device is still released before the error is logged.
                 bool disabled = ReleaseDevice();
-                Logger.Log(ControlManager.ClearProcess(5716), MethodTree.ClearProcess(Address, ControlManager.ClearProcess(137914), error));
+                Logger.Log(ControlManager.ClearProcess(5716), StringConcat.Call(Address, ControlManager.ClearProcess(137914), error));
                 return IconTable.ClearProcess(49548) != 0;
             }
             else
             {
                 ActivityManager entry = new ActivityManager();
-                OptionsService.ClearProcess(ref entry);
-                List<ActivityManager> entries = ActivityLayout.ClearProcess();
+                ResetActivityManager.Call(ref entry);
+                List<ActivityManager> entries = NewActivityManagerList.Call();
                 do
                 {
-                    found = RegistryToken.ClearProcess(clock, clockMachineNumber, ref entry.firstManager, ref entry.uriID, ref entry.lastReason, ref entry.captionMap, ref entry.dataSet, ref entry.lastContainer, ref entry.rootReason, ref entry.variableHandle, ref entry.wrapperLength, ref entry.keywordsToken, ref entry.childData, ref entry.filterID);
+                    found = FpClockGetAllGLogData.Call(clock, clockMachineNumber, ref entry.firstManager, ref entry.uriID, ref entry.lastReason, ref entry.captionMap, ref entry.dataSet, ref entry.lastContainer, ref entry.rootReason, ref entry.variableHandle, ref entry.wrapperLength, ref entry.keywordsToken, ref entry.childData, ref entry.filterID);
                     if (found)
                     {
-                        QueueResolver.ClearProcess(entries, entry);
+                        ActivityManagerListAdd.Call(entries, entry);
                     }
                 } while (found);
                 bool released = ReleaseDevice();
-                ahg = EmulatorLoader.ClearProcess(entries);
+                ahg = GetActivityManagerListCount.Call(entries);
                 GetDataService.PacketSender.SendText((uint)base.DeviceId, IconEventArgs.ClearProcess(ControlManager.ClearProcess(137971), BuilderOptions.ClearProcess(ref ahg)));
-                Logger.Log(ControlManager.ClearProcess(5716), MethodTree.ClearProcess(Address, ControlManager.ClearProcess(138002), BuilderOptions.ClearProcess(ref ahg)));
+                Logger.Log(ControlManager.ClearProcess(5716), StringConcat.Call(Address, ControlManager.ClearProcess(138002), BuilderOptions.ClearProcess(ref ahg)));
                 // downloadedCount is reset here, so in this method it counts only the current download. It
                 // increases for every entry, including those outside the date range.
                 downloadedCount = IconTable.ClearProcess(49552);
-                List<ActivityManager>.Enumerator enumerator = BuilderService.ClearProcess(entries);
+                List<ActivityManager>.Enumerator enumerator = ActivityManagerListGetEnumerator.Call(entries);
                 DateTime time = new DateTime();
                 try
                 {
-                    while (ContextDesigner.ClearProcess(ref enumerator))
+                    while (ActivityManagerListEnumeratorMoveNext.Call(ref enumerator))
                     {
                         ActivityManager current;
-                        current = WindowQueue.ClearProcess(ref enumerator);
+                        current = GetActivityManagerListEnumeratorCurrent.Call(ref enumerator);
                         downloadedCount += IconTable.ClearProcess(49556);
-                        StoreHelper.ClearProcess(ref time, current.rootReason, current.variableHandle, current.wrapperLength, current.keywordsToken, current.childData, IconTable.ClearProcess(49560));
+                        AssignNewDateTime.Call(ref time, current.rootReason, current.variableHandle, current.wrapperLength, current.keywordsToken, current.childData, IconTable.ClearProcess(49560));
 
                         // The date string is computed once and used both for the range test and as
                         // record.uriID, so the stored date always matches the one that was tested.
@@ -394,13 +394,13 @@ namespace ServiceGetData
                             record = new RecordStore.Record();
                             byte result;
                             int value = current.uriID;
-                            record.firstManager = DirectoryProvider.ClearProcess(ref value, ControlManager.ClearProcess(132626));
+                            record.firstManager = Int32ToString.Call(ref value, ControlManager.ClearProcess(132626));
                             record.uriID = date;
                             value = current.keywordsToken;
                             string hour = StubResolver.ClearProcess(BuilderOptions.ClearProcess(ref value), IconTable.ClearProcess(49572), (char)IconTable.ClearProcess(49576));
                             string separator = ControlManager.ClearProcess(620);
                             value = current.childData;
-                            record.lastReason = MethodTree.ClearProcess(hour, separator, StubResolver.ClearProcess(BuilderOptions.ClearProcess(ref value), IconTable.ClearProcess(49580), (char)IconTable.ClearProcess(49584)));
+                            record.lastReason = StringConcat.Call(hour, separator, StubResolver.ClearProcess(BuilderOptions.ClearProcess(ref value), IconTable.ClearProcess(49580), (char)IconTable.ClearProcess(49584)));
                             record.aox = (byte)current.lastContainer;
                             record.captionMap = Address;
                             record.aoy = (byte)current.captionMap;
@@ -442,7 +442,7 @@ namespace ServiceGetData
         public bool ClearKeeperData()
         {
             LockDevice();
-            bool success = ActivatorLoader.ClearProcess(clock, clockMachineNumber);
+            bool success = FpClockClearKeeperData.Call(clock, clockMachineNumber);
             if (success)
             {
                 base.LastMessage = ControlManager.ClearProcess(132652);
@@ -471,7 +471,7 @@ namespace ServiceGetData
                 return IconTable.ClearProcess(49632) != 0;
             }
 
-            success = ActivatorOptions.ClearProcess(clock, clockMachineNumber);
+            success = FpClockSetDeviceTime.Call(clock, clockMachineNumber);
             if (success)
             {
                 base.LastMessage = ControlManager.ClearProcess(132697);
@@ -484,19 +484,19 @@ namespace ServiceGetData
 
             // Logs base.LastMessage even on failure, when it still holds whatever value it had
             // before this call.
-            Logger.Log(ControlManager.ClearProcess(5716), MethodTree.ClearProcess(Address, ControlManager.ClearProcess(138048), base.LastMessage));
+            Logger.Log(ControlManager.ClearProcess(5716), StringConcat.Call(Address, ControlManager.ClearProcess(138048), base.LastMessage));
             bool released;
             released = ReleaseDevice();
             return success;
         }
 
         /// <summary>
-        /// Issues the same ProcessTree call as ClearLog, but with a different lookup argument.
+        /// Issues the same FpClockClearData call as ClearLog, but with a different lookup argument.
         /// </summary>
         public bool ClearData()
         {
             LockDevice();
-            bool success = ProcessTree.ClearProcess(clock, clockMachineNumber, IconTable.ClearProcess(49636));
+            bool success = FpClockClearData.Call(clock, clockMachineNumber, IconTable.ClearProcess(49636));
             if (success)
             {
                 base.LastMessage = ControlManager.ClearProcess(132718);
@@ -511,13 +511,13 @@ namespace ServiceGetData
         }
 
         /// <summary>
-        /// The code is preset from a lookup, so if DriveLayout does not write it, the preset value
+        /// The code is preset from a lookup, so if FpClockGetLastError does not write it, the preset value
         /// is what gets translated.
         /// </summary>
         private string ReadError()
         {
             int code = IconTable.ClearProcess(49640);
-            bool read = DriveLayout.ClearProcess(clock, ref code);
+            bool read = FpClockGetLastError.Call(clock, ref code);
             return ConnectionLayout.ClearProcess(code);
         }
 
@@ -537,7 +537,7 @@ namespace ServiceGetData
             DateTime now = new DateTime();
             if (enabled)
             {
-                bool read = AspectSettings.ClearProcess(clock, clockMachineNumber, ref stamp.firstManager, ref stamp.uriID, ref stamp.lastReason, ref stamp.captionMap, ref stamp.dataSet, ref stamp.lastContainer);
+                bool read = FpClockGetDeviceTime.Call(clock, clockMachineNumber, ref stamp.firstManager, ref stamp.uriID, ref stamp.lastReason, ref stamp.captionMap, ref stamp.dataSet, ref stamp.lastContainer);
                 // lastContainer is replaced when it equals the lookup. Only the first five fields
                 // feed the DateTime below.
                 if (stamp.lastContainer == IconTable.ClearProcess(49648))
@@ -545,9 +545,9 @@ namespace ServiceGetData
                     stamp.lastContainer = IconTable.ClearProcess(49652);
                 }
 
-                StoreHelper.ClearProcess(ref now, stamp.firstManager, stamp.uriID, stamp.lastReason, stamp.captionMap, stamp.dataSet, IconTable.ClearProcess(49656));
+                AssignNewDateTime.Call(ref now, stamp.firstManager, stamp.uriID, stamp.lastReason, stamp.captionMap, stamp.dataSet, IconTable.ClearProcess(49656));
                 date = ProjectInfo.ClearProcess(OptionsTree.PersianDate(now), IconTable.ClearProcess(49660), IconTable.ClearProcess(49664));
-                time = MethodTree.ClearProcess(StubResolver.ClearProcess(BuilderOptions.ClearProcess(ref stamp.captionMap), IconTable.ClearProcess(49668), (char)IconTable.ClearProcess(49672)), ControlManager.ClearProcess(620), StubResolver.ClearProcess(BuilderOptions.ClearProcess(ref stamp.dataSet), IconTable.ClearProcess(49676), (char)IconTable.ClearProcess(49680)));
+                time = StringConcat.Call(StubResolver.ClearProcess(BuilderOptions.ClearProcess(ref stamp.captionMap), IconTable.ClearProcess(49668), (char)IconTable.ClearProcess(49672)), ControlManager.ClearProcess(620), StubResolver.ClearProcess(BuilderOptions.ClearProcess(ref stamp.dataSet), IconTable.ClearProcess(49676), (char)IconTable.ClearProcess(49680)));
             }
 
             ReleaseDevice();
@@ -557,7 +557,7 @@ namespace ServiceGetData
         {
             bool enabled;
             enabled = LockDevice();
-            bool success = ProcessTree.ClearProcess(clock, clockMachineNumber, IconTable.ClearProcess(49684));
+            bool success = FpClockClearData.Call(clock, clockMachineNumber, IconTable.ClearProcess(49684));
             if (!success)
             {
                 ReadError();
@@ -573,7 +573,7 @@ namespace ServiceGetData
         public bool LockDevice()
         {
             enableText = ControlManager.ClearProcess(133268);
-            bool success = NetworkDesigner.ClearProcess(clock, clockMachineNumber, IconTable.ClearProcess(49688));
+            bool success = FpClockEnableDevice.Call(clock, clockMachineNumber, IconTable.ClearProcess(49688));
             if (success)
             {
                 enableText = ControlManager.ClearProcess(133289);
@@ -587,12 +587,12 @@ namespace ServiceGetData
         }
 
         /// <summary>
-        /// Makes the same NetworkDesigner call as LockDevice with a different argument. Every
+        /// Makes the same FpClockEnableDevice call as LockDevice with a different argument. Every
         /// device operation calls it once it has finished.
         /// </summary>
         public bool ReleaseDevice()
         {
-            return NetworkDesigner.ClearProcess(clock, clockMachineNumber, IconTable.ClearProcess(49700));
+            return FpClockEnableDevice.Call(clock, clockMachineNumber, IconTable.ClearProcess(49700));
         }
 
         /// <summary>
@@ -608,8 +608,8 @@ namespace ServiceGetData
                 {
                     if (Reconnect()) DownloadAll();
                 }
-                catch (Exception ex) { Logger.Log(ControlManager.ClearProcess(5716), DeploymentConverter.ClearProcess(ex)); }
-                StreamCollection.ClearProcess(1000);
+                catch (Exception ex) { Logger.Log(ControlManager.ClearProcess(5716), GetExceptionMessage.Call(ex)); }
+                ThreadSleep.Call(1000);
             }
         }
 
@@ -618,9 +618,9 @@ namespace ServiceGetData
         /// </summary>
         private void CreateClock()
         {
-            clock = DeviceConverter.ClearProcess();
-            ToolboxInfo.ClearProcess(clock);
-            DiskSet.ClearProcess();
+            clock = NewFpClock.Call();
+            ControlCreateControl.Call(clock);
+            ApplicationRun.Call();
         }
     }
 }

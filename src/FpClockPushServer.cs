@@ -39,29 +39,29 @@ namespace ServiceGetData
         public void Connect()
         {
             Stop();
-            Logger.Log(ControlManager.ClearProcess(5716), MethodTree.ClearProcess(ControlManager.ClearProcess(8993), messagePrefix, ControlManager.ClearProcess(138745)));
+            Logger.Log(ControlManager.ClearProcess(5716), StringConcat.Call(ControlManager.ClearProcess(8993), messagePrefix, ControlManager.ClearProcess(138745)));
             try
             {
                 // The record handler is registered before connecting so that records sent right
                 // after the connection are not missed.
-                clockServer = FunctionStack.ClearProcess();
-                ProcessManager.ClearProcess(clockServer);
-                Assistant.ClearProcess(clockServer, new AxFPCLOCK_SVRLib._DFPCLOCK_SvrEvents_OnReceiveGLogDataEventHandler(OnReceiveGLogData));
-                ActivatorStack.ClearProcess(ActivityHelper.ClearProcess(this), clockServer);
-                DatabaseAttribute.ClearProcess(clockServer);
-                int connectResult = NetworkSet.ClearProcess(clockServer, deviceNumber);
+                clockServer = NewFpClockServer.Call();
+                FpClockServerBeginInit.Call(clockServer);
+                AddFpClockServerOnReceiveGLogData.Call(clockServer, new AxFPCLOCK_SVRLib._DFPCLOCK_SvrEvents_OnReceiveGLogDataEventHandler(OnReceiveGLogData));
+                ControlControlCollectionAdd.Call(GetControlControls.Call(this), clockServer);
+                FpClockServerEndInit.Call(clockServer);
+                int connectResult = FpClockServerOpenNetwork.Call(clockServer, deviceNumber);
                 string message = "";
                 // Only this result counts as connected. Any other value is logged as the failure
                 // code and the method returns.
                 if (connectResult == IconTable.ClearProcess(49832))
                 {
                     message = IconEventArgs.ClearProcess(ControlManager.ClearProcess(138758), BuilderOptions.ClearProcess(ref deviceNumber));
-                    Logger.Log(ControlManager.ClearProcess(5716), EmulatorHelper.ClearProcess(ControlManager.ClearProcess(8993), messagePrefix, ControlManager.ClearProcess(7904), message));
+                    Logger.Log(ControlManager.ClearProcess(5716), StringConcat.Call(ControlManager.ClearProcess(8993), messagePrefix, ControlManager.ClearProcess(7904), message));
                 }
                 else
                 {
                     message = IconEventArgs.ClearProcess(ControlManager.ClearProcess(138795), BuilderOptions.ClearProcess(ref connectResult));
-                    Logger.Log(ControlManager.ClearProcess(5716), EmulatorHelper.ClearProcess(ControlManager.ClearProcess(8993), messagePrefix, ControlManager.ClearProcess(7904), message));
+                    Logger.Log(ControlManager.ClearProcess(5716), StringConcat.Call(ControlManager.ClearProcess(8993), messagePrefix, ControlManager.ClearProcess(7904), message));
                     return;
                 }
             }
@@ -69,7 +69,7 @@ namespace ServiceGetData
             {
                 // Setup errors are logged, not rethrown, so a failed start leaves the form running
                 // without a connection.
-                Logger.Log(ControlManager.ClearProcess(5716), EmulatorHelper.ClearProcess(ControlManager.ClearProcess(8993), messagePrefix, ControlManager.ClearProcess(138864), DeploymentConverter.ClearProcess(ex)));
+                Logger.Log(ControlManager.ClearProcess(5716), StringConcat.Call(ControlManager.ClearProcess(8993), messagePrefix, ControlManager.ClearProcess(138864), GetExceptionMessage.Call(ex)));
             }
         }
         /// <summary>
@@ -83,7 +83,7 @@ namespace ServiceGetData
                 string deviceId = BuilderOptions.ClearProcess(ref eventArgs.vnDeviceID);
                 string deviceName = Context.ClearProcess(eventArgs.astrDeviceIP, ControlManager.ClearProcess(475), "");
                 string enrollNumber = BuilderOptions.ClearProcess(ref eventArgs.anSEnrollNumber);
-                string serialNumber = ActivatorInfo.ClearProcess(eventArgs.anSN);
+                string serialNumber = ObjectToString.Call(eventArgs.anSN);
                 // Runs for every record, before the enroll-number check below.
                 DeviceMonitor.Report(messagePrefix, deviceId, deviceName, serialNumber);
                 // Records that fail this check are not saved but are still acknowledged to the
@@ -109,13 +109,13 @@ namespace ServiceGetData
                     // When an entry exists, it replaces the default description and enabled flag.
                     lock (GetDataService.DeviceStatuses)
                     {
-                        if (SelectionProvider.ClearProcess(GetDataService.DeviceStatuses, IconEventArgs.ClearProcess(messagePrefix, deviceId)))
+                        if (DeviceStatusDictionaryContainsKey.Call(GetDataService.DeviceStatuses, IconEventArgs.ClearProcess(messagePrefix, deviceId)))
                         {
-                            record.aoz = ConfigFactory.ClearProcess(GetDataService.DeviceStatuses, IconEventArgs.ClearProcess(messagePrefix, deviceId)).id;
-                            description = ConfigFactory.ClearProcess(GetDataService.DeviceStatuses, IconEventArgs.ClearProcess(messagePrefix, deviceId)).lastReason;
-                            enabled = ConfigFactory.ClearProcess(GetDataService.DeviceStatuses, IconEventArgs.ClearProcess(messagePrefix, deviceId)).ael;
-                            record.dataSet = ConfigFactory.ClearProcess(GetDataService.DeviceStatuses, IconEventArgs.ClearProcess(messagePrefix, deviceId)).childData;
-                            record.lastContainer = ConfigFactory.ClearProcess(GetDataService.DeviceStatuses, IconEventArgs.ClearProcess(messagePrefix, deviceId)).filterID;
+                            record.aoz = GetDeviceStatusDictionaryItem.Call(GetDataService.DeviceStatuses, IconEventArgs.ClearProcess(messagePrefix, deviceId)).id;
+                            description = GetDeviceStatusDictionaryItem.Call(GetDataService.DeviceStatuses, IconEventArgs.ClearProcess(messagePrefix, deviceId)).lastReason;
+                            enabled = GetDeviceStatusDictionaryItem.Call(GetDataService.DeviceStatuses, IconEventArgs.ClearProcess(messagePrefix, deviceId)).ael;
+                            record.dataSet = GetDeviceStatusDictionaryItem.Call(GetDataService.DeviceStatuses, IconEventArgs.ClearProcess(messagePrefix, deviceId)).childData;
+                            record.lastContainer = GetDeviceStatusDictionaryItem.Call(GetDataService.DeviceStatuses, IconEventArgs.ClearProcess(messagePrefix, deviceId)).filterID;
                         }
                     }
                     byte resultCode;
@@ -124,17 +124,17 @@ namespace ServiceGetData
             }
             catch (Exception ex)
             {
-                Logger.Log(ControlManager.ClearProcess(5716), EmulatorHelper.ClearProcess(ControlManager.ClearProcess(8993), messagePrefix, ControlManager.ClearProcess(138707), DeploymentConverter.ClearProcess(ex)));
+                Logger.Log(ControlManager.ClearProcess(5716), StringConcat.Call(ControlManager.ClearProcess(8993), messagePrefix, ControlManager.ClearProcess(138707), GetExceptionMessage.Call(ex)));
             }
             try
             {
                 int option = IconTable.ClearProcess(49848);
                 // Passes the raw event values, not the converted strings, back to the device.
-                int result = DeviceSettings.ClearProcess(clockServer, eventArgs.linkindex, eventArgs.vnDeviceID, eventArgs.anSEnrollNumber, option);
+                int result = FpClockServerSendResultandTime.Call(clockServer, eventArgs.linkindex, eventArgs.vnDeviceID, eventArgs.anSEnrollNumber, option);
             }
             catch (Exception ex)
             {
-                Logger.Log(ControlManager.ClearProcess(5716), EmulatorHelper.ClearProcess(ControlManager.ClearProcess(8993), messagePrefix, ControlManager.ClearProcess(138707), DeploymentConverter.ClearProcess(ex)));
+                Logger.Log(ControlManager.ClearProcess(5716), StringConcat.Call(ControlManager.ClearProcess(8993), messagePrefix, ControlManager.ClearProcess(138707), GetExceptionMessage.Call(ex)));
             }
         }
     }

@@ -21,11 +21,11 @@ namespace ServiceGetData
                 // created, not on first call.
                 string[] parts = PageContext.ClearProcess(IconTable.ClearProcess(196));
                 parts[IconTable.ClearProcess(200)] = ControlManager.ClearProcess(246);
-                parts[IconTable.ClearProcess(204)] = ActivatorInfo.ClearProcess(PcitureQueue.ClearProcess(this));
+                parts[IconTable.ClearProcess(204)] = ObjectToString.Call(PcitureQueue.ClearProcess(this));
                 parts[IconTable.ClearProcess(208)] = ControlManager.ClearProcess(267);
-                parts[IconTable.ClearProcess(212)] = ActivatorInfo.ClearProcess(PartitionManager.ClearProcess(typeof(TCallback).TypeHandle));
+                parts[IconTable.ClearProcess(212)] = ObjectToString.Call(TypeGetTypeFromHandle.Call(typeof(TCallback).TypeHandle));
                 parts[IconTable.ClearProcess(216)] = ControlManager.ClearProcess(324);
-                throw ReferenceDictionary.ClearProcess(BuilderTable.ClearProcess(parts));
+                throw NewInvalidOperationException.Call(BuilderTable.ClearProcess(parts));
             }
         }
     }

@@ -36,7 +36,7 @@ namespace ServiceGetData
         public static string StartTime;
         public static PacketSender PacketSender;
         public static bool aiu;
-        private System.ComponentModel.IContainer components =AssemblyResolver.firstManager;
+        private System.ComponentModel.IContainer components =NullIContainer.Value;
         public static UdpSender UdpSender;
         #endregion Fields
 
@@ -48,9 +48,9 @@ namespace ServiceGetData
         static GetDataService()
         {
             Stopping = IconTable.ClearProcess(51836)!=0;
-            DeviceStatuses = MethodDictionary.ClearProcess(IconTable.ClearProcess(51840));
-            Servers =CommandOptions.ClearProcess(IconTable.ClearProcess(51844));/// مشخص کردن سرویس بارگیر و تخصیص نوع سرور و عنوان
-            Workers = LineResolver.ClearProcess(IconTable.ClearProcess(51848));
+            DeviceStatuses = NewDeviceStatusDictionary.Call(IconTable.ClearProcess(51840));
+            Servers =NewDeviceWorkerDictionary.Call(IconTable.ClearProcess(51844));/// مشخص کردن سرویس بارگیر و تخصیص نوع سرور و عنوان
+            Workers = NewWorkerDictionary.Call(IconTable.ClearProcess(51848));
             FpClockPushServer = new FpClockPushServer();
             ZktPushHost = new ZktPushHost();
             UcsTerminalServer = new UcsTerminalServer(); /// این گزینه باید بعد از فراخوانی خواندن فایلهای پیکربندی باشد چون جدول ساختار بایستی ایجاد شده باشد
@@ -84,17 +84,17 @@ namespace ServiceGetData
             try
             {
                 Logger.Start("");
-                startThread = FileScope.ClearProcess(new ThreadStart(this.StartAll));
+                startThread = NewThread.Call(new ThreadStart(this.StartAll));
                 // Name and apartment state are set before the thread starts, because apartment
                 // state cannot be changed after Start.
-                if ((SolutionConverter.ClearProcess(startThread) ? 1 : 0) == IconTable.ClearProcess(51336))
+                if ((GetThreadIsAlive.Call(startThread) ? 1 : 0) == IconTable.ClearProcess(51336))
                 {
-                    ToolboxType.ClearProcess(startThread,ControlManager.ClearProcess(5716));
-                    OptionsList.ClearProcess(startThread, (ApartmentState)IconTable.ClearProcess(51340));
-                    SelectionSettings.ClearProcess(startThread);
+                    SetThreadName.Call(startThread,ControlManager.ClearProcess(5716));
+                    ThreadSetApartmentState.Call(startThread, (ApartmentState)IconTable.ClearProcess(51340));
+                    StartThread.Call(startThread);
                 }
             }
-            catch (Exception ex) { Logger.Log(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(ControlManager.ClearProcess(144680), DeploymentConverter.ClearProcess(ex))); }
+            catch (Exception ex) { Logger.Log(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(ControlManager.ClearProcess(144680), GetExceptionMessage.Call(ex))); }
         }
 
         /// <summary>
@@ -108,14 +108,14 @@ namespace ServiceGetData
             GetDataService.Stopping = IconTable.ClearProcess(51788)!=0;
             Database database = new Database();
             //** Clean Resources
-            Dictionary<string, DeviceWorker>.Enumerator servers = ActivityDictionary.ClearProcess(Servers);
+            Dictionary<string, DeviceWorker>.Enumerator servers = DeviceWorkerDictionaryGetEnumerator.Call(Servers);
             try
             {
-                while (ReferenceSite.ClearProcess(ref servers))
+                while (DeviceWorkerDictionaryEnumeratorMoveNext.Call(ref servers))
                 {
-                    KeyValuePair<string, DeviceWorker> server = BuilderEventArgs.ClearProcess(ref servers);
-                    ActionContext.ClearProcess(Servers, ResourceConverter.ClearProcess(ref server)).Stop();/**0- قطع ارتباط با سرور */
-                    int ll = database.Execute(IconEventArgs.ClearProcess(ControlManager.ClearProcess(137668), ResourceConverter.ClearProcess(ref server)),IconTable.ClearProcess(51792)!=0);
+                    KeyValuePair<string, DeviceWorker> server = GetDeviceWorkerDictionaryEnumeratorCurrent.Call(ref servers);
+                    GetDeviceWorkerDictionaryItem.Call(Servers, GetStringDeviceWorkerKeyValuePairKey.Call(ref server)).Stop();/**0- قطع ارتباط با سرور */
+                    int ll = database.Execute(IconEventArgs.ClearProcess(ControlManager.ClearProcess(137668), GetStringDeviceWorkerKeyValuePairKey.Call(ref server)),IconTable.ClearProcess(51792)!=0);
                 }
             }
             finally
@@ -132,7 +132,7 @@ namespace ServiceGetData
             UcsTerminalServer.Stop();
             FpClockPushServer.Stop();
             RecordListener.Stop();
-            StreamCollection.ClearProcess(IconTable.ClearProcess(51804));
+            ThreadSleep.Call(IconTable.ClearProcess(51804));
             Logger.Stop();
         }
 
@@ -152,7 +152,7 @@ namespace ServiceGetData
                 FpClockPushServer.Connect();
                 foreach (DeviceWorker server in Servers.Values) server.Start();
             }
-            catch (Exception ex) { Logger.Log(ControlManager.ClearProcess(5716), DeploymentConverter.ClearProcess(ex)); }
+            catch (Exception ex) { Logger.Log(ControlManager.ClearProcess(5716), GetExceptionMessage.Call(ex)); }
         }
 
         protected override void OnStop()
@@ -162,8 +162,8 @@ namespace ServiceGetData
 
         private void OnMessage(object sender, UdpSender.MessageEventArgs e)
         {
-            Logger.Log(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(ControlManager.ClearProcess(148133), ActionSite.ClearProcess(e)));
-            if (AddinCollection.ClearProcess(ActionSite.ClearProcess(e), ControlManager.ClearProcess(145854)))
+            Logger.Log(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(ControlManager.ClearProcess(148133), GetMessageEventArgsMessage.Call(e)));
+            if (AddinCollection.ClearProcess(GetMessageEventArgsMessage.Call(e), ControlManager.ClearProcess(145854)))
                 GetDataService.aiu = IconTable.ClearProcess(51808)!=0;
         }
 
@@ -175,37 +175,37 @@ namespace ServiceGetData
         /// </summary>
         public static void StartService(string serviceName, int timeoutMilliseconds)
         {
-            ServiceController service = NodeLoader.ClearProcess(serviceName);
+            ServiceController service = NewServiceController.Call(serviceName);
             try
             {
-                TimeSpan timeout = ImageLayout.ClearProcess(timeoutMilliseconds);
-                EmulatorConverter.ClearProcess(service);
-                FormFactory.ClearProcess(service, (ServiceControllerStatus)IconTable.ClearProcess(51812), timeout);
+                TimeSpan timeout = TimeSpanFromMilliseconds.Call(timeoutMilliseconds);
+                ServiceControllerStart.Call(service);
+                ServiceControllerWaitForStatus.Call(service, (ServiceControllerStatus)IconTable.ClearProcess(51812), timeout);
             }
             catch
             {
             }
             finally
             {
-                FormSettings.ClearProcess(service);
+                IDisposableDispose.Call(service);
             }
         }
 
         public static void StopService(string serviceName, int timeoutMilliseconds)
         {
-            ServiceController service = NodeLoader.ClearProcess(serviceName);
+            ServiceController service = NewServiceController.Call(serviceName);
             try
             {
-                TimeSpan timeout = ImageLayout.ClearProcess(timeoutMilliseconds);
-                DeploymentEditor.ClearProcess(service);
-                FormFactory.ClearProcess(service, (ServiceControllerStatus)IconTable.ClearProcess(51816), timeout);
+                TimeSpan timeout = TimeSpanFromMilliseconds.Call(timeoutMilliseconds);
+                ServiceControllerStop.Call(service);
+                ServiceControllerWaitForStatus.Call(service, (ServiceControllerStatus)IconTable.ClearProcess(51816), timeout);
             }
             catch
             {
             }
             finally
             {
-                FormSettings.ClearProcess(service);
+                IDisposableDispose.Call(service);
             }
         }
 
@@ -215,25 +215,25 @@ namespace ServiceGetData
         /// </summary>
         public static void RestartService(string serviceName, int timeoutMilliseconds)
         {
-            ServiceController service = NodeLoader.ClearProcess(serviceName);
+            ServiceController service = NewServiceController.Call(serviceName);
             try
             {
-                var start = ConfigQueue.ClearProcess();
-                TimeSpan timeout = ImageLayout.ClearProcess(timeoutMilliseconds);
-                DeploymentEditor.ClearProcess(service);
-                FormFactory.ClearProcess(service, (ServiceControllerStatus)IconTable.ClearProcess(51820), timeout);
-                var end = ConfigQueue.ClearProcess();
+                var start = GetEnvironmentTickCount.Call();
+                TimeSpan timeout = TimeSpanFromMilliseconds.Call(timeoutMilliseconds);
+                ServiceControllerStop.Call(service);
+                ServiceControllerWaitForStatus.Call(service, (ServiceControllerStatus)IconTable.ClearProcess(51820), timeout);
+                var end = GetEnvironmentTickCount.Call();
                 // count the rest of the timeout
-                timeout = ImageLayout.ClearProcess(timeoutMilliseconds - (end - start));
-                EmulatorConverter.ClearProcess(service);
-                FormFactory.ClearProcess(service, (ServiceControllerStatus)IconTable.ClearProcess(51824), timeout);
+                timeout = TimeSpanFromMilliseconds.Call(timeoutMilliseconds - (end - start));
+                ServiceControllerStart.Call(service);
+                ServiceControllerWaitForStatus.Call(service, (ServiceControllerStatus)IconTable.ClearProcess(51824), timeout);
             }
             catch
             {
             }
             finally
             {
-                FormSettings.ClearProcess(service);
+                IDisposableDispose.Call(service);
             }
         }
         #endregion Methods
@@ -243,8 +243,8 @@ namespace ServiceGetData
         /// </summary>
         private void InitializeComponent()
         {
-            this.components = FunctionConverter.ClearProcess();
-            StreamSettings.ClearProcess(this,ControlManager.ClearProcess(5716));
+            this.components = NewContainer.Call();
+            SetServiceBaseServiceName.Call(this,ControlManager.ClearProcess(5716));
         }
     }
 }

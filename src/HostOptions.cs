@@ -1,7 +1,7 @@
 namespace ServiceGetData
 {
     /// <summary>
-    /// Host options handed to the WCF hosts; null (StoreEditor.firstManager) takes the defaults.
+    /// Host options handed to the WCF hosts; null (NullHostOptions.Value) takes the defaults.
     /// </summary>
     public sealed class HostOptions
     {

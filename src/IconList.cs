@@ -75,7 +75,7 @@ namespace ServiceGetData
             for (Int32 index = IconTable.ClearProcess(52620); index < list.Length; index += IconTable.ClearProcess(52636))
             {
                 candidate = list[index];
-                if (AspectEditor.ClearProcess(className, candidate, IconTable.ClearProcess(52624) != 0) == 0)
+                if (StringCompare.Call(className, candidate, IconTable.ClearProcess(52624) != 0) == 0)
                 {
                     windowClassFound = IconTable.ClearProcess(52628) != 0;
                     return IconTable.ClearProcess(52632);
@@ -101,7 +101,7 @@ namespace ServiceGetData
             if (bdr())
             {
                 String message = ControlManager.ClearProcess(150096);
-                throw DirectoryManager.ClearProcess(AspectSet.ClearProcess(ControlManager.ClearProcess(150113), message, ""));
+                throw NewException.Call(StringConcat.Call(ControlManager.ClearProcess(150113), message, ""));
             }
         }
         /// <summary>
@@ -114,7 +114,7 @@ namespace ServiceGetData
         {
             try
             {
-                if (ActivatorSet.ClearProcess())
+                if (GetDebuggerIsAttached.Call())
                     return IconTable.ClearProcess(52648) != 0;
                 IntPtr kernel = ClearProcess(ControlManager.ClearProcess(150247));
                 LineSettings isDebuggerPresent = bdu(kernel, ControlManager.ClearProcess(150272));
@@ -125,7 +125,7 @@ namespace ServiceGetData
                 IntPtr process = DisableStore((UInt32)IconTable.ClearProcess(52656), IconTable.ClearProcess(52660), processId);
                 TextFileQueue checkRemoteDebugger;
                 Int32 debuggerPresent;
-                if (ActivityProvider.ClearProcess(process, IntPtr.Zero))
+                if (IntPtrOpInequality.Call(process, IntPtr.Zero))
                 {
                     try
                     {
@@ -136,7 +136,7 @@ namespace ServiceGetData
                             // The flag counts only when the call itself reports success. A zero
                             // return leaves debuggerPresent at its initial value, and that value
                             // is not read.
-                            if (ClientProvider.ClearProcess(checkRemoteDebugger, process, ref debuggerPresent) != 0 && debuggerPresent != 0)
+                            if (InvokeTextFileQueue.Call(checkRemoteDebugger, process, ref debuggerPresent) != 0 && debuggerPresent != 0)
                                 return IconTable.ClearProcess(52668) != 0;
                         }
                     }
@@ -282,7 +282,7 @@ namespace ServiceGetData
             this.SerialNumber = serialNumber;
             // The whole body is read as one string and split into pairs. The reader is not
             // disposed, so the stream stays open and remains the caller's to close.
-            String content = new StreamReader(stream, BookmarkToken.ClearProcess()).ReadToEnd();
+            String content = new StreamReader(stream, GetEncodingUTF8.Call()).ReadToEnd();
             Char[] separatorList = XmlFileManager.ClearProcess(IconTable.ClearProcess(440));
             separatorList[IconTable.ClearProcess(444)] = (Char)IconTable.ClearProcess(448);
             Char[] separators = separatorList;
@@ -299,11 +299,11 @@ namespace ServiceGetData
                     String value = pair.Substring(position + IconTable.ClearProcess(472));
                     // Key names are compared after transforming the key. Unknown keys are ignored.
                     // If a key appears twice, the later pair is applied after the earlier one.
-                    if (AddinCollection.ClearProcess(PackageList.ClearProcess(key), ControlManager.ClearProcess(540)))
-                        XmlFileSite.ClearProcess(this, AssistantAttribute.ClearProcess(value));
-                    else if (AddinCollection.ClearProcess(PackageList.ClearProcess(key), ControlManager.ClearProcess(545)))
-                        StubDesigner.ClearProcess(this, BitmapTable.ClearProcess(value));
-                    else if (AddinCollection.ClearProcess(PackageList.ClearProcess(key), ControlManager.ClearProcess(436)))
+                    if (AddinCollection.ClearProcess(StringToLower.Call(key), ControlManager.ClearProcess(540)))
+                        SetCommandReplyEventArgsUniqueID.Call(this, AssistantAttribute.ClearProcess(value));
+                    else if (AddinCollection.ClearProcess(StringToLower.Call(key), ControlManager.ClearProcess(545)))
+                        SetCommandReplyEventArgsReturnValue.Call(this, Int32Parse.Call(value));
+                    else if (AddinCollection.ClearProcess(StringToLower.Call(key), ControlManager.ClearProcess(436)))
                         this.AdditionalData = value;
                 }
             }
@@ -364,7 +364,7 @@ namespace ServiceGetData
                 parts[IconTable.ClearProcess(488)] = ControlManager.ClearProcess(475);
                 parts[IconTable.ClearProcess(492)] = this.OptionName;
                 parts[IconTable.ClearProcess(496)] = ControlManager.ClearProcess(558);
-                parts[IconTable.ClearProcess(500)] = ActivatorInfo.ClearProcess(ResourceQueue.ClearProcess(this));
+                parts[IconTable.ClearProcess(500)] = ObjectToString.Call(GetSetOptionCommandValue.Call(this));
                 return BuilderTable.ClearProcess(parts);
             }
         }
@@ -413,14 +413,14 @@ namespace ServiceGetData
         /// </summary>
         public HandshakeEventArgs(String serialNumber, String version, String options, Int32 languageId)
         {
-            FileList.ClearProcess(this, serialNumber);
-            ImageHelper.ClearProcess(this, version);
-            BuilderHelper.ClearProcess(this, options);
+            SetHandshakeEventArgsSerialNumber.Call(this, serialNumber);
+            SetHandshakeEventArgsVersion.Call(this, version);
+            SetHandshakeEventArgsOptions.Call(this, options);
             this.LanguageID = languageId;
-            AddinContext.ClearProcess(this, ControlManager.ClearProcess(400));
-            BuilderList.ClearProcess(this, ControlManager.ClearProcess(400));
-            StubScope.ClearProcess(this, ControlManager.ClearProcess(400));
-            Drive.ClearProcess(this, (UInt16)IconTable.ClearProcess(504));
+            SetHandshakeEventArgsAccessLogTimeStamp.Call(this, ControlManager.ClearProcess(400));
+            SetHandshakeEventArgsOperationLogTimeStamp.Call(this, ControlManager.ClearProcess(400));
+            SetHandshakeEventArgsPhotoLogTimeStamp.Call(this, ControlManager.ClearProcess(400));
+            SetHandshakeEventArgsErrorDelay.Call(this, (UInt16)IconTable.ClearProcess(504));
             ProjectTable.ClearProcess(this, (UInt16)IconTable.ClearProcess(508));
             this.TransTimes = new List<TimeSpan>();
             // The list starts with a single entry at TimeSpan.Zero, so a freshly built instance
@@ -428,9 +428,9 @@ namespace ServiceGetData
             // list or null.
             this.TransTimes.Add(TimeSpan.Zero);
             this.TransInterval = (Byte)IconTable.ClearProcess(512);
-            TreeNodeEventArgs.ClearProcess(this, ControlManager.ClearProcess(582));
+            SetHandshakeEventArgsServerVersion.Call(this, ControlManager.ClearProcess(582));
             this.TransFlags = (Face.Service.TableFlag)IconTable.ClearProcess(516);
-            EmulatorQueue.ClearProcess(this, IconTable.bdn(520));
+            SetHandshakeEventArgsTimeZone.Call(this, IconTable.bdn(520));
         }
         /// <summary>
         /// Not set in the constructor, so it starts at 0 until a caller assigns it.
@@ -551,7 +551,7 @@ namespace ServiceGetData
             this.Stamp = stamp;
             // One type is read as a whole: the entire stream goes to a single item. Every other
             // type is read as text with one item per line.
-            if (typeof(A) == Type.GetTypeFromHandle(FormSite.ClearProcess()))
+            if (typeof(A) == Type.GetTypeFromHandle(GetPhotoRecordTypeHandle.Call()))
             {
                 this.Data = new A[IconTable.ClearProcess(524)];
                 A item = System.Activator.CreateInstance<A>();
@@ -564,7 +564,7 @@ namespace ServiceGetData
                 // The whole stream is read into memory before splitting. A blank line in the
                 // middle still yields an item built from an empty string. A last line without a
                 // trailing newline is still read. An empty stream gives an empty array, not null.
-                StringReader reader = new StringReader(new StreamReader(stream, BookmarkToken.ClearProcess()).ReadToEnd());
+                StringReader reader = new StringReader(new StreamReader(stream, GetEncodingUTF8.Call()).ReadToEnd());
                 String line;
                 while ((line = reader.ReadLine()) != null)
                 {

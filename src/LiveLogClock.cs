@@ -51,7 +51,7 @@ namespace ServiceGetData
         public override void Start()
         {
             deviceHandle = LiveLogClockSdk.ClearProcess();
-            if (OptionsDesigner.ClearProcess(deviceHandle, IntPtr.Zero))
+            if (IntPtrOpInequality.Call(deviceHandle, IntPtr.Zero))
             {
                 return;
             }
@@ -60,7 +60,7 @@ namespace ServiceGetData
             // the else branch.
             if (((int)uricaption == IconTable.ClearProcess(48896) ? 1 : 0) == IconTable.ClearProcess(48900))
             {
-                StreamCollection.ClearProcess(IconTable.ClearProcess(48904));
+                ThreadSleep.Call(IconTable.ClearProcess(48904));
                 LiveLogClockSdk.bea(deviceHandle);
             }
             else
@@ -70,15 +70,15 @@ namespace ServiceGetData
                 if ((stopRequested ? 1 : 0) == IconTable.ClearProcess(48908))
                 {
                     // A thread is created only while workerThread still equals
-                    // NetworkSettings.firstManager. Once it is assigned, repeat calls do not start
+                    // NullThread.Value. Once it is assigned, repeat calls do not start
                     // a second worker.
-                    if ((object)workerThread == (object)NetworkSettings.firstManager)
+                    if ((object)workerThread == (object)NullThread.Value)
                     {
-                        workerThread = FileScope.ClearProcess(new ThreadStart(Run));
-                        if ((SolutionConverter.ClearProcess(workerThread) ? 1 : 0) == IconTable.ClearProcess(48912))
+                        workerThread = NewThread.Call(new ThreadStart(Run));
+                        if ((GetThreadIsAlive.Call(workerThread) ? 1 : 0) == IconTable.ClearProcess(48912))
                         {
-                            ToolboxType.ClearProcess(workerThread, IconEventArgs.ClearProcess(ControlManager.ClearProcess(136866), Context.ClearProcess(Address, ControlManager.ClearProcess(37836), "")));
-                            SelectionSettings.ClearProcess(workerThread);
+                            SetThreadName.Call(workerThread, IconEventArgs.ClearProcess(ControlManager.ClearProcess(136866), Context.ClearProcess(Address, ControlManager.ClearProcess(37836), "")));
+                            StartThread.Call(workerThread);
                         }
                     }
                 }
@@ -107,11 +107,11 @@ namespace ServiceGetData
                         GetDataService.PacketSender.SendText((uint)base.DeviceId, ControlManager.ClearProcess(134384));
                         isConnected = Connect();
                         // Pauses after each connect attempt, whatever the outcome.
-                        StreamCollection.ClearProcess(IconTable.ClearProcess(48924));
+                        ThreadSleep.Call(IconTable.ClearProcess(48924));
                     }
                     if (isConnected)
                     {
-                        Logger.Log(ControlManager.ClearProcess(5716), PackageSet.ClearProcess(Address, ControlManager.ClearProcess(136883), (object)connectionId));
+                        Logger.Log(ControlManager.ClearProcess(5716), StringFormat.Call(Address, ControlManager.ClearProcess(136883), (object)connectionId));
                         if (AppSettings.queryCount) SetClock();
 
                         DownloadRecords();
@@ -125,16 +125,16 @@ namespace ServiceGetData
                         Logger.Log(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(Address, ControlManager.ClearProcess(136906)));
                         // Pauses before the next attempt so an unreachable clock does not make the
                         // loop spin.
-                        StreamCollection.ClearProcess(IconTable.ClearProcess(48928));
+                        ThreadSleep.Call(IconTable.ClearProcess(48928));
                     }
                 }
                 catch (Exception ex)
                 {
-                    Logger.Log(ControlManager.ClearProcess(5716), MethodTree.ClearProcess(Address, ControlManager.ClearProcess(136931), DeploymentConverter.ClearProcess(ex)));
+                    Logger.Log(ControlManager.ClearProcess(5716), StringConcat.Call(Address, ControlManager.ClearProcess(136931), GetExceptionMessage.Call(ex)));
                     // Resets the connected flag so the next pass reconnects from scratch, after
                     // the disconnect below.
                     isConnected = IconTable.ClearProcess(48932) != 0;
-                    StreamCollection.ClearProcess(IconTable.ClearProcess(48936));
+                    ThreadSleep.Call(IconTable.ClearProcess(48936));
                     LiveLogClockSdk.CloseVector(deviceHandle, connectionId);
                 }
             }
@@ -159,21 +159,21 @@ namespace ServiceGetData
             BuilderTree uricaption = (BuilderTree)LiveLogClockSdk.ClearProcess(deviceHandle, Address, (ushort)base.Port, out connectionId);
             if ((int)uricaption == IconTable.ClearProcess(48952))
             {
-                LastMessage = MethodTree.ClearProcess(ControlManager.ClearProcess(137030), Address, ControlManager.ClearProcess(137047));
+                LastMessage = StringConcat.Call(ControlManager.ClearProcess(137030), Address, ControlManager.ClearProcess(137047));
                 Logger.Log(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(Address, ControlManager.ClearProcess(137066)));
                 Database @do = new Database();
-                object[] parts = PartitionQueue.ClearProcess(IconTable.ClearProcess(48956));
+                object[] parts = NewObjectArray.Call(IconTable.ClearProcess(48956));
                 parts[IconTable.ClearProcess(48960)] = ControlManager.ClearProcess(137087);
                 parts[IconTable.ClearProcess(48964)] = connectionId;
                 parts[IconTable.ClearProcess(48968)] = ControlManager.ClearProcess(137162);
                 parts[IconTable.ClearProcess(48972)] = base.DeviceId;
-                @do.Execute(OutlineEventArgs.ClearProcess(parts), IconTable.ClearProcess(48976) != 0);
+                @do.Execute(StringConcat.Call(parts), IconTable.ClearProcess(48976) != 0);
                 isConnected = IconTable.ClearProcess(48980) != 0;
                 return IconTable.ClearProcess(48984) != 0;
             }
-            StreamCollection.ClearProcess(IconTable.ClearProcess(48988));
-            LastMessage = MethodTree.ClearProcess(ControlManager.ClearProcess(137030), Address, ControlManager.ClearProcess(137193));
-            Logger.Log(ControlManager.ClearProcess(5716), PackageSet.ClearProcess(Address, ControlManager.ClearProcess(137214), (object)uricaption));
+            ThreadSleep.Call(IconTable.ClearProcess(48988));
+            LastMessage = StringConcat.Call(ControlManager.ClearProcess(137030), Address, ControlManager.ClearProcess(137193));
+            Logger.Log(ControlManager.ClearProcess(5716), StringFormat.Call(Address, ControlManager.ClearProcess(137214), (object)uricaption));
             return IconTable.ClearProcess(48992) != 0;
         }
 
@@ -185,14 +185,14 @@ namespace ServiceGetData
         private void SetClock()
         {
             GetDataService.PacketSender.SendText((uint)base.DeviceId, ControlManager.ClearProcess(134534));
-            DateTime now = BookmarkType.ClearProcess();
-            long nowTicks = ConfigConverter.ClearProcess(ref now);
+            DateTime now = GetDateTimeNow.Call();
+            long nowTicks = GetDateTimeTicks.Call(ref now);
             now = new DateTime(IconTable.ClearProcess(48996), IconTable.ClearProcess(49000), IconTable.ClearProcess(49004), IconTable.ClearProcess(49008), IconTable.ClearProcess(49012), IconTable.ClearProcess(49016), IconTable.ClearProcess(49020), (DateTimeKind)IconTable.ClearProcess(49024));
-            uint num = (uint)((nowTicks - ConfigConverter.ClearProcess(ref now)) / IconTable.ClearProcess(49028));
+            uint num = (uint)((nowTicks - GetDateTimeTicks.Call(ref now)) / IconTable.ClearProcess(49028));
             BuilderTree uricaption = (BuilderTree)LiveLogClockSdk.JoinBuilder(deviceHandle, connectionId, num);
             if (((int)uricaption == IconTable.ClearProcess(49032) ? 1 : 0) == IconTable.ClearProcess(49036))
             {
-                Logger.Log(ControlManager.ClearProcess(5716), PackageSet.ClearProcess(Address, ControlManager.ClearProcess(137237), (object)uricaption));
+                Logger.Log(ControlManager.ClearProcess(5716), StringFormat.Call(Address, ControlManager.ClearProcess(137237), (object)uricaption));
             }
             else
             {
@@ -210,7 +210,7 @@ namespace ServiceGetData
             BuilderTree uricaption = (BuilderTree)LiveLogClockSdk.AllocateDialog(deviceHandle, connectionId);
             if (((int)uricaption == IconTable.ClearProcess(49044) ? 1 : 0) == IconTable.ClearProcess(49048))
             {
-                Logger.Log(ControlManager.ClearProcess(5716), PackageSet.ClearProcess(Address, ControlManager.ClearProcess(137311), (object)uricaption));
+                Logger.Log(ControlManager.ClearProcess(5716), StringFormat.Call(Address, ControlManager.ClearProcess(137311), (object)uricaption));
             }
             Logger.Log(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(Address, ControlManager.ClearProcess(137346)));
         }
@@ -225,13 +225,13 @@ namespace ServiceGetData
             long num2 = num * IconTable.ClearProcess(49056) + IconTable.ClearProcess(49060);
             Logger.Log(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(Address, ControlManager.ClearProcess(137369)));
             GetDataService.PacketSender.SendText((uint)base.DeviceId, ControlManager.ClearProcess(136634));
-            DateTime now = BookmarkType.ClearProcess();
-            long nowTicks = ConfigConverter.ClearProcess(ref now);
+            DateTime now = GetDateTimeNow.Call();
+            long nowTicks = GetDateTimeTicks.Call(ref now);
             now = new DateTime(IconTable.ClearProcess(49064), IconTable.ClearProcess(49068), IconTable.ClearProcess(49072), IconTable.ClearProcess(49076), IconTable.ClearProcess(49080), IconTable.ClearProcess(49084), IconTable.ClearProcess(49088), (DateTimeKind)IconTable.ClearProcess(49092));
-            int seqID = (int)((nowTicks - ConfigConverter.ClearProcess(ref now)) / IconTable.ClearProcess(49096));
+            int seqID = (int)((nowTicks - GetDateTimeTicks.Call(ref now)) / IconTable.ClearProcess(49096));
             IntPtr amiext = IntPtr.Zero;
-            Type recordType = PartitionManager.ClearProcess(MenuItemManager.ClearProcess());
-            int recordSize = PackageEventArgs.ClearProcess(recordType);
+            Type recordType = TypeGetTypeFromHandle.Call(GetWindowStackTypeHandle.Call());
+            int recordSize = MarshalSizeOf.Call(recordType);
             IntPtr cook = IntPtr.Zero;
             uint num4 = (uint)IconTable.ClearProcess(49100);
             // On success, cook points to a block of num4 records, each recordSize bytes long. That
@@ -242,32 +242,32 @@ namespace ServiceGetData
                 if (num4 > (uint)IconTable.ClearProcess(49116))
                 {
                     IntPtr amiext2 = cook;
-                    Logger.Log(ControlManager.ClearProcess(5716), PackageSet.ClearProcess(Address, ControlManager.ClearProcess(137398), (object)num4));
+                    Logger.Log(ControlManager.ClearProcess(5716), StringFormat.Call(Address, ControlManager.ClearProcess(137398), (object)num4));
                     // amiext2 walks the block one record at a time. Every path through the body
                     // must advance it exactly once.
                     try
                     {
                         for (int i = IconTable.ClearProcess(49120); i < num4; i += IconTable.ClearProcess(49204))
                         {
-                            WindowStack designProperty = ConfigStack.ClearProcess(QueueFactory.ClearProcess(amiext2, recordType));
+                            WindowStack designProperty = CastToWindowStack.Call(MarshalPtrToStructure.Call(amiext2, recordType));
                             // Only records whose lu is one of the listed values are stored. All others
                             // are only stepped over.
                             if ((byte)((designProperty.lu == IconTable.ClearProcess(49124) || designProperty.lu == IconTable.ClearProcess(49128) || designProperty.lu == IconTable.ClearProcess(49132) || designProperty.lu == IconTable.ClearProcess(49136)) ? IconTable.ClearProcess(49144) : ((designProperty.lu == IconTable.ClearProcess(49140)) ? 1 : 0)) != 0)
                             {
-                                string projectName = TemplateDictionary.ClearProcess(ActionSettings.ClearProcess(BookmarkToken.ClearProcess(), designProperty.lt), XmlFileManager.ClearProcess(IconTable.ClearProcess(49148)));
+                                string projectName = StringTrimEnd.Call(EncodingGetString.Call(GetEncodingUTF8.Call(), designProperty.lt), XmlFileManager.ClearProcess(IconTable.ClearProcess(49148)));
                                 if (ImageToken.ClearProcess(projectName) == IconTable.ClearProcess(49152))
                                 {
                                     // Advances here because continue skips the advance at the end of
                                     // the loop. Without it, the next pass would reread the same
                                     // record.
-                                    amiext2 = FileStack.ClearProcess(ProjectStack.ClearProcess(amiext2) + recordSize);
+                                    amiext2 = NewIntPtr.Call(IntPtrToInt32.Call(amiext2) + recordSize);
                                     continue;
                                 }
                                 string text;
                                 string fullPath;
                                 // Converts baseTime plus the record offset into the two strings stored
                                 // with the record.
-                                OptionsTree.Split(ControlTree.ClearProcess(ref baseTime, (uint)((int)designProperty.uriID + IconTable.ClearProcess(49156) + IconTable.ClearProcess(49160))), out text, out fullPath);
+                                OptionsTree.Split(DateTimeAddSeconds.Call(ref baseTime, (uint)((int)designProperty.uriID + IconTable.ClearProcess(49156) + IconTable.ClearProcess(49160))), out text, out fullPath);
                                 RecordStore.Record toolbarLoader = default(RecordStore.Record);
                                 toolbarLoader.firstManager = projectName;
                                 toolbarLoader.uriID = text;
@@ -292,7 +292,7 @@ namespace ServiceGetData
                                 // Counts stored records. Skipped or filtered ones are not counted.
                                 RecordCount += IconTable.ClearProcess(49200);
                             }
-                            amiext2 = FileStack.ClearProcess(ProjectStack.ClearProcess(amiext2) + recordSize);
+                            amiext2 = NewIntPtr.Call(IntPtrToInt32.Call(amiext2) + recordSize);
                         }
                     }
                     finally
@@ -301,9 +301,9 @@ namespace ServiceGetData
                     }
                 }
             }
-            if (ActivityProvider.ClearProcess(amiext, IntPtr.Zero))
+            if (IntPtrOpInequality.Call(amiext, IntPtr.Zero))
             {
-                QueueOptions.ClearProcess(amiext);
+                MarshalFreeHGlobal.Call(amiext);
             }
             RecordStore.bfy(BuilderOptions.ClearProcess(ref ((DeviceWorker)this).DeviceId));
             Logger.Log(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(Address, ControlManager.ClearProcess(137431)));
@@ -322,17 +322,17 @@ namespace ServiceGetData
             BuilderTree uricaption = (BuilderTree)LiveLogClockSdk.ClearProcess(deviceHandle, connectionId, logCallback);
             if (((int)uricaption == IconTable.ClearProcess(49208) ? 1 : 0) == IconTable.ClearProcess(49212))
             {
-                Logger.Log(ControlManager.ClearProcess(5716), PackageSet.ClearProcess(Address, ControlManager.ClearProcess(137483), (object)uricaption));
+                Logger.Log(ControlManager.ClearProcess(5716), StringFormat.Call(Address, ControlManager.ClearProcess(137483), (object)uricaption));
             }
             // Polls the stop flag with a pause, so a stop takes effect within one pause.
             for (; (stopRequested ? 1 : 0) == IconTable.ClearProcess(49220); )
             {
-                StreamCollection.ClearProcess(IconTable.ClearProcess(49216));
+                ThreadSleep.Call(IconTable.ClearProcess(49216));
             }
             uricaption = (BuilderTree)LiveLogClockSdk.NavigateProcess(deviceHandle, connectionId);
             if (((int)uricaption == IconTable.ClearProcess(49224) ? 1 : 0) == IconTable.ClearProcess(49228))
             {
-                Logger.Log(ControlManager.ClearProcess(5716), PackageSet.ClearProcess(Address, ControlManager.ClearProcess(137483), (object)uricaption));
+                Logger.Log(ControlManager.ClearProcess(5716), StringFormat.Call(Address, ControlManager.ClearProcess(137483), (object)uricaption));
             }
             logCallback = null;
             Logger.Log(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(Address, ControlManager.ClearProcess(137506)));
@@ -344,17 +344,17 @@ namespace ServiceGetData
         /// </summary>
         private void OnLiveRecord(uint seqID, IntPtr quoteId)
         {
-            if (ActivityProvider.ClearProcess(quoteId, IntPtr.Zero))
+            if (IntPtrOpInequality.Call(quoteId, IntPtr.Zero))
             {
-                WindowStack designProperty = ConfigStack.ClearProcess(QueueFactory.ClearProcess(quoteId, PartitionManager.ClearProcess(MenuItemManager.ClearProcess())));
-                string projectName = TemplateDictionary.ClearProcess(ActionSettings.ClearProcess(BookmarkToken.ClearProcess(), designProperty.lt), XmlFileManager.ClearProcess(IconTable.ClearProcess(49232)));
+                WindowStack designProperty = CastToWindowStack.Call(MarshalPtrToStructure.Call(quoteId, TypeGetTypeFromHandle.Call(GetWindowStackTypeHandle.Call())));
+                string projectName = StringTrimEnd.Call(EncodingGetString.Call(GetEncodingUTF8.Call(), designProperty.lt), XmlFileManager.ClearProcess(IconTable.ClearProcess(49232)));
                 if (ImageToken.ClearProcess(projectName) == IconTable.ClearProcess(49236))
                 {
                     return;
                 }
                 string text;
                 string fullPath;
-                OptionsTree.Split(ControlTree.ClearProcess(ref baseTime, (uint)((int)designProperty.uriID + IconTable.ClearProcess(49240) + IconTable.ClearProcess(49244))), out text, out fullPath);
+                OptionsTree.Split(DateTimeAddSeconds.Call(ref baseTime, (uint)((int)designProperty.uriID + IconTable.ClearProcess(49240) + IconTable.ClearProcess(49244))), out text, out fullPath);
                 RecordStore.Record toolbarLoader = default(RecordStore.Record);
                 toolbarLoader.firstManager = projectName;
                 toolbarLoader.uriID = text;

@@ -21,7 +21,7 @@ namespace ServiceGetData {
 		/// Creates the list before any entry can be queued.
 		/// </summary>
 		static Logger() {
-			Logger.pendingItems = GroupQueue.ClearProcess();
+			Logger.pendingItems = NewEntryList.Call();
 			Logger.isRunning = IconTable.ClearProcess(6416) != 0;
 		}
 
@@ -34,28 +34,28 @@ namespace ServiceGetData {
 		public static void Log(string category, string message) {
 			Logger.Entry entry;
 			entry = default(Logger.Entry);
-			DateTime now = BookmarkType.ClearProcess();
-			entry.stamp = ProjectInfo.ClearProcess(WindowLoader.ClearProcess(ref now).ToString(), IconTable.ClearProcess(6076), IconTable.ClearProcess(6080));
+			DateTime now = GetDateTimeNow.Call();
+			entry.stamp = ProjectInfo.ClearProcess(GetDateTimeTimeOfDay.Call(ref now).ToString(), IconTable.ClearProcess(6076), IconTable.ClearProcess(6080));
 			entry.fileTag = OptionsTree.CloseVector();
 			entry.category = category;
 			entry.message = message;
 			entry.pending = IconTable.ClearProcess(6084) != 0;
-			lock (Logger.pendingItems) ReferenceContext.ClearProcess(Logger.pendingItems, entry);
+			lock (Logger.pendingItems) EntryListAdd.Call(Logger.pendingItems, entry);
 		}
 
 		/// <summary>
 		/// Starts the writer thread. When basePath matches the empty string,
-		/// AspectList.ClearProcess supplies the folder. Each call starts another thread on the same
+		/// GetApplicationStartupPath.Call supplies the folder. Each call starts another thread on the same
 		/// list and replaces writerThread.
 		/// </summary>
 		public static void Start(string basePath = "") {
 			Logger.Writer worker = new Logger.Writer();
 			worker.basePath = basePath;
-			if (AddinCollection.ClearProcess(worker.basePath, "")) worker.basePath = AspectList.ClearProcess();
-			Logger.writerThread = FileScope.ClearProcess(new ThreadStart(worker.Run));
-			OutlineCollection.ClearProcess(Logger.writerThread, IconTable.ClearProcess(6088) != 0);
-			OptionsList.ClearProcess(Logger.writerThread, (ApartmentState)IconTable.ClearProcess(6092));
-			SelectionSettings.ClearProcess(Logger.writerThread);
+			if (AddinCollection.ClearProcess(worker.basePath, "")) worker.basePath = GetApplicationStartupPath.Call();
+			Logger.writerThread = NewThread.Call(new ThreadStart(worker.Run));
+			SetThreadIsBackground.Call(Logger.writerThread, IconTable.ClearProcess(6088) != 0);
+			ThreadSetApartmentState.Call(Logger.writerThread, (ApartmentState)IconTable.ClearProcess(6092));
+			StartThread.Call(Logger.writerThread);
 		}
 
 		/// <summary>
@@ -63,21 +63,21 @@ namespace ServiceGetData {
 		/// entry per pass. When the list is not long enough, it sleeps instead.
 		/// </summary>
 		private static void WriteLoop(string basePath) {
-			Stopwatch watch = PaneCollection.ClearProcess();
-			ReferenceToken.ClearProcess(watch);
+			Stopwatch watch = NewStopwatch.Call();
+			StopwatchStart.Call(watch);
 			Logger.isRunning = IconTable.ClearProcess(6096) != 0;
 			Logger.writtenCount = IconTable.ClearProcess(6100);
 			while ((Logger.isRunning ? 1 : 0) == IconTable.ClearProcess(6224)) {
 				long startTicks;
-				TimeSpan elapsed = WindowContext.ClearProcess(watch);
+				TimeSpan elapsed = GetStopwatchElapsed.Call(watch);
 
-				startTicks = MenuItemContext.ClearProcess(ref elapsed);
-				if (PaneConverter.ClearProcess(Logger.pendingItems) > IconTable.ClearProcess(6104)) {
+				startTicks = GetTimeSpanTicks.Call(ref elapsed);
+				if (GetEntryListCount.Call(Logger.pendingItems) > IconTable.ClearProcess(6104)) {
 					try {
 						// Entry is a struct, so item is a copy. Changes to item do not
 						// reach the list.
 						Logger.Entry item;
-						lock (Logger.pendingItems) item = StubLoader.ClearProcess(Logger.pendingItems, IconTable.ClearProcess(6108));
+						lock (Logger.pendingItems) item = GetEntryListItem.Call(Logger.pendingItems, IconTable.ClearProcess(6108));
 						string stamp, path;
 						StreamWriter writer;
 						// Entries whose pending flag does not match are removed below without
@@ -86,18 +86,18 @@ namespace ServiceGetData {
 							// The time on the written line is the one taken when the entry was
 							// queued.
 							stamp = item.stamp;
-							path = EmulatorHelper.ClearProcess(basePath, ControlManager.ClearProcess(4937), item.category, ControlManager.ClearProcess(2806));
+							path = StringConcat.Call(basePath, ControlManager.ClearProcess(4937), item.category, ControlManager.ClearProcess(2806));
 							// Creates the category folder when it is missing, so opening the
 							// writer does not fail on a new category.
-							if ((MethodResolver.ClearProcess(path) ? 1 : 0) == IconTable.ClearProcess(6124)) {
-								DirectoryInfo created = ActivityDesigner.ClearProcess(path);
+							if ((DirectoryExists.Call(path) ? 1 : 0) == IconTable.ClearProcess(6124)) {
+								DirectoryInfo created = DirectoryCreateDirectory.Call(path);
 							}
 							
 							// Before fileTag becomes part of the file name, it passes twice
 							// through Context.ClearProcess with an empty replacement.
-							path = EmulatorHelper.ClearProcess(path, ControlManager.ClearProcess(2806), Context.ClearProcess(Context.ClearProcess(item.fileTag, ControlManager.ClearProcess(1678), ""), ControlManager.ClearProcess(3532), ""), ControlManager.ClearProcess(4948));
-							if ((TreeNodeStream.ClearProcess(path) ? 1 : 0) == IconTable.ClearProcess(6128)) XmlFileStream.ClearProcess(ResourceDictionary.ClearProcess(path));
-							writer = TreeNodeTable.ClearProcess(path, IconTable.ClearProcess(6132) != 0);
+							path = StringConcat.Call(path, ControlManager.ClearProcess(2806), Context.ClearProcess(Context.ClearProcess(item.fileTag, ControlManager.ClearProcess(1678), ""), ControlManager.ClearProcess(3532), ""), ControlManager.ClearProcess(4948));
+							if ((FileExists.Call(path) ? 1 : 0) == IconTable.ClearProcess(6128)) StreamClose.Call(FileCreate.Call(path));
+							writer = NewStreamWriter.Call(path, IconTable.ClearProcess(6132) != 0);
 							StreamWriter target = writer;
 							string[] parts = PageContext.ClearProcess(IconTable.ClearProcess(6136));
 							parts[IconTable.ClearProcess(6140)] = ControlManager.ClearProcess(4957);
@@ -107,19 +107,19 @@ namespace ServiceGetData {
 							parts[IconTable.ClearProcess(6156)] = ControlManager.ClearProcess(4970);
 							parts[IconTable.ClearProcess(6160)] = item.message;
 							try {
-								DomainInvoker.ClearProcess(target, BuilderTable.ClearProcess(parts));
+								TextWriterWriteLine.Call(target, BuilderTable.ClearProcess(parts));
 							} finally {
-								ActivatorSettings.ClearProcess(writer);
+								TextWriterClose.Call(writer);
 							}
 							item.pending = IconTable.ClearProcess(6164) != 0;
-							lock (Logger.pendingItems) ToolboxScope.ClearProcess(Logger.pendingItems, IconTable.ClearProcess(6168));
-						} else lock (Logger.pendingItems) ToolboxScope.ClearProcess(Logger.pendingItems, IconTable.ClearProcess(6172));
-						StreamCollection.ClearProcess(IconTable.ClearProcess(6176));
-						elapsed = WindowContext.ClearProcess(watch);
+							lock (Logger.pendingItems) EntryListRemoveAt.Call(Logger.pendingItems, IconTable.ClearProcess(6168));
+						} else lock (Logger.pendingItems) EntryListRemoveAt.Call(Logger.pendingItems, IconTable.ClearProcess(6172));
+						ThreadSleep.Call(IconTable.ClearProcess(6176));
+						elapsed = GetStopwatchElapsed.Call(watch);
 						// Time spent on this entry, from the stopwatch ticks and the divisor from
 						// IconTable.bdo. It is stored in lastDuration.
-						double seconds = (MenuItemContext.ClearProcess(ref elapsed) - startTicks) / IconTable.bdo(6180);
-						Logger.lastDuration = GroupDesigner.ClearProcess(ref seconds);
+						double seconds = (GetTimeSpanTicks.Call(ref elapsed) - startTicks) / IconTable.bdo(6180);
+						Logger.lastDuration = DoubleToString.Call(ref seconds);
 						// Counts handled entries. The count restarts each time the worker starts.
 						Logger.writtenCount += IconTable.ClearProcess(6188);
 					} catch (Exception ex) {
@@ -133,11 +133,11 @@ namespace ServiceGetData {
 
 						errorParts[IconTable.ClearProcess(6208)] = ControlManager.ClearProcess(4970);
 
-						errorParts[IconTable.ClearProcess(6212)] = DeploymentConverter.ClearProcess(ex);
+						errorParts[IconTable.ClearProcess(6212)] = GetExceptionMessage.Call(ex);
 						Logger.lastError = BuilderTable.ClearProcess(errorParts);
-						StreamCollection.ClearProcess(IconTable.ClearProcess(6216));
+						ThreadSleep.Call(IconTable.ClearProcess(6216));
 					}
-				} else StreamCollection.ClearProcess(IconTable.ClearProcess(6220));
+				} else ThreadSleep.Call(IconTable.ClearProcess(6220));
 			}
 		}
 
@@ -225,7 +225,7 @@ namespace ServiceGetData {
 				parts[IconTable.ClearProcess(6412)] = ControlManager.ClearProcess(5411);
 				Log(category, BuilderTable.ClearProcess(parts));
 			} catch {
-				Log(ControlManager.ClearProcess(5330), MethodTree.ClearProcess(ControlManager.ClearProcess(5424), Context.ClearProcess(text, ControlManager.ClearProcess(5406), ControlManager.ClearProcess(475)), ControlManager.ClearProcess(5411)));
+				Log(ControlManager.ClearProcess(5330), StringConcat.Call(ControlManager.ClearProcess(5424), Context.ClearProcess(text, ControlManager.ClearProcess(5406), ControlManager.ClearProcess(475)), ControlManager.ClearProcess(5411)));
 			}
 		}
 

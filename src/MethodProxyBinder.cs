@@ -16,7 +16,7 @@ namespace ServiceGetData
         {
             // moduleHandle stays at its default value unless this check passes, and every token
             // lookup in Bind depends on it.
-            if (Type.GetTypeFromHandle(DiskList.ClearProcess()) != null) moduleHandle = Assembly.GetExecutingAssembly().GetModules()[0].ModuleHandle;
+            if (Type.GetTypeFromHandle(GetMulticastDelegateTypeHandle.Call()) != null) moduleHandle = Assembly.GetExecutingAssembly().GetModules()[0].ModuleHandle;
         }
 
         public MethodProxyBinder()
@@ -33,7 +33,7 @@ namespace ServiceGetData
                 // resolves it in the context of that type handle, which methods on generic types
                 // need.
                 if (ownerToken == 16777215) resolved = MethodBase.GetMethodFromHandle(moduleHandle.ResolveMethodHandle(methodToken)); else resolved = MethodBase.GetMethodFromHandle(moduleHandle.ResolveMethodHandle(methodToken), moduleHandle.ResolveTypeHandle(ownerToken));
-                method = ResourceOptions.ClearProcess(resolved);
+                method = CastToMethodInfo.Call(resolved);
             }
             catch (Exception)
             {
@@ -45,7 +45,7 @@ namespace ServiceGetData
             FieldInfo[] fields = targetType.GetFields(BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.GetField);
             // Every matching field gets the same target. A field the delegate cannot be assigned
             // to is left unset, with no error.
-            for (int index = 0; index < (int)GroupScope.ClearProcess(fields); index++)
+            for (int index = 0; index < (int)GetFieldInfoArrayLength.Call(fields); index++)
             {
                 FieldInfo field = fields[index];
 
@@ -58,13 +58,13 @@ namespace ServiceGetData
                         ParameterInfo[] parameters = method.GetParameters();
                         // An instance method gets one extra leading argument to carry the
                         // receiver.
-                        int argumentCount = (int)OptionsDictionary.ClearProcess(parameters) + 1;
-                        Type[] argumentTypes = EditorList.ClearProcess(argumentCount);
+                        int argumentCount = (int)GetParameterInfoArrayLength.Call(parameters) + 1;
+                        Type[] argumentTypes = NewTypeArray.Call(argumentCount);
                         // A value-type receiver is passed by reference, so the call acts on the
                         // caller's storage and not on a copy.
                         if (method.DeclaringType.IsValueType)
                             argumentTypes[0] = method.DeclaringType.MakeByRefType();
-                        else argumentTypes[0] = Type.GetTypeFromHandle(ReferenceLoader.ClearProcess());
+                        else argumentTypes[0] = Type.GetTypeFromHandle(GetObjectTypeHandle.Call());
                         for (int i = 1; i < argumentCount; i++) argumentTypes[i] = parameters[i - 1].ParameterType;
                         DynamicMethod dynamicMethod = new DynamicMethod(string.Empty, method.ReturnType, argumentTypes, targetType, true);
                         ILGenerator il = dynamicMethod.GetILGenerator();

@@ -10,6 +10,6 @@ namespace ServiceGetData
         /// <summary>
         /// Never assigned, so every read of this static field yields null.
         /// </summary>
-        internal static readonly NetworkTree firstManager;
+        internal static readonly NetworkTree Instance;
     }
 }

@@ -8,6 +8,6 @@ namespace ServiceGetData
         /// <summary>
         /// Never assigned, so every read of this static field yields null.
         /// </summary>
-        protected internal static readonly Node firstManager;
+        protected internal static readonly Node Instance;
     }
 }

@@ -8,6 +8,6 @@ namespace ServiceGetData
         /// <summary>
         /// Never assigned, so every read of this static field yields null.
         /// </summary>
-        internal static readonly NodeAttribute firstManager;
+        internal static readonly NodeAttribute Instance;
     }
 }

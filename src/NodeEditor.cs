@@ -10,6 +10,6 @@ namespace ServiceGetData
         /// <summary>
         /// Never assigned, so every read of this static field yields null.
         /// </summary>
-        protected internal static readonly NodeEditor firstManager;
+        protected internal static readonly NodeEditor Instance;
     }
 }

@@ -14,7 +14,7 @@ namespace ServiceGetData
             {
                 // Returned as stored text with no conversion, unlike the numeric and date fields
                 // below.
-                return Directory.ClearProcess(ResourceContext.ClearProcess(this), ControlManager.ClearProcess(400));
+                return GetStringDictionaryItem.Call(GetPushRecordDataFields.Call(this), ControlManager.ClearProcess(400));
             }
         }
 
@@ -22,7 +22,7 @@ namespace ServiceGetData
         {
             get
             {
-                return BitmapTable.ClearProcess(Directory.ClearProcess(ResourceContext.ClearProcess(this), ControlManager.ClearProcess(403)));
+                return Int32Parse.Call(GetStringDictionaryItem.Call(GetPushRecordDataFields.Call(this), ControlManager.ClearProcess(403)));
             }
         }
 
@@ -31,7 +31,7 @@ namespace ServiceGetData
             get
             {
                 // The only field here that is converted to a DateTime.
-                return DeploymentTree.ClearProcess(Directory.ClearProcess(ResourceContext.ClearProcess(this), ControlManager.ClearProcess(406)));
+                return DateTimeParse.Call(GetStringDictionaryItem.Call(GetPushRecordDataFields.Call(this), ControlManager.ClearProcess(406)));
             }
         }
 
@@ -39,7 +39,7 @@ namespace ServiceGetData
         {
             get
             {
-                return BitmapTable.ClearProcess(Directory.ClearProcess(ResourceContext.ClearProcess(this), ControlManager.ClearProcess(409)));
+                return Int32Parse.Call(GetStringDictionaryItem.Call(GetPushRecordDataFields.Call(this), ControlManager.ClearProcess(409)));
             }
         }
 
@@ -47,7 +47,7 @@ namespace ServiceGetData
         {
             get
             {
-                return BitmapTable.ClearProcess(Directory.ClearProcess(ResourceContext.ClearProcess(this), ControlManager.ClearProcess(412)));
+                return Int32Parse.Call(GetStringDictionaryItem.Call(GetPushRecordDataFields.Call(this), ControlManager.ClearProcess(412)));
             }
         }
 
@@ -58,7 +58,7 @@ namespace ServiceGetData
         {
             get
             {
-                return BitmapTable.ClearProcess(Directory.ClearProcess(ResourceContext.ClearProcess(this), ControlManager.ClearProcess(635)));
+                return Int32Parse.Call(GetStringDictionaryItem.Call(GetPushRecordDataFields.Call(this), ControlManager.ClearProcess(635)));
             }
         }
 
@@ -66,7 +66,7 @@ namespace ServiceGetData
         {
             get
             {
-                return BitmapTable.ClearProcess(Directory.ClearProcess(ResourceContext.ClearProcess(this), ControlManager.ClearProcess(638)));
+                return Int32Parse.Call(GetStringDictionaryItem.Call(GetPushRecordDataFields.Call(this), ControlManager.ClearProcess(638)));
             }
         }
     }

@@ -15,12 +15,12 @@ namespace ServiceGetData {
 		public void SendTime(DataTable table) {
 			byte[] packet = DeploymentFactory.ClearProcess(IconTable.ClearProcess(6420));
 			packet[IconTable.ClearProcess(6424)] = (byte)IconTable.ClearProcess(6428);
-			DateTime now = BookmarkType.ClearProcess();
-			// The time value is the GroupList result divided by a table value and cast to ulong,
+			DateTime now = GetDateTimeNow.Call();
+			// The time value is the GetDateTimeTicks result divided by a table value and cast to ulong,
 			// so the remainder of the division is dropped.
-			this.Write(ref packet, (ulong)(GroupList.ClearProcess(ref now) / IconTable.ClearProcess(6432)), IconTable.ClearProcess(6436));
-			for (int row = IconTable.ClearProcess(6440); row < SymbolList.ClearProcess(LineEventArgs.ClearProcess(table)); row += IconTable.ClearProcess(6448)) {
-				GetDataService.UdpSender.Send(ActivatorInfo.ClearProcess(LineStack.ClearProcess(DeploymentQueue.ClearProcess(LineEventArgs.ClearProcess(table), row), ControlManager.ClearProcess(5513))), IconTable.ClearProcess(6444), packet);
+			this.Write(ref packet, (ulong)(GetDateTimeTicks.Call(ref now) / IconTable.ClearProcess(6432)), IconTable.ClearProcess(6436));
+			for (int row = IconTable.ClearProcess(6440); row < GetInternalDataCollectionBaseCount.Call(GetDataTableRows.Call(table)); row += IconTable.ClearProcess(6448)) {
+				GetDataService.UdpSender.Send(ObjectToString.Call(GetDataRowItem.Call(GetDataRowCollectionItem.Call(GetDataTableRows.Call(table), row), ControlManager.ClearProcess(5513))), IconTable.ClearProcess(6444), packet);
 			}
 			GetDataService.UdpSender.Send(ControlManager.ClearProcess(5534), IconTable.ClearProcess(6452), packet);
 		}
@@ -35,7 +35,7 @@ namespace ServiceGetData {
 			byte[] packet = DeploymentFactory.ClearProcess(IconTable.ClearProcess(6456));
 			byte header = (byte)IconTable.ClearProcess(6460);
 			int lastGroup = IconTable.ClearProcess(6464);
-			int count = IconType.ClearProcess(RecordStore.Pending);
+			int count = GetRecordListCount.Call(RecordStore.Pending);
 			if (count > IconTable.ClearProcess(6468)) {
 				packet[IconTable.ClearProcess(6472)] = header;
 				int offset = IconTable.ClearProcess(6476);
@@ -50,30 +50,30 @@ namespace ServiceGetData {
 					// there is nothing to compare.
 					if (lastGroup != IconTable.ClearProcess(6488)) {
 						int previous = lastGroup;
-						RecordStore.Record current = ClientLoader.ClearProcess(RecordStore.Pending, index);
+						RecordStore.Record current = GetRecordListItem.Call(RecordStore.Pending, index);
 						flush = (previous == current.aoz ? 1 : 0) == IconTable.ClearProcess(6492) ? 1 : 0;
 					} else flush = IconTable.ClearProcess(6496);
 					RecordStore.Record entry;
 					if ((byte)flush != 0) {
 						System.Data.DataTable source = table;
 						string filterPrefix = ControlManager.ClearProcess(5553);
-						RecordStore.Record currentEntry = ClientLoader.ClearProcess(RecordStore.Pending, index);
-						rows = MenuStream.ClearProcess(source, PackageSet.ClearProcess(filterPrefix, (object)currentEntry.aoz, ControlManager.ClearProcess(5610)));
-						for (int r = IconTable.ClearProcess(6500); r < (int)FormDictionary.ClearProcess(rows); r += IconTable.ClearProcess(6520)) {
-							GetDataService.UdpSender.Send(ActivatorInfo.ClearProcess(LineStack.ClearProcess(rows[r], ControlManager.ClearProcess(5513))), IconTable.ClearProcess(6504), packet);
+						RecordStore.Record currentEntry = GetRecordListItem.Call(RecordStore.Pending, index);
+						rows = DataTableSelect.Call(source, StringFormat.Call(filterPrefix, (object)currentEntry.aoz, ControlManager.ClearProcess(5610)));
+						for (int r = IconTable.ClearProcess(6500); r < (int)GetDataRowArrayLength.Call(rows); r += IconTable.ClearProcess(6520)) {
+							GetDataService.UdpSender.Send(ObjectToString.Call(GetDataRowItem.Call(rows[r], ControlManager.ClearProcess(5513))), IconTable.ClearProcess(6504), packet);
 						}
 						GetDataService.UdpSender.Send(ControlManager.ClearProcess(5534), IconTable.ClearProcess(6524), packet);
 						packet = DeploymentFactory.ClearProcess(IconTable.ClearProcess(6508));
 						packet[IconTable.ClearProcess(6512)] = header;
 						offset = IconTable.ClearProcess(6516);
 					}
-					RecordStore.Record groupEntry = ClientLoader.ClearProcess(RecordStore.Pending, index);
+					RecordStore.Record groupEntry = GetRecordListItem.Call(RecordStore.Pending, index);
 					lastGroup = groupEntry.aoz;
-					entry = ClientLoader.ClearProcess(RecordStore.Pending, index);
+					entry = GetRecordListItem.Call(RecordStore.Pending, index);
 					// Record fields in order: a value from firstManager, a uint from uriID and
 					// lastReason, then aoz, aox, aoy, a fixed byte and apa. Each offset step must
 					// match its field's width.
-					this.Write(ref packet, AddinAttribute.ClearProcess(entry.firstManager), offset);
+					this.Write(ref packet, UInt64Parse.Call(entry.firstManager), offset);
 					offset += IconTable.ClearProcess(6528);
 					this.Write(ref packet, (uint)OptionsTree.ToStamp(entry.uriID, entry.lastReason), offset);
 					offset += IconTable.ClearProcess(6532);
@@ -102,14 +102,14 @@ namespace ServiceGetData {
 				// Removes entries from Pending one at a time while stepping index down, so entries
 				// that were handled are not sent again.
 				while (index > IconTable.ClearProcess(6584)) {
-					DeploymentDictionary.ClearProcess(RecordStore.Pending, IconTable.ClearProcess(6576));
+					RecordListRemoveAt.Call(RecordStore.Pending, IconTable.ClearProcess(6576));
 					index -= IconTable.ClearProcess(6580);
 				}
 			}
 			// Sends the last group, which no aoz change inside the loop flushed.
 			if ((lastGroup == IconTable.ClearProcess(6588) ? 1 : 0) == IconTable.ClearProcess(6592)) {
-				rows = MenuStream.ClearProcess(table, PackageSet.ClearProcess(ControlManager.ClearProcess(5617), (object)lastGroup, ControlManager.ClearProcess(5664)));
-				for (int r = IconTable.ClearProcess(6596); r < (int)FormDictionary.ClearProcess(rows); r += IconTable.ClearProcess(6604)) GetDataService.UdpSender.Send(ActivatorInfo.ClearProcess(LineStack.ClearProcess(rows[r], ControlManager.ClearProcess(5513))), IconTable.ClearProcess(6600), packet);
+				rows = DataTableSelect.Call(table, StringFormat.Call(ControlManager.ClearProcess(5617), (object)lastGroup, ControlManager.ClearProcess(5664)));
+				for (int r = IconTable.ClearProcess(6596); r < (int)GetDataRowArrayLength.Call(rows); r += IconTable.ClearProcess(6604)) GetDataService.UdpSender.Send(ObjectToString.Call(GetDataRowItem.Call(rows[r], ControlManager.ClearProcess(5513))), IconTable.ClearProcess(6600), packet);
 				GetDataService.UdpSender.Send(ControlManager.ClearProcess(5534), IconTable.ClearProcess(6608), packet);
 			}
 		}
@@ -120,13 +120,13 @@ namespace ServiceGetData {
 		/// 0..255.
 		/// </summary>
 		public void SendText(PacketSender.PacketKind kind, string text) {
-			byte[] textBytes = RegistryList.ClearProcess(ConditionDictionary.ClearProcess(), text);
+			byte[] textBytes = EncodingGetBytes.Call(GetEncodingUTF8.Call(), text);
 			int length = (int)ToolbarResolver.ClearProcess(textBytes) + IconTable.ClearProcess(6612);
 			byte[] packet = DeploymentFactory.ClearProcess(length);
 			byte header = (byte)IconTable.ClearProcess(6616);
 			packet[IconTable.ClearProcess(6620)] = header;
 			packet[IconTable.ClearProcess(6624)] = (byte)(int)kind;
-			ConditionContext.ClearProcess(textBytes, packet, IconTable.ClearProcess(6628));
+			ArrayCopyTo.Call(textBytes, packet, IconTable.ClearProcess(6628));
 			GetDataService.UdpSender.Send(ControlManager.ClearProcess(5534), IconTable.ClearProcess(6632), packet);
 		}
 
@@ -134,11 +134,11 @@ namespace ServiceGetData {
 		/// Same as the kind overload but without a kind byte, so the text starts at its own offset.
 		/// </summary>
 		public void SendText(string text) {
-			byte[] textBytes = RegistryList.ClearProcess(ConditionDictionary.ClearProcess(), text);
+			byte[] textBytes = EncodingGetBytes.Call(GetEncodingUTF8.Call(), text);
 			int length = (int)ToolbarResolver.ClearProcess(textBytes) + IconTable.ClearProcess(6636);
 			byte[] packet = DeploymentFactory.ClearProcess(length);
 			packet[IconTable.ClearProcess(6640)] = (byte)IconTable.ClearProcess(6644);
-			ConditionContext.ClearProcess(textBytes, packet, IconTable.ClearProcess(6648));
+			ArrayCopyTo.Call(textBytes, packet, IconTable.ClearProcess(6648));
 			GetDataService.UdpSender.Send(ControlManager.ClearProcess(5534), IconTable.ClearProcess(6652), packet);
 		}
 
@@ -148,13 +148,13 @@ namespace ServiceGetData {
 		/// </summary>
 		public void SendText(uint value, string text) {
 			text = IconEventArgs.ClearProcess(ControlManager.ClearProcess(5669), text);
-			byte[] textBytes = RegistryList.ClearProcess(ConditionDictionary.ClearProcess(), text);
+			byte[] textBytes = EncodingGetBytes.Call(GetEncodingUTF8.Call(), text);
 			int length = (int)ToolbarResolver.ClearProcess(textBytes) + IconTable.ClearProcess(6656);
 			byte[] packet = DeploymentFactory.ClearProcess(length);
 			byte header = (byte)IconTable.ClearProcess(6660);
 			packet[IconTable.ClearProcess(6664)] = header;
 			this.Write(ref packet, value, IconTable.ClearProcess(6668));
-			ConditionContext.ClearProcess(textBytes, packet, IconTable.ClearProcess(6672));
+			ArrayCopyTo.Call(textBytes, packet, IconTable.ClearProcess(6672));
 			GetDataService.UdpSender.Send(ControlManager.ClearProcess(5534), IconTable.ClearProcess(6676), packet);
 		}
 
@@ -164,7 +164,7 @@ namespace ServiceGetData {
 		/// not advanced; callers add the width themselves.
 		/// </summary>
 		private void Write(ref byte[] buffer, ulong value, int offset) {
-			byte[] bytes = ServerQueue.ClearProcess(value);
+			byte[] bytes = BitConverterGetBytes.Call(value);
 			byte[] target1 = buffer;
 			int position1 = offset;
 			offset = position1 + IconTable.ClearProcess(6680);
@@ -203,7 +203,7 @@ namespace ServiceGetData {
 		/// Four-byte form of the writer above. The same bounds rule applies.
 		/// </summary>
 		private void Write(ref byte[] buffer, uint value, int offset) {
-			byte[] bytes = EmulatorSettings.ClearProcess(value);
+			byte[] bytes = BitConverterGetBytes.Call(value);
 			byte[] target1 = buffer;
 			int position1 = offset;
 			offset = position1 + IconTable.ClearProcess(6744);
@@ -226,7 +226,7 @@ namespace ServiceGetData {
 		/// Eight bytes of a double, written the same way as the ulong form.
 		/// </summary>
 		private void Write(ref byte[] buffer, double value, int offset) {
-			byte[] bytes = PageQueue.ClearProcess(value);
+			byte[] bytes = BitConverterGetBytes.Call(value);
 			byte[] target1 = buffer;
 			int position1 = offset;
 			offset = position1 + IconTable.ClearProcess(6776);
@@ -263,7 +263,7 @@ namespace ServiceGetData {
 
 		/// <summary>
 		/// Copies eight bytes of data starting at offset into a new buffer and converts them with
-		/// ActivatorTable. data must hold every byte read past offset.
+		/// BitConverterToDouble. data must hold every byte read past offset.
 		/// </summary>
 		private double ReadDouble(byte[] data, int offset) {
 			byte[] bytes = DeploymentFactory.ClearProcess(IconTable.ClearProcess(6840));
@@ -276,7 +276,7 @@ namespace ServiceGetData {
 			bytes[IconTable.ClearProcess(6888)] = data[offset + IconTable.ClearProcess(6892)];
 			bytes[IconTable.ClearProcess(6896)] = data[offset + IconTable.ClearProcess(6900)];
 			byte[] copy = bytes;
-			double result = ActivatorTable.ClearProcess(copy, IconTable.ClearProcess(6904));
+			double result = BitConverterToDouble.Call(copy, IconTable.ClearProcess(6904));
 			return result;
 		}
 		#endregion Methods 

@@ -13,20 +13,20 @@ namespace ServiceGetData
         {
             get
             {
-                return Directory.ClearProcess(ResourceContext.ClearProcess(this), ControlManager.ClearProcess(415));
+                return GetStringDictionaryItem.Call(GetPushRecordDataFields.Call(this), ControlManager.ClearProcess(415));
             }
         }
 
         /// <summary>
         /// Index converts its field on every read.
         /// </summary>
-        public int Index => BitmapTable.ClearProcess(Directory.ClearProcess(ResourceContext.ClearProcess(this), ControlManager.ClearProcess(420)));
+        public int Index => Int32Parse.Call(GetStringDictionaryItem.Call(GetPushRecordDataFields.Call(this), ControlManager.ClearProcess(420)));
 
         public string SignTime
         {
             get
             {
-                return Directory.ClearProcess(ResourceContext.ClearProcess(this), ControlManager.ClearProcess(429));
+                return GetStringDictionaryItem.Call(GetPushRecordDataFields.Call(this), ControlManager.ClearProcess(429));
             }
         }
 
@@ -36,13 +36,13 @@ namespace ServiceGetData
             {
                 // True when the field at key 436 passes AddinCollection.ClearProcess against the
                 // string at 443.
-                return AddinCollection.ClearProcess(Directory.ClearProcess(ResourceContext.ClearProcess(this), ControlManager.ClearProcess(436)), ControlManager.ClearProcess(443));
+                return AddinCollection.ClearProcess(GetStringDictionaryItem.Call(GetPushRecordDataFields.Call(this), ControlManager.ClearProcess(436)), ControlManager.ClearProcess(443));
             }
         }
 
         /// <summary>
-        /// Produced by DatabaseInfo.ClearProcess on every access.
+        /// Produced by GetPushRecordAttPhoto.Call on every access.
         /// </summary>
-        public byte[] NegativeFilm => DatabaseInfo.ClearProcess(this);
+        public byte[] NegativeFilm => GetPushRecordAttPhoto.Call(this);
     }
 }

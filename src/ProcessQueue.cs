@@ -12,7 +12,7 @@ namespace ServiceGetData
         {
             get
             {
-                return BitmapTable.ClearProcess(Directory.ClearProcess(ResourceContext.ClearProcess(this), ControlManager.ClearProcess(700)));
+                return Int32Parse.Call(GetStringDictionaryItem.Call(GetPushRecordDataFields.Call(this), ControlManager.ClearProcess(700)));
             }
         }
 
@@ -20,7 +20,7 @@ namespace ServiceGetData
         {
             get
             {
-                return Directory.ClearProcess(ResourceContext.ClearProcess(this), ControlManager.ClearProcess(723));
+                return GetStringDictionaryItem.Call(GetPushRecordDataFields.Call(this), ControlManager.ClearProcess(723));
             }
         }
 
@@ -28,7 +28,7 @@ namespace ServiceGetData
         {
             get
             {
-                return BitmapTable.ClearProcess(Directory.ClearProcess(ResourceContext.ClearProcess(this), ControlManager.ClearProcess(420)));
+                return Int32Parse.Call(GetStringDictionaryItem.Call(GetPushRecordDataFields.Call(this), ControlManager.ClearProcess(420)));
             }
         }
 
@@ -39,7 +39,7 @@ namespace ServiceGetData
         {
             get
             {
-                return SolutionFactory.ClearProcess(Directory.ClearProcess(ResourceContext.ClearProcess(this), ControlManager.ClearProcess(740)));
+                return ConvertFromBase64String.Call(GetStringDictionaryItem.Call(GetPushRecordDataFields.Call(this), ControlManager.ClearProcess(740)));
             }
         }
     }

@@ -15,9 +15,9 @@ namespace ServiceGetData
         {
             ServiceBase[] ServicesToRun;
             Activator.bdq();
-            ServicesToRun =PartitionInvoker.ClearProcess(IconTable.ClearProcess(51860));
+            ServicesToRun =NewServiceBaseArray.Call(IconTable.ClearProcess(51860));
             ServicesToRun[IconTable.ClearProcess(51864)]=new GetDataService();
-            PathEditor.ClearProcess(ServicesToRun);
+            ServiceBaseRun.Call(ServicesToRun);
         }
     }
 }

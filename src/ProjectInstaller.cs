@@ -12,7 +12,7 @@ namespace ServiceGetData
     public sealed class ProjectInstaller : Installer
     {
         #region Fields (3)
-        private System.ComponentModel.IContainer components = AssemblyResolver.firstManager;
+        private System.ComponentModel.IContainer components = NullIContainer.Value;
         
         private ServiceProcessInstaller serviceProcessInstaller;
         private ServiceInstaller serviceInstaller;
@@ -33,14 +33,14 @@ namespace ServiceGetData
 
         private void InitializeComponent()
         {
-            this.serviceProcessInstaller = ViewType.ClearProcess();
-            this.serviceInstaller =WindowTable.ClearProcess();
+            this.serviceProcessInstaller = NewServiceProcessInstaller.Call();
+            this.serviceInstaller =NewServiceInstaller.Call();
             // 
             // serviceProcessInstaller
             // 
             this.serviceProcessInstaller.Account = (ServiceAccount)IconTable.ClearProcess(51872);
-            this.serviceProcessInstaller.Password = FormStream.firstManager;
-            this.serviceProcessInstaller.Username = FormStream.firstManager;
+            this.serviceProcessInstaller.Password = NullString.Value;
+            this.serviceProcessInstaller.Username = NullString.Value;
             // Description, display name and service name share one string with GetDataService. Changing
             // it in one place alone makes the installed service and the running one disagree.
             this.serviceInstaller.Description = ControlManager.ClearProcess(5716);
@@ -49,7 +49,7 @@ namespace ServiceGetData
             this.serviceInstaller.StartType = (ServiceStartMode)IconTable.ClearProcess(51876);
             // Both the service installer and the process installer must be added, or the install
             // has no account or no service.
-            Installer[] installers = TreeNodeLayout.ClearProcess(IconTable.ClearProcess(51880));
+            Installer[] installers = NewInstallerArray.Call(IconTable.ClearProcess(51880));
             installers[IconTable.ClearProcess(51884)] = this.serviceInstaller;
             installers[IconTable.ClearProcess(51888)] = this.serviceProcessInstaller;
             this.Installers.AddRange(installers);

@@ -12,7 +12,7 @@ namespace ServiceGetData
         {
             // The id is drawn from the static counter before the message is stored. The counter is
             // passed by reference so the call can advance it for the next instance.
-            PackageStream.ClearProcess(this, DisableStore());
+            SetPushCommandPrvUniqueID.Call(this, DisableStore());
             message = e;
         }
 
@@ -21,13 +21,13 @@ namespace ServiceGetData
         /// </summary>
         static PushCommand()
         {
-            DateTime now = BookmarkType.ClearProcess();
-            counter = ComponentStream.ClearProcess(AssistantService.ClearProcess((int)ConfigConverter.ClearProcess(ref now)), IconTable.ClearProcess(556));
+            DateTime now = GetDateTimeNow.Call();
+            counter = RandomNext.Call(NewRandom.Call((int)GetDateTimeTicks.Call(ref now)), IconTable.ClearProcess(556));
         }
 
         private static uint DisableStore()
         {
-            return (uint)PageOptions.ClearProcess(ref counter);
+            return (uint)InterlockedIncrement.Call(ref counter);
         }
 
         public uint prvUniqueID { get => uniqueId; internal set => uniqueId = value; }
@@ -38,13 +38,13 @@ namespace ServiceGetData
         /// </summary>
         public sealed override string ToString()
         {
-            object[] parts = PartitionQueue.ClearProcess(IconTable.ClearProcess(532));
+            object[] parts = NewObjectArray.Call(IconTable.ClearProcess(532));
             parts[IconTable.ClearProcess(536)] = ControlManager.ClearProcess(615);
-            parts[IconTable.ClearProcess(540)] = AssistantOptions.ClearProcess(this);
+            parts[IconTable.ClearProcess(540)] = GetPushCommandPrvUniqueID.Call(this);
             parts[IconTable.ClearProcess(544)] = ControlManager.ClearProcess(620);
             parts[IconTable.ClearProcess(548)] = ClearProcess;
             parts[IconTable.ClearProcess(552)] = ControlManager.ClearProcess(623);
-            return OutlineEventArgs.ClearProcess(parts);
+            return StringConcat.Call(parts);
         }
     }
 }

@@ -67,7 +67,7 @@ namespace ServiceGetData
             uriID = IconTable.ClearProcess(48032) != 0;
             isConnected = IconTable.ClearProcess(48036) != 0;
             captionMap = IconTable.ClearProcess(48040) != 0;
-            DockingPaneLoader.ClearProcess(ref storedValue);
+            ResetDecimal.Call(ref storedValue);
             dataSet = IconTable.ClearProcess(48044) != 0;
             lastContainer = IconTable.ClearProcess(48048) != 0;
             rootReason = IconTable.ClearProcess(48052) != 0;
@@ -92,13 +92,13 @@ namespace ServiceGetData
                 startRequested = IconTable.ClearProcess(40940) != 0;
                 // Casting both sides to object forces a reference comparison, so no overloaded ==
                 // takes part. A new thread is made only when listenThread is that very object.
-                if ((object)listenThread == (object)NetworkSettings.firstManager) {
-                    listenThread = FileScope.ClearProcess(new ThreadStart(ReceiveLoop));
+                if ((object)listenThread == (object)NullThread.Value) {
+                    listenThread = NewThread.Call(new ThreadStart(ReceiveLoop));
                     // The thread is configured and started only if this check on it matches, and
                     // LastMessage is reset afterwards.
-                    if ((SolutionConverter.ClearProcess(listenThread) ? 1 : 0) == IconTable.ClearProcess(40944)) {
-                        ToolboxType.ClearProcess(listenThread, ControlManager.ClearProcess(134285));
-                        SelectionSettings.ClearProcess(listenThread);
+                    if ((GetThreadIsAlive.Call(listenThread) ? 1 : 0) == IconTable.ClearProcess(40944)) {
+                        SetThreadName.Call(listenThread, ControlManager.ClearProcess(134285));
+                        StartThread.Call(listenThread);
                         base.LastMessage = "";
                     }
                 }
@@ -115,26 +115,26 @@ namespace ServiceGetData
             Logger.Log(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(Address, ControlManager.ClearProcess(134629)));
             string errorText = "";
             try {
-                TemplateType.ClearProcess(socket, IconTable.ClearProcess(41120) != 0);
+                SocketDisconnect.Call(socket, IconTable.ClearProcess(41120) != 0);
             } catch {
                 errorText = ControlManager.ClearProcess(403);
-                Logger.Log(ControlManager.ClearProcess(5716), MethodTree.ClearProcess(Address, ControlManager.ClearProcess(134652), errorText));
+                Logger.Log(ControlManager.ClearProcess(5716), StringConcat.Call(Address, ControlManager.ClearProcess(134652), errorText));
             }
             try {
                 // Shutdown is attempted only when this check on socket passes.
-                if (DatabaseStream.ClearProcess(socket)) {
-                    QueueLayout.ClearProcess(socket, (SocketShutdown)IconTable.ClearProcess(41124));
+                if (GetSocketConnected.Call(socket)) {
+                    ShutdownSocket.Call(socket, (SocketShutdown)IconTable.ClearProcess(41124));
                 }
             } catch {
                 errorText = ControlManager.ClearProcess(406);
-                Logger.Log(ControlManager.ClearProcess(5716), MethodTree.ClearProcess(Address, ControlManager.ClearProcess(134652), errorText));
+                Logger.Log(ControlManager.ClearProcess(5716), StringConcat.Call(Address, ControlManager.ClearProcess(134652), errorText));
             }
             try {
                 // socket is replaced last, so the steps above still act on the old socket.
-                socket = TemplateAttribute.firstManager;
+                socket = NullSocket.Value;
             } catch {
                 errorText = ControlManager.ClearProcess(409);
-                Logger.Log(ControlManager.ClearProcess(5716), MethodTree.ClearProcess(Address, ControlManager.ClearProcess(134652), errorText));
+                Logger.Log(ControlManager.ClearProcess(5716), StringConcat.Call(Address, ControlManager.ClearProcess(134652), errorText));
             }
             isConnected = IconTable.ClearProcess(41128) != 0;
         } 
@@ -146,10 +146,10 @@ namespace ServiceGetData
         private void OnRecordReceived(object sender, PluginProvider args)
         {
             RecordStore.Record record = default(RecordStore.Record);
-            record.firstManager = IconTree.ClearProcess(args).afw;
-            QueueUnitRecord firstItem = IconTree.ClearProcess(args);
+            record.firstManager = GetPluginProviderData.Call(args).afw;
+            QueueUnitRecord firstItem = GetPluginProviderData.Call(args);
             record.uriID = firstItem.lastReason;
-            QueueUnitRecord secondItem = IconTree.ClearProcess(args);
+            QueueUnitRecord secondItem = GetPluginProviderData.Call(args);
             record.lastReason = secondItem.captionMap;
             record.captionMap = Address;
             record.dataSet = base.variableHandle;
@@ -173,7 +173,7 @@ namespace ServiceGetData
         /// </summary>
         public bool bgz()
         {
-            if ((EmulatorLayout.ClearProcess(socket) ? 1 : 0) == IconTable.ClearProcess(41144))
+            if ((GetSocketConnected.Call(socket) ? 1 : 0) == IconTable.ClearProcess(41144))
                 return IconTable.ClearProcess(41148) != 0;
             packet = DeploymentFactory.ClearProcess(IconTable.ClearProcess(41152));
             packet[IconTable.ClearProcess(41156)] = (byte)IconTable.ClearProcess(41160);
@@ -189,7 +189,7 @@ namespace ServiceGetData
         /// </summary>
         public bool bhb()
         {
-            if ((EmulatorLayout.ClearProcess(socket) ? 1 : 0) == IconTable.ClearProcess(41180))
+            if ((GetSocketConnected.Call(socket) ? 1 : 0) == IconTable.ClearProcess(41180))
                 return IconTable.ClearProcess(41184) != 0;
             packet = DeploymentFactory.ClearProcess(IconTable.ClearProcess(41188));
             packet[IconTable.ClearProcess(41192)] = (byte)IconTable.ClearProcess(41196);
@@ -215,7 +215,7 @@ namespace ServiceGetData
         public bool SetClock()
         {
             waitTicks = IconTable.ClearProcess(41272);
-            if ((EmulatorLayout.ClearProcess(socket) ? 1 : 0) == IconTable.ClearProcess(41276))
+            if ((GetSocketConnected.Call(socket) ? 1 : 0) == IconTable.ClearProcess(41276))
                 return IconTable.ClearProcess(41280) != 0;
             packet = DeploymentFactory.ClearProcess(IconTable.ClearProcess(41284));
             packet[IconTable.ClearProcess(41288)] = (byte)IconTable.ClearProcess(41292);
@@ -224,19 +224,19 @@ namespace ServiceGetData
                 return IconTable.ClearProcess(41304) != 0;
             // now is read once, and every date and time byte below comes from that one value, so
             // the fields cannot straddle a rollover between separate reads.
-            DateTime now = BookmarkType.ClearProcess();
+            DateTime now = GetDateTimeNow.Call();
             packet = DeploymentFactory.ClearProcess(IconTable.ClearProcess(41308));
             packet[IconTable.ClearProcess(41312)] = (byte)IconTable.ClearProcess(41316);
             packet[IconTable.ClearProcess(41320)] = (byte)IconTable.ClearProcess(41324);
             packet[IconTable.ClearProcess(41328)] = (byte)IconTable.ClearProcess(41332);
             // The first part read from now is reduced modulo a table value before the byte cast. A
             // byte holds only 0 to 255 and the cast alone would wrap: 300 cast directly gives 44.
-            packet[IconTable.ClearProcess(41336)] = (byte)(FileCollection.ClearProcess(ref now) % IconTable.ClearProcess(41340));
-            packet[IconTable.ClearProcess(41344)] = (byte)NetworkManager.ClearProcess(ref now);
-            packet[IconTable.ClearProcess(41348)] = (byte)AspectType.ClearProcess(ref now);
-            packet[IconTable.ClearProcess(41352)] = (byte)ToolboxFactory.ClearProcess(ref now);
-            packet[IconTable.ClearProcess(41356)] = (byte)AssistantLayout.ClearProcess(ref now);
-            packet[IconTable.ClearProcess(41360)] = (byte)VectorList.ClearProcess(ref now);
+            packet[IconTable.ClearProcess(41336)] = (byte)(GetDateTimeYear.Call(ref now) % IconTable.ClearProcess(41340));
+            packet[IconTable.ClearProcess(41344)] = (byte)GetDateTimeMonth.Call(ref now);
+            packet[IconTable.ClearProcess(41348)] = (byte)GetDateTimeDay.Call(ref now);
+            packet[IconTable.ClearProcess(41352)] = (byte)GetDateTimeHour.Call(ref now);
+            packet[IconTable.ClearProcess(41356)] = (byte)GetDateTimeMinute.Call(ref now);
+            packet[IconTable.ClearProcess(41360)] = (byte)GetDateTimeSecond.Call(ref now);
             // The checksum is taken once every other byte is in place; any byte written after this
             // leaves it stale.
             int checksum = ComputeChecksum();
@@ -267,8 +267,8 @@ namespace ServiceGetData
         /// </summary>
         private bool ShowText(string firstText, string secondText)
         {
-            ProcessHelper.ClearProcess(records);
-            if ((EmulatorLayout.ClearProcess(socket) ? 1 : 0) == IconTable.ClearProcess(41396))
+            QueueUnitRecordListClear.Call(records);
+            if ((GetSocketConnected.Call(socket) ? 1 : 0) == IconTable.ClearProcess(41396))
                 return IconTable.ClearProcess(41400) != 0;
             packet = DeploymentFactory.ClearProcess(IconTable.ClearProcess(41404));
             packet[IconTable.ClearProcess(41408)] = (byte)IconTable.ClearProcess(41412);
@@ -310,8 +310,8 @@ namespace ServiceGetData
         /// </summary>
         private bool ShowLongText(string firstText, string secondText)
         {
-            ProcessHelper.ClearProcess(records);
-            if ((EmulatorLayout.ClearProcess(socket) ? 1 : 0) == IconTable.ClearProcess(41576))
+            QueueUnitRecordListClear.Call(records);
+            if ((GetSocketConnected.Call(socket) ? 1 : 0) == IconTable.ClearProcess(41576))
                 return IconTable.ClearProcess(41580) != 0;
             packet = DeploymentFactory.ClearProcess(IconTable.ClearProcess(41584));
             packet[IconTable.ClearProcess(41588)] = (byte)IconTable.ClearProcess(41592);
@@ -355,20 +355,20 @@ namespace ServiceGetData
             // Unless a receive chain already runs, the receive is posted in the same call right
             // after the send. packet must already hold the finished frame, checksum included,
             // before this runs.
-            MethodSet.ClearProcess(socket, packet);
+            SocketSend.Call(socket, packet);
             if (!receiving)
             {
                 ReceiveState state = new ReceiveState();
                 state.Socket = socket;
                 // The receive asks for BufferSize bytes into Buffer, which is exactly BufferSize long, so the offset
                 // passed must leave room for that count.
-                TreeNodeQueue.ClearProcess(socket, state.Buffer, IconTable.ClearProcess(41756), ReceiveState.BufferSize, (SocketFlags)IconTable.ClearProcess(41760), new AsyncCallback(ReceiveCallback), state);
+                SocketBeginReceive.Call(socket, state.Buffer, IconTable.ClearProcess(41756), ReceiveState.BufferSize, (SocketFlags)IconTable.ClearProcess(41760), new AsyncCallback(ReceiveCallback), state);
                 receiving = true;
             }
             // Nothing in this loop sets answered, so only the receive path can change it.
             // Without that, the loop runs until waitTicks reaches the floor.
             while (waitTicks > IconTable.ClearProcess(41780)) {
-                StreamCollection.ClearProcess(IconTable.ClearProcess(41764));
+                ThreadSleep.Call(IconTable.ClearProcess(41764));
                 // While the flag is unset, the break test is a fixed table value. Once it is set,
                 // the loop ends only after waitTicks drops below a second threshold.
                 if (!answered ? IconTable.ClearProcess(41772) != 0 : waitTicks < IconTable.ClearProcess(41768))
@@ -387,7 +387,7 @@ namespace ServiceGetData
         private void ReceiveLoop()
         {
             try { socket.Connect(Address, base.Port); }
-            catch (Exception ex) { base.LastMessage = DeploymentConverter.ClearProcess(ex); }
+            catch (Exception ex) { base.LastMessage = GetExceptionMessage.Call(ex); }
         }
 
         /// <summary>
@@ -404,13 +404,13 @@ namespace ServiceGetData
         /// </summary>
         private void ReceiveCallback(IAsyncResult result)
         {
-            ReceiveState state = (ReceiveState)PathSettings.ClearProcess(result);
+            ReceiveState state = (ReceiveState)GetIAsyncResultAsyncState.Call(result);
             Socket socket = state.Socket;
             try {
                 // ProcessPacket runs before the next receive is posted, so it reads Buffer before
                 // another read can overwrite it. A count not above the threshold returns without
                 // posting, which ends the chain.
-                if (PcitureStream.ClearProcess(socket, result) > IconTable.ClearProcess(41784))
+                if (SocketEndReceive.Call(socket, result) > IconTable.ClearProcess(41784))
                     ProcessPacket(state.Buffer);
                 else {
                     receiving = false;
@@ -419,10 +419,10 @@ namespace ServiceGetData
             } catch (Exception ex) {
                 // A failure while processing is stored in LastMessage, and the next receive is
                 // still posted below.
-                base.LastMessage = DeploymentConverter.ClearProcess(ex);
+                base.LastMessage = GetExceptionMessage.Call(ex);
             }
             try {
-                TreeNodeQueue.ClearProcess(socket, state.Buffer, IconTable.ClearProcess(41788), ReceiveState.BufferSize, (SocketFlags)IconTable.ClearProcess(41792), new AsyncCallback(ReceiveCallback), state);
+                SocketBeginReceive.Call(socket, state.Buffer, IconTable.ClearProcess(41788), ReceiveState.BufferSize, (SocketFlags)IconTable.ClearProcess(41792), new AsyncCallback(ReceiveCallback), state);
             } catch {
                 receiving = false;
                 base.LastMessage = ControlManager.ClearProcess(56939);
@@ -443,17 +443,17 @@ namespace ServiceGetData
             packet[IconTable.ClearProcess(42512)] = parameter;
             // LastMessage gets the message text with sequenceNumber, which is passed by reference,
             // before the frame is checksummed.
-            base.LastMessage = IconEventArgs.ClearProcess(ControlManager.ClearProcess(134705), FileEventArgs.ClearProcess(ref sequenceNumber));
+            base.LastMessage = IconEventArgs.ClearProcess(ControlManager.ClearProcess(134705), UInt16ToString.Call(ref sequenceNumber));
             int checksum = ComputeChecksum();
             WriteUInt16(ref packet, (ushort)checksum, IconTable.ClearProcess(42516));
             answered = IconTable.ClearProcess(42520) != 0;
             waitTicks = IconTable.ClearProcess(42524);
-            MethodSet.ClearProcess(socket, packet);
+            SocketSend.Call(socket, packet);
             if (!receiving)
             {
                 ReceiveState state = new ReceiveState();
                 state.Socket = socket;
-                TreeNodeQueue.ClearProcess(socket, state.Buffer, IconTable.ClearProcess(42528), ReceiveState.BufferSize, (SocketFlags)IconTable.ClearProcess(42532), new AsyncCallback(ReceiveCallback), state);
+                SocketBeginReceive.Call(socket, state.Buffer, IconTable.ClearProcess(42528), ReceiveState.BufferSize, (SocketFlags)IconTable.ClearProcess(42532), new AsyncCallback(ReceiveCallback), state);
                 receiving = true;
             }
         }
@@ -471,7 +471,7 @@ namespace ServiceGetData
         /// </summary>
         private void WriteUInt16(ref byte[] buffer, ushort value, int offset)
         {
-            byte[] bytes = ActivityContext.ClearProcess(value);
+            byte[] bytes = BitConverterGetBytes.Call(value);
             buffer[offset] = bytes[IconTable.ClearProcess(42584)];
             offset += IconTable.ClearProcess(42580);
             buffer[offset] = bytes[IconTable.ClearProcess(42592)];
@@ -483,7 +483,7 @@ namespace ServiceGetData
         /// </summary>
         private void WriteUInt32(ref byte[] buffer, uint value, int offset)
         {
-            byte[] bytes = EmulatorSettings.ClearProcess(value);
+            byte[] bytes = BitConverterGetBytes.Call(value);
             buffer[offset] = bytes[IconTable.ClearProcess(42600)];
             offset += IconTable.ClearProcess(42596);
             buffer[offset] = bytes[IconTable.ClearProcess(42608)];
@@ -499,7 +499,7 @@ namespace ServiceGetData
         /// </summary>
         private void WriteUInt64(ref byte[] buffer, ulong value, int offset)
         {
-            byte[] bytes = ServerQueue.ClearProcess(value);
+            byte[] bytes = BitConverterGetBytes.Call(value);
             buffer[offset] = bytes[IconTable.ClearProcess(42632)];
             offset += IconTable.ClearProcess(42628);
             buffer[offset] = bytes[IconTable.ClearProcess(42640)];
@@ -527,7 +527,7 @@ namespace ServiceGetData
             byte[] bytes = DeploymentFactory.ClearProcess(IconTable.ClearProcess(42692));
             bytes[IconTable.ClearProcess(42696)] = data[offset];
             bytes[IconTable.ClearProcess(42700)] = data[offset + IconTable.ClearProcess(42704)];
-            return ConfigLoader.ClearProcess(bytes, IconTable.ClearProcess(42708));
+            return BitConverterToUInt16.Call(bytes, IconTable.ClearProcess(42708));
         }
 
         /// <summary>
@@ -567,7 +567,7 @@ namespace ServiceGetData
             bytes[IconTable.ClearProcess(42820)] = data[offset + IconTable.ClearProcess(42824)];
             bytes[IconTable.ClearProcess(42828)] = data[offset + IconTable.ClearProcess(42832)];
             bytes[IconTable.ClearProcess(42836)] = data[offset];
-            return ServerSet.ClearProcess(bytes, IconTable.ClearProcess(42840));
+            return BitConverterToUInt64.Call(bytes, IconTable.ClearProcess(42840));
         }
 
         /// <summary>
@@ -580,7 +580,7 @@ namespace ServiceGetData
             byte[] bytes = DeploymentFactory.ClearProcess(length);
             for (int i = IconTable.ClearProcess(42844); i < length; i += IconTable.ClearProcess(42852))
                 bytes[i] = data[offset + length - i - IconTable.ClearProcess(42848)];
-            return DatabaseEditor.ClearProcess(bytes, IconTable.ClearProcess(42856));
+            return BitConverterToString.Call(bytes, IconTable.ClearProcess(42856));
         }
 
         /// <summary>
@@ -607,8 +607,8 @@ namespace ServiceGetData
         /// </summary>
         private void AddGlyphRow(int key, string name, string shape, string display)
         {
-            DataRowCollection rows = LineEventArgs.ClearProcess(glyphTable);
-            object[] row = PartitionQueue.ClearProcess(IconTable.ClearProcess(key));
+            DataRowCollection rows = GetDataTableRows.Call(glyphTable);
+            object[] row = NewObjectArray.Call(IconTable.ClearProcess(key));
             // Seven of the row's slots are filled here; the array's length itself comes from the
             // table at key.
             row[IconTable.ClearProcess(key + 4)] = IconTable.ClearProcess(key + 8);
@@ -617,7 +617,7 @@ namespace ServiceGetData
             row[IconTable.ClearProcess(key + 20)] = IconTable.ClearProcess(key + 24);
             row[IconTable.ClearProcess(key + 28)] = IconTable.ClearProcess(key + 32);
             row[IconTable.ClearProcess(key + 36)] = display;
-            DirectoryStream.ClearProcess(rows, row);
+            DataRowCollectionAdd.Call(rows, row);
         }
 
         /// <summary>
@@ -626,15 +626,15 @@ namespace ServiceGetData
         /// </summary>
         private void BuildGlyphTable()
         {
-            glyphTable = ComponentStack.ClearProcess();
+            glyphTable = NewDataTable.Call();
             // All six columns exist before any row is added. ReadGlyphCode reads the column named
             // by ControlManager key 9951, the second one added here.
-            DiskManager.ClearProcess(ContextSet.ClearProcess(glyphTable), ControlManager.ClearProcess(10452));
-            DiskManager.ClearProcess(ContextSet.ClearProcess(glyphTable), ControlManager.ClearProcess(9951));
-            DiskManager.ClearProcess(ContextSet.ClearProcess(glyphTable), ControlManager.ClearProcess(658));
-            DiskManager.ClearProcess(ContextSet.ClearProcess(glyphTable), ControlManager.ClearProcess(56242));
-            DiskManager.ClearProcess(ContextSet.ClearProcess(glyphTable), ControlManager.ClearProcess(13442));
-            DiskManager.ClearProcess(ContextSet.ClearProcess(glyphTable), ControlManager.ClearProcess(134720));
+            DataColumnCollectionAdd.Call(GetDataTableColumns.Call(glyphTable), ControlManager.ClearProcess(10452));
+            DataColumnCollectionAdd.Call(GetDataTableColumns.Call(glyphTable), ControlManager.ClearProcess(9951));
+            DataColumnCollectionAdd.Call(GetDataTableColumns.Call(glyphTable), ControlManager.ClearProcess(658));
+            DataColumnCollectionAdd.Call(GetDataTableColumns.Call(glyphTable), ControlManager.ClearProcess(56242));
+            DataColumnCollectionAdd.Call(GetDataTableColumns.Call(glyphTable), ControlManager.ClearProcess(13442));
+            DataColumnCollectionAdd.Call(GetDataTableColumns.Call(glyphTable), ControlManager.ClearProcess(134720));
             // Row keys advance by 40, one block per row as AddGlyphRow expects. Many rows repeat
             // the shape and display values of an earlier row. GetGlyphCode counts the rows that
             // match one filter, so adding or dropping a row can change which branch a character
@@ -771,14 +771,14 @@ namespace ServiceGetData
         {
             // The filter text is built by joining prefix, the character and suffix. The prefix and
             // suffix passed in must therefore form a valid expression around a single character.
-            return MenuStream.ClearProcess(glyphTable, MethodTree.ClearProcess(prefix, PaneScope.ClearProcess(ref symbol), suffix));
+            return DataTableSelect.Call(glyphTable, StringConcat.Call(prefix, PaneScope.ClearProcess(ref symbol), suffix));
         }
 
         private int ReadGlyphCode(DataRow row)
         {
             // Converts the value of the column added second in BuildGlyphTable to the int code used
             // in frames.
-            return BitmapTable.ClearProcess(ActivatorInfo.ClearProcess(LineStack.ClearProcess(row, ControlManager.ClearProcess(9951))));
+            return Int32Parse.Call(ObjectToString.Call(GetDataRowItem.Call(row, ControlManager.ClearProcess(9951))));
         }
 
         /// <summary>
@@ -811,7 +811,7 @@ namespace ServiceGetData
             // row is used as it is, two rows are chosen by the preceding character alone, and four
             // rows by both neighbours. No match, or any other count, returns a fixed code from the
             // table.
-            switch ((int)FormDictionary.ClearProcess(currentRows)) {
+            switch ((int)GetDataRowArrayLength.Call(currentRows)) {
                 case 0:
                     return IconTable.ClearProcess(47940);
                 case 1:
@@ -820,19 +820,19 @@ namespace ServiceGetData
                     // With two forms only the preceding character is consulted: its own match
                     // count, tested against a table value, picks which prefix narrows the current
                     // character's rows.
-                    if ((int)FormDictionary.ClearProcess(previousRows) == IconTable.ClearProcess(47948))
+                    if ((int)GetDataRowArrayLength.Call(previousRows) == IconTable.ClearProcess(47948))
                         return ReadGlyphCode(SelectGlyphRows(ControlManager.ClearProcess(135889), current, ControlManager.ClearProcess(324))[IconTable.ClearProcess(47952)]);
                     return ReadGlyphCode(SelectGlyphRows(ControlManager.ClearProcess(135940), current, ControlManager.ClearProcess(324))[IconTable.ClearProcess(47956)]);
                 case 4:
                     // With four forms the preceding and next characters together pick one of four
                     // prefixes, so each of a character's four rows must stay reachable through one
                     // of those filters.
-                    if ((int)FormDictionary.ClearProcess(previousRows) == IconTable.ClearProcess(47960)) {
-                        if ((int)FormDictionary.ClearProcess(nextRows) == IconTable.ClearProcess(47964))
+                    if ((int)GetDataRowArrayLength.Call(previousRows) == IconTable.ClearProcess(47960)) {
+                        if ((int)GetDataRowArrayLength.Call(nextRows) == IconTable.ClearProcess(47964))
                             return ReadGlyphCode(SelectGlyphRows(ControlManager.ClearProcess(135889), current, ControlManager.ClearProcess(324))[IconTable.ClearProcess(47968)]);
                         return ReadGlyphCode(SelectGlyphRows(ControlManager.ClearProcess(135991), current, ControlManager.ClearProcess(324))[IconTable.ClearProcess(47972)]);
                     }
-                    if ((int)FormDictionary.ClearProcess(nextRows) == IconTable.ClearProcess(47976))
+                    if ((int)GetDataRowArrayLength.Call(nextRows) == IconTable.ClearProcess(47976))
                         return ReadGlyphCode(SelectGlyphRows(ControlManager.ClearProcess(135940), current, ControlManager.ClearProcess(324))[IconTable.ClearProcess(47980)]);
                     return ReadGlyphCode(SelectGlyphRows(ControlManager.ClearProcess(136042), current, ControlManager.ClearProcess(324))[IconTable.ClearProcess(47984)]);
                 default:
@@ -864,7 +864,7 @@ namespace ServiceGetData
         /// </summary>
         public sealed class ReceiveState
         {
-            public Socket Socket = TemplateAttribute.firstManager;
+            public Socket Socket = NullSocket.Value;
             public byte[] Buffer = DeploymentFactory.ClearProcess(BufferSize);
             public static int BufferSize = IconTable.ClearProcess(52568);
         }

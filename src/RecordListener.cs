@@ -39,8 +39,8 @@ namespace ServiceGetData
             // Stops any running listener before a new worker is started, so two listeners do not
             // run on the old and new ports at once.
             Stop();
-            System.Threading.Thread worker = FileScope.ClearProcess(new System.Threading.ThreadStart(RunWorker));
-            SelectionSettings.ClearProcess(worker);
+            System.Threading.Thread worker = NewThread.Call(new System.Threading.ThreadStart(RunWorker));
+            StartThread.Call(worker);
         }
 
         private void StartHandlers()
@@ -57,11 +57,11 @@ namespace ServiceGetData
                 TerminalConnection.RecordReceived += new EventHandler<TerminalConnection.RecordReceivedEventArgs>(OnRecordReceived);
                 TerminalConnection.TerminalConnected += new EventHandler<TerminalConnection.TerminalConnectedEventArgs>(OnStatusReceived);
                 StartListening();
-                Logger.Log(ControlManager.ClearProcess(5716), EmulatorHelper.ClearProcess(ControlManager.ClearProcess(8993), sourceName, ControlManager.ClearProcess(138635), BuilderOptions.ClearProcess(ref port)));
+                Logger.Log(ControlManager.ClearProcess(5716), StringConcat.Call(ControlManager.ClearProcess(8993), sourceName, ControlManager.ClearProcess(138635), BuilderOptions.ClearProcess(ref port)));
             }
             catch (Exception ex)
             {
-                Logger.Log(ControlManager.ClearProcess(5716), EmulatorHelper.ClearProcess(ControlManager.ClearProcess(8993), sourceName, ControlManager.ClearProcess(138674), DeploymentConverter.ClearProcess(ex)));
+                Logger.Log(ControlManager.ClearProcess(5716), StringConcat.Call(ControlManager.ClearProcess(8993), sourceName, ControlManager.ClearProcess(138674), GetExceptionMessage.Call(ex)));
             }
         }
 
@@ -85,7 +85,7 @@ namespace ServiceGetData
 
         private void OnStatusReceived(object sender, TerminalConnection.TerminalConnectedEventArgs args)
         {
-            DeviceMonitor.Report(sourceName, DomainToken.ClearProcess(args), "", ToolboxOptions.ClearProcess(args));
+            DeviceMonitor.Report(sourceName, GetTerminalConnectedEventArgsTerminalID.Call(args), "", GetTerminalConnectedEventArgsSerial.Call(args));
         }
 
         /// <summary>
@@ -96,9 +96,9 @@ namespace ServiceGetData
         {
             try
             {
-                string device = ActivityToken.ClearProcess(args);
+                string device = GetRecordReceivedEventArgsTerminalID.Call(args);
                 string detail = "";
-                string user = AssemblyQueue.ClearProcess(args);
+                string user = GetRecordReceivedEventArgsUserID.Call(args);
                 string extra = "";
                 DeviceMonitor.Report(sourceName, device, detail, extra);
                 if (ImageScope.ClearProcess(user, ControlManager.ClearProcess(400)))
@@ -106,11 +106,11 @@ namespace ServiceGetData
                     RecordStore.Record record;
                     record = new RecordStore.Record();
                     record.firstManager = user;
-                    record.uriID = DomainResolver.ClearProcess(args);
+                    record.uriID = GetRecordReceivedEventArgsDate.Call(args);
                     // The date is rewritten through OptionsTree.GregorianToPersian when the numeric
                     // value of a substring of it exceeds a lookup bound.
-                    if (BitmapTable.ClearProcess(ProjectInfo.ClearProcess(record.uriID, IconTable.ClearProcess(49760), IconTable.ClearProcess(49764))) > IconTable.ClearProcess(49768)) record.uriID = OptionsTree.GregorianToPersian(record.uriID);
-                    record.lastReason = ProjectInfo.ClearProcess(FormTree.ClearProcess(args), IconTable.ClearProcess(49772), IconTable.ClearProcess(49776));
+                    if (Int32Parse.Call(ProjectInfo.ClearProcess(record.uriID, IconTable.ClearProcess(49760), IconTable.ClearProcess(49764))) > IconTable.ClearProcess(49768)) record.uriID = OptionsTree.GregorianToPersian(record.uriID);
+                    record.lastReason = ProjectInfo.ClearProcess(GetRecordReceivedEventArgsTime.Call(args), IconTable.ClearProcess(49772), IconTable.ClearProcess(49776));
                     record.aox = (byte)IconTable.ClearProcess(49780);
                     record.captionMap = detail;
                     record.aoy = (byte)IconTable.ClearProcess(49784);
@@ -120,13 +120,13 @@ namespace ServiceGetData
                     string target = ControlManager.ClearProcess(124368);
                     lock (GetDataService.DeviceStatuses)
                     {
-                        if (SelectionProvider.ClearProcess(GetDataService.DeviceStatuses, IconEventArgs.ClearProcess(sourceName, device)))
+                        if (DeviceStatusDictionaryContainsKey.Call(GetDataService.DeviceStatuses, IconEventArgs.ClearProcess(sourceName, device)))
                         {
-                            record.aoz = ConfigFactory.ClearProcess(GetDataService.DeviceStatuses, IconEventArgs.ClearProcess(sourceName, device)).id;
-                            target = ConfigFactory.ClearProcess(GetDataService.DeviceStatuses, IconEventArgs.ClearProcess(sourceName, device)).lastReason;
-                            flag = ConfigFactory.ClearProcess(GetDataService.DeviceStatuses, IconEventArgs.ClearProcess(sourceName, device)).ael;
-                            record.dataSet = ConfigFactory.ClearProcess(GetDataService.DeviceStatuses, IconEventArgs.ClearProcess(sourceName, device)).childData;
-                            record.lastContainer = ConfigFactory.ClearProcess(GetDataService.DeviceStatuses, IconEventArgs.ClearProcess(sourceName, device)).filterID;
+                            record.aoz = GetDeviceStatusDictionaryItem.Call(GetDataService.DeviceStatuses, IconEventArgs.ClearProcess(sourceName, device)).id;
+                            target = GetDeviceStatusDictionaryItem.Call(GetDataService.DeviceStatuses, IconEventArgs.ClearProcess(sourceName, device)).lastReason;
+                            flag = GetDeviceStatusDictionaryItem.Call(GetDataService.DeviceStatuses, IconEventArgs.ClearProcess(sourceName, device)).ael;
+                            record.dataSet = GetDeviceStatusDictionaryItem.Call(GetDataService.DeviceStatuses, IconEventArgs.ClearProcess(sourceName, device)).childData;
+                            record.lastContainer = GetDeviceStatusDictionaryItem.Call(GetDataService.DeviceStatuses, IconEventArgs.ClearProcess(sourceName, device)).filterID;
                         }
                     }
 
@@ -138,7 +138,7 @@ namespace ServiceGetData
             {
                 // Exceptions are logged inside the handler, so one bad event does not reach the
                 // event source.
-                Logger.Log(ControlManager.ClearProcess(5716), EmulatorHelper.ClearProcess(ControlManager.ClearProcess(8993), sourceName, ControlManager.ClearProcess(138707), DeploymentConverter.ClearProcess(ex)));
+                Logger.Log(ControlManager.ClearProcess(5716), StringConcat.Call(ControlManager.ClearProcess(8993), sourceName, ControlManager.ClearProcess(138707), GetExceptionMessage.Call(ex)));
             }
         }
 
@@ -147,7 +147,7 @@ namespace ServiceGetData
         }
 
         /// <summary>
-        /// Runs on the thread pool. It polls stopRequested, then calls PackageType.ClearProcess on
+        /// Runs on the thread pool. It polls stopRequested, then calls TcpServerDispose.Call on
         /// the server and signals stoppedEvent so that the wait in StopListening can return.
         /// </summary>
         private void ListenLoop(object context)
@@ -155,11 +155,11 @@ namespace ServiceGetData
             server = new TcpServer(port);
             while ((stopRequested ? 1 : 0) == IconTable.ClearProcess(49796))
             {
-                StreamCollection.ClearProcess(IconTable.ClearProcess(49792));
+                ThreadSleep.Call(IconTable.ClearProcess(49792));
             }
 
-            PackageType.ClearProcess(server);
-            ConnectionList.ClearProcess(stoppedEvent);
+            TcpServerDispose.Call(server);
+            EventWaitHandleSet.Call(stoppedEvent);
         }
 
         private void StartListening()
@@ -167,9 +167,9 @@ namespace ServiceGetData
             // The stop flag and the event are set up before the loop is queued, so the loop never
             // starts with a flag left over from a previous run.
             stopRequested = IconTable.ClearProcess(49800) != 0;
-            stoppedEvent = XmlFileInfo.ClearProcess(IconTable.ClearProcess(49804) != 0);
+            stoppedEvent = NewManualResetEvent.Call(IconTable.ClearProcess(49804) != 0);
             // state becomes the started value only if the loop was actually queued.
-            if (StoreScope.ClearProcess(new WaitCallback(ListenLoop)))
+            if (ThreadPoolQueueUserWorkItem.Call(new WaitCallback(ListenLoop)))
                 state = (ListenerState)IconTable.ClearProcess(49808);
         }
 
@@ -178,7 +178,7 @@ namespace ServiceGetData
             // The flag is set before waiting, and the loop sees it within one poll interval. state
             // is reset whatever the wait returns.
             stopRequested = IconTable.ClearProcess(49812) != 0;
-            bool signaled = PcitureConverter.ClearProcess(stoppedEvent);
+            bool signaled = WaitHandleWaitOne.Call(stoppedEvent);
             state = (ListenerState)IconTable.ClearProcess(49816);
         }
 

@@ -13,7 +13,7 @@ namespace ServiceGetData
     internal sealed partial class RecordStore
     {
         ConnectionAttribute firstManager = new ConnectionAttribute();
-        public static List<Record> Pending = VectorTree.ClearProcess();
+        public static List<Record> Pending = NewRecordList.Call();
         public static int aed = IconTable.ClearProcess(36672);
         public bool Save(Record item, bool alternate, string kind, out byte status)
         {
@@ -22,7 +22,7 @@ namespace ServiceGetData
             if (kind == null || AddinCollection.ClearProcess(kind, ControlManager.ClearProcess(403)) || AddinCollection.ClearProcess(kind, ControlManager.ClearProcess(124368)) || !AddinCollection.ClearProcess(kind, ControlManager.ClearProcess(409)))
                 done = this.Save(item, alternate, out status);
             else
-                done = DisableStore(ActivatorInfo.ClearProcess(item.firstManager), item.uriID, item.lastReason, item.captionMap, alternate);
+                done = DisableStore(ObjectToString.Call(item.firstManager), item.uriID, item.lastReason, item.captionMap, alternate);
             return done;
         }
         /// <summary>
@@ -31,7 +31,7 @@ namespace ServiceGetData
         public bool Save(Record item, bool alternate, out byte status)
         {
             status = 0;
-            WindowEventArgs.ClearProcess(Pending, item);
+            RecordListAdd.Call(Pending, item);
             return true;
         }
         public static bool aee = IconTable.ClearProcess(36676) != 0;
@@ -42,7 +42,7 @@ namespace ServiceGetData
             {
                 Database db = new Database();
                 DataTable table = db.GetTable(IconEventArgs.ClearProcess(ControlManager.ClearProcess(125554), code));
-                return OptionsTree.ToStamp(ActivatorInfo.ClearProcess(LineStack.ClearProcess(DeploymentQueue.ClearProcess(LineEventArgs.ClearProcess(table), IconTable.ClearProcess(36260)), ControlManager.ClearProcess(125669))), ActivatorInfo.ClearProcess(LineStack.ClearProcess(DeploymentQueue.ClearProcess(LineEventArgs.ClearProcess(table), IconTable.ClearProcess(36264)), ControlManager.ClearProcess(125688))));
+                return OptionsTree.ToStamp(ObjectToString.Call(GetDataRowItem.Call(GetDataRowCollectionItem.Call(GetDataTableRows.Call(table), IconTable.ClearProcess(36260)), ControlManager.ClearProcess(125669))), ObjectToString.Call(GetDataRowItem.Call(GetDataRowCollectionItem.Call(GetDataTableRows.Call(table), IconTable.ClearProcess(36264)), ControlManager.ClearProcess(125688))));
             }
             catch { return OptionsTree.ToStamp(OptionsTree.CloseVector(), OptionsTree.NowTime()); }
         }
@@ -52,7 +52,7 @@ namespace ServiceGetData
             {
                 Database db = new Database();
                 DataTable table = db.GetTable(IconEventArgs.ClearProcess(ControlManager.ClearProcess(125554), code));
-                return ActivatorInfo.ClearProcess(LineStack.ClearProcess(DeploymentQueue.ClearProcess(LineEventArgs.ClearProcess(table), IconTable.ClearProcess(36268)), ControlManager.ClearProcess(125669)));
+                return ObjectToString.Call(GetDataRowItem.Call(GetDataRowCollectionItem.Call(GetDataTableRows.Call(table), IconTable.ClearProcess(36268)), ControlManager.ClearProcess(125669)));
             }
             catch { return OptionsTree.CloseVector(); }
         }
@@ -64,27 +64,27 @@ namespace ServiceGetData
         private bool DisableStore(string key, string code, string data, string folder, bool alternate)
         {
             Database db = new Database();
-            if ((int)EditorService.ClearProcess(db.connection) == IconTable.ClearProcess(36312)) db.Open();
+            if ((int)GetSqlConnectionState.Call(db.connection) == IconTable.ClearProcess(36312)) db.Open();
             string name = "";
             int limit = IconTable.ClearProcess(36316);
             int number = OptionsTree.ToStamp(code, data);
             try
             {
-                string path = BuilderTable.ClearProcess(new string[] { AspectList.ClearProcess(), ControlManager.ClearProcess(125838), folder, ControlManager.ClearProcess(2806), ProjectInfo.ClearProcess(Context.ClearProcess(code, ControlManager.ClearProcess(1678), ""), IconTable.ClearProcess(36344), IconTable.ClearProcess(36348)) });
-                if ((MethodResolver.ClearProcess(path) ? 1 : 0) == IconTable.ClearProcess(36352)) ActivityDesigner.ClearProcess(path);
-                path = EmulatorHelper.ClearProcess(path, ControlManager.ClearProcess(2806), Context.ClearProcess(code, ControlManager.ClearProcess(1678), ""), ControlManager.ClearProcess(4948));
-                if ((TreeNodeStream.ClearProcess(path) ? 1 : 0) == IconTable.ClearProcess(36356)) XmlFileStream.ClearProcess(ResourceDictionary.ClearProcess(path));
-                System.IO.StreamWriter writer = TreeNodeTable.ClearProcess(path, IconTable.ClearProcess(36360) != 0);
+                string path = BuilderTable.ClearProcess(new string[] { GetApplicationStartupPath.Call(), ControlManager.ClearProcess(125838), folder, ControlManager.ClearProcess(2806), ProjectInfo.ClearProcess(Context.ClearProcess(code, ControlManager.ClearProcess(1678), ""), IconTable.ClearProcess(36344), IconTable.ClearProcess(36348)) });
+                if ((DirectoryExists.Call(path) ? 1 : 0) == IconTable.ClearProcess(36352)) DirectoryCreateDirectory.Call(path);
+                path = StringConcat.Call(path, ControlManager.ClearProcess(2806), Context.ClearProcess(code, ControlManager.ClearProcess(1678), ""), ControlManager.ClearProcess(4948));
+                if ((FileExists.Call(path) ? 1 : 0) == IconTable.ClearProcess(36356)) StreamClose.Call(FileCreate.Call(path));
+                System.IO.StreamWriter writer = NewStreamWriter.Call(path, IconTable.ClearProcess(36360) != 0);
                 try
                 {
-                    DomainInvoker.ClearProcess(writer, BuilderTable.ClearProcess(new string[] { key, ControlManager.ClearProcess(124487), code, ControlManager.ClearProcess(124487), data, ControlManager.ClearProcess(124487), folder, ControlManager.ClearProcess(124487) }));
+                    TextWriterWriteLine.Call(writer, BuilderTable.ClearProcess(new string[] { key, ControlManager.ClearProcess(124487), code, ControlManager.ClearProcess(124487), data, ControlManager.ClearProcess(124487), folder, ControlManager.ClearProcess(124487) }));
                 }
                 finally
                 {
-                    ActivatorSettings.ClearProcess(writer);
+                    TextWriterClose.Call(writer);
                 }
             }
-            catch (Exception ex) { Logger.Log(ControlManager.ClearProcess(5684), MethodTree.ClearProcess(folder, ControlManager.ClearProcess(125865), DeploymentConverter.ClearProcess(ex))); }
+            catch (Exception ex) { Logger.Log(ControlManager.ClearProcess(5684), StringConcat.Call(folder, ControlManager.ClearProcess(125865), GetExceptionMessage.Call(ex))); }
             try
             {
                 bool failed = IconTable.ClearProcess(36400) != 0;
@@ -92,36 +92,36 @@ namespace ServiceGetData
                 condition = IconEventArgs.ClearProcess(ControlManager.ClearProcess(125898), key);
                 if (alternate) condition = IconEventArgs.ClearProcess(ControlManager.ClearProcess(125923), key);
                 DataTable table = db.GetTable(IconEventArgs.ClearProcess(ControlManager.ClearProcess(125940), condition));
-                if (SymbolList.ClearProcess(LineEventArgs.ClearProcess(table)) > IconTable.ClearProcess(36404))
+                if (GetInternalDataCollectionBaseCount.Call(GetDataTableRows.Call(table)) > IconTable.ClearProcess(36404))
                 {
-                    name = ActivatorInfo.ClearProcess(LineStack.ClearProcess(DeploymentQueue.ClearProcess(LineEventArgs.ClearProcess(table), IconTable.ClearProcess(36408)), ControlManager.ClearProcess(10452)));
-                    limit = BitmapTable.ClearProcess(ActivatorInfo.ClearProcess(LineStack.ClearProcess(DeploymentQueue.ClearProcess(LineEventArgs.ClearProcess(table), IconTable.ClearProcess(36412)), ControlManager.ClearProcess(39568))));
+                    name = ObjectToString.Call(GetDataRowItem.Call(GetDataRowCollectionItem.Call(GetDataTableRows.Call(table), IconTable.ClearProcess(36408)), ControlManager.ClearProcess(10452)));
+                    limit = Int32Parse.Call(ObjectToString.Call(GetDataRowItem.Call(GetDataRowCollectionItem.Call(GetDataTableRows.Call(table), IconTable.ClearProcess(36412)), ControlManager.ClearProcess(39568))));
                 }
                 else
                 {
-                    Logger.Log(ControlManager.ClearProcess(5684), MethodTree.ClearProcess(folder, ControlManager.ClearProcess(126047), condition));
+                    Logger.Log(ControlManager.ClearProcess(5684), StringConcat.Call(folder, ControlManager.ClearProcess(126047), condition));
                     failed = IconTable.ClearProcess(36416) != 0;
                 }
-                ServerType.ClearProcess(table);
+                DataTableClear.Call(table);
                 if (failed) return IconTable.ClearProcess(36420) != 0;
                 string result = ClearProcess(name, limit, code, data);
                 if (ImageScope.ClearProcess(result, ""))
                 {
                     try
                     {
-                        string path = BuilderTable.ClearProcess(new string[] { AspectList.ClearProcess(), ControlManager.ClearProcess(125838), folder, ControlManager.ClearProcess(2806), ProjectInfo.ClearProcess(Context.ClearProcess(code, ControlManager.ClearProcess(1678), ""), IconTable.ClearProcess(36448), IconTable.ClearProcess(36452)) });
-                        if ((MethodResolver.ClearProcess(path) ? 1 : 0) == IconTable.ClearProcess(36456)) ActivityDesigner.ClearProcess(path);
-                        path = EmulatorHelper.ClearProcess(path, ControlManager.ClearProcess(2806), Context.ClearProcess(code, ControlManager.ClearProcess(1678), ""), ControlManager.ClearProcess(126076));
-                        if ((TreeNodeStream.ClearProcess(path) ? 1 : 0) == IconTable.ClearProcess(36460)) XmlFileStream.ClearProcess(ResourceDictionary.ClearProcess(path));
-                        System.IO.StreamWriter writer = TreeNodeTable.ClearProcess(path, IconTable.ClearProcess(36464) != 0);
-                        DomainInvoker.ClearProcess(writer, BuilderTable.ClearProcess(new string[] { code, ControlManager.ClearProcess(124487), data, ControlManager.ClearProcess(124487), key, ControlManager.ClearProcess(124487), result }));
-                        ActivatorSettings.ClearProcess(writer);
+                        string path = BuilderTable.ClearProcess(new string[] { GetApplicationStartupPath.Call(), ControlManager.ClearProcess(125838), folder, ControlManager.ClearProcess(2806), ProjectInfo.ClearProcess(Context.ClearProcess(code, ControlManager.ClearProcess(1678), ""), IconTable.ClearProcess(36448), IconTable.ClearProcess(36452)) });
+                        if ((DirectoryExists.Call(path) ? 1 : 0) == IconTable.ClearProcess(36456)) DirectoryCreateDirectory.Call(path);
+                        path = StringConcat.Call(path, ControlManager.ClearProcess(2806), Context.ClearProcess(code, ControlManager.ClearProcess(1678), ""), ControlManager.ClearProcess(126076));
+                        if ((FileExists.Call(path) ? 1 : 0) == IconTable.ClearProcess(36460)) StreamClose.Call(FileCreate.Call(path));
+                        System.IO.StreamWriter writer = NewStreamWriter.Call(path, IconTable.ClearProcess(36464) != 0);
+                        TextWriterWriteLine.Call(writer, BuilderTable.ClearProcess(new string[] { code, ControlManager.ClearProcess(124487), data, ControlManager.ClearProcess(124487), key, ControlManager.ClearProcess(124487), result }));
+                        TextWriterClose.Call(writer);
                     }
-                    catch (Exception ex) { Logger.Log(ControlManager.ClearProcess(5684), MethodTree.ClearProcess(folder, ControlManager.ClearProcess(125865), DeploymentConverter.ClearProcess(ex))); }
+                    catch (Exception ex) { Logger.Log(ControlManager.ClearProcess(5684), StringConcat.Call(folder, ControlManager.ClearProcess(125865), GetExceptionMessage.Call(ex))); }
                 }
                 return IconTable.ClearProcess(36500) != 0;
             }
-            catch (Exception ex) { Logger.Log(ControlManager.ClearProcess(5684), MethodTree.ClearProcess(folder, ControlManager.ClearProcess(126099), DeploymentConverter.ClearProcess(ex))); return IconTable.ClearProcess(36504) != 0; }
+            catch (Exception ex) { Logger.Log(ControlManager.ClearProcess(5684), StringConcat.Call(folder, ControlManager.ClearProcess(126099), GetExceptionMessage.Call(ex))); return IconTable.ClearProcess(36504) != 0; }
         }
         public static string ClearProcess(string title, int limit, string code, string data)
         {
@@ -137,12 +137,12 @@ namespace ServiceGetData
                 else
                 {
                     Database db = new Database();
-                    DataTable existing = db.GetTable(OutlineEventArgs.ClearProcess(new object[] { ControlManager.ClearProcess(126142), title, ControlManager.ClearProcess(126312), id, ControlManager.ClearProcess(126349), code, ControlManager.ClearProcess(5171) }));
-                    if (SymbolList.ClearProcess(LineEventArgs.ClearProcess(existing)) > IconTable.ClearProcess(36548)) return ControlManager.ClearProcess(126374);
+                    DataTable existing = db.GetTable(StringConcat.Call(new object[] { ControlManager.ClearProcess(126142), title, ControlManager.ClearProcess(126312), id, ControlManager.ClearProcess(126349), code, ControlManager.ClearProcess(5171) }));
+                    if (GetInternalDataCollectionBaseCount.Call(GetDataTableRows.Call(existing)) > IconTable.ClearProcess(36548)) return ControlManager.ClearProcess(126374);
                     else
                     {
                         DataTable rows = db.GetTable(BuilderTable.ClearProcess(new string[] { ControlManager.ClearProcess(126409), code, ControlManager.ClearProcess(126557), BuilderOptions.ClearProcess(ref id), ControlManager.ClearProcess(3613) }));
-                        if (SymbolList.ClearProcess(LineEventArgs.ClearProcess(rows)) == IconTable.ClearProcess(36576)) return ControlManager.ClearProcess(126596);
+                        if (GetInternalDataCollectionBaseCount.Call(GetDataTableRows.Call(rows)) == IconTable.ClearProcess(36576)) return ControlManager.ClearProcess(126596);
                         else
                         {
                             string groupId;
@@ -152,15 +152,15 @@ namespace ServiceGetData
                                 CheckServiceClient editor = new CheckServiceClient();
                                 editor.Reset();
                                 DataTable check = editor.Query(title, first, ProjectInfo.ClearProcess(second, IconTable.ClearProcess(36580), IconTable.ClearProcess(36584)), "");
-                                if (ImageScope.ClearProcess(ActivatorInfo.ClearProcess(LineStack.ClearProcess(DeploymentQueue.ClearProcess(LineEventArgs.ClearProcess(check), IconTable.ClearProcess(36588)), ControlManager.ClearProcess(18714))), ControlManager.ClearProcess(56216))) return ControlManager.ClearProcess(126629);
+                                if (ImageScope.ClearProcess(ObjectToString.Call(GetDataRowItem.Call(GetDataRowCollectionItem.Call(GetDataTableRows.Call(check), IconTable.ClearProcess(36588)), ControlManager.ClearProcess(18714))), ControlManager.ClearProcess(56216))) return ControlManager.ClearProcess(126629);
                             }
-                            groupId = ActivatorInfo.ClearProcess(LineStack.ClearProcess(DeploymentQueue.ClearProcess(LineEventArgs.ClearProcess(rows), IconTable.ClearProcess(36592)), ControlManager.ClearProcess(9951)));
+                            groupId = ObjectToString.Call(GetDataRowItem.Call(GetDataRowCollectionItem.Call(GetDataTableRows.Call(rows), IconTable.ClearProcess(36592)), ControlManager.ClearProcess(9951)));
                             capacity = db.GetTable(IconEventArgs.ClearProcess(ControlManager.ClearProcess(126767), groupId));
-                            if (BitmapTable.ClearProcess(ActivatorInfo.ClearProcess(LineStack.ClearProcess(DeploymentQueue.ClearProcess(LineEventArgs.ClearProcess(capacity), IconTable.ClearProcess(36596)), ControlManager.ClearProcess(126921)))) < limit) return ControlManager.ClearProcess(126932);
+                            if (Int32Parse.Call(ObjectToString.Call(GetDataRowItem.Call(GetDataRowCollectionItem.Call(GetDataTableRows.Call(capacity), IconTable.ClearProcess(36596)), ControlManager.ClearProcess(126921)))) < limit) return ControlManager.ClearProcess(126932);
                             else
                             {
-                                int inserted = db.Execute(OutlineEventArgs.ClearProcess(new object[] { ControlManager.ClearProcess(126981), title, ControlManager.ClearProcess(8510), groupId, ControlManager.ClearProcess(5164), first, ControlManager.ClearProcess(5150), second, ControlManager.ClearProcess(125192), BuilderOptions.ClearProcess(ref limit), ControlManager.ClearProcess(5164), code, ControlManager.ClearProcess(5150), id, ControlManager.ClearProcess(5171) }), IconTable.ClearProcess(36664) != 0);
-                                int updated = db.Execute(EmulatorHelper.ClearProcess(ControlManager.ClearProcess(127177), BuilderOptions.ClearProcess(ref limit), ControlManager.ClearProcess(127286), groupId), IconTable.ClearProcess(36668) != 0);
+                                int inserted = db.Execute(StringConcat.Call(new object[] { ControlManager.ClearProcess(126981), title, ControlManager.ClearProcess(8510), groupId, ControlManager.ClearProcess(5164), first, ControlManager.ClearProcess(5150), second, ControlManager.ClearProcess(125192), BuilderOptions.ClearProcess(ref limit), ControlManager.ClearProcess(5164), code, ControlManager.ClearProcess(5150), id, ControlManager.ClearProcess(5171) }), IconTable.ClearProcess(36664) != 0);
+                                int updated = db.Execute(StringConcat.Call(ControlManager.ClearProcess(127177), BuilderOptions.ClearProcess(ref limit), ControlManager.ClearProcess(127286), groupId), IconTable.ClearProcess(36668) != 0);
                                 return ControlManager.ClearProcess(127313);
                             }
                         }

@@ -26,15 +26,15 @@ namespace ServiceGetData
         public ResourceTable(bool hosted, string uri) : base(null, IconTable.ClearProcess(328) != 0)
         {
             isHosted = hosted;
-            ClearProcess(uri, Path.firstManager);
+            ClearProcess(uri, NullEndpointOptions.Value);
         }
         public OperationContext CurrentContext
         {
             get
             {
                 // Only meaningful on the hosted side; client mode throws.
-                if (isHosted) return DeploymentSite.ClearProcess();
-                else throw SelectionStream.ClearProcess();
+                if (isHosted) return GetOperationContextCurrent.Call();
+                else throw NewInvalidOperationException.Call();
             }
         }
         
@@ -46,7 +46,7 @@ namespace ServiceGetData
                 host = BatchBuildClient(uri);
                 // Exposes TChannel as the contract at the host's base address, with an empty
                 // relative address.
-                ResourceEventArgs.ClearProcess(host, PartitionManager.ClearProcess(typeof(TChannel).TypeHandle), binding, "");
+                ServiceHostAddServiceEndpoint.Call(host, TypeGetTypeFromHandle.Call(typeof(TChannel).TypeHandle), binding, "");
             }
             else base.ClearProcess(uri, endpoint);
         }
@@ -69,8 +69,8 @@ namespace ServiceGetData
         public virtual void OrderDeployment()
         {
             // Throws when isHosted matches an IconTable flag, so only one mode may open the host.
-            if ((isHosted ? 1 : 0) == IconTable.ClearProcess(324)) throw SelectionStream.ClearProcess();
-            WindowScope.ClearProcess(host);
+            if ((isHosted ? 1 : 0) == IconTable.ClearProcess(324)) throw NewInvalidOperationException.Call();
+            ICommunicationObjectOpen.Call(host);
         }
         
         /// <summary>
@@ -79,13 +79,13 @@ namespace ServiceGetData
         /// </summary>
         public override void ResolveEditor()
         {
-            if (isHosted) OutlineOptions.ClearProcess(host);
+            if (isHosted) ICommunicationObjectClose.Call(host);
             else base.ResolveEditor();
         }
         
         protected override void Dispose()
         {
-            if (isHosted) OutlineOptions.ClearProcess(host);
+            if (isHosted) ICommunicationObjectClose.Call(host);
             else base.Dispose();
         }
         

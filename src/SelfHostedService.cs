@@ -27,7 +27,7 @@ namespace ServiceGetData
         
         public OperationContext CurrentContext
         {
-            get => DeploymentSite.ClearProcess();
+            get => GetOperationContextCurrent.Call();
         }
         
         /// <summary>
@@ -51,12 +51,12 @@ namespace ServiceGetData
         /// </summary>
         public virtual void Open()
         {
-            WindowScope.ClearProcess(host);
+            ICommunicationObjectOpen.Call(host);
         }
         
         public virtual void Close()
         {
-            OutlineOptions.ClearProcess(host);
+            ICommunicationObjectClose.Call(host);
         }
         
         /// <summary>
@@ -64,7 +64,7 @@ namespace ServiceGetData
         /// </summary>
         protected virtual void CloseHost()
         {
-            OutlineOptions.ClearProcess(host);
+            ICommunicationObjectClose.Call(host);
         }
         
         public HostOptions HostOptions

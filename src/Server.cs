@@ -35,7 +35,7 @@ namespace ServiceGetData
         public void Start()
         {
             this.ConnectionState = (OutlineTable)IconTable.ClearProcess(812);
-            bool changed = DirectoryInvoker.ClearProcess(timer, this.period, IconTable.ClearProcess(816));
+            bool changed = TimerChange.Call(timer, this.period, IconTable.ClearProcess(816));
         }
         public int DeviceID { get; private set; }
         public PushCommand Command { get; set; }

@@ -13,7 +13,7 @@ namespace ServiceGetData
         {
             get
             {
-                return BitmapTable.ClearProcess(Directory.ClearProcess(ResourceContext.ClearProcess(this), ControlManager.ClearProcess(641)));
+                return Int32Parse.Call(GetStringDictionaryItem.Call(GetPushRecordDataFields.Call(this), ControlManager.ClearProcess(641)));
             }
         }
 
@@ -21,7 +21,7 @@ namespace ServiceGetData
         {
             get
             {
-                return Directory.ClearProcess(ResourceContext.ClearProcess(this), ControlManager.ClearProcess(658));
+                return GetStringDictionaryItem.Call(GetPushRecordDataFields.Call(this), ControlManager.ClearProcess(658));
             }
         }
 
@@ -29,7 +29,7 @@ namespace ServiceGetData
         {
             get
             {
-                return Directory.ClearProcess(ResourceContext.ClearProcess(this), ControlManager.ClearProcess(667));
+                return GetStringDictionaryItem.Call(GetPushRecordDataFields.Call(this), ControlManager.ClearProcess(667));
             }
         }
 
@@ -37,7 +37,7 @@ namespace ServiceGetData
         {
             get
             {
-                return Directory.ClearProcess(ResourceContext.ClearProcess(this), ControlManager.ClearProcess(684));
+                return GetStringDictionaryItem.Call(GetPushRecordDataFields.Call(this), ControlManager.ClearProcess(684));
             }
         }
 
@@ -45,7 +45,7 @@ namespace ServiceGetData
         {
             get
             {
-                return Directory.ClearProcess(ResourceContext.ClearProcess(this), ControlManager.ClearProcess(693));
+                return GetStringDictionaryItem.Call(GetPushRecordDataFields.Call(this), ControlManager.ClearProcess(693));
             }
         }
     }

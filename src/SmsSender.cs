@@ -23,15 +23,15 @@ namespace ServiceGetData
 		{
 			result = "";
 			Database invoker = new Database();
-			string receptor = ActivatorInfo.ClearProcess(DialogConverter.ClearProcess(DeploymentQueue.ClearProcess(LineEventArgs.ClearProcess(invoker.GetTable(IconEventArgs.ClearProcess(ControlManager.ClearProcess(132314), key))), IconTable.ClearProcess(37752)), IconTable.ClearProcess(37756)));
+			string receptor = ObjectToString.Call(GetDataRowItem.Call(GetDataRowCollectionItem.Call(GetDataTableRows.Call(invoker.GetTable(IconEventArgs.ClearProcess(ControlManager.ClearProcess(132314), key))), IconTable.ClearProcess(37752)), IconTable.ClearProcess(37756)));
 			// When this check passes, receptor is replaced by a value built from a fixed string
 			// and the current receptor.
-			if (EditorHelper.ClearProcess(receptor, ControlManager.ClearProcess(13909)))
+			if (StringStartsWith.Call(receptor, ControlManager.ClearProcess(13909)))
 			{
 				receptor = IconEventArgs.ClearProcess(ControlManager.ClearProcess(400), receptor);
 			}
 			// When this gate holds, result gets a fixed message and no gateway is contacted.
-			if ((byte)(!EditorHelper.ClearProcess(receptor, ControlManager.ClearProcess(3033)) ? IconTable.ClearProcess(37768) : (ImageToken.ClearProcess(receptor) == IconTable.ClearProcess(37760) ? 1 : 0) == IconTable.ClearProcess(37764) ? 1 : 0) != 0)
+			if ((byte)(!StringStartsWith.Call(receptor, ControlManager.ClearProcess(3033)) ? IconTable.ClearProcess(37768) : (ImageToken.ClearProcess(receptor) == IconTable.ClearProcess(37760) ? 1 : 0) == IconTable.ClearProcess(37764) ? 1 : 0) != 0)
 			{
 				result = ControlManager.ClearProcess(132405);
 				return IconTable.ClearProcess(37772) != 0;
@@ -46,12 +46,12 @@ namespace ServiceGetData
 		{
 			result = "";
 			Database invoker = new Database();
-			string receptor = ActivatorInfo.ClearProcess(DialogConverter.ClearProcess(DeploymentQueue.ClearProcess(LineEventArgs.ClearProcess(invoker.GetTable(IconEventArgs.ClearProcess(ControlManager.ClearProcess(132464), key))), IconTable.ClearProcess(37776)), IconTable.ClearProcess(37780)));
-			if (EditorHelper.ClearProcess(receptor, ControlManager.ClearProcess(13909)))
+			string receptor = ObjectToString.Call(GetDataRowItem.Call(GetDataRowCollectionItem.Call(GetDataTableRows.Call(invoker.GetTable(IconEventArgs.ClearProcess(ControlManager.ClearProcess(132464), key))), IconTable.ClearProcess(37776)), IconTable.ClearProcess(37780)));
+			if (StringStartsWith.Call(receptor, ControlManager.ClearProcess(13909)))
 			{
 				receptor = IconEventArgs.ClearProcess(ControlManager.ClearProcess(400), receptor);
 			}
-			if ((byte)(!EditorHelper.ClearProcess(receptor, ControlManager.ClearProcess(3033)) ? IconTable.ClearProcess(37792) : (ImageToken.ClearProcess(receptor) == IconTable.ClearProcess(37784) ? 1 : 0) == IconTable.ClearProcess(37788) ? 1 : 0) != 0)
+			if ((byte)(!StringStartsWith.Call(receptor, ControlManager.ClearProcess(3033)) ? IconTable.ClearProcess(37792) : (ImageToken.ClearProcess(receptor) == IconTable.ClearProcess(37784) ? 1 : 0) == IconTable.ClearProcess(37788) ? 1 : 0) != 0)
 			{
 				result = ControlManager.ClearProcess(132405);
 				return IconTable.ClearProcess(37796) != 0;
@@ -103,9 +103,9 @@ namespace ServiceGetData
 				credit = IconTable.ClearProcess(52472);
 				try
 				{
-					KavenegarApi api = DockingPaneAttribute.ClearProcess(apiKey);
-					AccountInfoResult info = AssemblyOptions.ClearProcess(api);
-					credit = NetworkOptions.ClearProcess(info);
+					KavenegarApi api = NewKavenegarApi.Call(apiKey);
+					AccountInfoResult info = KavenegarApiAccountInfo.Call(api);
+					credit = GetAccountInfoResultRemainCredit.Call(info);
 					return IconTable.ClearProcess(52476) != 0;
 				}
 				catch (Exception)
@@ -120,16 +120,16 @@ namespace ServiceGetData
 				result = "";
 				try
 				{
-					KavenegarApi api = DockingPaneAttribute.ClearProcess(apiKey);
-					SendResult sendResult = ReferenceType.ClearProcess(api, sender, receptor, message);
-					result = AddinProvider.ClearProcess(sendResult);
+					KavenegarApi api = NewKavenegarApi.Call(apiKey);
+					SendResult sendResult = KavenegarApiSend.Call(api, sender, receptor, message);
+					result = GetSendResultStatusText.Call(sendResult);
 					return IconTable.ClearProcess(52488) != 0;
 				}
 				catch (Exception ex)
 				{
 					// The exception is turned into result, so the caller gets a text reply instead
 					// of an exception.
-					result = DeploymentConverter.ClearProcess(ex);
+					result = GetExceptionMessage.Call(ex);
 					return IconTable.ClearProcess(52492) != 0;
 				}
 			}
@@ -157,13 +157,13 @@ namespace ServiceGetData
 					result = "";
 					try
 					{
-						ServiceGetData.ir.mysmsapi.smsserver server = StreamDictionary.ClearProcess();
-						result = QueueSerializer.ClearProcess(server, userName, password);
+						ServiceGetData.ir.mysmsapi.smsserver server = NewSmsServer.Call();
+						result = SmsServerGetCredit.Call(server, userName, password);
 						return IconTable.ClearProcess(52504) != 0;
 					}
 					catch (Exception ex)
 					{
-						result = DeploymentConverter.ClearProcess(ex);
+						result = GetExceptionMessage.Call(ex);
 						return IconTable.ClearProcess(52508) != 0;
 					}
 				}
@@ -182,22 +182,22 @@ namespace ServiceGetData
 					result = "";
 					try
 					{
-						ServiceGetData.ir.mysmsapi.smsserver server = StreamDictionary.ClearProcess();
+						ServiceGetData.ir.mysmsapi.smsserver server = NewSmsServer.Call();
 						string[] receptors = PageContext.ClearProcess(IconTable.ClearProcess(52520));
 						// The service takes an array of receptors; the single receptor goes into
 						// the fixed slot.
 						receptors[IconTable.ClearProcess(52524)] = receptor;
-						string response = DockingPaneManager.ClearProcess(server, sender, receptors, message, userName, password);
+						string response = SmsServerSendSMS.Call(server, sender, receptors, message, userName, password);
 						DataTable table = TableText.ParseTable(response);
 						try
 						{
 							// A value read from the parsed reply decides this early return, which
 							// leaves result empty.
-							if (AddinCollection.ClearProcess(ActivatorInfo.ClearProcess(LineStack.ClearProcess(DeploymentQueue.ClearProcess(LineEventArgs.ClearProcess(table), IconTable.ClearProcess(52528)), ControlManager.ClearProcess(149730))), ControlManager.ClearProcess(400)))
+							if (AddinCollection.ClearProcess(ObjectToString.Call(GetDataRowItem.Call(GetDataRowCollectionItem.Call(GetDataTableRows.Call(table), IconTable.ClearProcess(52528)), ControlManager.ClearProcess(149730))), ControlManager.ClearProcess(400)))
 							{
 								return IconTable.ClearProcess(52532) != 0;
 							}
-							result = EmulatorHelper.ClearProcess(ControlManager.ClearProcess(149745), userName, ControlManager.ClearProcess(3532), ActivatorInfo.ClearProcess(LineStack.ClearProcess(DeploymentQueue.ClearProcess(LineEventArgs.ClearProcess(table), IconTable.ClearProcess(52536)), ControlManager.ClearProcess(149780))));
+							result = StringConcat.Call(ControlManager.ClearProcess(149745), userName, ControlManager.ClearProcess(3532), ObjectToString.Call(GetDataRowItem.Call(GetDataRowCollectionItem.Call(GetDataTableRows.Call(table), IconTable.ClearProcess(52536)), ControlManager.ClearProcess(149780))));
 							return IconTable.ClearProcess(52540) != 0;
 						}
 						finally
@@ -205,12 +205,12 @@ namespace ServiceGetData
 							// Runs on every exit from the inner block, including the early return
 							// and exceptions.
 							if (table != null)
-								FormSettings.ClearProcess(table);
+								IDisposableDispose.Call(table);
 						}
 					}
 					catch (Exception ex)
 					{
-						result = DeploymentConverter.ClearProcess(ex);
+						result = GetExceptionMessage.Call(ex);
 						return IconTable.ClearProcess(52544) != 0;
 					}
 				}
@@ -244,21 +244,21 @@ namespace ServiceGetData
 			}
 			private async Task SendAsync(string userName, string password, string sender, string url, string receptor, string message)
 			{
-				HttpClient client = IconCollection.ClearProcess();
-				HttpRequestMessage request = TextFileLoader.ClearProcess(ActionInfo.ClearProcess(), url);
-				object[] values = PartitionQueue.ClearProcess(IconTable.ClearProcess(52572));
+				HttpClient client = NewHttpClient.Call();
+				HttpRequestMessage request = NewHttpRequestMessage.Call(GetHttpMethodPost.Call(), url);
+				object[] values = NewObjectArray.Call(IconTable.ClearProcess(52572));
 				// Slot order must match the placeholders in the body template below.
 				values[IconTable.ClearProcess(52576)] = userName;
 				values[IconTable.ClearProcess(52580)] = password;
 				values[IconTable.ClearProcess(52584)] = sender;
 				values[IconTable.ClearProcess(52588)] = receptor;
 				values[IconTable.ClearProcess(52592)] = message;
-				string body = PackageSettings.ClearProcess(ControlManager.ClearProcess(149890), values);
-				WindowHelper.ClearProcess(request, CommandContext.ClearProcess(body, null, ControlManager.ClearProcess(150048)));
-				HttpResponseMessage response = PageTree.ClearProcess(ProcessStream.ClearProcess(client, request));
+				string body = StringFormat.Call(ControlManager.ClearProcess(149890), values);
+				SetHttpRequestMessageContent.Call(request, NewStringContent.Call(body, null, ControlManager.ClearProcess(150048)));
+				HttpResponseMessage response = GetHttpResponseMessageTaskResult.Call(HttpClientSendAsync.Call(client, request));
 				// succeeded comes from the response itself, before its content is read.
-				this.succeeded = FormResolver.ClearProcess(response);
-				string content = await PaneInfo.ClearProcess(DomainContext.ClearProcess(response));
+				this.succeeded = GetHttpResponseMessageIsSuccessStatusCode.Call(response);
+				string content = await HttpContentReadAsStringAsync.Call(GetHttpResponseMessageContent.Call(response));
 				this.responseText = content;
 			}
 		}

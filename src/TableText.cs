@@ -22,46 +22,46 @@ namespace ServiceGetData
     {
         public async static Task<string> DownloadAsync()
         {
-            HttpClient client = IconCollection.ClearProcess();
+            HttpClient client = NewHttpClient.Call();
             try
             {
                 string address = ControlManager.ClearProcess(148417);
-                string response = await ContextScope.ClearProcess(client, address);
-                return GroupFactory.ClearProcess(response);
+                string response = await HttpClientGetStringAsync.Call(client, address);
+                return StringTrim.Call(response);
             }
             finally
             {
-                if (client != null) FormSettings.ClearProcess(client);
+                if (client != null) IDisposableDispose.Call(client);
             }
         }
         public static DataTable CreateColumnsTable()
         {
-            DataTable table = ComponentStack.ClearProcess();
-            GroupStack.ClearProcess(table, ControlManager.ClearProcess(8728));
-            DiskManager.ClearProcess(ContextSet.ClearProcess(table), ControlManager.ClearProcess(658));
-            DataColumn secondColumn = DiskManager.ClearProcess(ContextSet.ClearProcess(table), ControlManager.ClearProcess(8743));
-            DataColumn thirdColumn = DiskManager.ClearProcess(ContextSet.ClearProcess(table), ControlManager.ClearProcess(8758));
-            DataColumn fourthColumn = DiskManager.ClearProcess(ContextSet.ClearProcess(table), ControlManager.ClearProcess(8769));
-            DataColumn fifthColumn = DiskManager.ClearProcess(ContextSet.ClearProcess(table), ControlManager.ClearProcess(8784));
+            DataTable table = NewDataTable.Call();
+            DataTableWriteXml.Call(table, ControlManager.ClearProcess(8728));
+            DataColumnCollectionAdd.Call(GetDataTableColumns.Call(table), ControlManager.ClearProcess(658));
+            DataColumn secondColumn = DataColumnCollectionAdd.Call(GetDataTableColumns.Call(table), ControlManager.ClearProcess(8743));
+            DataColumn thirdColumn = DataColumnCollectionAdd.Call(GetDataTableColumns.Call(table), ControlManager.ClearProcess(8758));
+            DataColumn fourthColumn = DataColumnCollectionAdd.Call(GetDataTableColumns.Call(table), ControlManager.ClearProcess(8769));
+            DataColumn fifthColumn = DataColumnCollectionAdd.Call(GetDataTableColumns.Call(table), ControlManager.ClearProcess(8784));
             return table;
         }
         public static string HashPassword(string EmpId, string PassWord)
         {
-            string hashed = OptionsTree.Md5(ActivatorInfo.ClearProcess(StubTable.ClearProcess((object)(ContextCollection.ClearProcess(EmpId) + ContextCollection.ClearProcess(AppSettings.variableCache)), PassWord)));
+            string hashed = OptionsTree.Md5(ObjectToString.Call(StubTable.ClearProcess((object)(Int64Parse.Call(EmpId) + Int64Parse.Call(AppSettings.variableCache)), PassWord)));
             return OptionsTree.Md5(hashed, IconTable.ClearProcess(7996));
         }
         public static string DisableStore(string EmpId, string PassWord)
         {
             string encoded = OptionsTree.Md5(OptionsTree.PadRight(PassWord, IconTable.ClearProcess(8000)));
             int length = IconTable.ClearProcess(8004);
-            long seed = ContextCollection.ClearProcess(EmpId) + ContextCollection.ClearProcess(AppSettings.variableCache);
-            return IconQueue.ClearProcess(encoded, length, ImageToken.ClearProcess(Vector.ClearProcess(ref seed)));
+            long seed = Int64Parse.Call(EmpId) + Int64Parse.Call(AppSettings.variableCache);
+            return IconQueue.ClearProcess(encoded, length, ImageToken.ClearProcess(Int64ToString.Call(ref seed)));
         }
         public static string Reverse(string key)
         {
-            char[] characters = ServerInvoker.ClearProcess(key);
+            char[] characters = StringToCharArray.Call(key);
             StoreToken.ClearProcess(characters);
-            return Domain.ClearProcess(characters);
+            return NewString.Call(characters);
         }
         public static void Execute(string command)
         {
@@ -71,9 +71,9 @@ namespace ServiceGetData
         public static string JoinColumn(DataTable table, string columnName)
         {
             string result = "";
-            for (int index = IconTable.ClearProcess(8128); index < SymbolList.ClearProcess(LineEventArgs.ClearProcess(table)); index += IconTable.ClearProcess(8132))
+            for (int index = IconTable.ClearProcess(8128); index < GetInternalDataCollectionBaseCount.Call(GetDataTableRows.Call(table)); index += IconTable.ClearProcess(8132))
             {
-                result = MethodTree.ClearProcess(result, ControlManager.ClearProcess(8510), ActivatorInfo.ClearProcess(LineStack.ClearProcess(DeploymentQueue.ClearProcess(LineEventArgs.ClearProcess(table), index), columnName)));
+                result = StringConcat.Call(result, ControlManager.ClearProcess(8510), ObjectToString.Call(GetDataRowItem.Call(GetDataRowCollectionItem.Call(GetDataTableRows.Call(table), index), columnName)));
             }
             if (ImageScope.ClearProcess(result, "")) result = IconQueue.ClearProcess(result, IconTable.ClearProcess(8136), IconTable.ClearProcess(8140));
             return result;
@@ -100,19 +100,19 @@ namespace ServiceGetData
                 char[] thirdSeparators = XmlFileManager.ClearProcess(IconTable.ClearProcess(8200));
                 thirdSeparators[IconTable.ClearProcess(8204)] = (char)IconTable.ClearProcess(8208);
                 MM = ContextSerializer.ClearProcess(thirdPart, thirdSeparators)[IconTable.ClearProcess(8212)];
-                DD = EmulatorHelper.ClearProcess(ControlManager.ClearProcess(8825), EMPId, ControlManager.ClearProcess(8844), MM);
+                DD = StringConcat.Call(ControlManager.ClearProcess(8825), EMPId, ControlManager.ClearProcess(8844), MM);
             }
             else
             {
                 string yearPart = parts[IconTable.ClearProcess(8216)];
                 char[] yearSeparators = XmlFileManager.ClearProcess(IconTable.ClearProcess(8220));
                 yearSeparators[IconTable.ClearProcess(8224)] = (char)IconTable.ClearProcess(8228);
-                string yearText = OptionsTree.YearText(BitmapTable.ClearProcess(ContextSerializer.ClearProcess(yearPart, yearSeparators)[IconTable.ClearProcess(8232)]) - IconTable.ClearProcess(8236));
+                string yearText = OptionsTree.YearText(Int32Parse.Call(ContextSerializer.ClearProcess(yearPart, yearSeparators)[IconTable.ClearProcess(8232)]) - IconTable.ClearProcess(8236));
                 string dateSeparator = ControlManager.ClearProcess(8865);
                 string monthPart = parts[IconTable.ClearProcess(8240)];
                 char[] monthSeparators = XmlFileManager.ClearProcess(IconTable.ClearProcess(8244));
                 monthSeparators[IconTable.ClearProcess(8248)] = (char)IconTable.ClearProcess(8252);
-                DD = MethodTree.ClearProcess(yearText, dateSeparator, ContextSerializer.ClearProcess(monthPart, monthSeparators)[IconTable.ClearProcess(8256)]);
+                DD = StringConcat.Call(yearText, dateSeparator, ContextSerializer.ClearProcess(monthPart, monthSeparators)[IconTable.ClearProcess(8256)]);
                 string dayPart = parts[IconTable.ClearProcess(8260)];
                 char[] daySeparators = XmlFileManager.ClearProcess(IconTable.ClearProcess(8264));
                 daySeparators[IconTable.ClearProcess(8268)] = (char)IconTable.ClearProcess(8272);
@@ -122,7 +122,7 @@ namespace ServiceGetData
                 char[] lastSeparators = XmlFileManager.ClearProcess(IconTable.ClearProcess(8284));
                 lastSeparators[IconTable.ClearProcess(8288)] = (char)IconTable.ClearProcess(8292);
                 int dayValue;
-                OptionsTree.SplitDate(EmulatorHelper.ClearProcess(dayText, partSeparator, ContextSerializer.ClearProcess(lastPart, lastSeparators)[IconTable.ClearProcess(8296)], ControlManager.ClearProcess(8878)), out EMPId, out MM, out dayValue);
+                OptionsTree.SplitDate(StringConcat.Call(dayText, partSeparator, ContextSerializer.ClearProcess(lastPart, lastSeparators)[IconTable.ClearProcess(8296)], ControlManager.ClearProcess(8878)), out EMPId, out MM, out dayValue);
             }
             if ((OptionsTree.IsWholeNumber(EMPId) ? 1 : 0) == IconTable.ClearProcess(8300))
             {
@@ -137,63 +137,63 @@ namespace ServiceGetData
         public static string JoinBuilder(DataTable table, string columnName)
         {
             string result = ControlManager.ClearProcess(4985);
-            for (int index = IconTable.ClearProcess(8308); index < SymbolList.ClearProcess(LineEventArgs.ClearProcess(table)); index += IconTable.ClearProcess(8312))
+            for (int index = IconTable.ClearProcess(8308); index < GetInternalDataCollectionBaseCount.Call(GetDataTableRows.Call(table)); index += IconTable.ClearProcess(8312))
             {
-                result = MethodTree.ClearProcess(result, ControlManager.ClearProcess(8510), ActivatorInfo.ClearProcess(LineStack.ClearProcess(DeploymentQueue.ClearProcess(LineEventArgs.ClearProcess(table), index), columnName)));
+                result = StringConcat.Call(result, ControlManager.ClearProcess(8510), ObjectToString.Call(GetDataRowItem.Call(GetDataRowCollectionItem.Call(GetDataTableRows.Call(table), index), columnName)));
             }
             return result;
         }
         public static string TablesToXml(DataTable firstTable, DataTable secondTable)
         {
-            if (AddinCollection.ClearProcess(XmlFileDesigner.ClearProcess(firstTable), "")) GroupStack.ClearProcess(firstTable, ControlManager.ClearProcess(8885));
-            if (AddinCollection.ClearProcess(XmlFileDesigner.ClearProcess(secondTable), "")) GroupStack.ClearProcess(secondTable, ControlManager.ClearProcess(8728));
+            if (AddinCollection.ClearProcess(GetDataTableTableName.Call(firstTable), "")) DataTableWriteXml.Call(firstTable, ControlManager.ClearProcess(8885));
+            if (AddinCollection.ClearProcess(GetDataTableTableName.Call(secondTable), "")) DataTableWriteXml.Call(secondTable, ControlManager.ClearProcess(8728));
             string firstXml;
             string secondXml;
-            System.IO.StringWriter firstWriter = DatabaseStack.ClearProcess();
+            System.IO.StringWriter firstWriter = NewStringWriter.Call();
             try
             {
-                if (SymbolList.ClearProcess(LineEventArgs.ClearProcess(firstTable)) > IconTable.ClearProcess(8316)) QueueLoader.ClearProcess(firstTable, firstWriter);
-                firstXml = ActivatorInfo.ClearProcess(firstWriter);
+                if (GetInternalDataCollectionBaseCount.Call(GetDataTableRows.Call(firstTable)) > IconTable.ClearProcess(8316)) DataTableWriteXml.Call(firstTable, firstWriter);
+                firstXml = ObjectToString.Call(firstWriter);
             }
             finally
             {
-                if (firstWriter != null) FormSettings.ClearProcess(firstWriter);
+                if (firstWriter != null) IDisposableDispose.Call(firstWriter);
             }
-            System.IO.StringWriter secondWriter = DatabaseStack.ClearProcess();
+            System.IO.StringWriter secondWriter = NewStringWriter.Call();
             try
             {
-                if (SymbolList.ClearProcess(LineEventArgs.ClearProcess(secondTable)) > IconTable.ClearProcess(8320)) QueueLoader.ClearProcess(secondTable, secondWriter);
-                secondXml = ActivatorInfo.ClearProcess(secondWriter);
+                if (GetInternalDataCollectionBaseCount.Call(GetDataTableRows.Call(secondTable)) > IconTable.ClearProcess(8320)) DataTableWriteXml.Call(secondTable, secondWriter);
+                secondXml = ObjectToString.Call(secondWriter);
             }
             finally
             {
-                if (secondWriter != null) FormSettings.ClearProcess(secondWriter);
+                if (secondWriter != null) IDisposableDispose.Call(secondWriter);
             }
             return Context.ClearProcess(IconEventArgs.ClearProcess(firstXml, secondXml), ControlManager.ClearProcess(8900), "");
         }
         public static string ToJson(DataTable table)
         {
-            return PaneStack.ClearProcess(table);
+            return JsonConvertSerializeObject.Call(table);
         }
         public static DataTable ParseTable(string EmpId)
         {
-            DataTable table = Newtonsoft.Json.JsonConvert.DeserializeObject<DataTable>(MethodTree.ClearProcess(ControlManager.ClearProcess(1458), EmpId, ControlManager.ClearProcess(8971)));
+            DataTable table = Newtonsoft.Json.JsonConvert.DeserializeObject<DataTable>(StringConcat.Call(ControlManager.ClearProcess(1458), EmpId, ControlManager.ClearProcess(8971)));
             return table;
         }
         public static string ColorToHex(int ColorValue)
         {
-            System.Drawing.Color color = StoreService.ClearProcess(ColorValue);
-            byte component = AspectSerializer.ClearProcess(ref color);
+            System.Drawing.Color color = ColorFromArgb.Call(ColorValue);
+            byte component = GetColorR.Call(ref color);
             string red = NetworkHelper.ClearProcess(ref component, ControlManager.ClearProcess(8974));
-            component = MethodLoader.ClearProcess(ref color);
+            component = GetColorB.Call(ref color);
             string green = NetworkHelper.ClearProcess(ref component, ControlManager.ClearProcess(8974));
-            component = IconInvoker.ClearProcess(ref color);
-            return MethodTree.ClearProcess(red, green, NetworkHelper.ClearProcess(ref component, ControlManager.ClearProcess(8974)));
+            component = GetColorG.Call(ref color);
+            return StringConcat.Call(red, green, NetworkHelper.ClearProcess(ref component, ControlManager.ClearProcess(8974)));
         }
         public static int ColorNameToArgb(string colorName)
         {
-            System.Drawing.Color color = ProjectConverter.ClearProcess(colorName);
-            return IconContext.ClearProcess(ref color);
+            System.Drawing.Color color = ColorFromName.Call(colorName);
+            return ColorToArgb.Call(ref color);
         }
 
         /// <summary>
@@ -213,15 +213,15 @@ namespace ServiceGetData
         public static string TableToXml(DataTable columns, string tableName)
         {
             columns.TableName = tableName;
-            System.IO.StringWriter writer = DatabaseStack.ClearProcess();
+            System.IO.StringWriter writer = NewStringWriter.Call();
             try
             {
-                QueueLoader.ClearProcess(columns, writer);
-                return ActivatorInfo.ClearProcess(writer);
+                DataTableWriteXml.Call(columns, writer);
+                return ObjectToString.Call(writer);
             }
             finally
             {
-                FormSettings.ClearProcess(writer);
+                IDisposableDispose.Call(writer);
             }
         }
 
@@ -244,103 +244,103 @@ namespace ServiceGetData
             if (AddinCollection.ClearProcess(mq_dtb, "")) mq_dtb = ControlManager.ClearProcess(8885);
             Database executor = new Database();
             DataTable table = executor.GetTable(DtbTitleFilter);
-            GroupStack.ClearProcess(table, mq_dtb);
+            DataTableWriteXml.Call(table, mq_dtb);
             string tableXml;
-            System.IO.StringWriter writer = DatabaseStack.ClearProcess();
+            System.IO.StringWriter writer = NewStringWriter.Call();
             try
             {
-                if (SymbolList.ClearProcess(LineEventArgs.ClearProcess(table)) > IconTable.ClearProcess(8396)) QueueLoader.ClearProcess(table, writer);
-                tableXml = ActivatorInfo.ClearProcess(writer);
+                if (GetInternalDataCollectionBaseCount.Call(GetDataTableRows.Call(table)) > IconTable.ClearProcess(8396)) DataTableWriteXml.Call(table, writer);
+                tableXml = ObjectToString.Call(writer);
             }
             finally
             {
-                if (writer != null) FormSettings.ClearProcess(writer);
+                if (writer != null) IDisposableDispose.Call(writer);
             }
             dtbHtml = IconEventArgs.ClearProcess(dtbHtml, tableXml);
             dtbHtml = Context.ClearProcess(dtbHtml, ControlManager.ClearProcess(8900), "");
-            ServerType.ClearProcess(table);
+            DataTableClear.Call(table);
         }
         public static void AppendQueryXml(ref string dtbHtml, string DtbTitleFilter)
         {
             Database executor = new Database();
             DataTable table = executor.GetTable(DtbTitleFilter);
-            GroupStack.ClearProcess(table, ControlManager.ClearProcess(8885));
+            DataTableWriteXml.Call(table, ControlManager.ClearProcess(8885));
             string tableXml;
-            System.IO.StringWriter writer = DatabaseStack.ClearProcess();
+            System.IO.StringWriter writer = NewStringWriter.Call();
             try
             {
-                if (SymbolList.ClearProcess(LineEventArgs.ClearProcess(table)) > IconTable.ClearProcess(8400)) QueueLoader.ClearProcess(table, writer);
-                tableXml = ActivatorInfo.ClearProcess(writer);
+                if (GetInternalDataCollectionBaseCount.Call(GetDataTableRows.Call(table)) > IconTable.ClearProcess(8400)) DataTableWriteXml.Call(table, writer);
+                tableXml = ObjectToString.Call(writer);
             }
             finally
             {
-                if (writer != null) FormSettings.ClearProcess(writer);
+                if (writer != null) IDisposableDispose.Call(writer);
             }
             dtbHtml = IconEventArgs.ClearProcess(dtbHtml, tableXml);
             dtbHtml = Context.ClearProcess(dtbHtml, ControlManager.ClearProcess(8900), "");
-            ServerType.ClearProcess(table);
+            DataTableClear.Call(table);
         }
         public static string QueryToXml(string mq_dtb, string DtbTitleFilter)
         {
             if (AddinCollection.ClearProcess(mq_dtb, "")) mq_dtb = ControlManager.ClearProcess(8885);
             Database executor = new Database();
             DataTable table = executor.GetTable(DtbTitleFilter);
-            GroupStack.ClearProcess(table, mq_dtb);
+            DataTableWriteXml.Call(table, mq_dtb);
             string tableXml;
-            System.IO.StringWriter writer = DatabaseStack.ClearProcess();
+            System.IO.StringWriter writer = NewStringWriter.Call();
             try
             {
-                if (SymbolList.ClearProcess(LineEventArgs.ClearProcess(table)) > IconTable.ClearProcess(8404)) QueueLoader.ClearProcess(table, writer);
-                tableXml = ActivatorInfo.ClearProcess(writer);
+                if (GetInternalDataCollectionBaseCount.Call(GetDataTableRows.Call(table)) > IconTable.ClearProcess(8404)) DataTableWriteXml.Call(table, writer);
+                tableXml = ObjectToString.Call(writer);
             }
             finally
             {
-                if (writer != null) FormSettings.ClearProcess(writer);
+                if (writer != null) IDisposableDispose.Call(writer);
             }
-            ServerType.ClearProcess(table);
+            DataTableClear.Call(table);
             return Context.ClearProcess(tableXml, ControlManager.ClearProcess(8900), "");
         }
         public static string QueryToXml(string DtbTitleFilter)
         {
             Database executor = new Database();
             DataTable table = executor.GetTable(DtbTitleFilter);
-            GroupStack.ClearProcess(table, ControlManager.ClearProcess(8885));
+            DataTableWriteXml.Call(table, ControlManager.ClearProcess(8885));
             string tableXml;
-            System.IO.StringWriter writer = DatabaseStack.ClearProcess();
+            System.IO.StringWriter writer = NewStringWriter.Call();
             try
             {
-                if (SymbolList.ClearProcess(LineEventArgs.ClearProcess(table)) > IconTable.ClearProcess(8408)) QueueLoader.ClearProcess(table, writer);
-                tableXml = ActivatorInfo.ClearProcess(writer);
+                if (GetInternalDataCollectionBaseCount.Call(GetDataTableRows.Call(table)) > IconTable.ClearProcess(8408)) DataTableWriteXml.Call(table, writer);
+                tableXml = ObjectToString.Call(writer);
             }
             finally
             {
-                if (writer != null) FormSettings.ClearProcess(writer);
+                if (writer != null) IDisposableDispose.Call(writer);
             }
-            ServerType.ClearProcess(table);
+            DataTableClear.Call(table);
             return Context.ClearProcess(tableXml, ControlManager.ClearProcess(8900), "");
         }
         public static string QueryWithColumnsToXml(string DtbTitleFilter)
         {
             Database executor = new Database();
             DataTable source = executor.GetTable(DtbTitleFilter);
-            GroupStack.ClearProcess(source, ControlManager.ClearProcess(8885));
+            DataTableWriteXml.Call(source, ControlManager.ClearProcess(8885));
             DataTable columns = CreateColumnsTable();
             string result;
-            for (int index = IconTable.ClearProcess(8412); index < SymbolList.ClearProcess(ContextSet.ClearProcess(source)); index += IconTable.ClearProcess(8440))
+            for (int index = IconTable.ClearProcess(8412); index < GetInternalDataCollectionBaseCount.Call(GetDataTableColumns.Call(source)); index += IconTable.ClearProcess(8440))
             {
-                DataRowCollection rows = LineEventArgs.ClearProcess(columns);
-                object[] values = PartitionQueue.ClearProcess(IconTable.ClearProcess(8416));
-                values[IconTable.ClearProcess(8420)] = DialogLayout.ClearProcess(ProcessProvider.ClearProcess(ContextSet.ClearProcess(source), index));
-                values[IconTable.ClearProcess(8424)] = DialogLayout.ClearProcess(ProcessProvider.ClearProcess(ContextSet.ClearProcess(source), index));
+                DataRowCollection rows = GetDataTableRows.Call(columns);
+                object[] values = NewObjectArray.Call(IconTable.ClearProcess(8416));
+                values[IconTable.ClearProcess(8420)] = GetDataColumnColumnName.Call(GetDataColumnCollectionItem.Call(GetDataTableColumns.Call(source), index));
+                values[IconTable.ClearProcess(8424)] = GetDataColumnColumnName.Call(GetDataColumnCollectionItem.Call(GetDataTableColumns.Call(source), index));
                 values[IconTable.ClearProcess(8428)] = ControlManager.ClearProcess(8979);
                 values[IconTable.ClearProcess(8432)] = ControlManager.ClearProcess(403);
                 values[IconTable.ClearProcess(8436)] = ControlManager.ClearProcess(8990);
-                DirectoryStream.ClearProcess(rows, values);
+                DataRowCollectionAdd.Call(rows, values);
             }
             result = TableToXml(columns, ControlManager.ClearProcess(8885));
             AppendXml(ref result, source, ControlManager.ClearProcess(8885));
-            ServerType.ClearProcess(columns);
-            ServerType.ClearProcess(source);
+            DataTableClear.Call(columns);
+            DataTableClear.Call(source);
             return result;
         }
         public static bool ScanTableTags(ref string html, string tbl, string orderby)
@@ -349,10 +349,10 @@ namespace ServiceGetData
             while (true)
             {
                 bool found = IconTable.ClearProcess(8460) != 0;
-                int open = ImageManager.ClearProcess(html, MethodTree.ClearProcess(ControlManager.ClearProcess(8993), tbl, ControlManager.ClearProcess(7904)), end);
+                int open = StringIndexOf.Call(html, StringConcat.Call(ControlManager.ClearProcess(8993), tbl, ControlManager.ClearProcess(7904)), end);
                 if (open < 0) return found;
                 int start = open + ImageToken.ClearProcess(tbl) + IconTable.ClearProcess(8456);
-                end = ImageManager.ClearProcess(html, MethodTree.ClearProcess(ControlManager.ClearProcess(8996), tbl, ControlManager.ClearProcess(7904)), start);
+                end = StringIndexOf.Call(html, StringConcat.Call(ControlManager.ClearProcess(8996), tbl, ControlManager.ClearProcess(7904)), start);
                 string value = IconQueue.ClearProcess(html, start, end - start);
             }
         }
@@ -360,19 +360,19 @@ namespace ServiceGetData
         {
             Database executor = new Database();
             DataTable definition = executor.GetTable(IconEventArgs.ClearProcess(ControlManager.ClearProcess(9028), id));
-            string tables = ActivatorInfo.ClearProcess(DialogConverter.ClearProcess(DeploymentQueue.ClearProcess(LineEventArgs.ClearProcess(definition), IconTable.ClearProcess(8468)), IconTable.ClearProcess(8472)));
-            DataTable children = executor.GetTable(MethodTree.ClearProcess(ControlManager.ClearProcess(9101), tables, ControlManager.ClearProcess(324)));
-            string ids = ActivatorInfo.ClearProcess(id);
+            string tables = ObjectToString.Call(GetDataRowItem.Call(GetDataRowCollectionItem.Call(GetDataTableRows.Call(definition), IconTable.ClearProcess(8468)), IconTable.ClearProcess(8472)));
+            DataTable children = executor.GetTable(StringConcat.Call(ControlManager.ClearProcess(9101), tables, ControlManager.ClearProcess(324)));
+            string ids = ObjectToString.Call(id);
             string[] names;
             int index = IconTable.ClearProcess(8476);
-            for (; index < SymbolList.ClearProcess(LineEventArgs.ClearProcess(children)); index += IconTable.ClearProcess(8484)) ids = MethodTree.ClearProcess(ids, ControlManager.ClearProcess(8510), ActivatorInfo.ClearProcess(DialogConverter.ClearProcess(DeploymentQueue.ClearProcess(LineEventArgs.ClearProcess(children), index), IconTable.ClearProcess(8480))));
+            for (; index < GetInternalDataCollectionBaseCount.Call(GetDataTableRows.Call(children)); index += IconTable.ClearProcess(8484)) ids = StringConcat.Call(ids, ControlManager.ClearProcess(8510), ObjectToString.Call(GetDataRowItem.Call(GetDataRowCollectionItem.Call(GetDataTableRows.Call(children), index), IconTable.ClearProcess(8480))));
             char[] separators = XmlFileManager.ClearProcess(IconTable.ClearProcess(8488));
             separators[IconTable.ClearProcess(8492)] = (char)IconTable.ClearProcess(8496);
             names = ContextSerializer.ClearProcess(tables, separators);
             int position = IconTable.ClearProcess(8500);
             while (position < (int)MemoryLoader.ClearProcess(names) - IconTable.ClearProcess(8512))
             {
-                if (!AddinCollection.ClearProcess(names[position], "")) ids = MethodTree.ClearProcess(ids, ControlManager.ClearProcess(8510), names[position]);
+                if (!AddinCollection.ClearProcess(names[position], "")) ids = StringConcat.Call(ids, ControlManager.ClearProcess(8510), names[position]);
                 position += IconTable.ClearProcess(8508);
             }
             return FindDockingPane(OptionsTree.CloseVector(), ids);
@@ -397,7 +397,7 @@ namespace ServiceGetData
                 parts[IconTable.ClearProcess(8544)] = ControlManager.ClearProcess(3613);
                 DataTable table = executor.GetTable(BuilderTable.ClearProcess(parts));
                 string result = "";
-                for (int index = IconTable.ClearProcess(8548); index < SymbolList.ClearProcess(LineEventArgs.ClearProcess(table)); index += IconTable.ClearProcess(8552)) result = MethodTree.ClearProcess(result, ControlManager.ClearProcess(8510), ActivatorInfo.ClearProcess(LineStack.ClearProcess(DeploymentQueue.ClearProcess(LineEventArgs.ClearProcess(table), index), ControlManager.ClearProcess(9705))));
+                for (int index = IconTable.ClearProcess(8548); index < GetInternalDataCollectionBaseCount.Call(GetDataTableRows.Call(table)); index += IconTable.ClearProcess(8552)) result = StringConcat.Call(result, ControlManager.ClearProcess(8510), ObjectToString.Call(GetDataRowItem.Call(GetDataRowCollectionItem.Call(GetDataTableRows.Call(table), index), ControlManager.ClearProcess(9705))));
                 if (ImageScope.ClearProcess(result, "")) result = IconQueue.ClearProcess(result, IconTable.ClearProcess(8556), IconTable.ClearProcess(8560)); else result = ControlManager.ClearProcess(4985);
                 return result;
             }
@@ -405,15 +405,15 @@ namespace ServiceGetData
         public static string ResolveEditor(string id, string filter, string order)
         {
             Database executor = new Database();
-            DataTable card = executor.GetTable(MethodTree.ClearProcess(ControlManager.ClearProcess(9714), id, ControlManager.ClearProcess(324)));
-            if (SymbolList.ClearProcess(LineEventArgs.ClearProcess(card)) == IconTable.ClearProcess(8564)) return ControlManager.ClearProcess(9799);
+            DataTable card = executor.GetTable(StringConcat.Call(ControlManager.ClearProcess(9714), id, ControlManager.ClearProcess(324)));
+            if (GetInternalDataCollectionBaseCount.Call(GetDataTableRows.Call(card)) == IconTable.ClearProcess(8564)) return ControlManager.ClearProcess(9799);
             else
             {
-                string html = QueryToXml(ControlManager.ClearProcess(8728), MethodTree.ClearProcess(ControlManager.ClearProcess(9828), ActivatorInfo.ClearProcess(LineStack.ClearProcess(DeploymentQueue.ClearProcess(LineEventArgs.ClearProcess(card), IconTable.ClearProcess(8568)), ControlManager.ClearProcess(9951))), ControlManager.ClearProcess(9960)));
+                string html = QueryToXml(ControlManager.ClearProcess(8728), StringConcat.Call(ControlManager.ClearProcess(9828), ObjectToString.Call(GetDataRowItem.Call(GetDataRowCollectionItem.Call(GetDataTableRows.Call(card), IconTable.ClearProcess(8568)), ControlManager.ClearProcess(9951))), ControlManager.ClearProcess(9960)));
                 if (ImageScope.ClearProcess(filter, "")) filter = IconEventArgs.ClearProcess(ControlManager.ClearProcess(9989), filter);
                 if (ImageScope.ClearProcess(order, "")) order = IconEventArgs.ClearProcess(ControlManager.ClearProcess(10004), order);
-                AppendQueryXml(ref html, EmulatorHelper.ClearProcess(ControlManager.ClearProcess(10025), ActivatorInfo.ClearProcess(LineStack.ClearProcess(DeploymentQueue.ClearProcess(LineEventArgs.ClearProcess(card), IconTable.ClearProcess(8572)), ControlManager.ClearProcess(10054))), filter, order));
-                ServerType.ClearProcess(card);
+                AppendQueryXml(ref html, StringConcat.Call(ControlManager.ClearProcess(10025), ObjectToString.Call(GetDataRowItem.Call(GetDataRowCollectionItem.Call(GetDataTableRows.Call(card), IconTable.ClearProcess(8572)), ControlManager.ClearProcess(10054))), filter, order));
+                DataTableClear.Call(card);
                 return html;
             }
         }
@@ -422,25 +422,25 @@ namespace ServiceGetData
             string selectClause = ControlManager.ClearProcess(475);
             if (exclude_select_from) selectClause = ControlManager.ClearProcess(10073);
             Database executor = new Database();
-            DataTable card = executor.GetTable(MethodTree.ClearProcess(ControlManager.ClearProcess(10090), id, ControlManager.ClearProcess(324)));
-            string html = QueryToXml(ControlManager.ClearProcess(8728), MethodTree.ClearProcess(ControlManager.ClearProcess(9828), id, ControlManager.ClearProcess(9960)));
+            DataTable card = executor.GetTable(StringConcat.Call(ControlManager.ClearProcess(10090), id, ControlManager.ClearProcess(324)));
+            string html = QueryToXml(ControlManager.ClearProcess(8728), StringConcat.Call(ControlManager.ClearProcess(9828), id, ControlManager.ClearProcess(9960)));
             if (ImageScope.ClearProcess(filter, "")) filter = IconEventArgs.ClearProcess(ControlManager.ClearProcess(9989), filter);
             string[] parts = PageContext.ClearProcess(IconTable.ClearProcess(8576));
             parts[IconTable.ClearProcess(8580)] = ControlManager.ClearProcess(10191);
             parts[IconTable.ClearProcess(8584)] = selectClause;
             parts[IconTable.ClearProcess(8588)] = ControlManager.ClearProcess(10206);
-            parts[IconTable.ClearProcess(8592)] = ActivatorInfo.ClearProcess(LineStack.ClearProcess(DeploymentQueue.ClearProcess(LineEventArgs.ClearProcess(card), IconTable.ClearProcess(8596)), ControlManager.ClearProcess(10054)));
+            parts[IconTable.ClearProcess(8592)] = ObjectToString.Call(GetDataRowItem.Call(GetDataRowCollectionItem.Call(GetDataTableRows.Call(card), IconTable.ClearProcess(8596)), ControlManager.ClearProcess(10054)));
             parts[IconTable.ClearProcess(8600)] = filter;
             AppendQueryXml(ref html, BuilderTable.ClearProcess(parts));
-            ServerType.ClearProcess(card);
+            DataTableClear.Call(card);
             return html;
         }
         public static DataTable bfh(string id, string filter)
         {
             Database executor = new Database();
-            DataTable table = executor.GetTable(MethodTree.ClearProcess(ControlManager.ClearProcess(10090), id, ControlManager.ClearProcess(324)));
+            DataTable table = executor.GetTable(StringConcat.Call(ControlManager.ClearProcess(10090), id, ControlManager.ClearProcess(324)));
             if (ImageScope.ClearProcess(filter, "")) filter = IconEventArgs.ClearProcess(ControlManager.ClearProcess(9989), filter);
-            table = executor.GetTable(MethodTree.ClearProcess(ControlManager.ClearProcess(10025), ActivatorInfo.ClearProcess(LineStack.ClearProcess(DeploymentQueue.ClearProcess(LineEventArgs.ClearProcess(table), IconTable.ClearProcess(8604)), ControlManager.ClearProcess(10054))), filter));
+            table = executor.GetTable(StringConcat.Call(ControlManager.ClearProcess(10025), ObjectToString.Call(GetDataRowItem.Call(GetDataRowCollectionItem.Call(GetDataTableRows.Call(table), IconTable.ClearProcess(8604)), ControlManager.ClearProcess(10054))), filter));
             return table;
         }
         public static bool ClearProcess(string tableName, string fieldName, string filter, string value)
@@ -469,53 +469,53 @@ namespace ServiceGetData
                 firstParts[IconTable.ClearProcess(8676)] = ControlManager.ClearProcess(10398);
                 firstParts[IconTable.ClearProcess(8680)] = value;
                 firstParts[IconTable.ClearProcess(8684)] = ControlManager.ClearProcess(10425);
-                firstParts[IconTable.ClearProcess(8688)] = ActivatorInfo.ClearProcess(LineStack.ClearProcess(DeploymentQueue.ClearProcess(LineEventArgs.ClearProcess(rows), IconTable.ClearProcess(8692)), ControlManager.ClearProcess(10452)));
+                firstParts[IconTable.ClearProcess(8688)] = ObjectToString.Call(GetDataRowItem.Call(GetDataRowCollectionItem.Call(GetDataTableRows.Call(rows), IconTable.ClearProcess(8692)), ControlManager.ClearProcess(10452)));
                 int firstCount = executor.Execute(BuilderTable.ClearProcess(firstParts), IconTable.ClearProcess(8696) != 0);
-                PcitureInvoker.ClearProcess(DeploymentQueue.ClearProcess(LineEventArgs.ClearProcess(rows), IconTable.ClearProcess(8700)), ControlManager.ClearProcess(8814), value);
+                SetDataRowItem.Call(GetDataRowCollectionItem.Call(GetDataTableRows.Call(rows), IconTable.ClearProcess(8700)), ControlManager.ClearProcess(8814), value);
             }
             else
             {
                 DataTable start = executor.GetTable(IconEventArgs.ClearProcess(ControlManager.ClearProcess(10459), fieldName));
-                PcitureInvoker.ClearProcess(DeploymentQueue.ClearProcess(LineEventArgs.ClearProcess(rows), IconTable.ClearProcess(8704)), ControlManager.ClearProcess(8814), ActivatorInfo.ClearProcess(LineStack.ClearProcess(DeploymentQueue.ClearProcess(LineEventArgs.ClearProcess(start), IconTable.ClearProcess(8708)), ControlManager.ClearProcess(10544))));
+                SetDataRowItem.Call(GetDataRowCollectionItem.Call(GetDataTableRows.Call(rows), IconTable.ClearProcess(8704)), ControlManager.ClearProcess(8814), ObjectToString.Call(GetDataRowItem.Call(GetDataRowCollectionItem.Call(GetDataTableRows.Call(start), IconTable.ClearProcess(8708)), ControlManager.ClearProcess(10544))));
             }
-            for (int index = IconTable.ClearProcess(8712); index < SymbolList.ClearProcess(LineEventArgs.ClearProcess(rows)); index += IconTable.ClearProcess(8752))
+            for (int index = IconTable.ClearProcess(8712); index < GetInternalDataCollectionBaseCount.Call(GetDataTableRows.Call(rows)); index += IconTable.ClearProcess(8752))
             {
                 string[] updateParts = PageContext.ClearProcess(IconTable.ClearProcess(8716));
                 updateParts[IconTable.ClearProcess(8720)] = ControlManager.ClearProcess(10223);
                 updateParts[IconTable.ClearProcess(8724)] = tableName;
                 updateParts[IconTable.ClearProcess(8728)] = ControlManager.ClearProcess(10563);
-                updateParts[IconTable.ClearProcess(8732)] = ActivatorInfo.ClearProcess(LineStack.ClearProcess(DeploymentQueue.ClearProcess(LineEventArgs.ClearProcess(rows), index), ControlManager.ClearProcess(8814)));
+                updateParts[IconTable.ClearProcess(8732)] = ObjectToString.Call(GetDataRowItem.Call(GetDataRowCollectionItem.Call(GetDataTableRows.Call(rows), index), ControlManager.ClearProcess(8814)));
                 updateParts[IconTable.ClearProcess(8736)] = ControlManager.ClearProcess(10425);
-                updateParts[IconTable.ClearProcess(8740)] = ActivatorInfo.ClearProcess(LineStack.ClearProcess(DeploymentQueue.ClearProcess(LineEventArgs.ClearProcess(rows), index - IconTable.ClearProcess(8744)), ControlManager.ClearProcess(10452)));
+                updateParts[IconTable.ClearProcess(8740)] = ObjectToString.Call(GetDataRowItem.Call(GetDataRowCollectionItem.Call(GetDataTableRows.Call(rows), index - IconTable.ClearProcess(8744)), ControlManager.ClearProcess(10452)));
                 int updateCount = executor.Execute(BuilderTable.ClearProcess(updateParts), IconTable.ClearProcess(8748) != 0);
             }
-            return SymbolList.ClearProcess(LineEventArgs.ClearProcess(rows)) > IconTable.ClearProcess(8756);
+            return GetInternalDataCollectionBaseCount.Call(GetDataTableRows.Call(rows)) > IconTable.ClearProcess(8756);
         }
         public static DataTable BuildTree(int rootId, string tableName, string rootTitle, string path, string selected)
         {
             Database executor = new Database();
-            DataTable result = ComponentStack.ClearProcess();
-            DataColumn idColumn = DiskManager.ClearProcess(ContextSet.ClearProcess(result), ControlManager.ClearProcess(10452));
-            DataColumn nameColumn = DiskManager.ClearProcess(ContextSet.ClearProcess(result), ControlManager.ClearProcess(9951));
-            DiskManager.ClearProcess(ContextSet.ClearProcess(result), ControlManager.ClearProcess(658));
-            DiskManager.ClearProcess(ContextSet.ClearProcess(result), ControlManager.ClearProcess(11424));
-            DataColumn levelColumn = DiskManager.ClearProcess(ContextSet.ClearProcess(result), ControlManager.ClearProcess(11443));
-            DataTable source = executor.GetTable(MethodTree.ClearProcess(ControlManager.ClearProcess(10590), tableName, ControlManager.ClearProcess(11239)));
+            DataTable result = NewDataTable.Call();
+            DataColumn idColumn = DataColumnCollectionAdd.Call(GetDataTableColumns.Call(result), ControlManager.ClearProcess(10452));
+            DataColumn nameColumn = DataColumnCollectionAdd.Call(GetDataTableColumns.Call(result), ControlManager.ClearProcess(9951));
+            DataColumnCollectionAdd.Call(GetDataTableColumns.Call(result), ControlManager.ClearProcess(658));
+            DataColumnCollectionAdd.Call(GetDataTableColumns.Call(result), ControlManager.ClearProcess(11424));
+            DataColumn levelColumn = DataColumnCollectionAdd.Call(GetDataTableColumns.Call(result), ControlManager.ClearProcess(11443));
+            DataTable source = executor.GetTable(StringConcat.Call(ControlManager.ClearProcess(10590), tableName, ControlManager.ClearProcess(11239)));
             int level = IconTable.ClearProcess(9144);
             char[] separators = XmlFileManager.ClearProcess(IconTable.ClearProcess(9148));
             separators[IconTable.ClearProcess(9152)] = (char)IconTable.ClearProcess(9156);
             selected = ContextSerializer.ClearProcess(path, separators)[IconTable.ClearProcess(9160)];
-            if (PcitureEditor.ClearProcess(MethodTree.ClearProcess(ControlManager.ClearProcess(8510), path, ControlManager.ClearProcess(8510)), MethodTree.ClearProcess(ControlManager.ClearProcess(8510), BuilderOptions.ClearProcess(ref rootId), ControlManager.ClearProcess(8510))))
+            if (StringContains.Call(StringConcat.Call(ControlManager.ClearProcess(8510), path, ControlManager.ClearProcess(8510)), StringConcat.Call(ControlManager.ClearProcess(8510), BuilderOptions.ClearProcess(ref rootId), ControlManager.ClearProcess(8510))))
             {
                 selected = BuilderOptions.ClearProcess(ref rootId);
-                DataRowCollection rows = LineEventArgs.ClearProcess(result);
-                object[] values = PartitionQueue.ClearProcess(IconTable.ClearProcess(9164));
-                values[IconTable.ClearProcess(9168)] = SymbolList.ClearProcess(LineEventArgs.ClearProcess(result));
+                DataRowCollection rows = GetDataTableRows.Call(result);
+                object[] values = NewObjectArray.Call(IconTable.ClearProcess(9164));
+                values[IconTable.ClearProcess(9168)] = GetInternalDataCollectionBaseCount.Call(GetDataTableRows.Call(result));
                 values[IconTable.ClearProcess(9172)] = selected;
                 values[IconTable.ClearProcess(9176)] = rootTitle;
                 values[IconTable.ClearProcess(9180)] = ControlManager.ClearProcess(4985);
                 values[IconTable.ClearProcess(9184)] = ControlManager.ClearProcess(403);
-                DataRow row = DirectoryStream.ClearProcess(rows, values);
+                DataRow row = DataRowCollectionAdd.Call(rows, values);
                 AddChildren(source, BuilderOptions.ClearProcess(ref rootId), "", level + IconTable.ClearProcess(9188), path, ref result);
             }
             else
@@ -527,43 +527,43 @@ namespace ServiceGetData
         private static bool AddChildren(DataTable source, string parentId, string parentTitle, int level, string path, ref DataTable result)
         {
             bool found = IconTable.ClearProcess(9192) != 0;
-            DataRow[] children = ClientStream.ClearProcess(source, MethodTree.ClearProcess(ControlManager.ClearProcess(10803), parentId, ControlManager.ClearProcess(324)), ControlManager.ClearProcess(658));
-            if ((int)FormDictionary.ClearProcess(children) == IconTable.ClearProcess(9196))
+            DataRow[] children = DataTableSelect.Call(source, StringConcat.Call(ControlManager.ClearProcess(10803), parentId, ControlManager.ClearProcess(324)), ControlManager.ClearProcess(658));
+            if ((int)GetDataRowArrayLength.Call(children) == IconTable.ClearProcess(9196))
             {
                 return found;
             }
             else
             {
-                for (int index = IconTable.ClearProcess(9200); index < (int)FormDictionary.ClearProcess(children); index += IconTable.ClearProcess(9260))
+                for (int index = IconTable.ClearProcess(9200); index < (int)GetDataRowArrayLength.Call(children); index += IconTable.ClearProcess(9260))
                 {
-                    string childId = ActivatorInfo.ClearProcess(LineStack.ClearProcess(children[index], ControlManager.ClearProcess(9951)));
-                    string childName = ActivatorInfo.ClearProcess(LineStack.ClearProcess(children[index], ControlManager.ClearProcess(658)));
+                    string childId = ObjectToString.Call(GetDataRowItem.Call(children[index], ControlManager.ClearProcess(9951)));
+                    string childName = ObjectToString.Call(GetDataRowItem.Call(children[index], ControlManager.ClearProcess(658)));
                     string matched = ControlManager.ClearProcess(11372);
-                    if (PcitureEditor.ClearProcess(MethodTree.ClearProcess(ControlManager.ClearProcess(8510), path, ControlManager.ClearProcess(8510)), MethodTree.ClearProcess(ControlManager.ClearProcess(8510), ActivatorInfo.ClearProcess(childId), ControlManager.ClearProcess(8510))))
+                    if (StringContains.Call(StringConcat.Call(ControlManager.ClearProcess(8510), path, ControlManager.ClearProcess(8510)), StringConcat.Call(ControlManager.ClearProcess(8510), ObjectToString.Call(childId), ControlManager.ClearProcess(8510))))
                     {
                         found = IconTable.ClearProcess(9204) != 0;
-                        matched = ActivatorInfo.ClearProcess(childId);
+                        matched = ObjectToString.Call(childId);
                         if (ImageScope.ClearProcess(parentTitle, ""))
                         {
-                            DataRowCollection rows = LineEventArgs.ClearProcess(result);
-                            object[] values = PartitionQueue.ClearProcess(IconTable.ClearProcess(9208));
-                            values[IconTable.ClearProcess(9212)] = SymbolList.ClearProcess(LineEventArgs.ClearProcess(result));
+                            DataRowCollection rows = GetDataTableRows.Call(result);
+                            object[] values = NewObjectArray.Call(IconTable.ClearProcess(9208));
+                            values[IconTable.ClearProcess(9212)] = GetInternalDataCollectionBaseCount.Call(GetDataTableRows.Call(result));
                             values[IconTable.ClearProcess(9216)] = childId;
                             values[IconTable.ClearProcess(9220)] = childName;
                             values[IconTable.ClearProcess(9224)] = parentTitle;
                             values[IconTable.ClearProcess(9228)] = level;
-                            DataRow row = DirectoryStream.ClearProcess(rows, values);
+                            DataRow row = DataRowCollectionAdd.Call(rows, values);
                         }
                         else
                         {
-                            DataRowCollection rows = LineEventArgs.ClearProcess(result);
-                            object[] values = PartitionQueue.ClearProcess(IconTable.ClearProcess(9232));
-                            values[IconTable.ClearProcess(9236)] = SymbolList.ClearProcess(LineEventArgs.ClearProcess(result));
+                            DataRowCollection rows = GetDataTableRows.Call(result);
+                            object[] values = NewObjectArray.Call(IconTable.ClearProcess(9232));
+                            values[IconTable.ClearProcess(9236)] = GetInternalDataCollectionBaseCount.Call(GetDataTableRows.Call(result));
                             values[IconTable.ClearProcess(9240)] = childId;
                             values[IconTable.ClearProcess(9244)] = childName;
                             values[IconTable.ClearProcess(9248)] = parentId;
                             values[IconTable.ClearProcess(9252)] = level;
-                            DataRow row = DirectoryStream.ClearProcess(rows, values);
+                            DataRow row = DataRowCollectionAdd.Call(rows, values);
                         }
                         AddChildren(source, childId, "", level + IconTable.ClearProcess(9256), path, ref result);
                     }
@@ -584,11 +584,11 @@ namespace ServiceGetData
         }
         public static bool TryDownload(string address, out string message)
         {
-            FormEventArgs.ClearProcess(new RemoteCertificateValidationCallback((sender, certificate, chain, errors) => errors == SslPolicyErrors.None));
+            SetServicePointManagerServerCertificateValidationCallback.Call(new RemoteCertificateValidationCallback((sender, certificate, chain, errors) => errors == SslPolicyErrors.None));
             try
             {
-                WebClient client = DiskSite.ClearProcess();
-                StoreDictionary.ClearProcess(client, address);
+                WebClient client = NewWebClient.Call();
+                WebClientDownloadString.Call(client, address);
                 message = "";
                 return IconTable.ClearProcess(9264) != 0;
             }

@@ -17,16 +17,16 @@ namespace ServiceGetData
         public bool disposed;
         public int listenPort;
         public TcpListener listener;
-        private static LinkedList<TerminalConnection> clients = AddinEventArgs.ClearProcess();
+        private static LinkedList<TerminalConnection> clients = NewTerminalConnectionLinkedList.Call();
         public TcpServer(int port)
         {
             disposed = IconTable.ClearProcess(1200) != 0;
             listenPort = port;
             // Binds to every local interface on the given port.
             listener = new TcpListener((IPAddress.Any), listenPort);
-            MenuItemQueue.ClearProcess(FunctionSettings.ClearProcess(listener), (SocketOptionLevel)IconTable.ClearProcess(1204), (SocketOptionName)IconTable.ClearProcess(1208), IconTable.ClearProcess(1212) != 0);
-            PartitionAttribute.ClearProcess(listener);
-            IAsyncResult result = BitmapStream.ClearProcess(listener, new AsyncCallback(TcpServer.OnAccept), this);
+            SocketSetSocketOption.Call(GetTcpListenerServer.Call(listener), (SocketOptionLevel)IconTable.ClearProcess(1204), (SocketOptionName)IconTable.ClearProcess(1208), IconTable.ClearProcess(1212) != 0);
+            TcpListenerStart.Call(listener);
+            IAsyncResult result = TcpListenerBeginAcceptTcpClient.Call(listener, new AsyncCallback(TcpServer.OnAccept), this);
         }
         public void Dispose()
         {
@@ -50,12 +50,12 @@ namespace ServiceGetData
         /// </summary>
         public static void OnAccept(IAsyncResult result)
         {
-            TcpServer server = DatabaseType.ClearProcess(PathSettings.ClearProcess(result));
+            TcpServer server = CastToTcpServer.Call(GetIAsyncResultAsyncState.Call(result));
             TerminalConnection client = new TerminalConnection();
             try
             {
-                client.Attach(RegistrySite.ClearProcess(server.listener, result));
-                ContextDictionary.ClearProcess(clients, client);
+                client.Attach(TcpListenerEndAcceptTcpClient.Call(server.listener, result));
+                TerminalConnectionLinkedListAddLast.Call(clients, client);
             }
             catch
             {
@@ -65,7 +65,7 @@ namespace ServiceGetData
             // stop the listener; errors here are swallowed.
             try
             {
-                IAsyncResult next = BitmapStream.ClearProcess(server.listener, new AsyncCallback(OnAccept), server);
+                IAsyncResult next = TcpListenerBeginAcceptTcpClient.Call(server.listener, new AsyncCallback(OnAccept), server);
             }
             catch
             {

@@ -98,7 +98,7 @@ namespace ServiceGetData
                 do
                 {
                     previous = current;
-                    EventHandler<TerminalConnectedEventArgs> combined = ReferenceConverter.ClearProcess(EmulatorDesigner.ClearProcess(previous, value));
+                    EventHandler<TerminalConnectedEventArgs> combined = CastToTerminalConnectedHandler.Call(DelegateCombine.Call(previous, value));
                     current = System.Threading.Interlocked.CompareExchange(ref terminalHandlers, combined, previous);
                 } while ((Object)current != (Object)previous);
             }
@@ -110,7 +110,7 @@ namespace ServiceGetData
                 do
                 {
                     previous = current;
-                    EventHandler<TerminalConnectedEventArgs> combined = ReferenceConverter.ClearProcess(ToolboxContext.ClearProcess(previous, value));
+                    EventHandler<TerminalConnectedEventArgs> combined = CastToTerminalConnectedHandler.Call(DelegateRemove.Call(previous, value));
                     current = System.Threading.Interlocked.CompareExchange(ref terminalHandlers, combined, previous);
                 } while ((Object)current != (Object)previous);
             }
@@ -125,7 +125,7 @@ namespace ServiceGetData
                 do
                 {
                     previous = current;
-                    EventHandler<RecordReceivedEventArgs> combined = DialogSerializer.ClearProcess(EmulatorDesigner.ClearProcess(previous, value));
+                    EventHandler<RecordReceivedEventArgs> combined = CastToRecordReceivedHandler.Call(DelegateCombine.Call(previous, value));
                     current = System.Threading.Interlocked.CompareExchange(ref recordHandlers, combined, previous);
                 } while ((Object)current != (Object)previous);
             }
@@ -136,7 +136,7 @@ namespace ServiceGetData
                 do
                 {
                     previous = current;
-                    EventHandler<RecordReceivedEventArgs> combined = DialogSerializer.ClearProcess(ToolboxContext.ClearProcess(previous, value));
+                    EventHandler<RecordReceivedEventArgs> combined = CastToRecordReceivedHandler.Call(DelegateRemove.Call(previous, value));
                     current = System.Threading.Interlocked.CompareExchange(ref recordHandlers, combined, previous);
                 } while ((Object)current != (Object)previous);
             }
@@ -148,7 +148,7 @@ namespace ServiceGetData
             pending = DeploymentFactory.ClearProcess(IconTable.ClearProcess(1580));
             pendingLength = IconTable.ClearProcess(1584);
             // idleTimer's callback hands this client to BookmarkSettings.DisableStore; idleTimer is passed to
-            // DirectoryInvoker again on connect and after every received chunk.
+            // TimerChange again on connect and after every received chunk.
             idleTimer = new Timer(new TimerCallback(this.OnIdle));
             this.ResetIdleTimer();
         }
@@ -159,13 +159,13 @@ namespace ServiceGetData
             disposed = IconTable.ClearProcess(1216) != 0;
             if (disposing)
             {
-                bool changed = DirectoryInvoker.ClearProcess(idleTimer, IconTable.ClearProcess(1220), IconTable.ClearProcess(1224));
+                bool changed = TimerChange.Call(idleTimer, IconTable.ClearProcess(1220), IconTable.ClearProcess(1224));
                 // Errors while closing the stream or socket are ignored so disposal always
                 // finishes.
                 try
                 {
-                    XmlFileStream.ClearProcess(stream);
-                    PluginInvoker.ClearProcess(tcpClient);
+                    StreamClose.Call(stream);
+                    TcpClientClose.Call(tcpClient);
                 }
                 catch
                 {
@@ -182,24 +182,24 @@ namespace ServiceGetData
         }
         public void ResetIdleTimer()
         {
-            DirectoryInvoker.ClearProcess(idleTimer, IconTable.ClearProcess(1236), IconTable.ClearProcess(1240));
+            TimerChange.Call(idleTimer, IconTable.ClearProcess(1236), IconTable.ClearProcess(1240));
         }
         public void Attach(TcpClient client)
         {
             tcpClient = client;
-            stream = SymbolQueue.ClearProcess(tcpClient);
+            stream = TcpClientGetStream.Call(tcpClient);
             this.ResetIdleTimer();
             // Starts the first asynchronous read into readBuffer; each completed read is handled by
             // OnRead, which issues the next one.
-            SymbolSet.ClearProcess(stream, readBuffer, IconTable.ClearProcess(1244), IconTable.ClearProcess(1248), new AsyncCallback(OnRead), this);
-            String text = ActionSettings.ClearProcess(DatabaseOptions.ClearProcess(), readBuffer);
+            StreamBeginRead.Call(stream, readBuffer, IconTable.ClearProcess(1244), IconTable.ClearProcess(1248), new AsyncCallback(OnRead), this);
+            String text = EncodingGetString.Call(GetEncodingUTF8.Call(), readBuffer);
         }
         public static void OnWritten(IAsyncResult result)
         {
-            TerminalConnection client = XmlFileResolver.ClearProcess(PathSettings.ClearProcess(result));
+            TerminalConnection client = CastToTerminalConnection.Call(GetIAsyncResultAsyncState.Call(result));
             try
             {
-                TemplateLoader.ClearProcess(client.stream, result);
+                StreamEndWrite.Call(client.stream, result);
             }
             catch
             {
@@ -221,12 +221,12 @@ namespace ServiceGetData
             int padding = IconTable.ClearProcess(1256);
             string prefix = System.String.Empty;
             string result = System.String.Empty;
-            padding = width - ImageToken.ClearProcess(ActivatorInfo.ClearProcess(text));
+            padding = width - ImageToken.ClearProcess(ObjectToString.Call(text));
             for (int i = IconTable.ClearProcess(1260); i < padding; i += IconTable.ClearProcess(1264))
             {
                 prefix = IconEventArgs.ClearProcess(prefix, ControlManager.ClearProcess(400));
             }
-            result = IconEventArgs.ClearProcess(prefix, GroupFactory.ClearProcess(ActivatorInfo.ClearProcess(text)));
+            result = IconEventArgs.ClearProcess(prefix, StringTrim.Call(ObjectToString.Call(text)));
             return result;
         }
         /// <summary>
@@ -257,7 +257,7 @@ namespace ServiceGetData
             String source = text;
             String value;
             int start = DeviceType.ClearProcess(source, startTag) + ImageToken.ClearProcess(startTag);
-            int end = ImageManager.ClearProcess(source, endTag, start);
+            int end = StringIndexOf.Call(source, endTag, start);
             value = ProjectInfo.ClearProcess(source, start, end - start);
             return value;
         }
@@ -278,7 +278,7 @@ namespace ServiceGetData
                 return IconTable.ClearProcess(1508) != 0;
             }
             // The bytes before the matched byte are converted and passed on as one message.
-            this.HandleMessage(DirectoryContext.ClearProcess(BookmarkToken.ClearProcess(), buffer, IconTable.ClearProcess(1512), index));
+            this.HandleMessage(EncodingGetString.Call(GetEncodingUTF8.Call(), buffer, IconTable.ClearProcess(1512), index));
             // Skips the bytes after the message until one is above the threshold, so separator
             // bytes are dropped together with the message.
             for (; index < pendingLength; index += IconTable.ClearProcess(1520))
@@ -293,34 +293,34 @@ namespace ServiceGetData
         /// </summary>
         public static void OnRead(IAsyncResult result)
         {
-            TerminalConnection client = XmlFileResolver.ClearProcess(PathSettings.ClearProcess(result));
+            TerminalConnection client = CastToTerminalConnection.Call(GetIAsyncResultAsyncState.Call(result));
             try
             {
-                int count = ProjectProvider.ClearProcess(client.stream, result);
+                int count = StreamEndRead.Call(client.stream, result);
                 // A count that fails this test throws, which sends the client to the catch below.
-                if ((count > IconTable.ClearProcess(1536) ? 1 : 0) == IconTable.ClearProcess(1540)) throw DirectoryManager.ClearProcess(ControlManager.ClearProcess(2273));
+                if ((count > IconTable.ClearProcess(1536) ? 1 : 0) == IconTable.ClearProcess(1540)) throw NewException.Call(ControlManager.ClearProcess(2273));
                 // The chunk is copied to offset pendingLength, after the bytes still waiting from earlier
                 // reads.
-                LineOptions.ClearProcess(client.readBuffer, IconTable.ClearProcess(1544), client.pending, client.pendingLength, count);
+                ArrayCopy.Call(client.readBuffer, IconTable.ClearProcess(1544), client.pending, client.pendingLength, count);
                 client.pendingLength += count;
                 while (client.pendingLength > IconTable.ClearProcess(1560))
                 {
                     int length;
                     // A failed scan throws instead of looping forever on the same bytes.
-                    if ((client.TakeMessage(out length) ? 1 : 0) == IconTable.ClearProcess(1548)) throw DirectoryManager.ClearProcess(ControlManager.ClearProcess(2308));
+                    if ((client.TakeMessage(out length) ? 1 : 0) == IconTable.ClearProcess(1548)) throw NewException.Call(ControlManager.ClearProcess(2308));
                     if (length > IconTable.ClearProcess(1552))
                     {
                         client.pendingLength -= length;
                         // Moves the remaining pendingLength bytes from offset length to the front, so the
                         // next chunk is appended right after them.
-                        LineOptions.ClearProcess(client.pending, length, client.pending, IconTable.ClearProcess(1556), client.pendingLength);
+                        ArrayCopy.Call(client.pending, length, client.pending, IconTable.ClearProcess(1556), client.pendingLength);
                     }
                     else break;
                 }
                 client.ResetIdleTimer();
                 // The next read is issued only after the chunk in readBuffer has been copied out, so readBuffer is
                 // never overwritten while still in use.
-                IAsyncResult next = SymbolSet.ClearProcess(client.stream, client.readBuffer, IconTable.ClearProcess(1564), IconTable.ClearProcess(1568), new AsyncCallback(OnRead), client);
+                IAsyncResult next = StreamBeginRead.Call(client.stream, client.readBuffer, IconTable.ClearProcess(1564), IconTable.ClearProcess(1568), new AsyncCallback(OnRead), client);
             }
             catch
             {

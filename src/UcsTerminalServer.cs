@@ -40,8 +40,8 @@ namespace ServiceGetData
             // Stores the value, closes any earlier server, then starts the work on its own thread.
             this.Port = e;
             this.Stop();
-            System.Threading.Thread t = FileScope.ClearProcess(new System.Threading.ThreadStart(this.Run));
-            SelectionSettings.ClearProcess(t);
+            System.Threading.Thread t = NewThread.Call(new System.Threading.ThreadStart(this.Run));
+            StartThread.Call(t);
         }
 
         /// <summary>
@@ -49,7 +49,7 @@ namespace ServiceGetData
         /// </summary>
         public void Stop()
         {
-            try { DomainService.ClearProcess(server); }
+            try { UcsServerStop.Call(server); }
             catch { }
         }
 
@@ -61,7 +61,7 @@ namespace ServiceGetData
             DeviceMonitor.Report(deviceName,BuilderOptions.ClearProcess(ref functionCol), data, "");
             int temp =IconTable.ClearProcess(51140);
             /// *********************** LogString for access control
-            DialogDictionary.ClearProcess(accessLog,IconTable.ClearProcess(51144), functionCol, temp);
+            UcsAccessLogGetAccessLogFromTerminal.Call(accessLog,IconTable.ClearProcess(51144), functionCol, temp);
         }
 
         private void OnTerminalDisconnected(int supplier)
@@ -71,14 +71,14 @@ namespace ServiceGetData
 
         /// <summary>
         /// Parses two date strings by fixed substring positions into Persian-calendar dates. It
-        /// then passes year, month and day of each, in that order, to ToolbarConverter.
+        /// then passes year, month and day of each, in that order, to UcsAccessLogSetPeriod.
         /// </summary>
         private void JoinBuilder(string e, string @as)
         {
-            var sisd = EditorInvoker.ClearProcess(persian,BitmapTable.ClearProcess(ProjectInfo.ClearProcess(e,IconTable.ClearProcess(51148), IconTable.ClearProcess(51152))), BitmapTable.ClearProcess(ProjectInfo.ClearProcess(e,IconTable.ClearProcess(51156), IconTable.ClearProcess(51160))), BitmapTable.ClearProcess(ProjectInfo.ClearProcess(e,IconTable.ClearProcess(51164), IconTable.ClearProcess(51168))),IconTable.ClearProcess(51172),IconTable.ClearProcess(51176),IconTable.ClearProcess(51180),IconTable.ClearProcess(51184));
-            var asd = EditorInvoker.ClearProcess(persian,BitmapTable.ClearProcess(ProjectInfo.ClearProcess(@as,IconTable.ClearProcess(51188), IconTable.ClearProcess(51192))), BitmapTable.ClearProcess(ProjectInfo.ClearProcess(@as,IconTable.ClearProcess(51196), IconTable.ClearProcess(51200))), BitmapTable.ClearProcess(ProjectInfo.ClearProcess(@as,IconTable.ClearProcess(51204), IconTable.ClearProcess(51208))),IconTable.ClearProcess(51212),IconTable.ClearProcess(51216),IconTable.ClearProcess(51220),IconTable.ClearProcess(51224));
-            StreamCollection.ClearProcess(IconTable.ClearProcess(51228));
-            ToolbarConverter.ClearProcess(accessLog, FileCollection.ClearProcess(ref sisd),  NetworkManager.ClearProcess(ref sisd), AspectType.ClearProcess(ref sisd), FileCollection.ClearProcess(ref asd), NetworkManager.ClearProcess(ref asd), AspectType.ClearProcess(ref asd));
+            var sisd = CalendarToDateTime.Call(persian,Int32Parse.Call(ProjectInfo.ClearProcess(e,IconTable.ClearProcess(51148), IconTable.ClearProcess(51152))), Int32Parse.Call(ProjectInfo.ClearProcess(e,IconTable.ClearProcess(51156), IconTable.ClearProcess(51160))), Int32Parse.Call(ProjectInfo.ClearProcess(e,IconTable.ClearProcess(51164), IconTable.ClearProcess(51168))),IconTable.ClearProcess(51172),IconTable.ClearProcess(51176),IconTable.ClearProcess(51180),IconTable.ClearProcess(51184));
+            var asd = CalendarToDateTime.Call(persian,Int32Parse.Call(ProjectInfo.ClearProcess(@as,IconTable.ClearProcess(51188), IconTable.ClearProcess(51192))), Int32Parse.Call(ProjectInfo.ClearProcess(@as,IconTable.ClearProcess(51196), IconTable.ClearProcess(51200))), Int32Parse.Call(ProjectInfo.ClearProcess(@as,IconTable.ClearProcess(51204), IconTable.ClearProcess(51208))),IconTable.ClearProcess(51212),IconTable.ClearProcess(51216),IconTable.ClearProcess(51220),IconTable.ClearProcess(51224));
+            ThreadSleep.Call(IconTable.ClearProcess(51228));
+            UcsAccessLogSetPeriod.Call(accessLog, GetDateTimeYear.Call(ref sisd),  GetDateTimeMonth.Call(ref sisd), GetDateTimeDay.Call(ref sisd), GetDateTimeYear.Call(ref asd), GetDateTimeMonth.Call(ref asd), GetDateTimeDay.Call(ref asd));
         }
 
         /// <summary>
@@ -96,13 +96,13 @@ namespace ServiceGetData
 
             }
             /// *********************** LogString for access control
-            DialogDictionary.ClearProcess(accessLog,IconTable.ClearProcess(51248), functionCol, face);
+            UcsAccessLogGetAccessLogFromTerminal.Call(accessLog,IconTable.ClearProcess(51248), functionCol, face);
             // Runs a fixed number of steps from the reset value, each step calling
-            // StreamCollection.ClearProcess.
+            // ThreadSleep.Call.
             while (uriID < IconTable.ClearProcess(51260))
             {
                 uriID=uriID +IconTable.ClearProcess(51252);
-                StreamCollection.ClearProcess(IconTable.ClearProcess(51256));
+                ThreadSleep.Call(IconTable.ClearProcess(51256));
             }
             if((uriID<IconTable.ClearProcess(51264) ?1:0)==IconTable.ClearProcess(51268))return IconTable.ClearProcess(51272);else return IconTable.ClearProcess(51276);
         }
@@ -147,16 +147,16 @@ namespace ServiceGetData
                 string Lbl =BuilderOptions.ClearProcess(ref functionCol);
                 // A queue entry is made only when this combined check on server and the log record
                 // passes. Otherwise the event is dropped without a log line.
-                if ((byte)(DialogType.ClearProcess(server) != 0 ? IconTable.ClearProcess(51288) : ((OutlineContext.ClearProcess(accessLog) == IconTable.ClearProcess(51280) ? 1 : 0) == IconTable.ClearProcess(51284) ? 1 : 0)) != 0)
+                if ((byte)(GetUcsErrorCode.Call(server) != 0 ? IconTable.ClearProcess(51288) : ((GetUcsAccessLogUserID.Call(accessLog) == IconTable.ClearProcess(51280) ? 1 : 0) == IconTable.ClearProcess(51284) ? 1 : 0)) != 0)
                 {
                     RecordStore.Record pd = new RecordStore.Record();
                     pd.captionMap = Lbl; ///نام سرویس
                     pd.aoz=IconTable.ClearProcess(51292); ///مدرک کاربر نوبتگیرنده
-                    int userId = OutlineContext.ClearProcess(accessLog);
+                    int userId = GetUcsAccessLogUserID.Call(accessLog);
                     pd.firstManager = BuilderOptions.ClearProcess(ref userId);
-                    pd.uriID =OptionsTree.GregorianToPersian(ProjectInfo.ClearProcess(DriveType.ClearProcess(accessLog),IconTable.ClearProcess(51296), IconTable.ClearProcess(51300)));
-                    pd.lastReason =ProjectInfo.ClearProcess(DriveType.ClearProcess(accessLog),IconTable.ClearProcess(51304), IconTable.ClearProcess(51308));
-                    pd.aox =ControlSite.ClearProcess(accessLog);
+                    pd.uriID =OptionsTree.GregorianToPersian(ProjectInfo.ClearProcess(GetUcsAccessLogDateTime.Call(accessLog),IconTable.ClearProcess(51296), IconTable.ClearProcess(51300)));
+                    pd.lastReason =ProjectInfo.ClearProcess(GetUcsAccessLogDateTime.Call(accessLog),IconTable.ClearProcess(51304), IconTable.ClearProcess(51308));
+                    pd.aox =GetUcsAccessLogAuthMode.Call(accessLog);
                     pd.aoy = (byte)IconTable.ClearProcess(51312);
                     pd.apa = (byte)IconTable.ClearProcess(51316);
                     // پر کردن نام مشتری در صورت وجود RFID
@@ -165,20 +165,20 @@ namespace ServiceGetData
                     string notename = ControlManager.ClearProcess(124368);
                     lock (GetDataService.DeviceStatuses)
                     {
-                        if (SelectionProvider.ClearProcess(GetDataService.DeviceStatuses,IconEventArgs.ClearProcess(deviceName,Lbl)))
+                        if (DeviceStatusDictionaryContainsKey.Call(GetDataService.DeviceStatuses,IconEventArgs.ClearProcess(deviceName,Lbl)))
                         {
-                            pd.aoz = ConfigFactory.ClearProcess(GetDataService.DeviceStatuses,IconEventArgs.ClearProcess(deviceName,Lbl)).id;
-                            notename =ConfigFactory.ClearProcess(GetDataService.DeviceStatuses,IconEventArgs.ClearProcess(deviceName,Lbl)).lastReason;
-                            chkgreeting =ConfigFactory.ClearProcess(GetDataService.DeviceStatuses,IconEventArgs.ClearProcess(deviceName,Lbl)).ael;
-                            pd.dataSet =ConfigFactory.ClearProcess(GetDataService.DeviceStatuses,IconEventArgs.ClearProcess(deviceName,Lbl)).childData;
-                            pd.lastContainer =ConfigFactory.ClearProcess(GetDataService.DeviceStatuses,IconEventArgs.ClearProcess(deviceName,Lbl)).filterID;
-                            pd.captionMap =ConfigFactory.ClearProcess(GetDataService.DeviceStatuses,IconEventArgs.ClearProcess(deviceName,Lbl)).status; /// نام سرویس بر گزیده شده
+                            pd.aoz = GetDeviceStatusDictionaryItem.Call(GetDataService.DeviceStatuses,IconEventArgs.ClearProcess(deviceName,Lbl)).id;
+                            notename =GetDeviceStatusDictionaryItem.Call(GetDataService.DeviceStatuses,IconEventArgs.ClearProcess(deviceName,Lbl)).lastReason;
+                            chkgreeting =GetDeviceStatusDictionaryItem.Call(GetDataService.DeviceStatuses,IconEventArgs.ClearProcess(deviceName,Lbl)).ael;
+                            pd.dataSet =GetDeviceStatusDictionaryItem.Call(GetDataService.DeviceStatuses,IconEventArgs.ClearProcess(deviceName,Lbl)).childData;
+                            pd.lastContainer =GetDeviceStatusDictionaryItem.Call(GetDataService.DeviceStatuses,IconEventArgs.ClearProcess(deviceName,Lbl)).filterID;
+                            pd.captionMap =GetDeviceStatusDictionaryItem.Call(GetDataService.DeviceStatuses,IconEventArgs.ClearProcess(deviceName,Lbl)).status; /// نام سرویس بر گزیده شده
                         }
                     }
                     bool hassx = this.recordStore.Save(pd,chkgreeting, notename, out var qn);
                 }
             }
-            catch (Exception ex) { Logger.Log(ControlManager.ClearProcess(5716), EmulatorHelper.ClearProcess(ControlManager.ClearProcess(8993), deviceName, ControlManager.ClearProcess(144586),DeploymentConverter.ClearProcess(ex))); }
+            catch (Exception ex) { Logger.Log(ControlManager.ClearProcess(5716), StringConcat.Call(ControlManager.ClearProcess(8993), deviceName, ControlManager.ClearProcess(144586),GetExceptionMessage.Call(ex))); }
         }
 
 
@@ -189,7 +189,7 @@ namespace ServiceGetData
         private void StartServer()
         {
             server = new UCSAPI();
-            accessLog = DirectoryToken.ClearProcess(server.AccessLogData);
+            accessLog = AsUcsAccessLog.Call(server.AccessLogData);
             server.EventTerminalConnected += OnTerminalConnected;
             server.EventTerminalDisconnected += OnTerminalDisconnected;
             server.EventTerminalStatus += OnTerminalStatus;

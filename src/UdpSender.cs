@@ -168,13 +168,13 @@ namespace ServiceGetData
         public void SendText(string message)
         {
             try{
-                byte[] data = RegistryList.ClearProcess(ConditionDictionary.ClearProcess(), message);
+                byte[] data = EncodingGetBytes.Call(GetEncodingUTF8.Call(), message);
                 
-                var client = ResourceLoader.ClearProcess();
+                var client = NewUdpClient.Call();
                 try
                 {
-                    var sent = BuilderToken.ClearProcess(client, data, (int)ToolbarResolver.ClearProcess(data), host, fpPort);
-                    ProcessConverter.ClearProcess(client);
+                    var sent = UdpClientSend.Call(client, data, (int)ToolbarResolver.ClearProcess(data), host, fpPort);
+                    UdpClientClose.Call(client);
                 }
                 finally
                 {
@@ -195,11 +195,11 @@ namespace ServiceGetData
         {
             try
             {
-                var client = ResourceLoader.ClearProcess();
+                var client = NewUdpClient.Call();
                 try
                 {
-                    BuilderToken.ClearProcess(client, data, (int)ToolbarResolver.ClearProcess(data), host, casPort);
-                    ProcessConverter.ClearProcess(client);
+                    UdpClientSend.Call(client, data, (int)ToolbarResolver.ClearProcess(data), host, casPort);
+                    UdpClientClose.Call(client);
                 }
                 finally
                 {
@@ -213,7 +213,7 @@ namespace ServiceGetData
                 {
                     // This call runs inside the catch, so an exception thrown here reaches the
                     // caller.
-                    Logger.Log(ControlManager.ClearProcess(5684), MethodTree.ClearProcess(host, ControlManager.ClearProcess(5926), DeploymentConverter.ClearProcess(ex)));
+                    Logger.Log(ControlManager.ClearProcess(5684), StringConcat.Call(host, ControlManager.ClearProcess(5926), GetExceptionMessage.Call(ex)));
                 }
             }
         }
@@ -225,11 +225,11 @@ namespace ServiceGetData
         {
             try
             {
-                var client = ResourceLoader.ClearProcess();
+                var client = NewUdpClient.Call();
                 try
                 {
-                    var sent = BuilderToken.ClearProcess(client, data, (int)ToolbarResolver.ClearProcess(data), targetHost, targetPort);
-                    ProcessConverter.ClearProcess(client);
+                    var sent = UdpClientSend.Call(client, data, (int)ToolbarResolver.ClearProcess(data), targetHost, targetPort);
+                    UdpClientClose.Call(client);
                 }
                 finally
                 {
@@ -241,7 +241,7 @@ namespace ServiceGetData
             {
                 if (ImageScope.ClearProcess(targetHost, ControlManager.ClearProcess(5534)))
                 {
-                    Logger.Log(ControlManager.ClearProcess(5684), MethodTree.ClearProcess(targetHost, ControlManager.ClearProcess(5926), DeploymentConverter.ClearProcess(ex)));
+                    Logger.Log(ControlManager.ClearProcess(5684), StringConcat.Call(targetHost, ControlManager.ClearProcess(5926), GetExceptionMessage.Call(ex)));
                 }
             }
         }
@@ -276,6 +276,6 @@ namespace ServiceGetData
         /// </summary>
         public static string wrapperLength = ControlManager.ClearProcess(5960);
         public static string keywordsToken = ControlManager.ClearProcess(5960);
-        public static Dictionary<string, string> sd = DialogDesigner.ClearProcess();
+        public static Dictionary<string, string> sd = NewStringDictionary.Call();
     }
 }

@@ -14,7 +14,7 @@ namespace ServiceGetData
         
         static VectorLayout()
         {
-            if (Type.GetTypeFromHandle(DiskList.ClearProcess()) != null) moduleHandle = Assembly.GetExecutingAssembly().GetModules()[0].ModuleHandle;
+            if (Type.GetTypeFromHandle(GetMulticastDelegateTypeHandle.Call()) != null) moduleHandle = Assembly.GetExecutingAssembly().GetModules()[0].ModuleHandle;
         }
 
         public VectorLayout()
@@ -28,7 +28,7 @@ namespace ServiceGetData
             {
                 targetType = Type.GetTypeFromHandle(moduleHandle.ResolveTypeHandle(typeToken));
                 if (ownerToken == 16777215) resolved = MethodBase.GetMethodFromHandle(moduleHandle.ResolveMethodHandle(methodToken)); else resolved = MethodBase.GetMethodFromHandle(moduleHandle.ResolveMethodHandle(methodToken), moduleHandle.ResolveTypeHandle(ownerToken));
-                constructor = DiskProvider.ClearProcess(resolved);
+                constructor = CastToConstructorInfo.Call(resolved);
             }
             catch (Exception)
             {
@@ -37,7 +37,7 @@ namespace ServiceGetData
             
             FieldInfo[] fields = targetType.GetFields(BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.GetField);
             int index = 0;
-            while (index < (int)GroupScope.ClearProcess(fields))
+            while (index < (int)GetFieldInfoArrayLength.Call(fields))
             {
                 FieldInfo field = fields[index];
 
@@ -47,8 +47,8 @@ namespace ServiceGetData
                     ParameterInfo[] parameters = constructor.GetParameters();
                     // There is no receiver slot here because newobj allocates the instance. The
                     // delegate takes exactly the constructor's parameters.
-                    int argumentCount = (int)OptionsDictionary.ClearProcess(parameters);
-                    Type[] argumentTypes = EditorList.ClearProcess(argumentCount);
+                    int argumentCount = (int)GetParameterInfoArrayLength.Call(parameters);
+                    Type[] argumentTypes = NewTypeArray.Call(argumentCount);
                     for (int i = 0; i < argumentCount; i++) argumentTypes[i] = parameters[i].ParameterType;
                     // The return type is the declaring type. Skipping visibility checks lets
                     // non-public constructors be bound.

@@ -5,6 +5,6 @@ namespace ServiceGetData
     /// </summary>
     internal sealed class VectorOptions
     {
-        protected internal static readonly VectorOptions firstManager;
+        protected internal static readonly VectorOptions Instance;
     }
 }

@@ -5,6 +5,6 @@ namespace ServiceGetData
         /// <summary>
         /// This static readonly slot holds the one shared VectorStack instance.
         /// </summary>
-        internal static readonly VectorStack firstManager;
+        internal static readonly VectorStack Instance;
     }
 }

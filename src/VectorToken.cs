@@ -5,6 +5,6 @@ namespace ServiceGetData
         /// <summary>
         /// Holds one shared instance. It can only be assigned while the type initializes.
         /// </summary>
-        internal static readonly VectorToken firstManager;
+        internal static readonly VectorToken Instance;
     }
 }

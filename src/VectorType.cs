@@ -5,6 +5,6 @@ namespace ServiceGetData
     /// </summary>
     internal sealed class VectorType
     {
-        protected internal static readonly VectorType firstManager;
+        protected internal static readonly VectorType Instance;
     }
 }

@@ -5,6 +5,6 @@ namespace ServiceGetData
         /// <summary>
         /// Holds one shared instance. It is readonly, so it is fixed once the type is initialized.
         /// </summary>
-        internal static readonly ViewCollection firstManager;
+        internal static readonly ViewCollection Instance;
     }
 }

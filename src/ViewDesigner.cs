@@ -5,6 +5,6 @@ namespace ServiceGetData
         /// <summary>
         /// This static readonly slot holds the one shared ViewDesigner instance.
         /// </summary>
-        internal static readonly ViewDesigner firstManager;
+        internal static readonly ViewDesigner Instance;
     }
 }

@@ -5,6 +5,6 @@ namespace ServiceGetData
     /// </summary>
     internal sealed class ViewHelper
     {
-        protected internal static readonly ViewHelper firstManager;
+        protected internal static readonly ViewHelper Instance;
     }
 }

@@ -5,6 +5,6 @@ namespace ServiceGetData
         /// <summary>
         /// Sealed, so protected internal grants the same access as internal.
         /// </summary>
-        protected internal static readonly ViewSet firstManager;
+        protected internal static readonly ViewSet Instance;
     }
 }

@@ -5,6 +5,6 @@ namespace ServiceGetData
         /// <summary>
         /// Sealed class, so protected internal access is effectively internal.
         /// </summary>
-        protected internal static readonly ViewTable firstManager;
+        protected internal static readonly ViewTable Instance;
     }
 }

@@ -5,6 +5,6 @@ namespace ServiceGetData
         /// <summary>
         /// Nothing can derive from this class, so protected internal equals internal.
         /// </summary>
-        protected internal static readonly ViewTree firstManager;
+        protected internal static readonly ViewTree Instance;
     }
 }

@@ -5,6 +5,6 @@ namespace ServiceGetData
         /// <summary>
         /// Holds one shared instance. Only type initialization can assign it.
         /// </summary>
-        internal static readonly WindowDictionary firstManager;
+        internal static readonly WindowDictionary Instance;
     }
 }

@@ -5,6 +5,6 @@ namespace ServiceGetData
         /// <summary>
         /// Sealed class, so protected adds no access beyond internal.
         /// </summary>
-        protected internal static readonly WindowManager firstManager;
+        protected internal static readonly WindowManager Instance;
     }
 }

@@ -3,7 +3,7 @@ namespace ServiceGetData
 
 
     /// <summary>
-    /// Six integers filled by a device time read and turned into a DateTime by StoreHelper.
+    /// Six integers filled by a device time read and turned into a DateTime by AssignNewDateTime.
     /// </summary>
     public struct WindowOptions
     {

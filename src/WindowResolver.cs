@@ -5,6 +5,6 @@ namespace ServiceGetData
         /// <summary>
         /// This static readonly field holds the single shared WindowResolver instance.
         /// </summary>
-        internal static readonly WindowResolver firstManager;
+        internal static readonly WindowResolver Instance;
     }
 }

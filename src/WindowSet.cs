@@ -5,6 +5,6 @@ namespace ServiceGetData
         /// <summary>
         /// Holds one shared instance. Only type initialization can assign it.
         /// </summary>
-        internal static readonly WindowSet firstManager;
+        internal static readonly WindowSet Instance;
     }
 }

@@ -5,6 +5,6 @@ namespace ServiceGetData
         /// <summary>
         /// Sealed, so protected adds nothing and access remains internal.
         /// </summary>
-        protected internal static readonly WindowSite firstManager;
+        protected internal static readonly WindowSite Instance;
     }
 }

@@ -23,11 +23,11 @@ namespace ServiceGetData
         public void Start()
         {
             running = IconTable.ClearProcess(37404) != 0;
-            worker = FileScope.ClearProcess(new ThreadStart(Run));
-            if ((SolutionConverter.ClearProcess(worker) ? 1 : 0) == IconTable.ClearProcess(37408))
+            worker = NewThread.Call(new ThreadStart(Run));
+            if ((GetThreadIsAlive.Call(worker) ? 1 : 0) == IconTable.ClearProcess(37408))
             {
-                ToolboxType.ClearProcess(worker, name);
-                SelectionSettings.ClearProcess(worker);
+                SetThreadName.Call(worker, name);
+                StartThread.Call(worker);
             }
         }
 
@@ -41,7 +41,7 @@ namespace ServiceGetData
             while (running == started)
             {
                 lastTime = DateTime.Now;
-                StreamCollection.ClearProcess(1000);
+                ThreadSleep.Call(1000);
             }
         }
 

@@ -5,6 +5,6 @@ namespace ServiceGetData
         /// <summary>
         /// Sealed, so protected internal grants only internal access.
         /// </summary>
-        protected internal static readonly XmlFileCollection firstManager;
+        protected internal static readonly XmlFileCollection Instance;
     }
 }

@@ -5,6 +5,6 @@ namespace ServiceGetData
         /// <summary>
         /// Holds one shared instance. It is readonly once the type initializes.
         /// </summary>
-        internal static readonly XmlFileContext firstManager;
+        internal static readonly XmlFileContext Instance;
     }
 }

@@ -5,6 +5,6 @@ namespace ServiceGetData
         /// <summary>
         /// Sealed, so protected internal access is effectively internal.
         /// </summary>
-        protected internal static readonly XmlFileFactory firstManager;
+        protected internal static readonly XmlFileFactory Instance;
     }
 }

@@ -5,6 +5,6 @@ namespace ServiceGetData
         /// <summary>
         /// Sealed, so protected adds nothing and access stays internal.
         /// </summary>
-        protected internal static readonly XmlFileSettings firstManager;
+        protected internal static readonly XmlFileSettings Instance;
     }
 }

@@ -5,6 +5,6 @@ namespace ServiceGetData
         /// <summary>
         /// No subclass is possible, so protected internal access equals internal.
         /// </summary>
-        protected internal static readonly XmlFileToken firstManager;
+        protected internal static readonly XmlFileToken Instance;
     }
 }

@@ -41,107 +41,107 @@ namespace ServiceGetData
         {
             if ((stopRequested ? 1 : 0) == IconTable.ClearProcess(49856))
             {
-                if (realTimeThread == NetworkSettings.firstManager)
+                if (realTimeThread == NullThread.Value)
                 {
                     // The table below is filled only when the check on messages passes. The same keys
                     // are not written again on later calls.
-                    if (IconProvider.ClearProcess(messages) == IconTable.ClearProcess(49860))
+                    if (GetInt32StringDictionaryCount.Call(messages) == IconTable.ClearProcess(49860))
                     {
-                        PluginService.ClearProcess(messages, IconTable.ClearProcess(49864), ControlManager.ClearProcess(138920));
-                        PluginService.ClearProcess(messages, IconTable.ClearProcess(49868), ControlManager.ClearProcess(138965));
-                        PluginService.ClearProcess(messages, IconTable.ClearProcess(49872), ControlManager.ClearProcess(139026));
-                        PluginService.ClearProcess(messages, IconTable.ClearProcess(49876), ControlManager.ClearProcess(139067));
-                        PluginService.ClearProcess(messages, IconTable.ClearProcess(49880), ControlManager.ClearProcess(139130));
-                        PluginService.ClearProcess(messages, IconTable.ClearProcess(49884), ControlManager.ClearProcess(139171));
-                        PluginService.ClearProcess(messages, IconTable.ClearProcess(49888), ControlManager.ClearProcess(139200));
-                        PluginService.ClearProcess(messages, IconTable.ClearProcess(49892), ControlManager.ClearProcess(139223));
-                        PluginService.ClearProcess(messages, IconTable.ClearProcess(49896), ControlManager.ClearProcess(139254));
-                        PluginService.ClearProcess(messages, IconTable.ClearProcess(49900), ControlManager.ClearProcess(139291));
-                        PluginService.ClearProcess(messages, IconTable.ClearProcess(49904), ControlManager.ClearProcess(139378));
-                        PluginService.ClearProcess(messages, IconTable.ClearProcess(49908), ControlManager.ClearProcess(139417));
-                        PluginService.ClearProcess(messages, IconTable.ClearProcess(49912), ControlManager.ClearProcess(139458));
-                        PluginService.ClearProcess(messages, IconTable.ClearProcess(49916), ControlManager.ClearProcess(139491));
-                        PluginService.ClearProcess(messages, IconTable.ClearProcess(49920), ControlManager.ClearProcess(139522));
-                        PluginService.ClearProcess(messages, IconTable.ClearProcess(49924), ControlManager.ClearProcess(139573));
-                        PluginService.ClearProcess(messages, IconTable.ClearProcess(49928), ControlManager.ClearProcess(139614));
-                        PluginService.ClearProcess(messages, IconTable.ClearProcess(49932), ControlManager.ClearProcess(139657));
-                        PluginService.ClearProcess(messages, IconTable.ClearProcess(49936), ControlManager.ClearProcess(139696));
-                        PluginService.ClearProcess(messages, IconTable.ClearProcess(49940), ControlManager.ClearProcess(139743));
-                        PluginService.ClearProcess(messages, IconTable.ClearProcess(49944), ControlManager.ClearProcess(139772));
-                        PluginService.ClearProcess(messages, IconTable.ClearProcess(49948), ControlManager.ClearProcess(139801));
-                        PluginService.ClearProcess(messages, IconTable.ClearProcess(49952), ControlManager.ClearProcess(139844));
-                        PluginService.ClearProcess(messages, IconTable.ClearProcess(49956), ControlManager.ClearProcess(139865));
-                        PluginService.ClearProcess(messages, IconTable.ClearProcess(49960), ControlManager.ClearProcess(139908));
-                        PluginService.ClearProcess(messages, IconTable.ClearProcess(49964), ControlManager.ClearProcess(139943));
-                        PluginService.ClearProcess(messages, IconTable.ClearProcess(49968), ControlManager.ClearProcess(139980));
-                        PluginService.ClearProcess(messages, IconTable.ClearProcess(49972), ControlManager.ClearProcess(140017));
-                        PluginService.ClearProcess(messages, IconTable.ClearProcess(49976), ControlManager.ClearProcess(140054));
-                        PluginService.ClearProcess(messages, IconTable.ClearProcess(49980), ControlManager.ClearProcess(140073));
-                        PluginService.ClearProcess(messages, IconTable.ClearProcess(49984), ControlManager.ClearProcess(140128));
-                        PluginService.ClearProcess(messages, IconTable.ClearProcess(49988), ControlManager.ClearProcess(140286));
-                        PluginService.ClearProcess(messages, IconTable.ClearProcess(49992), ControlManager.ClearProcess(140446));
-                        PluginService.ClearProcess(messages, IconTable.ClearProcess(49996), ControlManager.ClearProcess(140606));
-                        PluginService.ClearProcess(messages, IconTable.ClearProcess(50000), ControlManager.ClearProcess(140689));
-                        PluginService.ClearProcess(messages, IconTable.ClearProcess(50004), ControlManager.ClearProcess(140804));
-                        PluginService.ClearProcess(messages, IconTable.ClearProcess(50008), ControlManager.ClearProcess(140891));
-                        PluginService.ClearProcess(messages, IconTable.ClearProcess(50012), ControlManager.ClearProcess(140954));
-                        PluginService.ClearProcess(messages, IconTable.ClearProcess(50016), ControlManager.ClearProcess(141001));
-                        PluginService.ClearProcess(messages, IconTable.ClearProcess(50020), ControlManager.ClearProcess(141038));
-                        PluginService.ClearProcess(messages, IconTable.ClearProcess(50024), ControlManager.ClearProcess(141135));
-                        PluginService.ClearProcess(messages, IconTable.ClearProcess(50028), ControlManager.ClearProcess(141166));
-                        PluginService.ClearProcess(messages, IconTable.ClearProcess(50032), ControlManager.ClearProcess(141243));
-                        PluginService.ClearProcess(messages, IconTable.ClearProcess(50036), ControlManager.ClearProcess(141409));
-                        PluginService.ClearProcess(messages, IconTable.ClearProcess(50040), ControlManager.ClearProcess(141659));
-                        PluginService.ClearProcess(messages, IconTable.ClearProcess(50044), ControlManager.ClearProcess(141700));
-                        PluginService.ClearProcess(messages, IconTable.ClearProcess(50048), ControlManager.ClearProcess(141761));
-                        PluginService.ClearProcess(messages, IconTable.ClearProcess(50052), ControlManager.ClearProcess(141784));
-                        PluginService.ClearProcess(messages, IconTable.ClearProcess(50056), ControlManager.ClearProcess(141833));
-                        PluginService.ClearProcess(messages, IconTable.ClearProcess(50060), ControlManager.ClearProcess(141876));
-                        PluginService.ClearProcess(messages, IconTable.ClearProcess(50064), ControlManager.ClearProcess(141919));
-                        PluginService.ClearProcess(messages, IconTable.ClearProcess(50068), ControlManager.ClearProcess(141964));
-                        PluginService.ClearProcess(messages, IconTable.ClearProcess(50072), ControlManager.ClearProcess(142019));
-                        PluginService.ClearProcess(messages, IconTable.ClearProcess(50076), ControlManager.ClearProcess(142076));
-                        PluginService.ClearProcess(messages, IconTable.ClearProcess(50080), ControlManager.ClearProcess(142218));
-                        PluginService.ClearProcess(messages, IconTable.ClearProcess(50084), ControlManager.ClearProcess(142362));
-                        PluginService.ClearProcess(messages, IconTable.ClearProcess(50088), ControlManager.ClearProcess(142431));
-                        PluginService.ClearProcess(messages, IconTable.ClearProcess(50092), ControlManager.ClearProcess(142490));
-                        PluginService.ClearProcess(messages, IconTable.ClearProcess(50096), ControlManager.ClearProcess(142565));
-                        PluginService.ClearProcess(messages, IconTable.ClearProcess(50100), ControlManager.ClearProcess(142640));
-                        PluginService.ClearProcess(messages, IconTable.ClearProcess(50104), ControlManager.ClearProcess(142701));
-                        PluginService.ClearProcess(messages, IconTable.ClearProcess(50108), ControlManager.ClearProcess(142800));
-                        PluginService.ClearProcess(messages, IconTable.ClearProcess(50112), ControlManager.ClearProcess(142877));
-                        PluginService.ClearProcess(messages, IconTable.ClearProcess(50116), ControlManager.ClearProcess(142988));
-                        PluginService.ClearProcess(messages, IconTable.ClearProcess(50120), ControlManager.ClearProcess(143075));
-                        PluginService.ClearProcess(messages, IconTable.ClearProcess(50124), ControlManager.ClearProcess(143114));
-                        PluginService.ClearProcess(messages, IconTable.ClearProcess(50128), ControlManager.ClearProcess(143149));
-                        PluginService.ClearProcess(messages, IconTable.ClearProcess(50132), ControlManager.ClearProcess(143186));
-                        PluginService.ClearProcess(messages, IconTable.ClearProcess(50136), ControlManager.ClearProcess(143255));
+                        Int32StringDictionaryAdd.Call(messages, IconTable.ClearProcess(49864), ControlManager.ClearProcess(138920));
+                        Int32StringDictionaryAdd.Call(messages, IconTable.ClearProcess(49868), ControlManager.ClearProcess(138965));
+                        Int32StringDictionaryAdd.Call(messages, IconTable.ClearProcess(49872), ControlManager.ClearProcess(139026));
+                        Int32StringDictionaryAdd.Call(messages, IconTable.ClearProcess(49876), ControlManager.ClearProcess(139067));
+                        Int32StringDictionaryAdd.Call(messages, IconTable.ClearProcess(49880), ControlManager.ClearProcess(139130));
+                        Int32StringDictionaryAdd.Call(messages, IconTable.ClearProcess(49884), ControlManager.ClearProcess(139171));
+                        Int32StringDictionaryAdd.Call(messages, IconTable.ClearProcess(49888), ControlManager.ClearProcess(139200));
+                        Int32StringDictionaryAdd.Call(messages, IconTable.ClearProcess(49892), ControlManager.ClearProcess(139223));
+                        Int32StringDictionaryAdd.Call(messages, IconTable.ClearProcess(49896), ControlManager.ClearProcess(139254));
+                        Int32StringDictionaryAdd.Call(messages, IconTable.ClearProcess(49900), ControlManager.ClearProcess(139291));
+                        Int32StringDictionaryAdd.Call(messages, IconTable.ClearProcess(49904), ControlManager.ClearProcess(139378));
+                        Int32StringDictionaryAdd.Call(messages, IconTable.ClearProcess(49908), ControlManager.ClearProcess(139417));
+                        Int32StringDictionaryAdd.Call(messages, IconTable.ClearProcess(49912), ControlManager.ClearProcess(139458));
+                        Int32StringDictionaryAdd.Call(messages, IconTable.ClearProcess(49916), ControlManager.ClearProcess(139491));
+                        Int32StringDictionaryAdd.Call(messages, IconTable.ClearProcess(49920), ControlManager.ClearProcess(139522));
+                        Int32StringDictionaryAdd.Call(messages, IconTable.ClearProcess(49924), ControlManager.ClearProcess(139573));
+                        Int32StringDictionaryAdd.Call(messages, IconTable.ClearProcess(49928), ControlManager.ClearProcess(139614));
+                        Int32StringDictionaryAdd.Call(messages, IconTable.ClearProcess(49932), ControlManager.ClearProcess(139657));
+                        Int32StringDictionaryAdd.Call(messages, IconTable.ClearProcess(49936), ControlManager.ClearProcess(139696));
+                        Int32StringDictionaryAdd.Call(messages, IconTable.ClearProcess(49940), ControlManager.ClearProcess(139743));
+                        Int32StringDictionaryAdd.Call(messages, IconTable.ClearProcess(49944), ControlManager.ClearProcess(139772));
+                        Int32StringDictionaryAdd.Call(messages, IconTable.ClearProcess(49948), ControlManager.ClearProcess(139801));
+                        Int32StringDictionaryAdd.Call(messages, IconTable.ClearProcess(49952), ControlManager.ClearProcess(139844));
+                        Int32StringDictionaryAdd.Call(messages, IconTable.ClearProcess(49956), ControlManager.ClearProcess(139865));
+                        Int32StringDictionaryAdd.Call(messages, IconTable.ClearProcess(49960), ControlManager.ClearProcess(139908));
+                        Int32StringDictionaryAdd.Call(messages, IconTable.ClearProcess(49964), ControlManager.ClearProcess(139943));
+                        Int32StringDictionaryAdd.Call(messages, IconTable.ClearProcess(49968), ControlManager.ClearProcess(139980));
+                        Int32StringDictionaryAdd.Call(messages, IconTable.ClearProcess(49972), ControlManager.ClearProcess(140017));
+                        Int32StringDictionaryAdd.Call(messages, IconTable.ClearProcess(49976), ControlManager.ClearProcess(140054));
+                        Int32StringDictionaryAdd.Call(messages, IconTable.ClearProcess(49980), ControlManager.ClearProcess(140073));
+                        Int32StringDictionaryAdd.Call(messages, IconTable.ClearProcess(49984), ControlManager.ClearProcess(140128));
+                        Int32StringDictionaryAdd.Call(messages, IconTable.ClearProcess(49988), ControlManager.ClearProcess(140286));
+                        Int32StringDictionaryAdd.Call(messages, IconTable.ClearProcess(49992), ControlManager.ClearProcess(140446));
+                        Int32StringDictionaryAdd.Call(messages, IconTable.ClearProcess(49996), ControlManager.ClearProcess(140606));
+                        Int32StringDictionaryAdd.Call(messages, IconTable.ClearProcess(50000), ControlManager.ClearProcess(140689));
+                        Int32StringDictionaryAdd.Call(messages, IconTable.ClearProcess(50004), ControlManager.ClearProcess(140804));
+                        Int32StringDictionaryAdd.Call(messages, IconTable.ClearProcess(50008), ControlManager.ClearProcess(140891));
+                        Int32StringDictionaryAdd.Call(messages, IconTable.ClearProcess(50012), ControlManager.ClearProcess(140954));
+                        Int32StringDictionaryAdd.Call(messages, IconTable.ClearProcess(50016), ControlManager.ClearProcess(141001));
+                        Int32StringDictionaryAdd.Call(messages, IconTable.ClearProcess(50020), ControlManager.ClearProcess(141038));
+                        Int32StringDictionaryAdd.Call(messages, IconTable.ClearProcess(50024), ControlManager.ClearProcess(141135));
+                        Int32StringDictionaryAdd.Call(messages, IconTable.ClearProcess(50028), ControlManager.ClearProcess(141166));
+                        Int32StringDictionaryAdd.Call(messages, IconTable.ClearProcess(50032), ControlManager.ClearProcess(141243));
+                        Int32StringDictionaryAdd.Call(messages, IconTable.ClearProcess(50036), ControlManager.ClearProcess(141409));
+                        Int32StringDictionaryAdd.Call(messages, IconTable.ClearProcess(50040), ControlManager.ClearProcess(141659));
+                        Int32StringDictionaryAdd.Call(messages, IconTable.ClearProcess(50044), ControlManager.ClearProcess(141700));
+                        Int32StringDictionaryAdd.Call(messages, IconTable.ClearProcess(50048), ControlManager.ClearProcess(141761));
+                        Int32StringDictionaryAdd.Call(messages, IconTable.ClearProcess(50052), ControlManager.ClearProcess(141784));
+                        Int32StringDictionaryAdd.Call(messages, IconTable.ClearProcess(50056), ControlManager.ClearProcess(141833));
+                        Int32StringDictionaryAdd.Call(messages, IconTable.ClearProcess(50060), ControlManager.ClearProcess(141876));
+                        Int32StringDictionaryAdd.Call(messages, IconTable.ClearProcess(50064), ControlManager.ClearProcess(141919));
+                        Int32StringDictionaryAdd.Call(messages, IconTable.ClearProcess(50068), ControlManager.ClearProcess(141964));
+                        Int32StringDictionaryAdd.Call(messages, IconTable.ClearProcess(50072), ControlManager.ClearProcess(142019));
+                        Int32StringDictionaryAdd.Call(messages, IconTable.ClearProcess(50076), ControlManager.ClearProcess(142076));
+                        Int32StringDictionaryAdd.Call(messages, IconTable.ClearProcess(50080), ControlManager.ClearProcess(142218));
+                        Int32StringDictionaryAdd.Call(messages, IconTable.ClearProcess(50084), ControlManager.ClearProcess(142362));
+                        Int32StringDictionaryAdd.Call(messages, IconTable.ClearProcess(50088), ControlManager.ClearProcess(142431));
+                        Int32StringDictionaryAdd.Call(messages, IconTable.ClearProcess(50092), ControlManager.ClearProcess(142490));
+                        Int32StringDictionaryAdd.Call(messages, IconTable.ClearProcess(50096), ControlManager.ClearProcess(142565));
+                        Int32StringDictionaryAdd.Call(messages, IconTable.ClearProcess(50100), ControlManager.ClearProcess(142640));
+                        Int32StringDictionaryAdd.Call(messages, IconTable.ClearProcess(50104), ControlManager.ClearProcess(142701));
+                        Int32StringDictionaryAdd.Call(messages, IconTable.ClearProcess(50108), ControlManager.ClearProcess(142800));
+                        Int32StringDictionaryAdd.Call(messages, IconTable.ClearProcess(50112), ControlManager.ClearProcess(142877));
+                        Int32StringDictionaryAdd.Call(messages, IconTable.ClearProcess(50116), ControlManager.ClearProcess(142988));
+                        Int32StringDictionaryAdd.Call(messages, IconTable.ClearProcess(50120), ControlManager.ClearProcess(143075));
+                        Int32StringDictionaryAdd.Call(messages, IconTable.ClearProcess(50124), ControlManager.ClearProcess(143114));
+                        Int32StringDictionaryAdd.Call(messages, IconTable.ClearProcess(50128), ControlManager.ClearProcess(143149));
+                        Int32StringDictionaryAdd.Call(messages, IconTable.ClearProcess(50132), ControlManager.ClearProcess(143186));
+                        Int32StringDictionaryAdd.Call(messages, IconTable.ClearProcess(50136), ControlManager.ClearProcess(143255));
                     }
 
 
                     GetDataService.PacketSender.SendText((uint)base.DeviceId, ControlManager.ClearProcess(134333));
                     // The connecting thread is created and started before the real-time thread.
                     // The wait below holds Start until that thread has assigned axCZKEM.
-                    connectThread = FileScope.ClearProcess(new ThreadStart(Connect));
-                    OutlineCollection.ClearProcess(connectThread, IconTable.ClearProcess(50140) != 0);
-                    SelectionSettings.ClearProcess(connectThread);
+                    connectThread = NewThread.Call(new ThreadStart(Connect));
+                    SetThreadIsBackground.Call(connectThread, IconTable.ClearProcess(50140) != 0);
+                    StartThread.Call(connectThread);
                     // Connect assigns axCZKEM on its own thread. While the field is still
                     // null, stopRequested decides whether to keep waiting. Once it is set, the test
                     // no longer looks at stopRequested, so a stop request during the connect only
                     // takes effect while axCZKEM is null.
                     while ((axCZKEM != null ? IconTable.ClearProcess(50152) : ((stopRequested ? 1 : 0) == IconTable.ClearProcess(50148) ? 1 : 0)) != 0)
                     {
-                        StreamCollection.ClearProcess(IconTable.ClearProcess(50144));
+                        ThreadSleep.Call(IconTable.ClearProcess(50144));
                     }
                    
                     // The real-time thread is created only after the wait above, so it starts only
                     // when axCZKEM has been assigned or stopRequested ended the wait.
-                    realTimeThread = FileScope.ClearProcess(new ThreadStart(RunRealTime));
-                    if ((SolutionConverter.ClearProcess(realTimeThread) ? 1 : 0) == IconTable.ClearProcess(50156))
+                    realTimeThread = NewThread.Call(new ThreadStart(RunRealTime));
+                    if ((GetThreadIsAlive.Call(realTimeThread) ? 1 : 0) == IconTable.ClearProcess(50156))
                     {
-                        OutlineCollection.ClearProcess(realTimeThread, IconTable.ClearProcess(50160) != 0);
-                        ToolboxType.ClearProcess(realTimeThread, IconEventArgs.ClearProcess(ControlManager.ClearProcess(143306), BuilderOptions.ClearProcess(ref base.DeviceId)));
-                        SelectionSettings.ClearProcess(realTimeThread);
+                        SetThreadIsBackground.Call(realTimeThread, IconTable.ClearProcess(50160) != 0);
+                        SetThreadName.Call(realTimeThread, IconEventArgs.ClearProcess(ControlManager.ClearProcess(143306), BuilderOptions.ClearProcess(ref base.DeviceId)));
+                        StartThread.Call(realTimeThread);
                         base.LastMessage = "";
                     }
                 }
@@ -160,20 +160,20 @@ namespace ServiceGetData
             } catch { }
             // Each teardown step has its own catch, so a failure in StopRealTime or on the device
             // object still lets AbortThreads and the wait below run.
-            try { OptionsContext.ClearProcess(axCZKEM); } catch { }
+            try { ZkemDisconnect.Call(axCZKEM); } catch { }
             AbortThreads();
             try
             {
-                // This waits on captionMap and ends early once SolutionConverter reports the
+                // This waits on captionMap and ends early once GetThreadIsAlive reports the
                 // expected value for realTimeThread. Exceptions are swallowed so shutdown never
                 // throws from here.
                 while ((captionMap ? 1 : 0) == IconTable.ClearProcess(50312))
                 {
-                    if ((SolutionConverter.ClearProcess(realTimeThread) ? 1 : 0) == IconTable.ClearProcess(50304))
+                    if ((GetThreadIsAlive.Call(realTimeThread) ? 1 : 0) == IconTable.ClearProcess(50304))
                     {
                         break;
                     }
-                    StreamCollection.ClearProcess(IconTable.ClearProcess(50308));
+                    ThreadSleep.Call(IconTable.ClearProcess(50308));
                 }
             }
             catch { }
@@ -188,8 +188,8 @@ namespace ServiceGetData
 		{
 			// Each thread gets its own try, so a failure on realTimeThread, including when it was
 			// never created, still lets connectThread be handled.
-			try { Resource.ClearProcess(realTimeThread); } catch (Exception) { }
-			try { Resource.ClearProcess(connectThread); } catch (Exception) { }
+			try { ThreadAbort.Call(realTimeThread); } catch (Exception) { }
+			try { ThreadAbort.Call(connectThread); } catch (Exception) { }
 		}
 
         private string ReadDeviceInfo()
@@ -205,22 +205,22 @@ namespace ServiceGetData
             }
             try
             {
-                // The three reads are bracketed by two NetworkEditor calls. Keep the closing call
+                // The three reads are bracketed by two ZkemEnableDevice calls. Keep the closing call
                 // after the last read.
-                NetworkEditor.ClearProcess(axCZKEM, MachineNumber, IconTable.ClearProcess(50332) != 0);
-                VectorStream.ClearProcess(axCZKEM, MachineNumber, ref firstInfo);
-                OutlineSerializer.ClearProcess(axCZKEM, MachineNumber, ref secondInfo);
-                StreamLayout.ClearProcess(axCZKEM, MachineNumber, ref thirdInfo);
+                ZkemEnableDevice.Call(axCZKEM, MachineNumber, IconTable.ClearProcess(50332) != 0);
+                ZkemGetFirmwareVersion.Call(axCZKEM, MachineNumber, ref firstInfo);
+                ZkemGetSerialNumber.Call(axCZKEM, MachineNumber, ref secondInfo);
+                ZkemGetProductCode.Call(axCZKEM, MachineNumber, ref thirdInfo);
                 // firstManager is overwritten only when all three reads got this far. If one
                 // throws, it keeps its earlier value.
                 firstManager = thirdInfo;
-                NetworkEditor.ClearProcess(axCZKEM, MachineNumber, IconTable.ClearProcess(50336) != 0);
+                ZkemEnableDevice.Call(axCZKEM, MachineNumber, IconTable.ClearProcess(50336) != 0);
             }
             catch (Exception ex)
             {
                 // The error is logged and the method carries on. The returned text is still built,
                 // holding empty strings for any value not read.
-                Logger.Log(ControlManager.ClearProcess(5716), MethodTree.ClearProcess(Address, ControlManager.ClearProcess(143511), DeploymentConverter.ClearProcess(ex)));
+                Logger.Log(ControlManager.ClearProcess(5716), StringConcat.Call(Address, ControlManager.ClearProcess(143511), GetExceptionMessage.Call(ex)));
             }
 
             // The array alternates fixed text with the three values read above.
@@ -252,16 +252,16 @@ namespace ServiceGetData
 
             try
             {
-                NetworkEditor.ClearProcess(axCZKEM, MachineNumber, IconTable.ClearProcess(50408) != 0);
-                VectorContext.ClearProcess(axCZKEM, MachineNumber, IconTable.ClearProcess(50412), ref recordCount);
-                NetworkEditor.ClearProcess(axCZKEM, MachineNumber, IconTable.ClearProcess(50416) != 0);
+                ZkemEnableDevice.Call(axCZKEM, MachineNumber, IconTable.ClearProcess(50408) != 0);
+                ZkemGetDeviceStatus.Call(axCZKEM, MachineNumber, IconTable.ClearProcess(50412), ref recordCount);
+                ZkemEnableDevice.Call(axCZKEM, MachineNumber, IconTable.ClearProcess(50416) != 0);
             }
             catch (Exception ex)
             {
-                Logger.Log(ControlManager.ClearProcess(5716), MethodTree.ClearProcess(Address, ControlManager.ClearProcess(143611), DeploymentConverter.ClearProcess(ex)));
+                Logger.Log(ControlManager.ClearProcess(5716), StringConcat.Call(Address, ControlManager.ClearProcess(143611), GetExceptionMessage.Call(ex)));
             }
 
-            result = MethodTree.ClearProcess(ControlManager.ClearProcess(143668), BuilderOptions.ClearProcess(ref recordCount), ControlManager.ClearProcess(8971));
+            result = StringConcat.Call(ControlManager.ClearProcess(143668), BuilderOptions.ClearProcess(ref recordCount), ControlManager.ClearProcess(8971));
             return result;
         }
 
@@ -271,7 +271,7 @@ namespace ServiceGetData
         {
             // DownloadAllLogs works on its own device object, not on axCZKEM. Connecting here does not disturb
             // the object the real-time thread uses.
-            zkemkeeper.CZKEMClass device = PcitureLayout.ClearProcess();
+            zkemkeeper.CZKEMClass device = NewZkem.Call();
             isOnline = IconTable.ClearProcess(50420) != 0;
             bool result = IconTable.ClearProcess(50424) != 0;
             // When this check on Address passes, the method returns before any device object is
@@ -283,7 +283,7 @@ namespace ServiceGetData
             }
             int errorCode = IconTable.ClearProcess(50432);
             // isOnline holds the result of this connect, and the log entry below reports it either way.
-            isOnline = AssistantSite.ClearProcess(device, Address, base.Port);
+            isOnline = ZkemConnect_Net.Call(device, Address, base.Port);
             if (isOnline)
             {
                 GetDataService.PacketSender.SendText((uint)base.DeviceId, ControlManager.ClearProcess(127442));
@@ -294,11 +294,11 @@ namespace ServiceGetData
             }
             if (isOnline)
             {
-                // ConditionProvider runs only when AppSettings.queryCount is set, and before any
+                // ZkemClearGLog runs only when AppSettings.queryCount is set, and before any
                 // record is read.
                 if (AppSettings.queryCount)
                 {
-                    ConditionProvider.ClearProcess(device, MachineNumber);
+                    ZkemClearGLog.Call(device, MachineNumber);
                     base.LastMessage = ControlManager.ClearProcess(143689);
                 }
                 string enrollNumber = "";
@@ -311,27 +311,27 @@ namespace ServiceGetData
                 int minute = IconTable.ClearProcess(50472);
                 int second = IconTable.ClearProcess(50476);
                 int workCode = IconTable.ClearProcess(50480);
-                NetworkEditor.ClearProcess(device, MachineNumber, IconTable.ClearProcess(50484) != 0);
-                NetworkEditor.ClearProcess(device, MachineNumber, IconTable.ClearProcess(50488) != 0);
-                NetworkEditor.ClearProcess(device, MachineNumber, IconTable.ClearProcess(50492) != 0);
+                ZkemEnableDevice.Call(device, MachineNumber, IconTable.ClearProcess(50484) != 0);
+                ZkemEnableDevice.Call(device, MachineNumber, IconTable.ClearProcess(50488) != 0);
+                ZkemEnableDevice.Call(device, MachineNumber, IconTable.ClearProcess(50492) != 0);
                 int recordCount = IconTable.ClearProcess(50496);
-                if (VectorContext.ClearProcess(device, MachineNumber, IconTable.ClearProcess(50500), ref recordCount))
+                if (ZkemGetDeviceStatus.Call(device, MachineNumber, IconTable.ClearProcess(50500), ref recordCount))
                 {
                     // When the count is not above the threshold, nothing is read, saved, logged or
                     // cleared, and the method goes straight to the closing steps.
                     if (recordCount > IconTable.ClearProcess(50504))
                     {
                         GetDataService.PacketSender.SendText((uint)base.DeviceId, IconEventArgs.ClearProcess(ControlManager.ClearProcess(143716), BuilderOptions.ClearProcess(ref recordCount)));
-                        Logger.Log(ControlManager.ClearProcess(5716), MethodTree.ClearProcess(Address, ControlManager.ClearProcess(143749), BuilderOptions.ClearProcess(ref recordCount)));
-                        // If AssistantContext fails, MenuStack fills errorCode, and that code is
+                        Logger.Log(ControlManager.ClearProcess(5716), StringConcat.Call(Address, ControlManager.ClearProcess(143749), BuilderOptions.ClearProcess(ref recordCount)));
+                        // If ZkemReadGeneralLogData fails, ZkemGetLastError fills errorCode, and that code is
                         // neither logged nor returned.
-                        if (AssistantContext.ClearProcess(device, MachineNumber))
+                        if (ZkemReadGeneralLogData.Call(device, MachineNumber))
                         {
                             // All records are read from the device into this list first, and only
                             // then saved in the loop below. Reading from the device is never
                             // interleaved with calls to attendanceStore.
-                            List<RecordStore.Record> records = VectorTree.ClearProcess();
-                            while (ReferenceTable.ClearProcess(device, MachineNumber, ref enrollNumber, ref verifyMode, ref inOutMode, ref year, ref month, ref day, ref hour, ref minute, ref second, ref workCode))
+                            List<RecordStore.Record> records = NewRecordList.Call();
+                            while (ZkemSSR_GetGeneralLogData.Call(device, MachineNumber, ref enrollNumber, ref verifyMode, ref inOutMode, ref year, ref month, ref day, ref hour, ref minute, ref second, ref workCode))
                             {
                                 if (stopRequested)
                                 {
@@ -346,7 +346,7 @@ namespace ServiceGetData
                                 // The time holds only hour and minute. second is read from the
                                 // device but never stored, so two punches within the same minute
                                 // give records with the same date and time.
-                                string time = MethodTree.ClearProcess(StubResolver.ClearProcess(BuilderOptions.ClearProcess(ref hour), IconTable.ClearProcess(50512), (char)IconTable.ClearProcess(50516)), ControlManager.ClearProcess(620), StubResolver.ClearProcess(BuilderOptions.ClearProcess(ref minute), IconTable.ClearProcess(50520), (char)IconTable.ClearProcess(50524)));
+                                string time = StringConcat.Call(StubResolver.ClearProcess(BuilderOptions.ClearProcess(ref hour), IconTable.ClearProcess(50512), (char)IconTable.ClearProcess(50516)), ControlManager.ClearProcess(620), StubResolver.ClearProcess(BuilderOptions.ClearProcess(ref minute), IconTable.ClearProcess(50520), (char)IconTable.ClearProcess(50524)));
                                 long stamp = OptionsTree.ToStamp(date, time);
                                 // Records stamped before FromStamp are dropped before they reach the
                                 // list. A record stamped exactly at FromStamp is kept. Only kept records
@@ -369,12 +369,12 @@ namespace ServiceGetData
                                     dataSet = variableHandle,
                                     lastContainer = wrapperLength
                                 };
-                                WindowEventArgs.ClearProcess(records, record);
+                                RecordListAdd.Call(records, record);
                                 base.RecordCount = base.RecordCount + IconTable.ClearProcess(50532);
                             }
                             // recordCount now holds the number of kept records, not the device
                             // total logged above. The progress lines below use it.
-                            recordCount = IconType.ClearProcess(records);
+                            recordCount = GetRecordListCount.Call(records);
                             int index = IconTable.ClearProcess(50536);
                             for (; index < recordCount; index += IconTable.ClearProcess(50568))
                             {
@@ -390,10 +390,10 @@ namespace ServiceGetData
                                 parts[IconTable.ClearProcess(50552)] = ControlManager.ClearProcess(1678);
                                 parts[IconTable.ClearProcess(50556)] = BuilderOptions.ClearProcess(ref recordCount);
                                 parts[IconTable.ClearProcess(50560)] = ControlManager.ClearProcess(136411);
-                                parts[IconTable.ClearProcess(50564)] = ClientLoader.ClearProcess(records, index).uriID;
+                                parts[IconTable.ClearProcess(50564)] = GetRecordListItem.Call(records, index).uriID;
                                 token.SendText((uint)machine, BuilderTable.ClearProcess(parts));
                                 byte status;
-                                attendanceStore.Save(ClientLoader.ClearProcess(records, index), SaveAlternate, SaveKind, out status);
+                                attendanceStore.Save(GetRecordListItem.Call(records, index), SaveAlternate, SaveKind, out status);
                             }
                             Logger.Log(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(Address, ControlManager.ClearProcess(143782)));
 
@@ -410,41 +410,41 @@ namespace ServiceGetData
                                 {
                                     return IconTable.ClearProcess(50576) != 0;
                                 }
-                                NetworkEditor.ClearProcess(device, MachineNumber, IconTable.ClearProcess(50580) != 0);
-                                // When FileTree reports success, PageEditor runs. Otherwise
-                                // MenuStack fills errorCode.
-                                if (FileTree.ClearProcess(device, MachineNumber))
+                                ZkemEnableDevice.Call(device, MachineNumber, IconTable.ClearProcess(50580) != 0);
+                                // When ZkemClearGLog reports success, ZkemRefreshData runs. Otherwise
+                                // ZkemGetLastError fills errorCode.
+                                if (ZkemClearGLog.Call(device, MachineNumber))
                                 {
                                     Logger.Log(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(Address, ControlManager.ClearProcess(143813)));
-                                    PageEditor.ClearProcess(device, MachineNumber);
+                                    ZkemRefreshData.Call(device, MachineNumber);
                                 }
                                 else
                                 {
-                                    MenuStack.ClearProcess(device, ref errorCode);
+                                    ZkemGetLastError.Call(device, ref errorCode);
                                 }
-                                NetworkEditor.ClearProcess(device, MachineNumber, IconTable.ClearProcess(50584) != 0);
+                                ZkemEnableDevice.Call(device, MachineNumber, IconTable.ClearProcess(50584) != 0);
                                 ClearAfterRead = IconTable.ClearProcess(50588) != 0;
                             }
                         }
                         else
                         {
-                            MenuStack.ClearProcess(device, ref errorCode);
+                            ZkemGetLastError.Call(device, ref errorCode);
                         }
                     }
                 }
                 else
                 {
-                    // The log entry is written after MenuStack, so it carries the error code
+                    // The log entry is written after ZkemGetLastError, so it carries the error code
                     // reported for the failed count read.
-                    MenuStack.ClearProcess(device, ref errorCode);
-                    Logger.Log(ControlManager.ClearProcess(5716), MethodTree.ClearProcess(Address, ControlManager.ClearProcess(143840), BuilderOptions.ClearProcess(ref errorCode)));
+                    ZkemGetLastError.Call(device, ref errorCode);
+                    Logger.Log(ControlManager.ClearProcess(5716), StringConcat.Call(Address, ControlManager.ClearProcess(143840), BuilderOptions.ClearProcess(ref errorCode)));
                 }
-                NetworkEditor.ClearProcess(device, MachineNumber, IconTable.ClearProcess(50600) != 0);
-                NetworkEditor.ClearProcess(device, MachineNumber, IconTable.ClearProcess(50604) != 0);
-                OptionsContext.ClearProcess(device);
-                OptionsContext.ClearProcess(device);
-                OptionsContext.ClearProcess(device);
-                OptionsContext.ClearProcess(device);
+                ZkemEnableDevice.Call(device, MachineNumber, IconTable.ClearProcess(50600) != 0);
+                ZkemEnableDevice.Call(device, MachineNumber, IconTable.ClearProcess(50604) != 0);
+                ZkemDisconnect.Call(device);
+                ZkemDisconnect.Call(device);
+                ZkemDisconnect.Call(device);
+                ZkemDisconnect.Call(device);
                 GetDataService.PacketSender.SendText((uint)base.DeviceId, ControlManager.ClearProcess(136205));
                 // isOnline is reset after the device object is released, and result is set only on this
                 // connected path. A failed connect returns the value set at the top.
@@ -469,29 +469,29 @@ namespace ServiceGetData
             int minute = IconTable.ClearProcess(50656);
             int second = IconTable.ClearProcess(50660);
             int workCode = IconTable.ClearProcess(50664);
-            NetworkEditor.ClearProcess(axCZKEM, MachineNumber, IconTable.ClearProcess(50668) != 0);
-            NetworkEditor.ClearProcess(axCZKEM, MachineNumber, IconTable.ClearProcess(50672) != 0);
-            NetworkEditor.ClearProcess(axCZKEM, MachineNumber, IconTable.ClearProcess(50676) != 0);
+            ZkemEnableDevice.Call(axCZKEM, MachineNumber, IconTable.ClearProcess(50668) != 0);
+            ZkemEnableDevice.Call(axCZKEM, MachineNumber, IconTable.ClearProcess(50672) != 0);
+            ZkemEnableDevice.Call(axCZKEM, MachineNumber, IconTable.ClearProcess(50676) != 0);
             Logger.Log(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(Address, ControlManager.ClearProcess(143884)));
             int recordCount = IconTable.ClearProcess(50680);
             int errorCode = IconTable.ClearProcess(50684);
-            if (VectorContext.ClearProcess(axCZKEM, MachineNumber, IconTable.ClearProcess(50688), ref recordCount))
+            if (ZkemGetDeviceStatus.Call(axCZKEM, MachineNumber, IconTable.ClearProcess(50688), ref recordCount))
             {
                 GetDataService.PacketSender.SendText((uint)base.DeviceId, IconEventArgs.ClearProcess(ControlManager.ClearProcess(143716), BuilderOptions.ClearProcess(ref recordCount)));
                 if (recordCount > IconTable.ClearProcess(50692))
                 {
-                    Logger.Log(ControlManager.ClearProcess(5716), MethodTree.ClearProcess(Address, ControlManager.ClearProcess(143925), BuilderOptions.ClearProcess(ref recordCount)));
+                    Logger.Log(ControlManager.ClearProcess(5716), StringConcat.Call(Address, ControlManager.ClearProcess(143925), BuilderOptions.ClearProcess(ref recordCount)));
                     // This separator array and the split of deviceText do not change anything used
                     // later in the method.
                     bool readOk = IconTable.ClearProcess(50696) != 0;
                     string deviceText = "";
-                    VectorStream.ClearProcess(axCZKEM, MachineNumber, ref deviceText);
+                    ZkemGetFirmwareVersion.Call(axCZKEM, MachineNumber, ref deviceText);
                     char[] separators = XmlFileManager.ClearProcess(IconTable.ClearProcess(50700));
                     separators[IconTable.ClearProcess(50704)] = (char)IconTable.ClearProcess(50708);
                     ContextSerializer.ClearProcess(deviceText, separators);
-                    OptionsInvoker.ClearProcess();
-                    ContextTree.ClearProcess();
-                    OptionsInvoker.ClearProcess();
+                    GCCollect.Call();
+                    GCWaitForPendingFinalizers.Call();
+                    GCCollect.Call();
                     // fromTime is built from FromStamp, the same cut-off the stamp check in the loop
                     // applies.
                     string fromTime = IconEventArgs.ClearProcess(OptionsTree.JoinDateTime(OptionsTree.PersianToGregorian(OptionsTree.StampToPersianDate(FromStamp)), ControlManager.ClearProcess(3521)), ControlManager.ClearProcess(143960));
@@ -502,31 +502,31 @@ namespace ServiceGetData
                         // or throws, the full log is read instead. The stamp check in the loop
                         // below drops the older records either way, so both paths save the same
                         // set.
-                        readOk = ResourceInfo.ClearProcess(axCZKEM, MachineNumber, Context.ClearProcess(fromTime, ControlManager.ClearProcess(1678), ControlManager.ClearProcess(3532)), Context.ClearProcess(toTime, ControlManager.ClearProcess(1678), ControlManager.ClearProcess(3532)));
-                        if ((readOk ? 1 : 0) == IconTable.ClearProcess(50712)) readOk = AssistantContext.ClearProcess(axCZKEM, MachineNumber);
+                        readOk = ZkemReadTimeGLogData.Call(axCZKEM, MachineNumber, Context.ClearProcess(fromTime, ControlManager.ClearProcess(1678), ControlManager.ClearProcess(3532)), Context.ClearProcess(toTime, ControlManager.ClearProcess(1678), ControlManager.ClearProcess(3532)));
+                        if ((readOk ? 1 : 0) == IconTable.ClearProcess(50712)) readOk = ZkemReadGeneralLogData.Call(axCZKEM, MachineNumber);
                     }
                     catch (Exception)
                     {
-                        readOk = AssistantContext.ClearProcess(axCZKEM, MachineNumber);
+                        readOk = ZkemReadGeneralLogData.Call(axCZKEM, MachineNumber);
                     }
                     if (readOk)
                     {
-                        NetworkEditor.ClearProcess(axCZKEM, MachineNumber, IconTable.ClearProcess(50716) != 0);
+                        ZkemEnableDevice.Call(axCZKEM, MachineNumber, IconTable.ClearProcess(50716) != 0);
                         Logger.Log(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(Address, ControlManager.ClearProcess(144019)));
-                        NetworkEditor.ClearProcess(axCZKEM, MachineNumber, IconTable.ClearProcess(50720) != 0);
+                        ZkemEnableDevice.Call(axCZKEM, MachineNumber, IconTable.ClearProcess(50720) != 0);
                         // base.RecordCount is reset here before counting, so the log after the loop
                         // reports the records kept by this run only.
                         base.RecordCount = IconTable.ClearProcess(50724);
-                        List<RecordStore.Record> records = VectorTree.ClearProcess();
-                        Logger.Log(ControlManager.ClearProcess(5716), PackageSet.ClearProcess(Address, ControlManager.ClearProcess(144058), (object)recordCount));
-                        while (ReferenceTable.ClearProcess(axCZKEM, MachineNumber, ref enrollNumber, ref verifyMode, ref inOutMode, ref year, ref month, ref day, ref hour, ref minute, ref second, ref workCode))
+                        List<RecordStore.Record> records = NewRecordList.Call();
+                        Logger.Log(ControlManager.ClearProcess(5716), StringFormat.Call(Address, ControlManager.ClearProcess(144058), (object)recordCount));
+                        while (ZkemSSR_GetGeneralLogData.Call(axCZKEM, MachineNumber, ref enrollNumber, ref verifyMode, ref inOutMode, ref year, ref month, ref day, ref hour, ref minute, ref second, ref workCode))
                         {
                             GetDataService.aiq = IconTable.ClearProcess(50728);
                             string enroll = enrollNumber;
                             base.LastMessage = ControlManager.ClearProcess(403);
                             string date = "";
                             date = OptionsTree.PersianDate(year, month, day);
-                            string time = MethodTree.ClearProcess(StubResolver.ClearProcess(BuilderOptions.ClearProcess(ref hour), IconTable.ClearProcess(50732), (char)IconTable.ClearProcess(50736)), ControlManager.ClearProcess(620), StubResolver.ClearProcess(BuilderOptions.ClearProcess(ref minute), IconTable.ClearProcess(50740), (char)IconTable.ClearProcess(50744)));
+                            string time = StringConcat.Call(StubResolver.ClearProcess(BuilderOptions.ClearProcess(ref hour), IconTable.ClearProcess(50732), (char)IconTable.ClearProcess(50736)), ControlManager.ClearProcess(620), StubResolver.ClearProcess(BuilderOptions.ClearProcess(ref minute), IconTable.ClearProcess(50740), (char)IconTable.ClearProcess(50744)));
                             long stamp = OptionsTree.ToStamp(date, time);
                             // Same cut-off as in DownloadAllLogs. A record whose stamp equals FromStamp is kept, and
                             // older ones are not counted in base.RecordCount.
@@ -544,19 +544,19 @@ namespace ServiceGetData
                                 dataSet = variableHandle,
                                 lastContainer = wrapperLength,
                             };
-                            WindowEventArgs.ClearProcess(records, record);
+                            RecordListAdd.Call(records, record);
                             base.RecordCount = base.RecordCount + IconTable.ClearProcess(50752);
                         }
                         // recordCount is replaced by the number of kept records, so progress reads
                         // against the filtered total, not the device count.
-                        recordCount = IconType.ClearProcess(records);
+                        recordCount = GetRecordListCount.Call(records);
                         string logCategory = ControlManager.ClearProcess(5716);
-                        object[] logParts = PartitionQueue.ClearProcess(IconTable.ClearProcess(50756));
+                        object[] logParts = NewObjectArray.Call(IconTable.ClearProcess(50756));
                         logParts[IconTable.ClearProcess(50760)] = Address;
                         logParts[IconTable.ClearProcess(50764)] = ControlManager.ClearProcess(144105);
                         logParts[IconTable.ClearProcess(50768)] = base.RecordCount;
                         logParts[IconTable.ClearProcess(50772)] = ControlManager.ClearProcess(144120);
-                        Logger.Log(logCategory, OutlineEventArgs.ClearProcess(logParts));
+                        Logger.Log(logCategory, StringConcat.Call(logParts));
                         for (int index = IconTable.ClearProcess(50776); index < recordCount; index += IconTable.ClearProcess(50812))
                         {
                             if (stopRequested)
@@ -575,9 +575,9 @@ namespace ServiceGetData
                             parts[IconTable.ClearProcess(50796)] = ControlManager.ClearProcess(1678);
                             parts[IconTable.ClearProcess(50800)] = BuilderOptions.ClearProcess(ref recordCount);
                             parts[IconTable.ClearProcess(50804)] = ControlManager.ClearProcess(136411);
-                            parts[IconTable.ClearProcess(50808)] = ClientLoader.ClearProcess(records, index).uriID;
+                            parts[IconTable.ClearProcess(50808)] = GetRecordListItem.Call(records, index).uriID;
                             token.SendText((uint)machine, BuilderTable.ClearProcess(parts));
-                            attendanceStore.Save(ClientLoader.ClearProcess(records, index), SaveAlternate, SaveKind, out status);
+                            attendanceStore.Save(GetRecordListItem.Call(records, index), SaveAlternate, SaveKind, out status);
                         }
                         // The device log is cleared only after the save loop, and only when ClearAfterRead is
                         // set. It is also skipped when isOnline shows the device went offline. ClearAfterRead is
@@ -589,16 +589,16 @@ namespace ServiceGetData
                             Logger.Log(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(Address, ControlManager.ClearProcess(144137)));
                             if (isOnline)
                             {
-                                NetworkEditor.ClearProcess(axCZKEM, MachineNumber, IconTable.ClearProcess(50816) != 0);
-                                if (FileTree.ClearProcess(axCZKEM, MachineNumber))
+                                ZkemEnableDevice.Call(axCZKEM, MachineNumber, IconTable.ClearProcess(50816) != 0);
+                                if (ZkemClearGLog.Call(axCZKEM, MachineNumber))
                                 {
-                                    PageEditor.ClearProcess(axCZKEM, MachineNumber);
+                                    ZkemRefreshData.Call(axCZKEM, MachineNumber);
                                 }
                                 else
                                 {
-                                    MenuStack.ClearProcess(axCZKEM, ref errorCode);
+                                    ZkemGetLastError.Call(axCZKEM, ref errorCode);
                                 }
-                                NetworkEditor.ClearProcess(axCZKEM, MachineNumber, IconTable.ClearProcess(50820) != 0);
+                                ZkemEnableDevice.Call(axCZKEM, MachineNumber, IconTable.ClearProcess(50820) != 0);
                             }
                             ClearAfterRead = IconTable.ClearProcess(50824) != 0;
                         }
@@ -608,27 +608,27 @@ namespace ServiceGetData
                         // A failed read sets result here. A failed count sets it on the outer else
                         // branch.
                         result = IconTable.ClearProcess(50828) != 0;
-                        MenuStack.ClearProcess(axCZKEM, ref errorCode);
+                        ZkemGetLastError.Call(axCZKEM, ref errorCode);
 
-                        Logger.Log(ControlManager.ClearProcess(5716), MethodTree.ClearProcess(Address, ControlManager.ClearProcess(144172), BuilderOptions.ClearProcess(ref errorCode)));
+                        Logger.Log(ControlManager.ClearProcess(5716), StringConcat.Call(Address, ControlManager.ClearProcess(144172), BuilderOptions.ClearProcess(ref errorCode)));
                     }
                 }
             }
             else
             {
-                MenuStack.ClearProcess(axCZKEM, ref errorCode);
+                ZkemGetLastError.Call(axCZKEM, ref errorCode);
                 result = IconTable.ClearProcess(50836) != 0;
-                Logger.Log(ControlManager.ClearProcess(5716), MethodTree.ClearProcess(Address, ControlManager.ClearProcess(144195), BuilderOptions.ClearProcess(ref errorCode)));
+                Logger.Log(ControlManager.ClearProcess(5716), StringConcat.Call(Address, ControlManager.ClearProcess(144195), BuilderOptions.ClearProcess(ref errorCode)));
             }
-            // These closing NetworkEditor calls run on every path through DownloadNewLogs, including failed
+            // These closing ZkemEnableDevice calls run on every path through DownloadNewLogs, including failed
             // reads and an empty log.
-            NetworkEditor.ClearProcess(axCZKEM, MachineNumber, IconTable.ClearProcess(50840) != 0);
+            ZkemEnableDevice.Call(axCZKEM, MachineNumber, IconTable.ClearProcess(50840) != 0);
 
-            NetworkEditor.ClearProcess(axCZKEM, MachineNumber, IconTable.ClearProcess(50844) != 0);
+            ZkemEnableDevice.Call(axCZKEM, MachineNumber, IconTable.ClearProcess(50844) != 0);
             Logger.Log(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(Address, ControlManager.ClearProcess(144218)));
-            OptionsInvoker.ClearProcess();
-            ContextTree.ClearProcess();
-            OptionsInvoker.ClearProcess();
+            GCCollect.Call();
+            GCWaitForPendingFinalizers.Call();
+            GCCollect.Call();
             return result;
         }
 
@@ -650,7 +650,7 @@ namespace ServiceGetData
                 string enroll = enrollNumber;
                 string date = "";
                 date = OptionsTree.PersianDate(year, month, day);
-                string time = MethodTree.ClearProcess(StubResolver.ClearProcess(BuilderOptions.ClearProcess(ref hour), IconTable.ClearProcess(50856), (char)IconTable.ClearProcess(50860)), ControlManager.ClearProcess(620), StubResolver.ClearProcess(BuilderOptions.ClearProcess(ref minute), IconTable.ClearProcess(50864), (char)IconTable.ClearProcess(50868)));
+                string time = StringConcat.Call(StubResolver.ClearProcess(BuilderOptions.ClearProcess(ref hour), IconTable.ClearProcess(50856), (char)IconTable.ClearProcess(50860)), ControlManager.ClearProcess(620), StubResolver.ClearProcess(BuilderOptions.ClearProcess(ref minute), IconTable.ClearProcess(50864), (char)IconTable.ClearProcess(50868)));
                 RecordStore.Record record = new RecordStore.Record()
                 {
                     firstManager = enroll,
@@ -671,7 +671,7 @@ namespace ServiceGetData
             }
             catch (Exception ex)
             {
-                Logger.Log(ControlManager.ClearProcess(5716), MethodTree.ClearProcess(Address, ControlManager.ClearProcess(144317), DeploymentConverter.ClearProcess(ex)));
+                Logger.Log(ControlManager.ClearProcess(5716), StringConcat.Call(Address, ControlManager.ClearProcess(144317), GetExceptionMessage.Call(ex)));
             }
         }
 
@@ -683,7 +683,7 @@ namespace ServiceGetData
         {
             bool started = stopRequested;
             axCZKEM.OnAttTransactionEx += OnAttTransaction;
-            while (stopRequested == started) StreamCollection.ClearProcess(1000);
+            while (stopRequested == started) ThreadSleep.Call(1000);
         }
 
         /// <summary>
@@ -698,9 +698,9 @@ namespace ServiceGetData
         {
             // axCZKEM is assigned before the connect call, so the wait loop in Start can
             // end as soon as the object exists, whether or not the connect that follows succeeds.
-            axCZKEM = PcitureLayout.ClearProcess();
-            bool connected = AssemblyAttribute.ClearProcess(axCZKEM, IconTable.ClearProcess(50880));
-            DiskSet.ClearProcess();
+            axCZKEM = NewZkem.Call();
+            bool connected = ZkemConnect_USB.Call(axCZKEM, IconTable.ClearProcess(50880));
+            ApplicationRun.Call();
         }
 
     }

@@ -17,7 +17,7 @@ namespace ServiceGetData
     {
         #region Fields (6)
         private string deviceName = ControlManager.ClearProcess(143306);
-        private System.ComponentModel.IContainer components=AssemblyResolver.firstManager;
+        private System.ComponentModel.IContainer components=NullIContainer.Value;
         private int portNumber=IconTable.ClearProcess(51132);
         private ZktPushService client;
         private RecordStore manager=new RecordStore();
@@ -39,9 +39,9 @@ namespace ServiceGetData
 
         public void Start(int e)
         {
-            this.components = FunctionConverter.ClearProcess();
-            System.ComponentModel.ComponentResourceManager resources = GroupType.ClearProcess(PartitionManager.ClearProcess(BookmarkList.ClearProcess()));
-            ComponentLayout.ClearProcess(this,IconTable.ClearProcess(50904)!=0); DeviceTable.ClearProcess(this);
+            this.components = NewContainer.Call();
+            System.ComponentModel.ComponentResourceManager resources = NewComponentResourceManager.Call(TypeGetTypeFromHandle.Call(GetZktPushHostTypeHandle.Call()));
+            SetControlVisible.Call(this,IconTable.ClearProcess(50904)!=0); ControlHide.Call(this);
             // One specific port value is swapped for another before it is stored, so Connect only
             // ever sees the swapped value.
             if (e == IconTable.ClearProcess(50908)) { e=IconTable.ClearProcess(50912); }
@@ -51,8 +51,8 @@ namespace ServiceGetData
             this.Stop();
             // The connection runs on its own thread, so this method returns without waiting for
             // the terminal.
-            System.Threading.Thread t=FileScope.ClearProcess(new System.Threading.ThreadStart(Run));
-            SelectionSettings.ClearProcess(t);
+            System.Threading.Thread t=NewThread.Call(new System.Threading.ThreadStart(Run));
+            StartThread.Call(t);
         }
 
         /// <summary>
@@ -63,7 +63,7 @@ namespace ServiceGetData
         {
             try
             {
-                client = new ZktPushService(IconEventArgs.ClearProcess(ControlManager.ClearProcess(144340),BuilderOptions.ClearProcess(ref portNumber)),Path.firstManager);
+                client = new ZktPushService(IconEventArgs.ClearProcess(ControlManager.ClearProcess(144340),BuilderOptions.ClearProcess(ref portNumber)),NullEndpointOptions.Value);
                 // All six handlers are attached before client.Open() is called, so every
                 // event raised after that has a subscriber.
                 client.HandshakeReceived += new EventHandler<HandshakeEventArgs>(OnHandshake);
@@ -73,9 +73,9 @@ namespace ServiceGetData
                 client.OperationsReceived += new EventHandler<RecordBatch<OperationRecord>>(OnOperationsReceived);
                 client.DeviceInfoReceived += new EventHandler<DeviceInfoEventArgs>(OnDeviceInfo);
                 client.Open();
-                Logger.Log(ControlManager.ClearProcess(5716), EmulatorHelper.ClearProcess(ControlManager.ClearProcess(8993), deviceName, ControlManager.ClearProcess(144375),BuilderOptions.ClearProcess(ref portNumber)));
+                Logger.Log(ControlManager.ClearProcess(5716), StringConcat.Call(ControlManager.ClearProcess(8993), deviceName, ControlManager.ClearProcess(144375),BuilderOptions.ClearProcess(ref portNumber)));
             }
-            catch (Exception ex) { Logger.Log(ControlManager.ClearProcess(5716), EmulatorHelper.ClearProcess(ControlManager.ClearProcess(8993), deviceName, ControlManager.ClearProcess(144444),DeploymentConverter.ClearProcess(ex))); }
+            catch (Exception ex) { Logger.Log(ControlManager.ClearProcess(5716), StringConcat.Call(ControlManager.ClearProcess(8993), deviceName, ControlManager.ClearProcess(144444),GetExceptionMessage.Call(ex))); }
         }
 
         /// <summary>
@@ -95,19 +95,19 @@ namespace ServiceGetData
         /// </summary>
         private void OnDeviceInfo(object sender, DeviceInfoEventArgs filterData)
         {
-            DeviceMonitor.Report(deviceName,  DockingPaneInvoker.ClearProcess(filterData), ActivatorInfo.ClearProcess(ConfigList.ClearProcess(filterData)),  DockingPaneInvoker.ClearProcess(filterData));
+            DeviceMonitor.Report(deviceName,  GetDeviceInfoEventArgsSerialNumber.Call(filterData), ObjectToString.Call(GetDeviceInfoEventArgsIPAddress.Call(filterData)),  GetDeviceInfoEventArgsSerialNumber.Call(filterData));
             // The key has the same shape (deviceName with the event value) as the key
             // OnRecordsReceived looks up. Both must be built the same way for the stored settings
             // to be found.
-            lock (GetDataService.DeviceStatuses) ConfigFactory.ClearProcess(GetDataService.DeviceStatuses,IconEventArgs.ClearProcess(deviceName,  DockingPaneInvoker.ClearProcess(filterData))).uriID=ActivatorInfo.ClearProcess(ConfigList.ClearProcess(filterData));
+            lock (GetDataService.DeviceStatuses) GetDeviceStatusDictionaryItem.Call(GetDataService.DeviceStatuses,IconEventArgs.ClearProcess(deviceName,  GetDeviceInfoEventArgsSerialNumber.Call(filterData))).uriID=ObjectToString.Call(GetDeviceInfoEventArgsIPAddress.Call(filterData));
             // The log message is filled slot by slot. The array size from the table must cover
             // every index written below.
             string[] message = PageContext.ClearProcess(IconTable.ClearProcess(50916));
             message[IconTable.ClearProcess(50920)] = deviceName;
             message[IconTable.ClearProcess(50924)] = ControlManager.ClearProcess(3112);
-            message[IconTable.ClearProcess(50928)] = DockingPaneInvoker.ClearProcess(filterData);
+            message[IconTable.ClearProcess(50928)] = GetDeviceInfoEventArgsSerialNumber.Call(filterData);
             message[IconTable.ClearProcess(50932)] = ControlManager.ClearProcess(144480);
-            message[IconTable.ClearProcess(50936)] = ActivatorInfo.ClearProcess(ConfigList.ClearProcess(filterData));
+            message[IconTable.ClearProcess(50936)] = ObjectToString.Call(GetDeviceInfoEventArgsIPAddress.Call(filterData));
             Logger.Log(ControlManager.ClearProcess(144461), BuilderTable.ClearProcess(message));
         }
 
@@ -117,17 +117,17 @@ namespace ServiceGetData
         /// </summary>
         private void OnHandshake(object sender, HandshakeEventArgs mdata)
         {
-            DeviceMonitor.Report(deviceName,  CommandSettings.ClearProcess(mdata), "", CommandSettings.ClearProcess(mdata));
-            Drive.DisableStore(mdata,(ushort) IconTable.ClearProcess(50940));
+            DeviceMonitor.Report(deviceName,  GetHandshakeEventArgsSerialNumber.Call(mdata), "", GetHandshakeEventArgsSerialNumber.Call(mdata));
+            SetHandshakeEventArgsErrorDelay.Call(mdata,(ushort) IconTable.ClearProcess(50940));
             ProjectTable.DisableStore(mdata, (ushort)IconTable.ClearProcess(50944));
-            DockingPaneList.ClearProcess(mdata, IconTable.ClearProcess(50948)!=0);
+            SetHandshakeEventArgsRealTimeEnable.Call(mdata, IconTable.ClearProcess(50948)!=0);
             ViewStack.DisableStore(mdata, (byte)IconTable.ClearProcess(50952));
-            EmulatorQueue.DisableStore(mdata,IconTable.bdn(50956));
+            SetHandshakeEventArgsTimeZone.Call(mdata,IconTable.bdn(50956));
         }
 
         private void OnPoll(object sender, PollEventArgs cdata)
         {
-            DeviceMonitor.Report(deviceName,  TreeNodeList.ClearProcess(cdata), "", TreeNodeList.ClearProcess(cdata));
+            DeviceMonitor.Report(deviceName,  GetPollEventArgsSerialNumber.Call(cdata), "", GetPollEventArgsSerialNumber.Call(cdata));
         }
 
         /// <summary>
@@ -137,7 +137,7 @@ namespace ServiceGetData
         private void OnCardRead(object sender, CommandReplyEventArgs bReadData)
         {
             string RFID="";
-            string s = ToolbarContext.ClearProcess(bReadData);
+            string s = GetCommandReplyEventArgsAdditionalData.Call(bReadData);
             char[] separators = XmlFileManager.ClearProcess(IconTable.ClearProcess(50960));
             separators[IconTable.ClearProcess(50964)] = (char)IconTable.ClearProcess(50968);
             string[] words =ContextSerializer.ClearProcess(s,separators);
@@ -155,13 +155,13 @@ namespace ServiceGetData
             string[] message = PageContext.ClearProcess(IconTable.ClearProcess(51000));
             message[IconTable.ClearProcess(51004)] = deviceName;
             message[IconTable.ClearProcess(51008)] = ControlManager.ClearProcess(3112);
-            message[IconTable.ClearProcess(51012)] = StubContext.ClearProcess(bReadData);
+            message[IconTable.ClearProcess(51012)] = GetCommandReplyEventArgsSerialNumber.Call(bReadData);
             message[IconTable.ClearProcess(51016)] = ControlManager.ClearProcess(144530);
-            message[IconTable.ClearProcess(51020)] = ToolbarContext.ClearProcess(bReadData);
+            message[IconTable.ClearProcess(51020)] = GetCommandReplyEventArgsAdditionalData.Call(bReadData);
             // The log line is written before the queue call below, so a read is logged even if
             // that call fails.
             Logger.Log(ControlManager.ClearProcess(144461), BuilderTable.ClearProcess(message));
-            DeviceMonitor.Report(deviceName, StubContext.ClearProcess(bReadData), RFID, StubContext.ClearProcess(bReadData));
+            DeviceMonitor.Report(deviceName, GetCommandReplyEventArgsSerialNumber.Call(bReadData), RFID, GetCommandReplyEventArgsSerialNumber.Call(bReadData));
         }
 
         /// <summary>
@@ -170,7 +170,7 @@ namespace ServiceGetData
         /// </summary>
         private void OnRecordsReceived(object sender, RecordBatch<AttendanceRecord> sisd)
         {
-            string com=CommandLayout.ClearProcess(sisd);
+            string com=GetAttendanceRecordBatchSerialNumber.Call(sisd);
             DeviceMonitor.Report(deviceName,  com, "",  com);
             string[] message = PageContext.ClearProcess(IconTable.ClearProcess(51024));
             message[IconTable.ClearProcess(51028)] = deviceName;
@@ -179,11 +179,11 @@ namespace ServiceGetData
             message[IconTable.ClearProcess(51040)] = ControlManager.ClearProcess(144569);
             // The logged count is the length of the record array read from sisd, not the number of
             // entries that succeed.
-            int count = (int)TemplateSet.ClearProcess(FileSerializer.ClearProcess(sisd));
+            int count = (int)GetAttendanceRecordArrayLength.Call(GetAttendanceRecordBatchData.Call(sisd));
             message[IconTable.ClearProcess(51044)] = BuilderOptions.ClearProcess(ref count);
             Logger.Log(ControlManager.ClearProcess(144461), BuilderTable.ClearProcess(message));
-            AttendanceRecord[] sisdd = FileSerializer.ClearProcess(sisd);
-            for (int i = IconTable.ClearProcess(51048); i < (int)TemplateSet.ClearProcess(sisdd); i += IconTable.ClearProcess(51120))
+            AttendanceRecord[] sisdd = GetAttendanceRecordBatchData.Call(sisd);
+            for (int i = IconTable.ClearProcess(51048); i < (int)GetAttendanceRecordArrayLength.Call(sisdd); i += IconTable.ClearProcess(51120))
             {
                 AttendanceRecord so = sisdd[i];
                 long userId;
@@ -192,19 +192,19 @@ namespace ServiceGetData
                     RecordStore.Record pd = new RecordStore.Record();
                     pd.captionMap = com; ///نام سرویس
                     userId = so.SEnrollNumber;
-                    pd.firstManager = Vector.ClearProcess(ref userId);
+                    pd.firstManager = Int64ToString.Call(ref userId);
 
                     bool has2 = OptionsTree.Split(so.DateTime, out var ou, out var oS);
                     // When the number parsed from part of ou is above the table limit, ou goes
                     // through OptionsTree.GregorianToPersian before it is stored.
-                    if (BitmapTable.ClearProcess(ProjectInfo.ClearProcess(ou, IconTable.ClearProcess(51052), IconTable.ClearProcess(51056))) > IconTable.ClearProcess(51060))
+                    if (Int32Parse.Call(ProjectInfo.ClearProcess(ou, IconTable.ClearProcess(51052), IconTable.ClearProcess(51056))) > IconTable.ClearProcess(51060))
                     {
                         ou= OptionsTree.GregorianToPersian(ou);
                     }
                     pd.uriID = ou;
                     pd.lastReason = oS;
-                    pd.aox =TreeNodeResolver.ClearProcess(so.ClockingMode);
-                    pd.aoy = TreeNodeResolver.ClearProcess(so.VerificationMode);
+                    pd.aox =ConvertToByte.Call(so.ClockingMode);
+                    pd.aoy = ConvertToByte.Call(so.VerificationMode);
                     pd.apa = (byte)IconTable.ClearProcess(51064);// روشن یا خاموش
                     // پر کردن نام مشتری در صورت وجود RFID
                     // در صورت وجود RFID نام مشتری از تاریخچه نوبت تغییر میکند
@@ -214,14 +214,14 @@ namespace ServiceGetData
                     // same key as this check.
                     lock (GetDataService.DeviceStatuses)
                     {
-                        if (SelectionProvider.ClearProcess(GetDataService.DeviceStatuses,IconEventArgs.ClearProcess(deviceName, com)))
+                        if (DeviceStatusDictionaryContainsKey.Call(GetDataService.DeviceStatuses,IconEventArgs.ClearProcess(deviceName, com)))
                         {
-                            pd.aoz = ConfigFactory.ClearProcess(GetDataService.DeviceStatuses,IconEventArgs.ClearProcess(deviceName, com)).id;
-                            notename = ConfigFactory.ClearProcess(GetDataService.DeviceStatuses,IconEventArgs.ClearProcess(deviceName, com)).lastReason;
-                            chkgreeting = ConfigFactory.ClearProcess(GetDataService.DeviceStatuses,IconEventArgs.ClearProcess(deviceName, com)).ael;
-                            pd.dataSet = ConfigFactory.ClearProcess(GetDataService.DeviceStatuses,IconEventArgs.ClearProcess(deviceName, com)).childData;
-                            pd.lastContainer = ConfigFactory.ClearProcess(GetDataService.DeviceStatuses,IconEventArgs.ClearProcess(deviceName, com)).filterID;
-                            if (ImageScope.ClearProcess(ConfigFactory.ClearProcess(GetDataService.DeviceStatuses,IconEventArgs.ClearProcess(deviceName, com)).status, ControlManager.ClearProcess(128073))) pd.captionMap =ConfigFactory.ClearProcess(GetDataService.DeviceStatuses,IconEventArgs.ClearProcess(deviceName, com)).status; /// نام سرویس بر گزیده شده
+                            pd.aoz = GetDeviceStatusDictionaryItem.Call(GetDataService.DeviceStatuses,IconEventArgs.ClearProcess(deviceName, com)).id;
+                            notename = GetDeviceStatusDictionaryItem.Call(GetDataService.DeviceStatuses,IconEventArgs.ClearProcess(deviceName, com)).lastReason;
+                            chkgreeting = GetDeviceStatusDictionaryItem.Call(GetDataService.DeviceStatuses,IconEventArgs.ClearProcess(deviceName, com)).ael;
+                            pd.dataSet = GetDeviceStatusDictionaryItem.Call(GetDataService.DeviceStatuses,IconEventArgs.ClearProcess(deviceName, com)).childData;
+                            pd.lastContainer = GetDeviceStatusDictionaryItem.Call(GetDataService.DeviceStatuses,IconEventArgs.ClearProcess(deviceName, com)).filterID;
+                            if (ImageScope.ClearProcess(GetDeviceStatusDictionaryItem.Call(GetDataService.DeviceStatuses,IconEventArgs.ClearProcess(deviceName, com)).status, ControlManager.ClearProcess(128073))) pd.captionMap =GetDeviceStatusDictionaryItem.Call(GetDataService.DeviceStatuses,IconEventArgs.ClearProcess(deviceName, com)).status; /// نام سرویس بر گزیده شده
                         }
                     }
                     // When captionMap compares equal to "", it falls back to com, so the entry is
@@ -235,15 +235,15 @@ namespace ServiceGetData
                     error[IconTable.ClearProcess(51076)] = ControlManager.ClearProcess(8993);
                     error[IconTable.ClearProcess(51080)] = deviceName;
                     error[IconTable.ClearProcess(51084)] = ControlManager.ClearProcess(144586);
-                    error[IconTable.ClearProcess(51088)] = DeploymentConverter.ClearProcess(ex);
+                    error[IconTable.ClearProcess(51088)] = GetExceptionMessage.Call(ex);
                     error[IconTable.ClearProcess(51092)] = ControlManager.ClearProcess(1837);
                     // userId is read again here because the assignment inside try is not
                     // definitely assigned in catch.
                     userId = so.SEnrollNumber;
-                    error[IconTable.ClearProcess(51096)] = Vector.ClearProcess(ref userId);
+                    error[IconTable.ClearProcess(51096)] = Int64ToString.Call(ref userId);
                     error[IconTable.ClearProcess(51100)] = ControlManager.ClearProcess(3532);
                     DateTime time = so.DateTime;
-                    error[IconTable.ClearProcess(51104)] = PathInfo.ClearProcess(ref time);
+                    error[IconTable.ClearProcess(51104)] = DateTimeToString.Call(ref time);
                     error[IconTable.ClearProcess(51108)] = ControlManager.ClearProcess(3532);
                     error[IconTable.ClearProcess(51112)] = com;
                     error[IconTable.ClearProcess(51116)] = ControlManager.ClearProcess(3613);
@@ -255,9 +255,9 @@ namespace ServiceGetData
         private void OnOperationsReceived(object sender,  RecordBatch<OperationRecord> sisd)
         {
             // Only the batch is logged. No queue entry is made for bookmark records.
-            DeviceMonitor.Report(deviceName,  AssemblyDesigner.ClearProcess(sisd), "",  AssemblyDesigner.ClearProcess(sisd));
-            OperationRecord[] sisdd = ServiceGetData.ControlCollection.ClearProcess(sisd);
-            for (int i = IconTable.ClearProcess(51124); i < (int)ProjectTree.ClearProcess(sisdd); i += IconTable.ClearProcess(51128))
+            DeviceMonitor.Report(deviceName,  GetOperationRecordBatchSerialNumber.Call(sisd), "",  GetOperationRecordBatchSerialNumber.Call(sisd));
+            OperationRecord[] sisdd = ServiceGetData.GetOperationRecordBatchData.Call(sisd);
+            for (int i = IconTable.ClearProcess(51124); i < (int)GetOperationRecordArrayLength.Call(sisdd); i += IconTable.ClearProcess(51128))
             {
                 OperationRecord so = sisdd[i];
             }

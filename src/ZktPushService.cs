@@ -7,7 +7,7 @@ namespace ServiceGetData
 
 
     /// <summary>
-    /// Client over WebHttpBinding that also implements IZKTService itself. Device reports reach
+    /// FpClockCloseCommPort over WebHttpBinding that also implements IZKTService itself. Device reports reach
     /// callers through the events below.
     /// </summary>
     [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single)]
@@ -33,7 +33,7 @@ namespace ServiceGetData
         /// The third base argument is fixed, so callers choose only the service address and the
         /// endpoint.
         /// </summary>
-        public ZktPushService(string uri, EndpointOptions endpoint) : base(uri, endpoint, StoreEditor.firstManager)
+        public ZktPushService(string uri, EndpointOptions endpoint) : base(uri, endpoint, NullHostOptions.Value)
         {
 		}
 
@@ -136,8 +136,8 @@ namespace ServiceGetData
         private MemoryStream CreateResponseStream()
         {
             // This call runs before the stream is obtained.
-            TreeNodeConverter.ClearProcess(PcitureDesigner.ClearProcess(PluginEditor.ClearProcess()), ControlManager.ClearProcess(755));
-            return ComponentEventArgs.ClearProcess();
+            SetOutgoingWebResponseContextContentType.Call(GetWebOperationContextOutgoingResponse.Call(GetWebOperationContextCurrent.Call()), ControlManager.ClearProcess(755));
+            return NewMemoryStream.Call();
         }
     }
 }

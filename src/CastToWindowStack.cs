@@ -1,0 +1,10 @@
+namespace ServiceGetData
+{
+    internal sealed class CastToWindowStack
+    {
+        /// <summary>
+        /// The hard cast throws InvalidCastException when e holds an unrelated type.
+        /// </summary>
+        internal static WindowStack Call(object e) => (WindowStack)e;
+    }
+}

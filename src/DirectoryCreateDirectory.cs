@@ -1,0 +1,12 @@
+using System.IO;
+
+namespace ServiceGetData
+{
+    internal sealed class DirectoryCreateDirectory
+    {
+        /// <summary>
+        /// GetStringDictionaryItem.CreateDirectory(string).
+        /// </summary>
+        internal static DirectoryInfo Call(string path) => System.IO.Directory.CreateDirectory(path);
+    }
+}

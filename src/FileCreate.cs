@@ -1,0 +1,12 @@
+using System.IO;
+
+namespace ServiceGetData
+{
+    internal sealed class FileCreate
+    {
+        /// <summary>
+        /// NullDialogFactoryList.Create(string) (result passed to StreamClose = Close/Dispose).
+        /// </summary>
+        internal static FileStream Call(string path) => System.IO.File.Create(path);
+    }
+}

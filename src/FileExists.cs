@@ -1,0 +1,10 @@
+namespace ServiceGetData
+{
+    internal sealed class FileExists
+    {
+        /// <summary>
+        /// NullDialogFactoryList.Exists(string).
+        /// </summary>
+        internal static bool Call(string path) => System.IO.File.Exists(path);
+    }
+}

@@ -1,0 +1,12 @@
+using System.Windows.Forms;
+
+namespace ServiceGetData
+{
+    internal sealed class GetApplicationExecutablePath
+    {
+        /// <summary>
+        /// Application.ExecutablePath (→ PathGetDirectoryName = NullEndpointOptions.GetDirectoryName).
+        /// </summary>
+        internal static string Call() => Application.ExecutablePath;
+    }
+}

@@ -1,0 +1,12 @@
+using System.ServiceModel;
+
+namespace ServiceGetData
+{
+    internal sealed class GetOperationContextCurrent
+    {
+        /// <summary>
+        /// OperationContext.Current get.
+        /// </summary>
+        internal static OperationContext Call() => OperationContext.Current;
+    }
+}

@@ -1,0 +1,13 @@
+using System.Data;
+using System.Data.SqlClient;
+
+namespace ServiceGetData
+{
+    internal sealed class GetSqlConnectionState
+    {
+        /// <summary>
+        /// SqlConnection.State get.
+        /// </summary>
+        internal static ConnectionState Call(SqlConnection e) => e.State;
+    }
+}

@@ -1,0 +1,12 @@
+using System;
+
+namespace ServiceGetData
+{
+    internal sealed class GetWindowStackTypeHandle
+    {
+        /// <summary>
+        /// Always returns the handle for WindowStack, the same on every call.
+        /// </summary>
+        internal static RuntimeTypeHandle Call() => typeof(WindowStack).TypeHandle;
+    }
+}

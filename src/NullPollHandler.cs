@@ -1,0 +1,17 @@
+using System;
+using System.Windows.Forms;
+
+namespace ServiceGetData
+{
+    internal sealed class NullPollHandler
+    {
+        /// <summary>
+        /// One shared handler slot for the whole process. It is null until a caller assigns it.
+        /// </summary>
+        internal static EventHandler<PollEventArgs> Value;
+
+        private static void ClearProcess()
+        {
+        }
+    }
+}

@@ -1,0 +1,17 @@
+using static ServiceGetData.UdpSender;
+using System;
+
+namespace ServiceGetData
+{
+    internal sealed class NullSecondsHandler
+    {
+        /// <summary>
+        /// One shared handler slot for the whole process. It is null until a caller assigns it.
+        /// </summary>
+        internal static EventHandler<SecondsEventArgs> Value;
+
+        private static void ClearProcess()
+        {
+        }
+    }
+}

@@ -1,0 +1,16 @@
+using System;
+
+namespace ServiceGetData
+{
+    internal sealed class NullSmsRecordBatchHandler
+    {
+        /// <summary>
+        /// One shared handler slot for the whole process. It is null until a caller assigns it.
+        /// </summary>
+        internal static EventHandler<RecordBatch<SmsRecord>> Value;
+
+        private static void ClearProcess()
+        {
+        }
+    }
+}

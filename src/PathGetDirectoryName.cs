@@ -1,0 +1,10 @@
+namespace ServiceGetData
+{
+    internal sealed class PathGetDirectoryName
+    {
+        /// <summary>
+        /// NullEndpointOptions.GetDirectoryName(string).
+        /// </summary>
+        internal static string Call(string path) => System.IO.Path.GetDirectoryName(path);
+    }
+}
