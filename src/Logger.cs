@@ -98,7 +98,6 @@ namespace ServiceGetData {
 							path = StringConcat.Call(path, ControlManager.ClearProcess(2806), Context.ClearProcess(Context.ClearProcess(item.fileTag, ControlManager.ClearProcess(1678), ""), ControlManager.ClearProcess(3532), ""), ControlManager.ClearProcess(4948));
 							if ((FileExists.Call(path) ? 1 : 0) == IconTable.ClearProcess(6128)) StreamClose.Call(FileCreate.Call(path));
 							writer = NewStreamWriter.Call(path, IconTable.ClearProcess(6132) != 0);
-							StreamWriter target = writer;
 							string[] parts = PageContext.ClearProcess(IconTable.ClearProcess(6136));
 							parts[IconTable.ClearProcess(6140)] = ControlManager.ClearProcess(4957);
 							parts[IconTable.ClearProcess(6144)] = item.fileTag;
@@ -107,7 +106,7 @@ namespace ServiceGetData {
 							parts[IconTable.ClearProcess(6156)] = ControlManager.ClearProcess(4970);
 							parts[IconTable.ClearProcess(6160)] = item.message;
 							try {
-								TextWriterWriteLine.Call(target, BuilderTable.ClearProcess(parts));
+								TextWriterWriteLine.Call(writer, BuilderTable.ClearProcess(parts));
 							} finally {
 								TextWriterClose.Call(writer);
 							}
@@ -158,7 +157,6 @@ namespace ServiceGetData {
 			Database invoker = new Database();
 			int kindValue;
 			if (AddinCollection.ClearProcess(subject, ControlManager.ClearProcess(4985))) {
-				Database commandInvoker = invoker;
 				string[] parts = PageContext.ClearProcess(IconTable.ClearProcess(6232));
 				parts[IconTable.ClearProcess(6236)] = ControlManager.ClearProcess(4990);
 				parts[IconTable.ClearProcess(6240)] = OptionsTree.CloseVector();
@@ -169,18 +167,15 @@ namespace ServiceGetData {
 				parts[IconTable.ClearProcess(6260)] = ControlManager.ClearProcess(5150);
 				parts[IconTable.ClearProcess(6264)] = detail;
 				parts[IconTable.ClearProcess(6268)] = ControlManager.ClearProcess(5159);
-				string[] target = parts;
-				int index = IconTable.ClearProcess(6272);
 				kindValue = (int)kind;
-				target[index] = BuilderOptions.ClearProcess(ref kindValue);
+				parts[IconTable.ClearProcess(6272)] = BuilderOptions.ClearProcess(ref kindValue);
 				parts[IconTable.ClearProcess(6276)] = ControlManager.ClearProcess(5164);
 				parts[IconTable.ClearProcess(6280)] = note;
 				parts[IconTable.ClearProcess(6284)] = ControlManager.ClearProcess(5150);
 				parts[IconTable.ClearProcess(6288)] = SharedValues.sc;
 				parts[IconTable.ClearProcess(6292)] = ControlManager.ClearProcess(5171);
-				int affected = commandInvoker.Execute(BuilderTable.ClearProcess(parts), IconTable.ClearProcess(6296) != 0);
+				int affected = invoker.Execute(BuilderTable.ClearProcess(parts), IconTable.ClearProcess(6296) != 0);
 			} else {
-				Database commandInvoker = invoker;
 				string[] parts = PageContext.ClearProcess(IconTable.ClearProcess(6300));
 				parts[IconTable.ClearProcess(6304)] = ControlManager.ClearProcess(5176);
 				parts[IconTable.ClearProcess(6308)] = SharedValues.captionMap;
@@ -193,16 +188,14 @@ namespace ServiceGetData {
 				parts[IconTable.ClearProcess(6336)] = ControlManager.ClearProcess(5150);
 				parts[IconTable.ClearProcess(6340)] = detail;
 				parts[IconTable.ClearProcess(6344)] = ControlManager.ClearProcess(5159);
-				string[] target = parts;
-				int index = IconTable.ClearProcess(6348);
 				kindValue = (int)kind;
-				target[index] = BuilderOptions.ClearProcess(ref kindValue);
+				parts[IconTable.ClearProcess(6348)] = BuilderOptions.ClearProcess(ref kindValue);
 				parts[IconTable.ClearProcess(6352)] = ControlManager.ClearProcess(5164);
 				parts[IconTable.ClearProcess(6356)] = note;
 				parts[IconTable.ClearProcess(6360)] = ControlManager.ClearProcess(5150);
 				parts[IconTable.ClearProcess(6364)] = SharedValues.sc;
 				parts[IconTable.ClearProcess(6368)] = ControlManager.ClearProcess(5171);
-				int affected = commandInvoker.Execute(BuilderTable.ClearProcess(parts), IconTable.ClearProcess(6372) != 0);
+				int affected = invoker.Execute(BuilderTable.ClearProcess(parts), IconTable.ClearProcess(6372) != 0);
 			}
 		}
 
