@@ -49,16 +49,14 @@ namespace ServiceGetData {
 					// lastGroup still holding its start value means no entry has been seen yet, so
 					// there is nothing to compare.
 					if (lastGroup != IconTable.ClearProcess(6488)) {
-						int previous = lastGroup;
 						RecordStore.Record current = GetRecordListItem.Call(RecordStore.Pending, index);
-						flush = (previous == current.aoz ? 1 : 0) == IconTable.ClearProcess(6492) ? 1 : 0;
+						flush = (lastGroup == current.aoz ? 1 : 0) == IconTable.ClearProcess(6492) ? 1 : 0;
 					} else flush = IconTable.ClearProcess(6496);
 					RecordStore.Record entry;
 					if ((byte)flush != 0) {
-						System.Data.DataTable source = table;
 						string filterPrefix = ControlManager.ClearProcess(5553);
 						RecordStore.Record currentEntry = GetRecordListItem.Call(RecordStore.Pending, index);
-						rows = DataTableSelect.Call(source, StringFormat.Call(filterPrefix, (object)currentEntry.aoz, ControlManager.ClearProcess(5610)));
+						rows = DataTableSelect.Call(table, StringFormat.Call(filterPrefix, currentEntry.aoz, ControlManager.ClearProcess(5610)));
 						for (int r = IconTable.ClearProcess(6500); r < (int)GetDataRowArrayLength.Call(rows); r += IconTable.ClearProcess(6520)) {
 							GetDataService.UdpSender.Send(ObjectToString.Call(GetDataRowItem.Call(rows[r], ControlManager.ClearProcess(5513))), IconTable.ClearProcess(6504), packet);
 						}
@@ -79,22 +77,14 @@ namespace ServiceGetData {
 					offset += IconTable.ClearProcess(6532);
 					this.Write(ref packet, (uint)entry.aoz, offset);
 					offset += IconTable.ClearProcess(6536);
-					byte[] target1 = packet;
-					int position1 = offset;
-					offset = position1 + IconTable.ClearProcess(6540);
-					target1[position1] = (byte)entry.aox;
-					byte[] target2 = packet;
-					int position2 = offset;
-					offset = position2 + IconTable.ClearProcess(6544);
-					target2[position2] = entry.aoy;
-					byte[] target3 = packet;
-					int position3 = offset;
-					offset = position3 + IconTable.ClearProcess(6548);
-					target3[position3] = (byte)IconTable.ClearProcess(6552);
-					byte[] target4 = packet;
-					int position4 = offset;
-					offset = position4 + IconTable.ClearProcess(6556);
-					target4[position4] = entry.apa;
+					packet[offset] = (byte)entry.aox;
+					offset += IconTable.ClearProcess(6540);
+					packet[offset] = entry.aoy;
+					offset += IconTable.ClearProcess(6544);
+					packet[offset] = (byte)IconTable.ClearProcess(6552);
+					offset += IconTable.ClearProcess(6548);
+					packet[offset] = entry.apa;
+					offset += IconTable.ClearProcess(6556);
 				}
 				// The record count is stored in one byte, so the cast keeps only the low eight
 				// bits of index.
@@ -108,7 +98,7 @@ namespace ServiceGetData {
 			}
 			// Sends the last group, which no aoz change inside the loop flushed.
 			if ((lastGroup == IconTable.ClearProcess(6588) ? 1 : 0) == IconTable.ClearProcess(6592)) {
-				rows = DataTableSelect.Call(table, StringFormat.Call(ControlManager.ClearProcess(5617), (object)lastGroup, ControlManager.ClearProcess(5664)));
+				rows = DataTableSelect.Call(table, StringFormat.Call(ControlManager.ClearProcess(5617), lastGroup, ControlManager.ClearProcess(5664)));
 				for (int r = IconTable.ClearProcess(6596); r < (int)GetDataRowArrayLength.Call(rows); r += IconTable.ClearProcess(6604)) GetDataService.UdpSender.Send(ObjectToString.Call(GetDataRowItem.Call(rows[r], ControlManager.ClearProcess(5513))), IconTable.ClearProcess(6600), packet);
 				GetDataService.UdpSender.Send(ControlManager.ClearProcess(5534), IconTable.ClearProcess(6608), packet);
 			}
@@ -165,38 +155,22 @@ namespace ServiceGetData {
 		/// </summary>
 		private void Write(ref byte[] buffer, ulong value, int offset) {
 			byte[] bytes = BitConverterGetBytes.Call(value);
-			byte[] target1 = buffer;
-			int position1 = offset;
-			offset = position1 + IconTable.ClearProcess(6680);
-			target1[position1] = bytes[IconTable.ClearProcess(6684)];
-			byte[] target2 = buffer;
-			int position2 = offset;
-			offset = position2 + IconTable.ClearProcess(6688);
-			target2[position2] = bytes[IconTable.ClearProcess(6692)];
-			byte[] target3 = buffer;
-			int position3 = offset;
-			offset = position3 + IconTable.ClearProcess(6696);
-			target3[position3] = bytes[IconTable.ClearProcess(6700)];
-			byte[] target4 = buffer;
-			int position4 = offset;
-			offset = position4 + IconTable.ClearProcess(6704);
-			target4[position4] = bytes[IconTable.ClearProcess(6708)];
-			byte[] target5 = buffer;
-			int position5 = offset;
-			offset = position5 + IconTable.ClearProcess(6712);
-			target5[position5] = bytes[IconTable.ClearProcess(6716)];
-			byte[] target6 = buffer;
-			int position6 = offset;
-			offset = position6 + IconTable.ClearProcess(6720);
-			target6[position6] = bytes[IconTable.ClearProcess(6724)];
-			byte[] target7 = buffer;
-			int position7 = offset;
-			offset = position7 + IconTable.ClearProcess(6728);
-			target7[position7] = bytes[IconTable.ClearProcess(6732)];
-			byte[] target8 = buffer;
-			int position8 = offset;
-			offset = position8 + IconTable.ClearProcess(6736);
-			target8[position8] = bytes[IconTable.ClearProcess(6740)];
+			buffer[offset] = bytes[IconTable.ClearProcess(6684)];
+			offset += IconTable.ClearProcess(6680);
+			buffer[offset] = bytes[IconTable.ClearProcess(6692)];
+			offset += IconTable.ClearProcess(6688);
+			buffer[offset] = bytes[IconTable.ClearProcess(6700)];
+			offset += IconTable.ClearProcess(6696);
+			buffer[offset] = bytes[IconTable.ClearProcess(6708)];
+			offset += IconTable.ClearProcess(6704);
+			buffer[offset] = bytes[IconTable.ClearProcess(6716)];
+			offset += IconTable.ClearProcess(6712);
+			buffer[offset] = bytes[IconTable.ClearProcess(6724)];
+			offset += IconTable.ClearProcess(6720);
+			buffer[offset] = bytes[IconTable.ClearProcess(6732)];
+			offset += IconTable.ClearProcess(6728);
+			buffer[offset] = bytes[IconTable.ClearProcess(6740)];
+			offset += IconTable.ClearProcess(6736);
 		}
 
 		/// <summary>
@@ -204,22 +178,14 @@ namespace ServiceGetData {
 		/// </summary>
 		private void Write(ref byte[] buffer, uint value, int offset) {
 			byte[] bytes = BitConverterGetBytes.Call(value);
-			byte[] target1 = buffer;
-			int position1 = offset;
-			offset = position1 + IconTable.ClearProcess(6744);
-			target1[position1] = bytes[IconTable.ClearProcess(6748)];
-			byte[] target2 = buffer;
-			int position2 = offset;
-			offset = position2 + IconTable.ClearProcess(6752);
-			target2[position2] = bytes[IconTable.ClearProcess(6756)];
-			byte[] target3 = buffer;
-			int position3 = offset;
-			offset = position3 + IconTable.ClearProcess(6760);
-			target3[position3] = bytes[IconTable.ClearProcess(6764)];
-			byte[] target4 = buffer;
-			int position4 = offset;
-			offset = position4 + IconTable.ClearProcess(6768);
-			target4[position4] = bytes[IconTable.ClearProcess(6772)];
+			buffer[offset] = bytes[IconTable.ClearProcess(6748)];
+			offset += IconTable.ClearProcess(6744);
+			buffer[offset] = bytes[IconTable.ClearProcess(6756)];
+			offset += IconTable.ClearProcess(6752);
+			buffer[offset] = bytes[IconTable.ClearProcess(6764)];
+			offset += IconTable.ClearProcess(6760);
+			buffer[offset] = bytes[IconTable.ClearProcess(6772)];
+			offset += IconTable.ClearProcess(6768);
 		}
 
 		/// <summary>
@@ -227,38 +193,22 @@ namespace ServiceGetData {
 		/// </summary>
 		private void Write(ref byte[] buffer, double value, int offset) {
 			byte[] bytes = BitConverterGetBytes.Call(value);
-			byte[] target1 = buffer;
-			int position1 = offset;
-			offset = position1 + IconTable.ClearProcess(6776);
-			target1[position1] = bytes[IconTable.ClearProcess(6780)];
-			byte[] target2 = buffer;
-			int position2 = offset;
-			offset = position2 + IconTable.ClearProcess(6784);
-			target2[position2] = bytes[IconTable.ClearProcess(6788)];
-			byte[] target3 = buffer;
-			int position3 = offset;
-			offset = position3 + IconTable.ClearProcess(6792);
-			target3[position3] = bytes[IconTable.ClearProcess(6796)];
-			byte[] target4 = buffer;
-			int position4 = offset;
-			offset = position4 + IconTable.ClearProcess(6800);
-			target4[position4] = bytes[IconTable.ClearProcess(6804)];
-			byte[] target5 = buffer;
-			int position5 = offset;
-			offset = position5 + IconTable.ClearProcess(6808);
-			target5[position5] = bytes[IconTable.ClearProcess(6812)];
-			byte[] target6 = buffer;
-			int position6 = offset;
-			offset = position6 + IconTable.ClearProcess(6816);
-			target6[position6] = bytes[IconTable.ClearProcess(6820)];
-			byte[] target7 = buffer;
-			int position7 = offset;
-			offset = position7 + IconTable.ClearProcess(6824);
-			target7[position7] = bytes[IconTable.ClearProcess(6828)];
-			byte[] target8 = buffer;
-			int position8 = offset;
-			offset = position8 + IconTable.ClearProcess(6832);
-			target8[position8] = bytes[IconTable.ClearProcess(6836)];
+			buffer[offset] = bytes[IconTable.ClearProcess(6780)];
+			offset += IconTable.ClearProcess(6776);
+			buffer[offset] = bytes[IconTable.ClearProcess(6788)];
+			offset += IconTable.ClearProcess(6784);
+			buffer[offset] = bytes[IconTable.ClearProcess(6796)];
+			offset += IconTable.ClearProcess(6792);
+			buffer[offset] = bytes[IconTable.ClearProcess(6804)];
+			offset += IconTable.ClearProcess(6800);
+			buffer[offset] = bytes[IconTable.ClearProcess(6812)];
+			offset += IconTable.ClearProcess(6808);
+			buffer[offset] = bytes[IconTable.ClearProcess(6820)];
+			offset += IconTable.ClearProcess(6816);
+			buffer[offset] = bytes[IconTable.ClearProcess(6828)];
+			offset += IconTable.ClearProcess(6824);
+			buffer[offset] = bytes[IconTable.ClearProcess(6836)];
+			offset += IconTable.ClearProcess(6832);
 		}
 
 		/// <summary>
