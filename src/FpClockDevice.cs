@@ -77,7 +77,7 @@ namespace ServiceGetData
         {
             if ((stopRequested ? 1 : 0) == IconTable.ClearProcess(49300))
             {
-                if ((object)workerThread == (object)NullThread.Value)
+                if (workerThread == NullThread.Value)
                 {
                     GetDataService.PacketSender.SendText((uint)base.DeviceId, ControlManager.ClearProcess(134333));
                     clockThread = NewThread.Call(new ThreadStart(CreateClock));
@@ -342,7 +342,7 @@ namespace ServiceGetData
         {
             GetDataService.PacketSender.SendText((uint)base.DeviceId, ControlManager.ClearProcess(137852));
             LockDevice();
-            Logger.Log(ControlManager.ClearProcess(5716), StringFormat.Call(Address, ControlManager.ClearProcess(137875), (object)clockMachineNumber));
+            Logger.Log(ControlManager.ClearProcess(5716), StringFormat.Call(Address, ControlManager.ClearProcess(137875), clockMachineNumber));
             bool found = FpClockReadGeneralLogData.Call(clock, clockMachineNumber);
             if ((found ? 1 : 0) == IconTable.ClearProcess(49544))
             {

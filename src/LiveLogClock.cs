@@ -72,7 +72,7 @@ namespace ServiceGetData
                     // A thread is created only while workerThread still equals
                     // NullThread.Value. Once it is assigned, repeat calls do not start
                     // a second worker.
-                    if ((object)workerThread == (object)NullThread.Value)
+                    if (workerThread == NullThread.Value)
                     {
                         workerThread = NewThread.Call(new ThreadStart(Run));
                         if ((GetThreadIsAlive.Call(workerThread) ? 1 : 0) == IconTable.ClearProcess(48912))
@@ -111,7 +111,7 @@ namespace ServiceGetData
                     }
                     if (isConnected)
                     {
-                        Logger.Log(ControlManager.ClearProcess(5716), StringFormat.Call(Address, ControlManager.ClearProcess(136883), (object)connectionId));
+                        Logger.Log(ControlManager.ClearProcess(5716), StringFormat.Call(Address, ControlManager.ClearProcess(136883), connectionId));
                         if (AppSettings.queryCount) SetClock();
 
                         DownloadRecords();
@@ -173,7 +173,7 @@ namespace ServiceGetData
             }
             ThreadSleep.Call(IconTable.ClearProcess(48988));
             LastMessage = StringConcat.Call(ControlManager.ClearProcess(137030), Address, ControlManager.ClearProcess(137193));
-            Logger.Log(ControlManager.ClearProcess(5716), StringFormat.Call(Address, ControlManager.ClearProcess(137214), (object)uricaption));
+            Logger.Log(ControlManager.ClearProcess(5716), StringFormat.Call(Address, ControlManager.ClearProcess(137214), uricaption));
             return IconTable.ClearProcess(48992) != 0;
         }
 
@@ -192,7 +192,7 @@ namespace ServiceGetData
             BuilderTree uricaption = (BuilderTree)LiveLogClockSdk.JoinBuilder(deviceHandle, connectionId, num);
             if (((int)uricaption == IconTable.ClearProcess(49032) ? 1 : 0) == IconTable.ClearProcess(49036))
             {
-                Logger.Log(ControlManager.ClearProcess(5716), StringFormat.Call(Address, ControlManager.ClearProcess(137237), (object)uricaption));
+                Logger.Log(ControlManager.ClearProcess(5716), StringFormat.Call(Address, ControlManager.ClearProcess(137237), uricaption));
             }
             else
             {
@@ -210,7 +210,7 @@ namespace ServiceGetData
             BuilderTree uricaption = (BuilderTree)LiveLogClockSdk.AllocateDialog(deviceHandle, connectionId);
             if (((int)uricaption == IconTable.ClearProcess(49044) ? 1 : 0) == IconTable.ClearProcess(49048))
             {
-                Logger.Log(ControlManager.ClearProcess(5716), StringFormat.Call(Address, ControlManager.ClearProcess(137311), (object)uricaption));
+                Logger.Log(ControlManager.ClearProcess(5716), StringFormat.Call(Address, ControlManager.ClearProcess(137311), uricaption));
             }
             Logger.Log(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(Address, ControlManager.ClearProcess(137346)));
         }
@@ -242,7 +242,7 @@ namespace ServiceGetData
                 if (num4 > (uint)IconTable.ClearProcess(49116))
                 {
                     IntPtr amiext2 = cook;
-                    Logger.Log(ControlManager.ClearProcess(5716), StringFormat.Call(Address, ControlManager.ClearProcess(137398), (object)num4));
+                    Logger.Log(ControlManager.ClearProcess(5716), StringFormat.Call(Address, ControlManager.ClearProcess(137398), num4));
                     // amiext2 walks the block one record at a time. Every path through the body
                     // must advance it exactly once.
                     try
@@ -322,7 +322,7 @@ namespace ServiceGetData
             BuilderTree uricaption = (BuilderTree)LiveLogClockSdk.ClearProcess(deviceHandle, connectionId, logCallback);
             if (((int)uricaption == IconTable.ClearProcess(49208) ? 1 : 0) == IconTable.ClearProcess(49212))
             {
-                Logger.Log(ControlManager.ClearProcess(5716), StringFormat.Call(Address, ControlManager.ClearProcess(137483), (object)uricaption));
+                Logger.Log(ControlManager.ClearProcess(5716), StringFormat.Call(Address, ControlManager.ClearProcess(137483), uricaption));
             }
             // Polls the stop flag with a pause, so a stop takes effect within one pause.
             for (; (stopRequested ? 1 : 0) == IconTable.ClearProcess(49220); )
@@ -332,7 +332,7 @@ namespace ServiceGetData
             uricaption = (BuilderTree)LiveLogClockSdk.NavigateProcess(deviceHandle, connectionId);
             if (((int)uricaption == IconTable.ClearProcess(49224) ? 1 : 0) == IconTable.ClearProcess(49228))
             {
-                Logger.Log(ControlManager.ClearProcess(5716), StringFormat.Call(Address, ControlManager.ClearProcess(137483), (object)uricaption));
+                Logger.Log(ControlManager.ClearProcess(5716), StringFormat.Call(Address, ControlManager.ClearProcess(137483), uricaption));
             }
             logCallback = null;
             Logger.Log(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(Address, ControlManager.ClearProcess(137506)));

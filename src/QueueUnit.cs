@@ -92,7 +92,7 @@ namespace ServiceGetData
                 startRequested = IconTable.ClearProcess(40940) != 0;
                 // Casting both sides to object forces a reference comparison, so no overloaded ==
                 // takes part. A new thread is made only when listenThread is that very object.
-                if ((object)listenThread == (object)NullThread.Value) {
+                if (listenThread == NullThread.Value) {
                     listenThread = NewThread.Call(new ThreadStart(ReceiveLoop));
                     // The thread is configured and started only if this check on it matches, and
                     // LastMessage is reset afterwards.

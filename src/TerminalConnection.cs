@@ -254,11 +254,10 @@ namespace ServiceGetData
         /// </summary>
         public string Between(String text, String startTag, String endTag)
         {
-            String source = text;
             String value;
-            int start = DeviceType.ClearProcess(source, startTag) + ImageToken.ClearProcess(startTag);
-            int end = StringIndexOf.Call(source, endTag, start);
-            value = ProjectInfo.ClearProcess(source, start, end - start);
+            int start = DeviceType.ClearProcess(text, startTag) + ImageToken.ClearProcess(startTag);
+            int end = StringIndexOf.Call(text, endTag, start);
+            value = ProjectInfo.ClearProcess(text, start, end - start);
             return value;
         }
         /// <summary>

@@ -339,7 +339,6 @@ namespace ServiceGetData
                                 }
                                 GetDataService.aiq = IconTable.ClearProcess(50508);
 
-                                string enroll = enrollNumber;
                                 base.LastMessage = ControlManager.ClearProcess(403);
                                 string date = "";
                                 date = OptionsTree.PersianDate(year, month, day);
@@ -358,7 +357,7 @@ namespace ServiceGetData
                                 // will differ from rows saved by the real-time path.
                                 RecordStore.Record record = new RecordStore.Record()
                                 {
-                                    firstManager = enroll,
+                                    firstManager = enrollNumber,
                                     uriID = date,
                                     lastReason = time,
                                     aox = (byte)inOutMode,
@@ -518,11 +517,10 @@ namespace ServiceGetData
                         // reports the records kept by this run only.
                         base.RecordCount = IconTable.ClearProcess(50724);
                         List<RecordStore.Record> records = NewRecordList.Call();
-                        Logger.Log(ControlManager.ClearProcess(5716), StringFormat.Call(Address, ControlManager.ClearProcess(144058), (object)recordCount));
+                        Logger.Log(ControlManager.ClearProcess(5716), StringFormat.Call(Address, ControlManager.ClearProcess(144058), recordCount));
                         while (ZkemSSR_GetGeneralLogData.Call(axCZKEM, MachineNumber, ref enrollNumber, ref verifyMode, ref inOutMode, ref year, ref month, ref day, ref hour, ref minute, ref second, ref workCode))
                         {
                             GetDataService.aiq = IconTable.ClearProcess(50728);
-                            string enroll = enrollNumber;
                             base.LastMessage = ControlManager.ClearProcess(403);
                             string date = "";
                             date = OptionsTree.PersianDate(year, month, day);
@@ -533,7 +531,7 @@ namespace ServiceGetData
                             if (stamp < FromStamp) continue;
                             RecordStore.Record record = new RecordStore.Record()
                             {
-                                firstManager = enroll,
+                                firstManager = enrollNumber,
                                 uriID = date,
                                 lastReason = time,
                                 aox = (byte)inOutMode,
@@ -647,13 +645,12 @@ namespace ServiceGetData
             try
             {
                 dataSet = IconTable.ClearProcess(50852) != 0;
-                string enroll = enrollNumber;
                 string date = "";
                 date = OptionsTree.PersianDate(year, month, day);
                 string time = StringConcat.Call(StubResolver.ClearProcess(BuilderOptions.ClearProcess(ref hour), IconTable.ClearProcess(50856), (char)IconTable.ClearProcess(50860)), ControlManager.ClearProcess(620), StubResolver.ClearProcess(BuilderOptions.ClearProcess(ref minute), IconTable.ClearProcess(50864), (char)IconTable.ClearProcess(50868)));
                 RecordStore.Record record = new RecordStore.Record()
                 {
-                    firstManager = enroll,
+                    firstManager = enrollNumber,
                     uriID = date,
                     lastReason = time,
                     aox = (byte)attState,
