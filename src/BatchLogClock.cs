@@ -335,13 +335,13 @@ namespace ServiceGetData
                         if (!outOfRange)
                         {
                             RecordStore.Record entry = default(RecordStore.Record);
-                            entry.firstManager = BuilderStack.ClearProcess(ref record.bbq);
-                            entry.uriID = logDate;
-                            entry.lastReason = logTime;
-                            entry.aox = IconTable.ClearProcess(48364);
-                            entry.captionMap = Address;
-                            entry.aoz = base.DeviceId;
-                            entry.aoy = (byte)IconTable.ClearProcess(48368);
+                            entry.userId = BuilderStack.ClearProcess(ref record.bbq);
+                            entry.date = logDate;
+                            entry.time = logTime;
+                            entry.inOutMode = IconTable.ClearProcess(48364);
+                            entry.service = Address;
+                            entry.deviceId = base.DeviceId;
+                            entry.verifyMode = (byte)IconTable.ClearProcess(48368);
                             byte saveStatus;
                             recordStore.Save(entry, SaveAlternate, SaveKind, out saveStatus);
                             // base.RecordCount is the base class member, not this class's private
@@ -442,13 +442,13 @@ namespace ServiceGetData
                         if (!outOfRange)
                         {
                             RecordStore.Record entry = default(RecordStore.Record);
-                            entry.firstManager = BuilderStack.ClearProcess(ref record.bbu);
-                            entry.uriID = logDate;
-                            entry.lastReason = logTime;
-                            entry.aox = IconTable.ClearProcess(48560);
-                            entry.captionMap = Address;
-                            entry.aoz = base.DeviceId;
-                            entry.aoy = (byte)IconTable.ClearProcess(48564);
+                            entry.userId = BuilderStack.ClearProcess(ref record.bbu);
+                            entry.date = logDate;
+                            entry.time = logTime;
+                            entry.inOutMode = IconTable.ClearProcess(48560);
+                            entry.service = Address;
+                            entry.deviceId = base.DeviceId;
+                            entry.verifyMode = (byte)IconTable.ClearProcess(48564);
                             byte saveStatus;
                             recordStore.Save(entry, SaveAlternate, SaveKind, out saveStatus);
 

@@ -305,20 +305,20 @@ namespace ServiceGetData
                         record = new RecordStore.Record();
                         byte result;
                         int value = current.uriID;
-                        record.firstManager = Int32ToString.Call(ref value, ControlManager.ClearProcess(132626));
-                        record.uriID = ProjectInfo.ClearProcess(OptionsTree.PersianDate(time), IconTable.ClearProcess(49508), IconTable.ClearProcess(49512));
+                        record.userId = Int32ToString.Call(ref value, ControlManager.ClearProcess(132626));
+                        record.date = ProjectInfo.ClearProcess(OptionsTree.PersianDate(time), IconTable.ClearProcess(49508), IconTable.ClearProcess(49512));
                         value = current.keywordsToken;
                         string hour = StubResolver.ClearProcess(BuilderOptions.ClearProcess(ref value), IconTable.ClearProcess(49516), (char)IconTable.ClearProcess(49520));
                         string separator = ControlManager.ClearProcess(620);
                         value = current.childData;
-                        record.lastReason = StringConcat.Call(hour, separator, StubResolver.ClearProcess(BuilderOptions.ClearProcess(ref value), IconTable.ClearProcess(49524), (char)IconTable.ClearProcess(49528)));
-                        record.aox = (byte)current.lastContainer;
+                        record.time = StringConcat.Call(hour, separator, StubResolver.ClearProcess(BuilderOptions.ClearProcess(ref value), IconTable.ClearProcess(49524), (char)IconTable.ClearProcess(49528)));
+                        record.inOutMode = (byte)current.lastContainer;
                         // Every record carries the device address Address and base.DeviceId, so
                         // saved rows can be traced back to this device.
-                        record.captionMap = Address;
-                        record.aoy = (byte)current.captionMap;
-                        record.apa = (byte)IconTable.ClearProcess(49532);
-                        record.aoz = base.DeviceId;
+                        record.service = Address;
+                        record.verifyMode = (byte)current.captionMap;
+                        record.onOff = (byte)IconTable.ClearProcess(49532);
+                        record.deviceId = base.DeviceId;
                         record.dataSet = variableHandle;
                         record.lastContainer = wrapperLength;
                         // The save result and the result byte are not checked, so a failed save
@@ -394,18 +394,18 @@ namespace ServiceGetData
                             record = new RecordStore.Record();
                             byte result;
                             int value = current.uriID;
-                            record.firstManager = Int32ToString.Call(ref value, ControlManager.ClearProcess(132626));
-                            record.uriID = date;
+                            record.userId = Int32ToString.Call(ref value, ControlManager.ClearProcess(132626));
+                            record.date = date;
                             value = current.keywordsToken;
                             string hour = StubResolver.ClearProcess(BuilderOptions.ClearProcess(ref value), IconTable.ClearProcess(49572), (char)IconTable.ClearProcess(49576));
                             string separator = ControlManager.ClearProcess(620);
                             value = current.childData;
-                            record.lastReason = StringConcat.Call(hour, separator, StubResolver.ClearProcess(BuilderOptions.ClearProcess(ref value), IconTable.ClearProcess(49580), (char)IconTable.ClearProcess(49584)));
-                            record.aox = (byte)current.lastContainer;
-                            record.captionMap = Address;
-                            record.aoy = (byte)current.captionMap;
-                            record.apa = (byte)IconTable.ClearProcess(49588);
-                            record.aoz = base.DeviceId;
+                            record.time = StringConcat.Call(hour, separator, StubResolver.ClearProcess(BuilderOptions.ClearProcess(ref value), IconTable.ClearProcess(49580), (char)IconTable.ClearProcess(49584)));
+                            record.inOutMode = (byte)current.lastContainer;
+                            record.service = Address;
+                            record.verifyMode = (byte)current.captionMap;
+                            record.onOff = (byte)IconTable.ClearProcess(49588);
+                            record.deviceId = base.DeviceId;
                             record.dataSet = variableHandle;
                             record.lastContainer = wrapperLength;
                             // Progress line built from downloadedCount, ahg and the record's date, sent before
@@ -416,7 +416,7 @@ namespace ServiceGetData
                             parts[IconTable.ClearProcess(49608)] = ControlManager.ClearProcess(1678);
                             parts[IconTable.ClearProcess(49612)] = BuilderOptions.ClearProcess(ref ahg);
                             parts[IconTable.ClearProcess(49616)] = ControlManager.ClearProcess(136411);
-                            parts[IconTable.ClearProcess(49620)] = record.uriID;
+                            parts[IconTable.ClearProcess(49620)] = record.date;
                             GetDataService.PacketSender.SendText((uint)base.DeviceId, BuilderTable.ClearProcess(parts));
                             bool saved = recordManager.Save(record, SaveAlternate, SaveKind, out result);
                         }

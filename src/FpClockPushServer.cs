@@ -97,12 +97,12 @@ namespace ServiceGetData
                     // Starting from default leaves aoz, dataSet and lastContainer at their zero
                     // values when the device has no settings entry.
                     record = default(RecordStore.Record);
-                    record.firstManager = enrollNumber;
-                    record.uriID = logDate;
-                    record.lastReason = logTime;
-                    record.aox = IconTable.ClearProcess(49836);
-                    record.captionMap = deviceName;
-                    record.aoy = (byte)IconTable.ClearProcess(49840);
+                    record.userId = enrollNumber;
+                    record.date = logDate;
+                    record.time = logTime;
+                    record.inOutMode = IconTable.ClearProcess(49836);
+                    record.service = deviceName;
+                    record.verifyMode = (byte)IconTable.ClearProcess(49840);
                     bool enabled = IconTable.ClearProcess(49844) != 0;
                     string description = ControlManager.ClearProcess(124368);
                     // Per-device settings are keyed by messagePrefix combined with the device id.
@@ -111,7 +111,7 @@ namespace ServiceGetData
                     {
                         if (DeviceStatusDictionaryContainsKey.Call(GetDataService.DeviceStatuses, IconEventArgs.ClearProcess(messagePrefix, deviceId)))
                         {
-                            record.aoz = GetDeviceStatusDictionaryItem.Call(GetDataService.DeviceStatuses, IconEventArgs.ClearProcess(messagePrefix, deviceId)).id;
+                            record.deviceId = GetDeviceStatusDictionaryItem.Call(GetDataService.DeviceStatuses, IconEventArgs.ClearProcess(messagePrefix, deviceId)).id;
                             description = GetDeviceStatusDictionaryItem.Call(GetDataService.DeviceStatuses, IconEventArgs.ClearProcess(messagePrefix, deviceId)).lastReason;
                             enabled = GetDeviceStatusDictionaryItem.Call(GetDataService.DeviceStatuses, IconEventArgs.ClearProcess(messagePrefix, deviceId)).ael;
                             record.dataSet = GetDeviceStatusDictionaryItem.Call(GetDataService.DeviceStatuses, IconEventArgs.ClearProcess(messagePrefix, deviceId)).childData;

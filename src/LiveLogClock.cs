@@ -269,13 +269,13 @@ namespace ServiceGetData
                                 // with the record.
                                 OptionsTree.Split(DateTimeAddSeconds.Call(ref baseTime, (uint)((int)designProperty.uriID + IconTable.ClearProcess(49156) + IconTable.ClearProcess(49160))), out text, out fullPath);
                                 RecordStore.Record toolbarLoader = default(RecordStore.Record);
-                                toolbarLoader.firstManager = projectName;
-                                toolbarLoader.uriID = text;
-                                toolbarLoader.lastReason = fullPath;
-                                toolbarLoader.aox = IconTable.ClearProcess(49164);
-                                toolbarLoader.captionMap = Address;
-                                toolbarLoader.aoz = base.DeviceId;
-                                toolbarLoader.aoy = (byte)IconTable.ClearProcess(49168);
+                                toolbarLoader.userId = projectName;
+                                toolbarLoader.date = text;
+                                toolbarLoader.time = fullPath;
+                                toolbarLoader.inOutMode = IconTable.ClearProcess(49164);
+                                toolbarLoader.service = Address;
+                                toolbarLoader.deviceId = base.DeviceId;
+                                toolbarLoader.verifyMode = (byte)IconTable.ClearProcess(49168);
                                 byte type;
                                 // Uses the same field values as the live callback, so downloaded and
                                 // live punches are stored alike. Keep both in step.
@@ -356,13 +356,13 @@ namespace ServiceGetData
                 string fullPath;
                 OptionsTree.Split(DateTimeAddSeconds.Call(ref baseTime, (uint)((int)designProperty.uriID + IconTable.ClearProcess(49240) + IconTable.ClearProcess(49244))), out text, out fullPath);
                 RecordStore.Record toolbarLoader = default(RecordStore.Record);
-                toolbarLoader.firstManager = projectName;
-                toolbarLoader.uriID = text;
-                toolbarLoader.lastReason = fullPath;
-                toolbarLoader.aox = IconTable.ClearProcess(49248);
-                toolbarLoader.captionMap = Address;
-                toolbarLoader.aoz = base.DeviceId;
-                toolbarLoader.aoy = (byte)IconTable.ClearProcess(49252);
+                toolbarLoader.userId = projectName;
+                toolbarLoader.date = text;
+                toolbarLoader.time = fullPath;
+                toolbarLoader.inOutMode = IconTable.ClearProcess(49248);
+                toolbarLoader.service = Address;
+                toolbarLoader.deviceId = base.DeviceId;
+                toolbarLoader.verifyMode = (byte)IconTable.ClearProcess(49252);
                 byte type;
                 bool flag = recordStore.Save(toolbarLoader, SaveAlternate, SaveKind, out type);
             }

@@ -26,9 +26,9 @@ namespace ServiceGetData {
 		}
 
 		/// <summary>
-		/// Walks RecordStore.Pending, writing one fixed-size record per entry into packet. When aoz
+		/// Walks RecordStore.Pending, writing one fixed-size record per entry into packet. When deviceId
 		/// changes from the previous entry, the records built so far are sent to the rows selected
-		/// by the new aoz. The layout order below is part of the packet format and must not change.
+		/// by the new deviceId. The layout order below is part of the packet format and must not change.
 		/// </summary>
 		public void SendRecords(DataTable table) {
 			DataRow[] rows;
@@ -50,13 +50,13 @@ namespace ServiceGetData {
 					// there is nothing to compare.
 					if (lastGroup != IconTable.ClearProcess(6488)) {
 						RecordStore.Record current = GetRecordListItem.Call(RecordStore.Pending, index);
-						flush = (lastGroup == current.aoz ? 1 : 0) == IconTable.ClearProcess(6492) ? 1 : 0;
+						flush = (lastGroup == current.deviceId ? 1 : 0) == IconTable.ClearProcess(6492) ? 1 : 0;
 					} else flush = IconTable.ClearProcess(6496);
 					RecordStore.Record entry;
 					if ((byte)flush != 0) {
 						string filterPrefix = ControlManager.ClearProcess(5553);
 						RecordStore.Record currentEntry = GetRecordListItem.Call(RecordStore.Pending, index);
-						rows = DataTableSelect.Call(table, StringFormat.Call(filterPrefix, currentEntry.aoz, ControlManager.ClearProcess(5610)));
+						rows = DataTableSelect.Call(table, StringFormat.Call(filterPrefix, currentEntry.deviceId, ControlManager.ClearProcess(5610)));
 						for (int r = IconTable.ClearProcess(6500); r < (int)GetDataRowArrayLength.Call(rows); r += IconTable.ClearProcess(6520)) {
 							GetDataService.UdpSender.Send(ObjectToString.Call(GetDataRowItem.Call(rows[r], ControlManager.ClearProcess(5513))), IconTable.ClearProcess(6504), packet);
 						}
@@ -66,24 +66,24 @@ namespace ServiceGetData {
 						offset = IconTable.ClearProcess(6516);
 					}
 					RecordStore.Record groupEntry = GetRecordListItem.Call(RecordStore.Pending, index);
-					lastGroup = groupEntry.aoz;
+					lastGroup = groupEntry.deviceId;
 					entry = GetRecordListItem.Call(RecordStore.Pending, index);
-					// Record fields in order: a value from firstManager, a uint from uriID and
-					// lastReason, then aoz, aox, aoy, a fixed byte and apa. Each offset step must
+					// Record fields in order: a value from userId, a uint from date and
+					// time, then deviceId, inOutMode, verifyMode, a fixed byte and onOff. Each offset step must
 					// match its field's width.
-					this.Write(ref packet, UInt64Parse.Call(entry.firstManager), offset);
+					this.Write(ref packet, UInt64Parse.Call(entry.userId), offset);
 					offset += IconTable.ClearProcess(6528);
-					this.Write(ref packet, (uint)OptionsTree.ToStamp(entry.uriID, entry.lastReason), offset);
+					this.Write(ref packet, (uint)OptionsTree.ToStamp(entry.date, entry.time), offset);
 					offset += IconTable.ClearProcess(6532);
-					this.Write(ref packet, (uint)entry.aoz, offset);
+					this.Write(ref packet, (uint)entry.deviceId, offset);
 					offset += IconTable.ClearProcess(6536);
-					packet[offset] = (byte)entry.aox;
+					packet[offset] = (byte)entry.inOutMode;
 					offset += IconTable.ClearProcess(6540);
-					packet[offset] = entry.aoy;
+					packet[offset] = entry.verifyMode;
 					offset += IconTable.ClearProcess(6544);
 					packet[offset] = (byte)IconTable.ClearProcess(6552);
 					offset += IconTable.ClearProcess(6548);
-					packet[offset] = entry.apa;
+					packet[offset] = entry.onOff;
 					offset += IconTable.ClearProcess(6556);
 				}
 				// The record count is stored in one byte, so the cast keeps only the low eight
@@ -96,7 +96,7 @@ namespace ServiceGetData {
 					index -= IconTable.ClearProcess(6580);
 				}
 			}
-			// Sends the last group, which no aoz change inside the loop flushed.
+			// Sends the last group, which no deviceId change inside the loop flushed.
 			if ((lastGroup == IconTable.ClearProcess(6588) ? 1 : 0) == IconTable.ClearProcess(6592)) {
 				rows = DataTableSelect.Call(table, StringFormat.Call(ControlManager.ClearProcess(5617), lastGroup, ControlManager.ClearProcess(5664)));
 				for (int r = IconTable.ClearProcess(6596); r < (int)GetDataRowArrayLength.Call(rows); r += IconTable.ClearProcess(6604)) GetDataService.UdpSender.Send(ObjectToString.Call(GetDataRowItem.Call(rows[r], ControlManager.ClearProcess(5513))), IconTable.ClearProcess(6600), packet);

@@ -146,15 +146,15 @@ namespace ServiceGetData
         private void OnRecordReceived(object sender, PluginProvider args)
         {
             RecordStore.Record record = default(RecordStore.Record);
-            record.firstManager = GetPluginProviderData.Call(args).afw;
+            record.userId = GetPluginProviderData.Call(args).afw;
             QueueUnitRecord firstItem = GetPluginProviderData.Call(args);
-            record.uriID = firstItem.lastReason;
+            record.date = firstItem.lastReason;
             QueueUnitRecord secondItem = GetPluginProviderData.Call(args);
-            record.lastReason = secondItem.captionMap;
-            record.captionMap = Address;
+            record.time = secondItem.captionMap;
+            record.service = Address;
             record.dataSet = base.variableHandle;
             record.lastContainer = wrapperLength;
-            record.aoz = base.DeviceId;
+            record.deviceId = base.DeviceId;
             byte status;
             recordStore.Save(record, SaveAlternate, SaveKind, out status);
         }

@@ -105,15 +105,15 @@ namespace ServiceGetData
                 {
                     RecordStore.Record record;
                     record = new RecordStore.Record();
-                    record.firstManager = user;
-                    record.uriID = GetRecordReceivedEventArgsDate.Call(args);
+                    record.userId = user;
+                    record.date = GetRecordReceivedEventArgsDate.Call(args);
                     // The date is rewritten through OptionsTree.GregorianToPersian when the numeric
                     // value of a substring of it exceeds a lookup bound.
-                    if (Int32Parse.Call(ProjectInfo.ClearProcess(record.uriID, IconTable.ClearProcess(49760), IconTable.ClearProcess(49764))) > IconTable.ClearProcess(49768)) record.uriID = OptionsTree.GregorianToPersian(record.uriID);
-                    record.lastReason = ProjectInfo.ClearProcess(GetRecordReceivedEventArgsTime.Call(args), IconTable.ClearProcess(49772), IconTable.ClearProcess(49776));
-                    record.aox = (byte)IconTable.ClearProcess(49780);
-                    record.captionMap = detail;
-                    record.aoy = (byte)IconTable.ClearProcess(49784);
+                    if (Int32Parse.Call(ProjectInfo.ClearProcess(record.date, IconTable.ClearProcess(49760), IconTable.ClearProcess(49764))) > IconTable.ClearProcess(49768)) record.date = OptionsTree.GregorianToPersian(record.date);
+                    record.time = ProjectInfo.ClearProcess(GetRecordReceivedEventArgsTime.Call(args), IconTable.ClearProcess(49772), IconTable.ClearProcess(49776));
+                    record.inOutMode = (byte)IconTable.ClearProcess(49780);
+                    record.service = detail;
+                    record.verifyMode = (byte)IconTable.ClearProcess(49784);
                     // These defaults for flag and target are used when the device is not found in
                     // GetDataService.DeviceStatuses.
                     bool flag = IconTable.ClearProcess(49788) != 0;
@@ -122,7 +122,7 @@ namespace ServiceGetData
                     {
                         if (DeviceStatusDictionaryContainsKey.Call(GetDataService.DeviceStatuses, IconEventArgs.ClearProcess(sourceName, device)))
                         {
-                            record.aoz = GetDeviceStatusDictionaryItem.Call(GetDataService.DeviceStatuses, IconEventArgs.ClearProcess(sourceName, device)).id;
+                            record.deviceId = GetDeviceStatusDictionaryItem.Call(GetDataService.DeviceStatuses, IconEventArgs.ClearProcess(sourceName, device)).id;
                             target = GetDeviceStatusDictionaryItem.Call(GetDataService.DeviceStatuses, IconEventArgs.ClearProcess(sourceName, device)).lastReason;
                             flag = GetDeviceStatusDictionaryItem.Call(GetDataService.DeviceStatuses, IconEventArgs.ClearProcess(sourceName, device)).ael;
                             record.dataSet = GetDeviceStatusDictionaryItem.Call(GetDataService.DeviceStatuses, IconEventArgs.ClearProcess(sourceName, device)).childData;

@@ -22,7 +22,7 @@ namespace ServiceGetData
             if (kind == null || AddinCollection.ClearProcess(kind, ControlManager.ClearProcess(403)) || AddinCollection.ClearProcess(kind, ControlManager.ClearProcess(124368)) || !AddinCollection.ClearProcess(kind, ControlManager.ClearProcess(409)))
                 done = this.Save(item, alternate, out status);
             else
-                done = DisableStore(ObjectToString.Call(item.firstManager), item.uriID, item.lastReason, item.captionMap, alternate);
+                done = DisableStore(ObjectToString.Call(item.userId), item.date, item.time, item.service, alternate);
             return done;
         }
         /// <summary>
@@ -170,14 +170,14 @@ namespace ServiceGetData
         }
         public struct Record
         {
-            public string firstManager;
-            public string uriID;
-            public string lastReason;
-            public int aox;
-            public string captionMap;
-            public byte aoy;
-            public int aoz;
-            public byte apa;
+            public string userId;
+            public string date;
+            public string time;
+            public int inOutMode;
+            public string service;
+            public byte verifyMode;
+            public int deviceId;
+            public byte onOff;
             public string dataSet;
             public string lastContainer;
             public byte apb;

@@ -150,15 +150,15 @@ namespace ServiceGetData
                 if ((byte)(GetUcsErrorCode.Call(server) != 0 ? IconTable.ClearProcess(51288) : ((GetUcsAccessLogUserID.Call(accessLog) == IconTable.ClearProcess(51280) ? 1 : 0) == IconTable.ClearProcess(51284) ? 1 : 0)) != 0)
                 {
                     RecordStore.Record pd = new RecordStore.Record();
-                    pd.captionMap = Lbl; ///نام سرویس
-                    pd.aoz=IconTable.ClearProcess(51292); ///مدرک کاربر نوبتگیرنده
+                    pd.service = Lbl; ///نام سرویس
+                    pd.deviceId=IconTable.ClearProcess(51292); ///مدرک کاربر نوبتگیرنده
                     int userId = GetUcsAccessLogUserID.Call(accessLog);
-                    pd.firstManager = BuilderOptions.ClearProcess(ref userId);
-                    pd.uriID =OptionsTree.GregorianToPersian(ProjectInfo.ClearProcess(GetUcsAccessLogDateTime.Call(accessLog),IconTable.ClearProcess(51296), IconTable.ClearProcess(51300)));
-                    pd.lastReason =ProjectInfo.ClearProcess(GetUcsAccessLogDateTime.Call(accessLog),IconTable.ClearProcess(51304), IconTable.ClearProcess(51308));
-                    pd.aox =GetUcsAccessLogAuthMode.Call(accessLog);
-                    pd.aoy = (byte)IconTable.ClearProcess(51312);
-                    pd.apa = (byte)IconTable.ClearProcess(51316);
+                    pd.userId = BuilderOptions.ClearProcess(ref userId);
+                    pd.date =OptionsTree.GregorianToPersian(ProjectInfo.ClearProcess(GetUcsAccessLogDateTime.Call(accessLog),IconTable.ClearProcess(51296), IconTable.ClearProcess(51300)));
+                    pd.time =ProjectInfo.ClearProcess(GetUcsAccessLogDateTime.Call(accessLog),IconTable.ClearProcess(51304), IconTable.ClearProcess(51308));
+                    pd.inOutMode =GetUcsAccessLogAuthMode.Call(accessLog);
+                    pd.verifyMode = (byte)IconTable.ClearProcess(51312);
+                    pd.onOff = (byte)IconTable.ClearProcess(51316);
                     // پر کردن نام مشتری در صورت وجود RFID
                     // در صورت وجود RFID نام مشتری از تاریخچه نوبت تغییر میکند
                     bool chkgreeting =IconTable.ClearProcess(51320)!=0;
@@ -167,12 +167,12 @@ namespace ServiceGetData
                     {
                         if (DeviceStatusDictionaryContainsKey.Call(GetDataService.DeviceStatuses,IconEventArgs.ClearProcess(deviceName,Lbl)))
                         {
-                            pd.aoz = GetDeviceStatusDictionaryItem.Call(GetDataService.DeviceStatuses,IconEventArgs.ClearProcess(deviceName,Lbl)).id;
+                            pd.deviceId = GetDeviceStatusDictionaryItem.Call(GetDataService.DeviceStatuses,IconEventArgs.ClearProcess(deviceName,Lbl)).id;
                             notename =GetDeviceStatusDictionaryItem.Call(GetDataService.DeviceStatuses,IconEventArgs.ClearProcess(deviceName,Lbl)).lastReason;
                             chkgreeting =GetDeviceStatusDictionaryItem.Call(GetDataService.DeviceStatuses,IconEventArgs.ClearProcess(deviceName,Lbl)).ael;
                             pd.dataSet =GetDeviceStatusDictionaryItem.Call(GetDataService.DeviceStatuses,IconEventArgs.ClearProcess(deviceName,Lbl)).childData;
                             pd.lastContainer =GetDeviceStatusDictionaryItem.Call(GetDataService.DeviceStatuses,IconEventArgs.ClearProcess(deviceName,Lbl)).filterID;
-                            pd.captionMap =GetDeviceStatusDictionaryItem.Call(GetDataService.DeviceStatuses,IconEventArgs.ClearProcess(deviceName,Lbl)).status; /// نام سرویس بر گزیده شده
+                            pd.service =GetDeviceStatusDictionaryItem.Call(GetDataService.DeviceStatuses,IconEventArgs.ClearProcess(deviceName,Lbl)).status; /// نام سرویس بر گزیده شده
                         }
                     }
                     bool hassx = this.recordStore.Save(pd,chkgreeting, notename, out var qn);

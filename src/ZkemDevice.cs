@@ -357,14 +357,14 @@ namespace ServiceGetData
                                 // will differ from rows saved by the real-time path.
                                 RecordStore.Record record = new RecordStore.Record()
                                 {
-                                    firstManager = enrollNumber,
-                                    uriID = date,
-                                    lastReason = time,
-                                    aox = (byte)inOutMode,
-                                    captionMap = Address,
-                                    aoz = base.DeviceId,
-                                    aoy = (byte)verifyMode,
-                                    apa = (byte)IconTable.ClearProcess(50528),
+                                    userId = enrollNumber,
+                                    date = date,
+                                    time = time,
+                                    inOutMode = (byte)inOutMode,
+                                    service = Address,
+                                    deviceId = base.DeviceId,
+                                    verifyMode = (byte)verifyMode,
+                                    onOff = (byte)IconTable.ClearProcess(50528),
                                     dataSet = variableHandle,
                                     lastContainer = wrapperLength
                                 };
@@ -389,7 +389,7 @@ namespace ServiceGetData
                                 parts[IconTable.ClearProcess(50552)] = ControlManager.ClearProcess(1678);
                                 parts[IconTable.ClearProcess(50556)] = BuilderOptions.ClearProcess(ref recordCount);
                                 parts[IconTable.ClearProcess(50560)] = ControlManager.ClearProcess(136411);
-                                parts[IconTable.ClearProcess(50564)] = GetRecordListItem.Call(records, index).uriID;
+                                parts[IconTable.ClearProcess(50564)] = GetRecordListItem.Call(records, index).date;
                                 token.SendText((uint)machine, BuilderTable.ClearProcess(parts));
                                 byte status;
                                 attendanceStore.Save(GetRecordListItem.Call(records, index), SaveAlternate, SaveKind, out status);
@@ -531,14 +531,14 @@ namespace ServiceGetData
                             if (stamp < FromStamp) continue;
                             RecordStore.Record record = new RecordStore.Record()
                             {
-                                firstManager = enrollNumber,
-                                uriID = date,
-                                lastReason = time,
-                                aox = (byte)inOutMode,
-                                captionMap = Address,
-                                aoy = (byte)verifyMode,
-                                apa = (byte)IconTable.ClearProcess(50748),
-                                aoz = base.DeviceId,
+                                userId = enrollNumber,
+                                date = date,
+                                time = time,
+                                inOutMode = (byte)inOutMode,
+                                service = Address,
+                                verifyMode = (byte)verifyMode,
+                                onOff = (byte)IconTable.ClearProcess(50748),
+                                deviceId = base.DeviceId,
                                 dataSet = variableHandle,
                                 lastContainer = wrapperLength,
                             };
@@ -573,7 +573,7 @@ namespace ServiceGetData
                             parts[IconTable.ClearProcess(50796)] = ControlManager.ClearProcess(1678);
                             parts[IconTable.ClearProcess(50800)] = BuilderOptions.ClearProcess(ref recordCount);
                             parts[IconTable.ClearProcess(50804)] = ControlManager.ClearProcess(136411);
-                            parts[IconTable.ClearProcess(50808)] = GetRecordListItem.Call(records, index).uriID;
+                            parts[IconTable.ClearProcess(50808)] = GetRecordListItem.Call(records, index).date;
                             token.SendText((uint)machine, BuilderTable.ClearProcess(parts));
                             attendanceStore.Save(GetRecordListItem.Call(records, index), SaveAlternate, SaveKind, out status);
                         }
@@ -650,14 +650,14 @@ namespace ServiceGetData
                 string time = StringConcat.Call(StubResolver.ClearProcess(BuilderOptions.ClearProcess(ref hour), IconTable.ClearProcess(50856), (char)IconTable.ClearProcess(50860)), ControlManager.ClearProcess(620), StubResolver.ClearProcess(BuilderOptions.ClearProcess(ref minute), IconTable.ClearProcess(50864), (char)IconTable.ClearProcess(50868)));
                 RecordStore.Record record = new RecordStore.Record()
                 {
-                    firstManager = enrollNumber,
-                    uriID = date,
-                    lastReason = time,
-                    aox = (byte)attState,
-                    captionMap = Address,
-                    aoy = (byte)verifyMethod,
-                    apa = (byte)IconTable.ClearProcess(50872),
-                    aoz = base.DeviceId,
+                    userId = enrollNumber,
+                    date = date,
+                    time = time,
+                    inOutMode = (byte)attState,
+                    service = Address,
+                    verifyMode = (byte)verifyMethod,
+                    onOff = (byte)IconTable.ClearProcess(50872),
+                    deviceId = base.DeviceId,
                     dataSet = variableHandle,
                     lastContainer = wrapperLength
                 };

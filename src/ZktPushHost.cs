@@ -190,9 +190,9 @@ namespace ServiceGetData
                 try
                 {
                     RecordStore.Record pd = new RecordStore.Record();
-                    pd.captionMap = com; ///نام سرویس
+                    pd.service = com; ///نام سرویس
                     userId = so.SEnrollNumber;
-                    pd.firstManager = Int64ToString.Call(ref userId);
+                    pd.userId = Int64ToString.Call(ref userId);
 
                     bool has2 = OptionsTree.Split(so.DateTime, out var ou, out var oS);
                     // When the number parsed from part of ou is above the table limit, ou goes
@@ -201,11 +201,11 @@ namespace ServiceGetData
                     {
                         ou= OptionsTree.GregorianToPersian(ou);
                     }
-                    pd.uriID = ou;
-                    pd.lastReason = oS;
-                    pd.aox =ConvertToByte.Call(so.ClockingMode);
-                    pd.aoy = ConvertToByte.Call(so.VerificationMode);
-                    pd.apa = (byte)IconTable.ClearProcess(51064);// روشن یا خاموش
+                    pd.date = ou;
+                    pd.time = oS;
+                    pd.inOutMode =ConvertToByte.Call(so.ClockingMode);
+                    pd.verifyMode = ConvertToByte.Call(so.VerificationMode);
+                    pd.onOff = (byte)IconTable.ClearProcess(51064);// روشن یا خاموش
                     // پر کردن نام مشتری در صورت وجود RFID
                     // در صورت وجود RFID نام مشتری از تاریخچه نوبت تغییر میکند
                     bool chkgreeting = IconTable.ClearProcess(51068)!=0;
@@ -216,17 +216,17 @@ namespace ServiceGetData
                     {
                         if (DeviceStatusDictionaryContainsKey.Call(GetDataService.DeviceStatuses,IconEventArgs.ClearProcess(deviceName, com)))
                         {
-                            pd.aoz = GetDeviceStatusDictionaryItem.Call(GetDataService.DeviceStatuses,IconEventArgs.ClearProcess(deviceName, com)).id;
+                            pd.deviceId = GetDeviceStatusDictionaryItem.Call(GetDataService.DeviceStatuses,IconEventArgs.ClearProcess(deviceName, com)).id;
                             notename = GetDeviceStatusDictionaryItem.Call(GetDataService.DeviceStatuses,IconEventArgs.ClearProcess(deviceName, com)).lastReason;
                             chkgreeting = GetDeviceStatusDictionaryItem.Call(GetDataService.DeviceStatuses,IconEventArgs.ClearProcess(deviceName, com)).ael;
                             pd.dataSet = GetDeviceStatusDictionaryItem.Call(GetDataService.DeviceStatuses,IconEventArgs.ClearProcess(deviceName, com)).childData;
                             pd.lastContainer = GetDeviceStatusDictionaryItem.Call(GetDataService.DeviceStatuses,IconEventArgs.ClearProcess(deviceName, com)).filterID;
-                            if (ImageScope.ClearProcess(GetDeviceStatusDictionaryItem.Call(GetDataService.DeviceStatuses,IconEventArgs.ClearProcess(deviceName, com)).status, ControlManager.ClearProcess(128073))) pd.captionMap =GetDeviceStatusDictionaryItem.Call(GetDataService.DeviceStatuses,IconEventArgs.ClearProcess(deviceName, com)).status; /// نام سرویس بر گزیده شده
+                            if (ImageScope.ClearProcess(GetDeviceStatusDictionaryItem.Call(GetDataService.DeviceStatuses,IconEventArgs.ClearProcess(deviceName, com)).status, ControlManager.ClearProcess(128073))) pd.service =GetDeviceStatusDictionaryItem.Call(GetDataService.DeviceStatuses,IconEventArgs.ClearProcess(deviceName, com)).status; /// نام سرویس بر گزیده شده
                         }
                     }
                     // When captionMap compares equal to "", it falls back to com, so the entry is
                     // never queued without a service name.
-                    if (AddinCollection.ClearProcess(pd.captionMap,"")) pd.captionMap = com; /// نام سرویس بر گزیده شده
+                    if (AddinCollection.ClearProcess(pd.service,"")) pd.service = com; /// نام سرویس بر گزیده شده
                     bool hassx = this.manager.Save(pd, chkgreeting,notename,out var qn);
                 }
                 catch (Exception ex)
