@@ -5,6 +5,6 @@ namespace ServiceGetData
         /// <summary>
         /// The hard cast throws InvalidCastException when e holds an unrelated type.
         /// </summary>
-        internal static WindowStack Call(object e) => (WindowStack)e;
+        internal static LiveLogRecord Call(object e) => (LiveLogRecord)e;
     }
 }

@@ -5,8 +5,8 @@ namespace ServiceGetData
     internal sealed class GetWindowStackTypeHandle
     {
         /// <summary>
-        /// Always returns the handle for WindowStack, the same on every call.
+        /// Always returns the handle for LiveLogRecord, the same on every call.
         /// </summary>
-        internal static RuntimeTypeHandle Call() => typeof(WindowStack).TypeHandle;
+        internal static RuntimeTypeHandle Call() => typeof(LiveLogRecord).TypeHandle;
     }
 }

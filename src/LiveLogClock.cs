@@ -55,7 +55,7 @@ namespace ServiceGetData
             {
                 return;
             }
-            BuilderTree uricaption = (BuilderTree)LiveLogClockSdk.ClearProcess(deviceHandle);
+            LiveLogResult uricaption = (LiveLogResult)LiveLogClockSdk.ClearProcess(deviceHandle);
             // A failing status check stops startup here, so the worker thread is only started on
             // the else branch.
             if (((int)uricaption == IconTable.ClearProcess(48896) ? 1 : 0) == IconTable.ClearProcess(48900))
@@ -156,7 +156,7 @@ namespace ServiceGetData
             }
             // connectionId comes back from this call and is the id passed to every later device
             // call, including the final disconnect.
-            BuilderTree uricaption = (BuilderTree)LiveLogClockSdk.ClearProcess(deviceHandle, Address, (ushort)base.Port, out connectionId);
+            LiveLogResult uricaption = (LiveLogResult)LiveLogClockSdk.ClearProcess(deviceHandle, Address, (ushort)base.Port, out connectionId);
             if ((int)uricaption == IconTable.ClearProcess(48952))
             {
                 LastMessage = StringConcat.Call(ControlManager.ClearProcess(137030), Address, ControlManager.ClearProcess(137047));
@@ -189,7 +189,7 @@ namespace ServiceGetData
             long nowTicks = GetDateTimeTicks.Call(ref now);
             now = new DateTime(IconTable.ClearProcess(48996), IconTable.ClearProcess(49000), IconTable.ClearProcess(49004), IconTable.ClearProcess(49008), IconTable.ClearProcess(49012), IconTable.ClearProcess(49016), IconTable.ClearProcess(49020), (DateTimeKind)IconTable.ClearProcess(49024));
             uint num = (uint)((nowTicks - GetDateTimeTicks.Call(ref now)) / IconTable.ClearProcess(49028));
-            BuilderTree uricaption = (BuilderTree)LiveLogClockSdk.JoinBuilder(deviceHandle, connectionId, num);
+            LiveLogResult uricaption = (LiveLogResult)LiveLogClockSdk.JoinBuilder(deviceHandle, connectionId, num);
             if (((int)uricaption == IconTable.ClearProcess(49032) ? 1 : 0) == IconTable.ClearProcess(49036))
             {
                 Logger.Log(ControlManager.ClearProcess(5716), StringFormat.Call(Address, ControlManager.ClearProcess(137237), uricaption));
@@ -207,7 +207,7 @@ namespace ServiceGetData
                 return;
             }
             GetDataService.PacketSender.SendText((uint)base.DeviceId, ControlManager.ClearProcess(136514));
-            BuilderTree uricaption = (BuilderTree)LiveLogClockSdk.AllocateDialog(deviceHandle, connectionId);
+            LiveLogResult uricaption = (LiveLogResult)LiveLogClockSdk.AllocateDialog(deviceHandle, connectionId);
             if (((int)uricaption == IconTable.ClearProcess(49044) ? 1 : 0) == IconTable.ClearProcess(49048))
             {
                 Logger.Log(ControlManager.ClearProcess(5716), StringFormat.Call(Address, ControlManager.ClearProcess(137311), uricaption));
@@ -232,72 +232,72 @@ namespace ServiceGetData
             IntPtr amiext = IntPtr.Zero;
             Type recordType = TypeGetTypeFromHandle.Call(GetWindowStackTypeHandle.Call());
             int recordSize = MarshalSizeOf.Call(recordType);
-            IntPtr cook = IntPtr.Zero;
-            uint num4 = (uint)IconTable.ClearProcess(49100);
-            // On success, cook points to a block of num4 records, each recordSize bytes long. That
+            IntPtr records = IntPtr.Zero;
+            uint count = (uint)IconTable.ClearProcess(49100);
+            // On success, records points to a block of count records, each recordSize bytes long. That
             // block is released below only when records were walked.
-            BuilderTree uricaption = (BuilderTree)LiveLogClockSdk.ClearProcess(deviceHandle, connectionId, amiext, (ushort)IconTable.ClearProcess(49104), (uint)(num2 - timeOffset), (uint)(seqID + timeOffset), (byte)IconTable.ClearProcess(49108), out cook, out num4);
-            if ((int)uricaption == IconTable.ClearProcess(49112))
+            LiveLogResult result = (LiveLogResult)LiveLogClockSdk.ClearProcess(deviceHandle, connectionId, amiext, (ushort)IconTable.ClearProcess(49104), (uint)(num2 - timeOffset), (uint)(seqID + timeOffset), (byte)IconTable.ClearProcess(49108), out records, out count);
+            if ((int)result == IconTable.ClearProcess(49112))
             {
-                if (num4 > (uint)IconTable.ClearProcess(49116))
+                if (count > (uint)IconTable.ClearProcess(49116))
                 {
-                    IntPtr amiext2 = cook;
-                    Logger.Log(ControlManager.ClearProcess(5716), StringFormat.Call(Address, ControlManager.ClearProcess(137398), num4));
-                    // amiext2 walks the block one record at a time. Every path through the body
+                    IntPtr cursor = records;
+                    Logger.Log(ControlManager.ClearProcess(5716), StringFormat.Call(Address, ControlManager.ClearProcess(137398), count));
+                    // cursor walks the block one record at a time. Every path through the body
                     // must advance it exactly once.
                     try
                     {
-                        for (int i = IconTable.ClearProcess(49120); i < num4; i += IconTable.ClearProcess(49204))
+                        for (int i = IconTable.ClearProcess(49120); i < count; i += IconTable.ClearProcess(49204))
                         {
-                            WindowStack designProperty = CastToWindowStack.Call(MarshalPtrToStructure.Call(amiext2, recordType));
-                            // Only records whose lu is one of the listed values are stored. All others
+                            LiveLogRecord log = CastToWindowStack.Call(MarshalPtrToStructure.Call(cursor, recordType));
+                            // Only records whose kind is one of the listed values are stored. All others
                             // are only stepped over.
-                            if ((byte)((designProperty.lu == IconTable.ClearProcess(49124) || designProperty.lu == IconTable.ClearProcess(49128) || designProperty.lu == IconTable.ClearProcess(49132) || designProperty.lu == IconTable.ClearProcess(49136)) ? IconTable.ClearProcess(49144) : ((designProperty.lu == IconTable.ClearProcess(49140)) ? 1 : 0)) != 0)
+                            if ((byte)((log.kind == IconTable.ClearProcess(49124) || log.kind == IconTable.ClearProcess(49128) || log.kind == IconTable.ClearProcess(49132) || log.kind == IconTable.ClearProcess(49136)) ? IconTable.ClearProcess(49144) : ((log.kind == IconTable.ClearProcess(49140)) ? 1 : 0)) != 0)
                             {
-                                string projectName = StringTrimEnd.Call(EncodingGetString.Call(GetEncodingUTF8.Call(), designProperty.lt), XmlFileManager.ClearProcess(IconTable.ClearProcess(49148)));
-                                if (ImageToken.ClearProcess(projectName) == IconTable.ClearProcess(49152))
+                                string userId = StringTrimEnd.Call(EncodingGetString.Call(GetEncodingUTF8.Call(), log.userId), XmlFileManager.ClearProcess(IconTable.ClearProcess(49148)));
+                                if (ImageToken.ClearProcess(userId) == IconTable.ClearProcess(49152))
                                 {
                                     // Advances here because continue skips the advance at the end of
                                     // the loop. Without it, the next pass would reread the same
                                     // record.
-                                    amiext2 = NewIntPtr.Call(IntPtrToInt32.Call(amiext2) + recordSize);
+                                    cursor = NewIntPtr.Call(IntPtrToInt32.Call(cursor) + recordSize);
                                     continue;
                                 }
-                                string text;
-                                string fullPath;
+                                string date;
+                                string time;
                                 // Converts baseTime plus the record offset into the two strings stored
                                 // with the record.
-                                OptionsTree.Split(DateTimeAddSeconds.Call(ref baseTime, (uint)((int)designProperty.uriID + IconTable.ClearProcess(49156) + IconTable.ClearProcess(49160))), out text, out fullPath);
-                                RecordStore.Record toolbarLoader = default(RecordStore.Record);
-                                toolbarLoader.userId = projectName;
-                                toolbarLoader.date = text;
-                                toolbarLoader.time = fullPath;
-                                toolbarLoader.inOutMode = IconTable.ClearProcess(49164);
-                                toolbarLoader.service = Address;
-                                toolbarLoader.deviceId = base.DeviceId;
-                                toolbarLoader.verifyMode = (byte)IconTable.ClearProcess(49168);
+                                OptionsTree.Split(DateTimeAddSeconds.Call(ref baseTime, (uint)((int)log.seconds + IconTable.ClearProcess(49156) + IconTable.ClearProcess(49160))), out date, out time);
+                                RecordStore.Record record = default(RecordStore.Record);
+                                record.userId = userId;
+                                record.date = date;
+                                record.time = time;
+                                record.inOutMode = IconTable.ClearProcess(49164);
+                                record.service = Address;
+                                record.deviceId = base.DeviceId;
+                                record.verifyMode = (byte)IconTable.ClearProcess(49168);
                                 byte type;
                                 // Uses the same field values as the live callback, so downloaded and
                                 // live punches are stored alike. Keep both in step.
-                                bool flag = recordStore.Save(toolbarLoader, SaveAlternate, SaveKind, out type);
+                                bool flag = recordStore.Save(record, SaveAlternate, SaveKind, out type);
                                 string[] lineParts = PageContext.ClearProcess(IconTable.ClearProcess(49172));
-                                // Shifted index, used only in the progress line "index / num4".
+                                // Shifted index, used only in the progress line "index / count".
                                 int index = i + IconTable.ClearProcess(49180);
                                 lineParts[IconTable.ClearProcess(49176)] = BuilderOptions.ClearProcess(ref index);
                                 lineParts[IconTable.ClearProcess(49184)] = ControlManager.ClearProcess(1678);
-                                lineParts[IconTable.ClearProcess(49188)] = BuilderStack.ClearProcess(ref num4);
+                                lineParts[IconTable.ClearProcess(49188)] = BuilderStack.ClearProcess(ref count);
                                 lineParts[IconTable.ClearProcess(49192)] = ControlManager.ClearProcess(136411);
-                                lineParts[IconTable.ClearProcess(49196)] = text;
+                                lineParts[IconTable.ClearProcess(49196)] = date;
                                 GetDataService.PacketSender.SendText((uint)base.DeviceId, BuilderTable.ClearProcess(lineParts));
                                 // Counts stored records. Skipped or filtered ones are not counted.
                                 RecordCount += IconTable.ClearProcess(49200);
                             }
-                            amiext2 = NewIntPtr.Call(IntPtrToInt32.Call(amiext2) + recordSize);
+                            cursor = NewIntPtr.Call(IntPtrToInt32.Call(cursor) + recordSize);
                         }
                     }
                     finally
                     {
-                        LiveLogClockSdk.DisableStore(cook);
+                        LiveLogClockSdk.DisableStore(records);
                     }
                 }
             }
@@ -319,7 +319,7 @@ namespace ServiceGetData
             Logger.Log(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(Address, ControlManager.ClearProcess(137456)));
             GetDataService.PacketSender.SendText((uint)base.DeviceId, ControlManager.ClearProcess(136634));
             logCallback = new LiveLogClockSdk.LiveLogCallback(OnLiveRecord);
-            BuilderTree uricaption = (BuilderTree)LiveLogClockSdk.ClearProcess(deviceHandle, connectionId, logCallback);
+            LiveLogResult uricaption = (LiveLogResult)LiveLogClockSdk.ClearProcess(deviceHandle, connectionId, logCallback);
             if (((int)uricaption == IconTable.ClearProcess(49208) ? 1 : 0) == IconTable.ClearProcess(49212))
             {
                 Logger.Log(ControlManager.ClearProcess(5716), StringFormat.Call(Address, ControlManager.ClearProcess(137483), uricaption));
@@ -329,7 +329,7 @@ namespace ServiceGetData
             {
                 ThreadSleep.Call(IconTable.ClearProcess(49216));
             }
-            uricaption = (BuilderTree)LiveLogClockSdk.NavigateProcess(deviceHandle, connectionId);
+            uricaption = (LiveLogResult)LiveLogClockSdk.NavigateProcess(deviceHandle, connectionId);
             if (((int)uricaption == IconTable.ClearProcess(49224) ? 1 : 0) == IconTable.ClearProcess(49228))
             {
                 Logger.Log(ControlManager.ClearProcess(5716), StringFormat.Call(Address, ControlManager.ClearProcess(137483), uricaption));
@@ -342,29 +342,29 @@ namespace ServiceGetData
         /// Called for each live punch. A zero record pointer is ignored, and each record goes
         /// through the same conversion and store call as the download path.
         /// </summary>
-        private void OnLiveRecord(uint seqID, IntPtr quoteId)
+        private void OnLiveRecord(uint seqID, IntPtr recordPointer)
         {
-            if (IntPtrOpInequality.Call(quoteId, IntPtr.Zero))
+            if (IntPtrOpInequality.Call(recordPointer, IntPtr.Zero))
             {
-                WindowStack designProperty = CastToWindowStack.Call(MarshalPtrToStructure.Call(quoteId, TypeGetTypeFromHandle.Call(GetWindowStackTypeHandle.Call())));
-                string projectName = StringTrimEnd.Call(EncodingGetString.Call(GetEncodingUTF8.Call(), designProperty.lt), XmlFileManager.ClearProcess(IconTable.ClearProcess(49232)));
-                if (ImageToken.ClearProcess(projectName) == IconTable.ClearProcess(49236))
+                LiveLogRecord log = CastToWindowStack.Call(MarshalPtrToStructure.Call(recordPointer, TypeGetTypeFromHandle.Call(GetWindowStackTypeHandle.Call())));
+                string userId = StringTrimEnd.Call(EncodingGetString.Call(GetEncodingUTF8.Call(), log.userId), XmlFileManager.ClearProcess(IconTable.ClearProcess(49232)));
+                if (ImageToken.ClearProcess(userId) == IconTable.ClearProcess(49236))
                 {
                     return;
                 }
-                string text;
-                string fullPath;
-                OptionsTree.Split(DateTimeAddSeconds.Call(ref baseTime, (uint)((int)designProperty.uriID + IconTable.ClearProcess(49240) + IconTable.ClearProcess(49244))), out text, out fullPath);
-                RecordStore.Record toolbarLoader = default(RecordStore.Record);
-                toolbarLoader.userId = projectName;
-                toolbarLoader.date = text;
-                toolbarLoader.time = fullPath;
-                toolbarLoader.inOutMode = IconTable.ClearProcess(49248);
-                toolbarLoader.service = Address;
-                toolbarLoader.deviceId = base.DeviceId;
-                toolbarLoader.verifyMode = (byte)IconTable.ClearProcess(49252);
+                string date;
+                string time;
+                OptionsTree.Split(DateTimeAddSeconds.Call(ref baseTime, (uint)((int)log.seconds + IconTable.ClearProcess(49240) + IconTable.ClearProcess(49244))), out date, out time);
+                RecordStore.Record record = default(RecordStore.Record);
+                record.userId = userId;
+                record.date = date;
+                record.time = time;
+                record.inOutMode = IconTable.ClearProcess(49248);
+                record.service = Address;
+                record.deviceId = base.DeviceId;
+                record.verifyMode = (byte)IconTable.ClearProcess(49252);
                 byte type;
-                bool flag = recordStore.Save(toolbarLoader, SaveAlternate, SaveKind, out type);
+                bool flag = recordStore.Save(record, SaveAlternate, SaveKind, out type);
             }
         }
     }

@@ -9,15 +9,15 @@ namespace ServiceGetData
     /// 47.
     /// </summary>
     [StructLayout(LayoutKind.Sequential, Pack = 1)]
-    public struct WindowStack
+    public struct LiveLogRecord
     {
         public UInt32 firstManager;
-        public UInt32 uriID;
+        public UInt32 seconds;
         public UInt32 lastReason;
 
         [MarshalAs(UnmanagedType.ByValArray, SizeConst = 32)]
-        public Byte[] lt;
-        public UInt16 lu;
+        public Byte[] userId;
+        public UInt16 kind;
         public Byte lv;
         public Byte lw;
     }

@@ -8,7 +8,7 @@ namespace ServiceGetData
     /// value below is distinct.
     /// </summary>
     [Flags]
-    public enum BuilderTree
+    public enum LiveLogResult
     {
         /// <summary>
         /// Positive codes 1 to 5. Under Flags, 3 is also 1|2 and 5 is also 1|4.
