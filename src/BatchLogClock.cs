@@ -50,13 +50,13 @@ namespace ServiceGetData
         /// </summary>
         public override void Start()
         {
-            int result = BatchLogClockSdk.ClearProcess();
+            int result = BatchLogClockSdk.Initialize();
             // Status codes are compared as unsigned. A negative code such as -1 becomes 4294967295
             // and fails the check, so negative codes and codes above the threshold are both
             // treated as errors. The same pattern is used throughout this class.
             if ((uint)result <= (uint)IconTable.ClearProcess(48068))
             {
-                result = BatchLogClockSdk.ClearProcess(ref handle);
+                result = BatchLogClockSdk.CreateHandle(ref handle);
                 if ((uint)result > (uint)IconTable.ClearProcess(48072))
                 {
                     return;
@@ -101,14 +101,14 @@ namespace ServiceGetData
                     if ((IsConnected ? 1 : 0) == IconTable.ClearProcess(48100))
                     {
                         GetDataService.PacketSender.SendText((uint)base.DeviceId, ControlManager.ClearProcess(134384));
-                        IsConnected = BatchLogClockSdk.ClearProcess(Address, base.Port, ref handle) == IconTable.ClearProcess(48104);
+                        IsConnected = BatchLogClockSdk.Connect(Address, base.Port, ref handle) == IconTable.ClearProcess(48104);
                         ThreadSleep.Call(IconTable.ClearProcess(48108));
                     }
                     if (IsConnected)
                     {
                         // The ref arguments refresh serialNumber and DeviceType from the terminal
                         // before they are logged and used to choose the read path.
-                        int infoResult = BatchLogClockSdk.ClearProcess(handle, ref serialNumber, ref DeviceType);
+                        int infoResult = BatchLogClockSdk.ReadDeviceInfo(handle, ref serialNumber, ref DeviceType);
                         if ((uint)infoResult > (uint)IconTable.ClearProcess(48112))
                         {
                             Logger.Log(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(Address, ControlManager.ClearProcess(136108)));
@@ -169,7 +169,7 @@ namespace ServiceGetData
                             // closed.
                             if ((uint)handle > (uint)IconTable.ClearProcess(48152))
                             {
-                                BatchLogClockSdk.ClearProcess(handle);
+                                BatchLogClockSdk.Close(handle);
                             }
                         }
                         catch
@@ -196,7 +196,7 @@ namespace ServiceGetData
         {
             if ((IsConnected ? 1 : 0) != IconTable.ClearProcess(48168))
             {
-                int result = BatchLogClockSdk.ClearProcess(handle, serialNumber, DeviceType);
+                int result = BatchLogClockSdk.SelectDevice(handle, serialNumber, DeviceType);
                 if ((uint)result > (uint)IconTable.ClearProcess(48172))
                 {
                     return;
@@ -241,7 +241,7 @@ namespace ServiceGetData
             int totalCount = IconTable.ClearProcess(48184);
             int received = IconTable.ClearProcess(48188);
             int batchLimit = IconTable.ClearProcess(48192);
-            int result = BatchLogClockSdk.JoinBuilder(handle, ref totalCount);
+            int result = BatchLogClockSdk.GetLogCount(handle, ref totalCount);
             // This returns before anything is allocated, so there is no buffer to release on this
             // path.
             if (totalCount == IconTable.ClearProcess(48196))
@@ -278,13 +278,13 @@ namespace ServiceGetData
                 batchCount = Math.Min(IconTable.ClearProcess(48232), totalCount - received);
                 if (received == IconTable.ClearProcess(48236))
                 {
-                    // The first batch uses BatchLogClockSdk.BatchBuildClient and later batches use OrderMenu. Both
+                    // The first batch uses BatchLogClockSdk.ReadFirstStandardLogs and later batches use ReadNextStandardLogs. Both
                     // get the same start value and the same end value derived from elapsed.
-                    result = BatchLogClockSdk.BatchBuildClient(handle, lastReason, elapsed + IconTable.ClearProcess(48240), ref batchCount, batchPointer);
+                    result = BatchLogClockSdk.ReadFirstStandardLogs(handle, lastReason, elapsed + IconTable.ClearProcess(48240), ref batchCount, batchPointer);
                 }
                 else
                 {
-                    result = BatchLogClockSdk.OrderMenu(handle, lastReason, elapsed + IconTable.ClearProcess(48244), ref batchCount, batchPointer);
+                    result = BatchLogClockSdk.ReadNextStandardLogs(handle, lastReason, elapsed + IconTable.ClearProcess(48244), ref batchCount, batchPointer);
                 }
                 if ((uint)result > (uint)IconTable.ClearProcess(48248))
                 {
@@ -306,7 +306,7 @@ namespace ServiceGetData
                 {
                     BatchLogClockSdk.StandardLog record = (BatchLogClockSdk.StandardLog)MarshalPtrToStructure.Call(new IntPtr(IntPtrToInt32.Call(ref buffer) + index * recordSize), TypeGetTypeFromHandle.Call(typeof(BatchLogClockSdk.StandardLog).TypeHandle));
                     string logDate, logTime;
-                    OptionsTree.Split(DateTimeAddSeconds.Call(ref baseDate, record.bbp), out logDate, out logTime);
+                    OptionsTree.Split(DateTimeAddSeconds.Call(ref baseDate, record.seconds), out logDate, out logTime);
 
                     string[] progress = PageContext.ClearProcess(IconTable.ClearProcess(48264));
                     // position is index plus a looked-up offset and is shown against received in the
@@ -322,20 +322,20 @@ namespace ServiceGetData
                     // A record's firstManager is first tested against eleven looked-up values and then
                     // against a twelfth. Each branch yields a looked-up flag, and only a false result
                     // lets the record through.
-                    bool skipRecord = (!(record.firstManager != IconTable.ClearProcess(48292) && record.firstManager != IconTable.ClearProcess(48296) && record.firstManager != IconTable.ClearProcess(48300) && record.firstManager != IconTable.ClearProcess(48304) && record.firstManager != IconTable.ClearProcess(48308) && record.firstManager != IconTable.ClearProcess(48312) && record.firstManager != IconTable.ClearProcess(48316) && record.firstManager != IconTable.ClearProcess(48320) && record.firstManager != IconTable.ClearProcess(48324) && record.firstManager != IconTable.ClearProcess(48328) && record.firstManager != IconTable.ClearProcess(48332))
+                    bool skipRecord = (!(record.kind != IconTable.ClearProcess(48292) && record.kind != IconTable.ClearProcess(48296) && record.kind != IconTable.ClearProcess(48300) && record.kind != IconTable.ClearProcess(48304) && record.kind != IconTable.ClearProcess(48308) && record.kind != IconTable.ClearProcess(48312) && record.kind != IconTable.ClearProcess(48316) && record.kind != IconTable.ClearProcess(48320) && record.kind != IconTable.ClearProcess(48324) && record.kind != IconTable.ClearProcess(48328) && record.kind != IconTable.ClearProcess(48332))
                         ? IconTable.ClearProcess(48344)
-                        : ((record.firstManager == IconTable.ClearProcess(48336) ? 1 : 0) == IconTable.ClearProcess(48340) ? 1 : 0)) != 0;
+                        : ((record.kind == IconTable.ClearProcess(48336) ? 1 : 0) == IconTable.ClearProcess(48340) ? 1 : 0)) != 0;
                     if (!skipRecord)
                     {
-                        // bbq is checked against a lower bound and an upper bound, both compared as
+                        // userId is checked against a lower bound and an upper bound, both compared as
                         // unsigned. Only a record inside both bounds is stored.
-                        bool outOfRange = (record.bbq < (uint)IconTable.ClearProcess(48348)
+                        bool outOfRange = (record.userId < (uint)IconTable.ClearProcess(48348)
                             ? IconTable.ClearProcess(48360)
-                            : ((record.bbq > (uint)IconTable.ClearProcess(48352) ? 1 : 0) == IconTable.ClearProcess(48356) ? 1 : 0)) != 0;
+                            : ((record.userId > (uint)IconTable.ClearProcess(48352) ? 1 : 0) == IconTable.ClearProcess(48356) ? 1 : 0)) != 0;
                         if (!outOfRange)
                         {
                             RecordStore.Record entry = default(RecordStore.Record);
-                            entry.userId = BuilderStack.ClearProcess(ref record.bbq);
+                            entry.userId = BuilderStack.ClearProcess(ref record.userId);
                             entry.date = logDate;
                             entry.time = logTime;
                             entry.inOutMode = IconTable.ClearProcess(48364);
@@ -377,7 +377,7 @@ namespace ServiceGetData
             int totalCount = IconTable.ClearProcess(48388);
             int received = IconTable.ClearProcess(48392);
             int batchLimit = IconTable.ClearProcess(48396);
-            int result = BatchLogClockSdk.JoinBuilder(handle, ref totalCount);
+            int result = BatchLogClockSdk.GetLogCount(handle, ref totalCount);
             if (totalCount == IconTable.ClearProcess(48400))
             {
                 return IconTable.ClearProcess(48404) != 0;
@@ -397,11 +397,11 @@ namespace ServiceGetData
                 batchCount = Math.Min(IconTable.ClearProcess(48428), totalCount - received);
                 if (received == IconTable.ClearProcess(48432))
                 {
-                    result = BatchLogClockSdk.OrderDeployment(handle, lastReason, elapsed + IconTable.ClearProcess(48436), ref batchCount, batchPointer);
+                    result = BatchLogClockSdk.ReadFirstExtendedLogs(handle, lastReason, elapsed + IconTable.ClearProcess(48436), ref batchCount, batchPointer);
                 }
                 else
                 {
-                    result = BatchLogClockSdk.ReduceBuilder(handle, lastReason, elapsed + IconTable.ClearProcess(48440), ref batchCount, batchPointer);
+                    result = BatchLogClockSdk.ReadNextExtendedLogs(handle, lastReason, elapsed + IconTable.ClearProcess(48440), ref batchCount, batchPointer);
                 }
                 if ((uint)result > (uint)IconTable.ClearProcess(48444))
                 {
@@ -420,7 +420,7 @@ namespace ServiceGetData
                 {
                     BatchLogClockSdk.ExtendedLog record = (BatchLogClockSdk.ExtendedLog)MarshalPtrToStructure.Call(new IntPtr(IntPtrToInt32.Call(ref buffer) + index * recordSize), TypeGetTypeFromHandle.Call(typeof(BatchLogClockSdk.ExtendedLog).TypeHandle));
                     string logDate, logTime;
-                    OptionsTree.Split(DateTimeAddSeconds.Call(ref baseDate, record.bbt), out logDate, out logTime);
+                    OptionsTree.Split(DateTimeAddSeconds.Call(ref baseDate, record.seconds), out logDate, out logTime);
 
                     string[] progress = PageContext.ClearProcess(IconTable.ClearProcess(48460));
                     int position = index + IconTable.ClearProcess(48468);
@@ -431,18 +431,18 @@ namespace ServiceGetData
                     progress[IconTable.ClearProcess(48484)] = logDate;
                     GetDataService.PacketSender.SendText((uint)base.DeviceId, BuilderTable.ClearProcess(progress));
 
-                    bool skipRecord = (!(record.firstManager != IconTable.ClearProcess(48488) && record.firstManager != IconTable.ClearProcess(48492) && record.firstManager != IconTable.ClearProcess(48496) && record.firstManager != IconTable.ClearProcess(48500) && record.firstManager != IconTable.ClearProcess(48504) && record.firstManager != IconTable.ClearProcess(48508) && record.firstManager != IconTable.ClearProcess(48512) && record.firstManager != IconTable.ClearProcess(48516) && record.firstManager != IconTable.ClearProcess(48520) && record.firstManager != IconTable.ClearProcess(48524) && record.firstManager != IconTable.ClearProcess(48528))
+                    bool skipRecord = (!(record.kind != IconTable.ClearProcess(48488) && record.kind != IconTable.ClearProcess(48492) && record.kind != IconTable.ClearProcess(48496) && record.kind != IconTable.ClearProcess(48500) && record.kind != IconTable.ClearProcess(48504) && record.kind != IconTable.ClearProcess(48508) && record.kind != IconTable.ClearProcess(48512) && record.kind != IconTable.ClearProcess(48516) && record.kind != IconTable.ClearProcess(48520) && record.kind != IconTable.ClearProcess(48524) && record.kind != IconTable.ClearProcess(48528))
                         ? IconTable.ClearProcess(48540)
-                        : ((record.firstManager == IconTable.ClearProcess(48532) ? 1 : 0) == IconTable.ClearProcess(48536) ? 1 : 0)) != 0;
+                        : ((record.kind == IconTable.ClearProcess(48532) ? 1 : 0) == IconTable.ClearProcess(48536) ? 1 : 0)) != 0;
                     if (!skipRecord)
                     {
-                        bool outOfRange = (record.bbu < (uint)IconTable.ClearProcess(48544)
+                        bool outOfRange = (record.userId < (uint)IconTable.ClearProcess(48544)
                             ? IconTable.ClearProcess(48556)
-                            : ((record.bbu > (uint)IconTable.ClearProcess(48548) ? 1 : 0) == IconTable.ClearProcess(48552) ? 1 : 0)) != 0;
+                            : ((record.userId > (uint)IconTable.ClearProcess(48548) ? 1 : 0) == IconTable.ClearProcess(48552) ? 1 : 0)) != 0;
                         if (!outOfRange)
                         {
                             RecordStore.Record entry = default(RecordStore.Record);
-                            entry.userId = BuilderStack.ClearProcess(ref record.bbu);
+                            entry.userId = BuilderStack.ClearProcess(ref record.userId);
                             entry.date = logDate;
                             entry.time = logTime;
                             entry.inOutMode = IconTable.ClearProcess(48560);
@@ -484,7 +484,7 @@ namespace ServiceGetData
             if ((IsConnected ? 1 : 0) != IconTable.ClearProcess(48608))
             {
                 int count = IconTable.ClearProcess(48612);
-                int result = BatchLogClockSdk.DisableStore(handle, IconTable.ClearProcess(48616), ref count);
+                int result = BatchLogClockSdk.ClearLogs(handle, IconTable.ClearProcess(48616), ref count);
                 GetDataService.PacketSender.SendText((uint)base.DeviceId, ControlManager.ClearProcess(136514));
                 if ((uint)result > (uint)IconTable.ClearProcess(48620))
                 {
@@ -527,7 +527,7 @@ namespace ServiceGetData
                     // The clock write sits between two SetEnabled calls. Their results are
                     // ignored; only the result of the write itself is checked.
                     SetEnabled(DeviceType, handle, IconTable.ClearProcess(48808) != 0, IconTable.ClearProcess(48812));
-                    int result = BatchLogClockSdk.JoinBuilder(handle, elapsed);
+                    int result = BatchLogClockSdk.SetTime(handle, elapsed);
                     SetEnabled(DeviceType, handle, IconTable.ClearProcess(48816) != 0, IconTable.ClearProcess(48820));
                     if ((uint)result > (uint)IconTable.ClearProcess(48824))
                     {
@@ -554,9 +554,9 @@ namespace ServiceGetData
                 case 6:
                     for (int attempt = IconTable.ClearProcess(48832); attempt < IconTable.ClearProcess(48844); attempt += IconTable.ClearProcess(48840))
                     {
-                        // enable selects the one-argument BatchLogClockSdk.DisableStore; otherwise mode is passed
+                        // enable selects the one-argument BatchLogClockSdk.Disable; otherwise mode is passed
                         // as well.
-                        result = enable ? BatchLogClockSdk.DisableStore(handle) : BatchLogClockSdk.DisableStore(handle, mode);
+                        result = enable ? BatchLogClockSdk.Enable(handle) : BatchLogClockSdk.Disable(handle, mode);
                         if (result == IconTable.ClearProcess(48836))
                         {
                             break;

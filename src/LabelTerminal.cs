@@ -31,20 +31,20 @@ namespace ServiceGetData
         private System.Text.ASCIIEncoding encoding;
         public bool afj;
         private Thread worker;
-        public string afl;
-        public string afm;
+        public string commandText;
+        public string connectionText;
         public LabelTerminal()
         {
             isConnected = false; fileName = "";
             manager = new RecordStore();
             vectorCount = 2; templateCount = 1; bufferLength = 50; afj = false;
-            afl = ""; afm = "";
+            commandText = ""; connectionText = "";
         }
-        public void ClearProcess()
+        public void Initialize()
         {
             LabelTerminalSdk.JoinBuilder(); LabelTerminalSdk.FindDockingPane();
         }
-        public bool ClearProcess(int deviceNumber, int mode, int firstValue, int secondValue, string path, int pathFirstValue, int pathSecondValue, int reserved1, int reserved2)
+        public bool Connect(int deviceNumber, int mode, int firstValue, int secondValue, string path, int pathFirstValue, int pathSecondValue, int reserved1, int reserved2)
         {
             // deviceId is overwritten even when already connected, so later commands address the
             // new number over the existing link.
@@ -75,12 +75,12 @@ namespace ServiceGetData
             }
             if (opened)
             {
-                afm = "連線逾時,建議您重新啟動軟體及數位鍵盤.";
+                connectionText = "連線逾時,建議您重新啟動軟體及數位鍵盤.";
                 isConnected = true;
             }
             return isConnected;
         }
-        public void DisableStore()
+        public void Disconnect()
         {
             if (isConnected)
             {
@@ -88,17 +88,17 @@ namespace ServiceGetData
                 // disconnected even if that call fails.
                 isConnected = false;
                 LabelTerminalSdk.bgh(deviceId);
-                afm = "中斷連線....";
+                connectionText = "中斷連線....";
             }
         }
-        public bool bfz()
+        public bool StartStream()
         {
-            // Unlike JoinBuilder, this goes on to start the stream even when the link check fails.
+            // Unlike StopStream, this goes on to start the stream even when the link check fails.
             bool connected = CheckConnection();
             bool result = LabelTerminalSdk.NavigateProcess(deviceId);
             if (result)
             {
-                afl = "開始即時影音串流....";
+                commandText = "開始即時影音串流....";
             }
             else
             {
@@ -107,7 +107,7 @@ namespace ServiceGetData
             // FindDockingPane is sent after the command whether or not it succeeded.
             FindDockingPane(); return result;
         }
-        public bool JoinBuilder()
+        public bool StopStream()
         {
             bool result = CheckConnection();
             if (!result)
@@ -117,7 +117,7 @@ namespace ServiceGetData
             result = LabelTerminalSdk.bgl(deviceId);
             if (result)
             {
-                afl = "停止即時影音串流....";
+                commandText = "停止即時影音串流....";
             }
             else
             {
@@ -125,14 +125,14 @@ namespace ServiceGetData
             }
             FindDockingPane(); return result;
         }
-        public bool CloseVector()
+        public bool SendStreamCommand()
         {
-            // As in bfz, the command is sent whatever the link check returns.
+            // As in StartStream, the command is sent whatever the link check returns.
             bool connected = CheckConnection();
             bool result = LabelTerminalSdk.DisableStore(deviceId, 0);
             if (result)
             {
-                afl = "寄出影音串流命令....";
+                commandText = "寄出影音串流命令....";
             }
             else
             {
@@ -170,20 +170,20 @@ namespace ServiceGetData
             string caption = "";
             if (!CheckConnection())
             {
-                afl = ConditionInvoker.firstManager;
+                commandText = ConditionInvoker.firstManager;
                 return false;
             }
             ok = LabelTerminalSdk.bgp(deviceId);
             if (ok)
             {
-                afl = "讀取記錄成功,表格設定....";
+                commandText = "讀取記錄成功,表格設定....";
             }
             else
             {
                 // On a failed read, the error text is taken from the terminal and FindDockingPane
                 // is still sent before returning.
                 LabelTerminalSdk.FindDockingPane(deviceId, out errorCode);
-                afl = ConditionInvoker.bgy(errorCode);
+                commandText = ConditionInvoker.bgy(errorCode);
                 FindDockingPane();
                 return false;
             }
@@ -236,7 +236,7 @@ namespace ServiceGetData
                             if (Convert.ToInt32(existing["使用者密碼"]) == password)
                                 if (Convert.ToInt32(existing["使用者類別"]) == verifyType)
                                 {
-                                    afl = "接收使用者資料";
+                                    commandText = "接收使用者資料";
                                     exists = true;
                                     break;
                                 }
@@ -325,7 +325,7 @@ namespace ServiceGetData
                         table.Rows.Add(row);
                     }
                     // This is overwritten for each record, and the final status below replaces it.
-                    afl = string.Concat(string.Format("[{0}]", password), ", ",
+                    commandText = string.Concat(string.Format("[{0}]", password), ", ",
                         string.Format("[{0}]", userId), ", ", verifyType);
                     break;
                 }
@@ -334,9 +334,9 @@ namespace ServiceGetData
             // reflects only the last record, because it is reset for each one; an abort returns
             // false above. The table holds whatever rows were added either way.
             if (succeeded)
-                afl = "讀取記錄失敗,連線逾時....";
+                commandText = "讀取記錄失敗,連線逾時....";
             else
-                afl = caption + "失敗," + ConditionInvoker.bgy(errorCode);
+                commandText = caption + "失敗," + ConditionInvoker.bgy(errorCode);
             FindDockingPane();
             FindDockingPane();
             return succeeded;
@@ -360,7 +360,7 @@ namespace ServiceGetData
         }
         /// <summary>
         /// Sends a label text file to the terminal: each line holds a user id, then firstText, then
-        /// that user's label text. When every line is sent, afl shows secondText.
+        /// that user's label text. When every line is sent, commandText shows secondText.
         /// </summary>
         private void SendLabelFile(string file, string firstText, string secondText)
         {
@@ -370,16 +370,16 @@ namespace ServiceGetData
                 if (separator < 0 || !int.TryParse(line.Substring(0, separator), out int userId)) continue;
                 if (!ClearProcess(userId, line.Substring(separator + firstText.Length))) { ShowLastError(); return; }
             }
-            afl = secondText;
+            commandText = secondText;
         }
 
         private void ShowLastError()
         {
             int errorCode = 0;
-            // Reads the terminal's last error code and turns it into afl text. Whether that read
+            // Reads the terminal's last error code and turns it into commandText text. Whether that read
             // itself succeeded is not checked.
             bool received = LabelTerminalSdk.FindDockingPane(deviceId, out errorCode);
-            afl = ConditionInvoker.bgy(errorCode);
+            commandText = ConditionInvoker.bgy(errorCode);
         }
         public bool DisableStore(string text)
         {
@@ -391,7 +391,7 @@ namespace ServiceGetData
                 result |= LabelTerminalSdk.bgd(deviceId, Encoding.ASCII.GetBytes(text), 50, slot);
             if (result)
             {
-                afl = "讀取使用者資料成功,表格更新....";
+                commandText = "讀取使用者資料成功,表格更新....";
             }
             else
             {
@@ -474,25 +474,25 @@ namespace ServiceGetData
                 }
                 break;
             }
-            afl = string.Concat("下載", string.Format("編號[{0}]", userId), " 類別:", verifyType);
+            commandText = string.Concat("下載", string.Format("編號[{0}]", userId), " 類別:", verifyType);
             return true;
         }
         /// <summary>
-        /// afm steps from the checking text to either the connected or the failure text, so it
+        /// connectionText steps from the checking text to either the connected or the failure text, so it
         /// always reflects the latest check.
         /// </summary>
         public bool CheckConnection()
         {
-            afm = "檢查連線狀態....";
+            connectionText = "檢查連線狀態....";
             bool result = LabelTerminalSdk.bgb(deviceId, (byte)176);
             if (result)
             {
-                afm = "正常連線....";
+                connectionText = "正常連線....";
                 return true;
             }
             else
             {
-                afm = "無法連線,請您檢查設定或建議您重新啟動電源及軟體後再試.";
+                connectionText = "無法連線,請您檢查設定或建議您重新啟動電源及軟體後再試.";
                 return false;
             }
         }

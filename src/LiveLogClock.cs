@@ -50,18 +50,18 @@ namespace ServiceGetData
 
         public override void Start()
         {
-            deviceHandle = LiveLogClockSdk.ClearProcess();
+            deviceHandle = LiveLogClockSdk.Create();
             if (IntPtrOpInequality.Call(deviceHandle, IntPtr.Zero))
             {
                 return;
             }
-            LiveLogResult uricaption = (LiveLogResult)LiveLogClockSdk.ClearProcess(deviceHandle);
+            LiveLogResult result = (LiveLogResult)LiveLogClockSdk.Initialize(deviceHandle);
             // A failing status check stops startup here, so the worker thread is only started on
             // the else branch.
-            if (((int)uricaption == IconTable.ClearProcess(48896) ? 1 : 0) == IconTable.ClearProcess(48900))
+            if (((int)result == IconTable.ClearProcess(48896) ? 1 : 0) == IconTable.ClearProcess(48900))
             {
                 ThreadSleep.Call(IconTable.ClearProcess(48904));
-                LiveLogClockSdk.bea(deviceHandle);
+                LiveLogClockSdk.Release(deviceHandle);
             }
             else
             {
@@ -135,10 +135,10 @@ namespace ServiceGetData
                     // the disconnect below.
                     isConnected = IconTable.ClearProcess(48932) != 0;
                     ThreadSleep.Call(IconTable.ClearProcess(48936));
-                    LiveLogClockSdk.CloseVector(deviceHandle, connectionId);
+                    LiveLogClockSdk.Disconnect(deviceHandle, connectionId);
                 }
             }
-            int firstDateP = LiveLogClockSdk.CloseVector(deviceHandle, connectionId);
+            int disconnected = LiveLogClockSdk.Disconnect(deviceHandle, connectionId);
             Logger.Log(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(Address, ControlManager.ClearProcess(136958)));
         }
 
@@ -156,8 +156,8 @@ namespace ServiceGetData
             }
             // connectionId comes back from this call and is the id passed to every later device
             // call, including the final disconnect.
-            LiveLogResult uricaption = (LiveLogResult)LiveLogClockSdk.ClearProcess(deviceHandle, Address, (ushort)base.Port, out connectionId);
-            if ((int)uricaption == IconTable.ClearProcess(48952))
+            LiveLogResult result = (LiveLogResult)LiveLogClockSdk.Connect(deviceHandle, Address, (ushort)base.Port, out connectionId);
+            if ((int)result == IconTable.ClearProcess(48952))
             {
                 LastMessage = StringConcat.Call(ControlManager.ClearProcess(137030), Address, ControlManager.ClearProcess(137047));
                 Logger.Log(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(Address, ControlManager.ClearProcess(137066)));
@@ -173,7 +173,7 @@ namespace ServiceGetData
             }
             ThreadSleep.Call(IconTable.ClearProcess(48988));
             LastMessage = StringConcat.Call(ControlManager.ClearProcess(137030), Address, ControlManager.ClearProcess(137193));
-            Logger.Log(ControlManager.ClearProcess(5716), StringFormat.Call(Address, ControlManager.ClearProcess(137214), uricaption));
+            Logger.Log(ControlManager.ClearProcess(5716), StringFormat.Call(Address, ControlManager.ClearProcess(137214), result));
             return IconTable.ClearProcess(48992) != 0;
         }
 
@@ -189,10 +189,10 @@ namespace ServiceGetData
             long nowTicks = GetDateTimeTicks.Call(ref now);
             now = new DateTime(IconTable.ClearProcess(48996), IconTable.ClearProcess(49000), IconTable.ClearProcess(49004), IconTable.ClearProcess(49008), IconTable.ClearProcess(49012), IconTable.ClearProcess(49016), IconTable.ClearProcess(49020), (DateTimeKind)IconTable.ClearProcess(49024));
             uint num = (uint)((nowTicks - GetDateTimeTicks.Call(ref now)) / IconTable.ClearProcess(49028));
-            LiveLogResult uricaption = (LiveLogResult)LiveLogClockSdk.JoinBuilder(deviceHandle, connectionId, num);
-            if (((int)uricaption == IconTable.ClearProcess(49032) ? 1 : 0) == IconTable.ClearProcess(49036))
+            LiveLogResult result = (LiveLogResult)LiveLogClockSdk.SetTime(deviceHandle, connectionId, num);
+            if (((int)result == IconTable.ClearProcess(49032) ? 1 : 0) == IconTable.ClearProcess(49036))
             {
-                Logger.Log(ControlManager.ClearProcess(5716), StringFormat.Call(Address, ControlManager.ClearProcess(137237), uricaption));
+                Logger.Log(ControlManager.ClearProcess(5716), StringFormat.Call(Address, ControlManager.ClearProcess(137237), result));
             }
             else
             {
@@ -207,10 +207,10 @@ namespace ServiceGetData
                 return;
             }
             GetDataService.PacketSender.SendText((uint)base.DeviceId, ControlManager.ClearProcess(136514));
-            LiveLogResult uricaption = (LiveLogResult)LiveLogClockSdk.AllocateDialog(deviceHandle, connectionId);
-            if (((int)uricaption == IconTable.ClearProcess(49044) ? 1 : 0) == IconTable.ClearProcess(49048))
+            LiveLogResult result = (LiveLogResult)LiveLogClockSdk.ClearLog(deviceHandle, connectionId);
+            if (((int)result == IconTable.ClearProcess(49044) ? 1 : 0) == IconTable.ClearProcess(49048))
             {
-                Logger.Log(ControlManager.ClearProcess(5716), StringFormat.Call(Address, ControlManager.ClearProcess(137311), uricaption));
+                Logger.Log(ControlManager.ClearProcess(5716), StringFormat.Call(Address, ControlManager.ClearProcess(137311), result));
             }
             Logger.Log(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(Address, ControlManager.ClearProcess(137346)));
         }
@@ -236,7 +236,7 @@ namespace ServiceGetData
             uint count = (uint)IconTable.ClearProcess(49100);
             // On success, records points to a block of count records, each recordSize bytes long. That
             // block is released below only when records were walked.
-            LiveLogResult result = (LiveLogResult)LiveLogClockSdk.ClearProcess(deviceHandle, connectionId, amiext, (ushort)IconTable.ClearProcess(49104), (uint)(num2 - timeOffset), (uint)(seqID + timeOffset), (byte)IconTable.ClearProcess(49108), out records, out count);
+            LiveLogResult result = (LiveLogResult)LiveLogClockSdk.ReadLogs(deviceHandle, connectionId, amiext, (ushort)IconTable.ClearProcess(49104), (uint)(num2 - timeOffset), (uint)(seqID + timeOffset), (byte)IconTable.ClearProcess(49108), out records, out count);
             if ((int)result == IconTable.ClearProcess(49112))
             {
                 if (count > (uint)IconTable.ClearProcess(49116))
@@ -297,7 +297,7 @@ namespace ServiceGetData
                     }
                     finally
                     {
-                        LiveLogClockSdk.DisableStore(records);
+                        LiveLogClockSdk.FreeLogs(records);
                     }
                 }
             }
@@ -319,20 +319,20 @@ namespace ServiceGetData
             Logger.Log(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(Address, ControlManager.ClearProcess(137456)));
             GetDataService.PacketSender.SendText((uint)base.DeviceId, ControlManager.ClearProcess(136634));
             logCallback = new LiveLogClockSdk.LiveLogCallback(OnLiveRecord);
-            LiveLogResult uricaption = (LiveLogResult)LiveLogClockSdk.ClearProcess(deviceHandle, connectionId, logCallback);
-            if (((int)uricaption == IconTable.ClearProcess(49208) ? 1 : 0) == IconTable.ClearProcess(49212))
+            LiveLogResult result = (LiveLogResult)LiveLogClockSdk.StartLiveLog(deviceHandle, connectionId, logCallback);
+            if (((int)result == IconTable.ClearProcess(49208) ? 1 : 0) == IconTable.ClearProcess(49212))
             {
-                Logger.Log(ControlManager.ClearProcess(5716), StringFormat.Call(Address, ControlManager.ClearProcess(137483), uricaption));
+                Logger.Log(ControlManager.ClearProcess(5716), StringFormat.Call(Address, ControlManager.ClearProcess(137483), result));
             }
             // Polls the stop flag with a pause, so a stop takes effect within one pause.
             for (; (stopRequested ? 1 : 0) == IconTable.ClearProcess(49220); )
             {
                 ThreadSleep.Call(IconTable.ClearProcess(49216));
             }
-            uricaption = (LiveLogResult)LiveLogClockSdk.NavigateProcess(deviceHandle, connectionId);
-            if (((int)uricaption == IconTable.ClearProcess(49224) ? 1 : 0) == IconTable.ClearProcess(49228))
+            result = (LiveLogResult)LiveLogClockSdk.StopLiveLog(deviceHandle, connectionId);
+            if (((int)result == IconTable.ClearProcess(49224) ? 1 : 0) == IconTable.ClearProcess(49228))
             {
-                Logger.Log(ControlManager.ClearProcess(5716), StringFormat.Call(Address, ControlManager.ClearProcess(137483), uricaption));
+                Logger.Log(ControlManager.ClearProcess(5716), StringFormat.Call(Address, ControlManager.ClearProcess(137483), result));
             }
             logCallback = null;
             Logger.Log(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(Address, ControlManager.ClearProcess(137506)));

@@ -14,34 +14,34 @@ namespace ServiceGetData
         [StructLayout(LayoutKind.Sequential)]
         public struct StandardLog
         {
-            public int firstManager;
-            public uint bbp;
-            public uint bbq;
+            public int kind;
+            public uint seconds;
+            public uint userId;
         }
 
         /// <summary>An extended log record: kind, seconds since the base date, user id.</summary>
         [StructLayout(LayoutKind.Sequential)]
         public struct ExtendedLog
         {
-            public int firstManager;
-            public uint bbt;
-            public uint bbu;
+            public int kind;
+            public uint seconds;
+            public uint userId;
         }
 
-        public static int ClearProcess() => NotConnected;
-        public static int ClearProcess(ref int handle) => NotConnected;
-        public static int ClearProcess(string ip, int port, ref int handle) => NotConnected;
-        public static int ClearProcess(int handle, ref uint serial, ref int deviceType) => NotConnected;
-        public static int ClearProcess(int handle) => NotConnected;
-        public static int ClearProcess(int handle, uint serial, int deviceType) => NotConnected;
-        public static int JoinBuilder(int handle, ref int count) { count = 0; return NotConnected; }
-        public static int JoinBuilder(int handle, int time) => NotConnected;
-        public static int BatchBuildClient(int handle, int start, int timeout, ref int count, IntPtr buffer) { count = 0; return NotConnected; }
-        public static int OrderMenu(int handle, int start, int timeout, ref int count, IntPtr buffer) { count = 0; return NotConnected; }
-        public static int OrderDeployment(int handle, int start, int timeout, ref int count, IntPtr buffer) { count = 0; return NotConnected; }
-        public static int ReduceBuilder(int handle, int start, int timeout, ref int count, IntPtr buffer) { count = 0; return NotConnected; }
-        public static int DisableStore(int handle, int kind, ref int count) { count = 0; return NotConnected; }
-        public static int DisableStore(int handle) => NotConnected;
-        public static int DisableStore(int handle, int mode) => NotConnected;
+        public static int Initialize() => NotConnected;
+        public static int CreateHandle(ref int handle) => NotConnected;
+        public static int Connect(string ip, int port, ref int handle) => NotConnected;
+        public static int ReadDeviceInfo(int handle, ref uint serial, ref int deviceType) => NotConnected;
+        public static int Close(int handle) => NotConnected;
+        public static int SelectDevice(int handle, uint serial, int deviceType) => NotConnected;
+        public static int GetLogCount(int handle, ref int count) { count = 0; return NotConnected; }
+        public static int SetTime(int handle, int time) => NotConnected;
+        public static int ReadFirstStandardLogs(int handle, int start, int timeout, ref int count, IntPtr buffer) { count = 0; return NotConnected; }
+        public static int ReadNextStandardLogs(int handle, int start, int timeout, ref int count, IntPtr buffer) { count = 0; return NotConnected; }
+        public static int ReadFirstExtendedLogs(int handle, int start, int timeout, ref int count, IntPtr buffer) { count = 0; return NotConnected; }
+        public static int ReadNextExtendedLogs(int handle, int start, int timeout, ref int count, IntPtr buffer) { count = 0; return NotConnected; }
+        public static int ClearLogs(int handle, int kind, ref int count) { count = 0; return NotConnected; }
+        public static int Enable(int handle) => NotConnected;
+        public static int Disable(int handle, int mode) => NotConnected;
     }
 }

@@ -12,23 +12,23 @@ namespace ServiceGetData
 
         public delegate void LiveLogCallback(uint seqID, IntPtr record);
 
-        public static IntPtr ClearProcess() => IntPtr.Zero;
-        public static int ClearProcess(IntPtr handle) => NotConnected;
-        public static int ClearProcess(IntPtr handle, string ip, ushort port, out uint id) { id = 0; return NotConnected; }
+        public static IntPtr Create() => IntPtr.Zero;
+        public static int Initialize(IntPtr handle) => NotConnected;
+        public static int Connect(IntPtr handle, string ip, ushort port, out uint id) { id = 0; return NotConnected; }
 
-        public static int ClearProcess(IntPtr handle, uint id, IntPtr buffer, ushort kind, uint start, uint end, byte flag, out IntPtr records, out uint count)
+        public static int ReadLogs(IntPtr handle, uint id, IntPtr buffer, ushort kind, uint start, uint end, byte flag, out IntPtr records, out uint count)
         {
             records = IntPtr.Zero;
             count = 0;
             return NotConnected;
         }
 
-        public static int ClearProcess(IntPtr handle, uint id, LiveLogCallback callback) => NotConnected;
-        public static int CloseVector(IntPtr handle, uint id) => NotConnected;
-        public static int JoinBuilder(IntPtr handle, uint id, uint time) => NotConnected;
-        public static int AllocateDialog(IntPtr handle, uint id) => NotConnected;
-        public static int NavigateProcess(IntPtr handle, uint id) => NotConnected;
-        public static void DisableStore(IntPtr records) { }
-        public static void bea(IntPtr handle) { }
+        public static int StartLiveLog(IntPtr handle, uint id, LiveLogCallback callback) => NotConnected;
+        public static int Disconnect(IntPtr handle, uint id) => NotConnected;
+        public static int SetTime(IntPtr handle, uint id, uint time) => NotConnected;
+        public static int ClearLog(IntPtr handle, uint id) => NotConnected;
+        public static int StopLiveLog(IntPtr handle, uint id) => NotConnected;
+        public static void FreeLogs(IntPtr records) { }
+        public static void Release(IntPtr handle) { }
     }
 }
