@@ -1538,7 +1538,7 @@ namespace ServiceGetData
                 }
                 invoker.Close();
                 acr = "";
-                Constants.ClearProcess();
+                Constants.Collect();
                 return IconTable.ClearProcess(34884) != 0;
             }
             catch (System.Exception ex)

@@ -88,7 +88,7 @@ namespace ServiceGetData
 
         public void Run()
         {
-            int storedIndex = RecordStore.ClearProcess(BuilderOptions.ClearProcess(ref base.DeviceId)) - IconTable.ClearProcess(48088);
+            int storedIndex = RecordStore.LastStamp(BuilderOptions.ClearProcess(ref base.DeviceId)) - IconTable.ClearProcess(48088);
             lastReason = storedIndex * IconTable.ClearProcess(48092) + IconTable.ClearProcess(48096);
             // IsRunning is only checked at the top of each pass, so Stop() stops the
             // worker after the current pass, not in the middle of a read.
@@ -189,7 +189,7 @@ namespace ServiceGetData
         }
 
         /// <summary>
-        /// Reads new records using the read method chosen by DeviceType. bfy is called only when
+        /// Reads new records using the read method chosen by DeviceType. RecordStore.MarkRead is called only when
         /// that read reports true.
         /// </summary>
         public void ReadNewRecords()
@@ -220,11 +220,11 @@ namespace ServiceGetData
                         saved = ReadExtendedLogs();
                         break;
                 }
-                // bfy runs only after a read returns true. A failed batch returns before it is
+                // RecordStore.MarkRead runs only after a read returns true. A failed batch returns before it is
                 // reached.
                 if (saved)
                 {
-                    RecordStore.bfy(BuilderOptions.ClearProcess(ref base.DeviceId));
+                    RecordStore.MarkRead(BuilderOptions.ClearProcess(ref base.DeviceId));
                 }
             }
         }

@@ -64,7 +64,7 @@ namespace ServiceGetData
         /// <summary>
         /// GC.Collect().
         /// </summary>
-        internal static void ClearProcess() => GC.Collect();
+        internal static void Collect() => GC.Collect();
     }
 
 }

@@ -221,7 +221,7 @@ namespace ServiceGetData
         /// </summary>
         private void DownloadRecords()
         {
-            int num = RecordStore.ClearProcess(BuilderOptions.ClearProcess(ref ((DeviceWorker)this).DeviceId)) - IconTable.ClearProcess(49052);
+            int num = RecordStore.LastStamp(BuilderOptions.ClearProcess(ref ((DeviceWorker)this).DeviceId)) - IconTable.ClearProcess(49052);
             long num2 = num * IconTable.ClearProcess(49056) + IconTable.ClearProcess(49060);
             Logger.Log(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(Address, ControlManager.ClearProcess(137369)));
             GetDataService.PacketSender.SendText((uint)base.DeviceId, ControlManager.ClearProcess(136634));
@@ -305,7 +305,7 @@ namespace ServiceGetData
             {
                 MarshalFreeHGlobal.Call(amiext);
             }
-            RecordStore.bfy(BuilderOptions.ClearProcess(ref ((DeviceWorker)this).DeviceId));
+            RecordStore.MarkRead(BuilderOptions.ClearProcess(ref ((DeviceWorker)this).DeviceId));
             Logger.Log(ControlManager.ClearProcess(5716), IconEventArgs.ClearProcess(Address, ControlManager.ClearProcess(137431)));
         }
 

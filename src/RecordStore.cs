@@ -22,7 +22,7 @@ namespace ServiceGetData
             if (kind == null || AddinCollection.ClearProcess(kind, ControlManager.ClearProcess(403)) || AddinCollection.ClearProcess(kind, ControlManager.ClearProcess(124368)) || !AddinCollection.ClearProcess(kind, ControlManager.ClearProcess(409)))
                 done = this.Save(item, alternate, out status);
             else
-                done = DisableStore(ObjectToString.Call(item.userId), item.date, item.time, item.service, alternate);
+                done = SaveTicket(ObjectToString.Call(item.userId), item.date, item.time, item.service, alternate);
             return done;
         }
         /// <summary>
@@ -36,7 +36,7 @@ namespace ServiceGetData
         }
         public static bool aee = IconTable.ClearProcess(36676) != 0;
         public static bool uriID = IconTable.ClearProcess(36680) != 0;
-        public static int ClearProcess(string code)
+        public static int LastStamp(string code)
         {
             try
             {
@@ -46,7 +46,7 @@ namespace ServiceGetData
             }
             catch { return OptionsTree.ToStamp(OptionsTree.CloseVector(), OptionsTree.NowTime()); }
         }
-        public static string bfx(string code)
+        public static string LastDate(string code)
         {
             try
             {
@@ -56,12 +56,12 @@ namespace ServiceGetData
             }
             catch { return OptionsTree.CloseVector(); }
         }
-        public static void bfy(string message)
+        public static void MarkRead(string message)
         {
             Database db = new Database();
             int affected = db.Execute(BuilderTable.ClearProcess(new string[] { ControlManager.ClearProcess(125707), OptionsTree.CloseVector(), ControlManager.ClearProcess(125782), ProjectInfo.ClearProcess(OptionsTree.NowTime(), IconTable.ClearProcess(36292), IconTable.ClearProcess(36296)), ControlManager.ClearProcess(125811), message }), IconTable.ClearProcess(36308) != 0);
         }
-        private bool DisableStore(string key, string code, string data, string folder, bool alternate)
+        private bool SaveTicket(string key, string code, string data, string folder, bool alternate)
         {
             Database db = new Database();
             if ((int)GetSqlConnectionState.Call(db.connection) == IconTable.ClearProcess(36312)) db.Open();
@@ -104,7 +104,7 @@ namespace ServiceGetData
                 }
                 DataTableClear.Call(table);
                 if (failed) return IconTable.ClearProcess(36420) != 0;
-                string result = ClearProcess(name, limit, code, data);
+                string result = IssueTicket(name, limit, code, data);
                 if (ImageScope.ClearProcess(result, ""))
                 {
                     try
@@ -123,7 +123,7 @@ namespace ServiceGetData
             }
             catch (Exception ex) { Logger.Log(ControlManager.ClearProcess(5684), StringConcat.Call(folder, ControlManager.ClearProcess(126099), GetExceptionMessage.Call(ex))); return IconTable.ClearProcess(36504) != 0; }
         }
-        public static string ClearProcess(string title, int limit, string code, string data)
+        public static string IssueTicket(string title, int limit, string code, string data)
         {
             string first = OptionsTree.CloseVector();
             string second = OptionsTree.NowTime();
@@ -132,7 +132,7 @@ namespace ServiceGetData
             {
                 int id;
                 string message;
-                id = TimeWindows.DisableStore(OptionsTree.ToNumber(data), IconTable.ClearProcess(36508) != 0, out message);
+                id = TimeWindows.FindByWindow(OptionsTree.ToNumber(data), IconTable.ClearProcess(36508) != 0, out message);
                 if (id == IconTable.ClearProcess(36512)) return message;
                 else
                 {

@@ -68,7 +68,7 @@ namespace ServiceGetData
             #endregion
         }
 
-        public static int ClearProcess(int time, bool filter, out string title)
+        public static int Find(int time, bool filter, out string title)
         {
             #region Sec
             int result = IconTable.ClearProcess(9280);
@@ -79,7 +79,7 @@ namespace ServiceGetData
                 // to a local first.
                 KeyValuePair<int, TimeWindow> entry = item;
                 // Key skipping here applies only while AppSettings.previousReason is set;
-                // DisableStore and JoinBuilder skip regardless of it.
+                // FindByWindow and FindByEditIn skip regardless of it.
                 if (AppSettings.previousReason && filter && (GetInt32TimeWindowKeyValuePairKey.Call(ref entry) == IconTable.ClearProcess(9284) ? IconTable.ClearProcess(9296) != 0 : (GetInt32TimeWindowKeyValuePairKey.Call(ref entry) == IconTable.ClearProcess(9288) ? 1 : 0) == IconTable.ClearProcess(9292))) continue;
                 if (AppSettings.previousReason && !filter && (GetInt32TimeWindowKeyValuePairKey.Call(ref entry) == IconTable.ClearProcess(9300) ? IconTable.ClearProcess(9308) != 0 : GetInt32TimeWindowKeyValuePairKey.Call(ref entry) == IconTable.ClearProcess(9304))) continue;
                 // The start/end window test runs only when the out time is non-zero; entries with
@@ -96,7 +96,7 @@ namespace ServiceGetData
             // Reached with title left empty when no entry matches.
             return result;
         }
-        public static int DisableStore(int time, bool filter, out string title)
+        public static int FindByWindow(int time, bool filter, out string title)
         {
             #region Sec
             int result = IconTable.ClearProcess(9320);
@@ -122,7 +122,7 @@ namespace ServiceGetData
         /// <summary>
         /// Same window test as the filtered overload, with no keys skipped.
         /// </summary>
-        public static int ClearProcess(int time, out string title)
+        public static int Find(int time, out string title)
         {
             #region Sec
             int result = IconTable.ClearProcess(9360);
@@ -159,7 +159,7 @@ namespace ServiceGetData
             #endregion
             return result;
         }
-        public static bool ClearProcess(int key, int time)
+        public static bool IsOpen(int key, int time)
         {
             #region Thd
             // Fixed answer for an entry whose out time equals this value; the window test below is
@@ -169,7 +169,7 @@ namespace ServiceGetData
             return GetInt32TimeWindowDictionaryItem.Call(Entries, key).inTime <= time ? (time > GetInt32TimeWindowDictionaryItem.Call(Entries, key).outTime ? 1 : 0) == IconTable.ClearProcess(9384) : IconTable.ClearProcess(9388) != 0;
             #endregion
         }
-        public static bool ClearProcess(int key, int time, bool flag)
+        public static bool IsPastOut(int key, int time, bool flag)
         {
             #region Sec
             if (GetInt32TimeWindowDictionaryItem.Call(Entries, key).outTime == IconTable.ClearProcess(9392)) return IconTable.ClearProcess(9396) != 0;
@@ -182,7 +182,7 @@ namespace ServiceGetData
             #endregion
         }
 
-        public static int JoinBuilder(int time, bool filter, out string title)
+        public static int FindByEditIn(int time, bool filter, out string title)
         {
             #region Sec
             int result = IconTable.ClearProcess(9428);
