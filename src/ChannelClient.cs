@@ -26,20 +26,20 @@ namespace ServiceGetData
         
         /// <summary>
         /// Builds neither factory nor channel. Derived constructors use this overload so their own
-        /// fields are set before ClearProcess(uri, endpoint) runs.
+        /// fields are set before Build(uri, endpoint) runs.
         /// </summary>
         protected ChannelClient(EndpointOptions endpoint, bool useBuffered)
         {
             pendingCalls = new Queue<PendingCall>();
-            // Assigned through OrderMenu, not callLimit, so the default also passes the range
+            // Assigned through CallLimit, not callLimit, so the default also passes the range
             // check.
-            OrderMenu = IconTable.ClearProcess(188);
+            CallLimit = IconTable.ClearProcess(188);
             UseBufferedCall = useBuffered;
         }
         
         public ChannelClient(string uri, bool useBuffered, EndpointOptions endpoint) : this(endpoint, useBuffered)
         {
-            ClearProcess(uri, endpoint);
+            Build(uri, endpoint);
         }
         
         public ChannelClient(string uri) : this(uri, IconTable.ClearProcess(192) != 0, NullEndpointOptions.Value)
@@ -50,11 +50,11 @@ namespace ServiceGetData
         /// Builds the channel factory for uri with a default TBinding, then the channel, which
         /// OnChannelFaulted replaces when it faults.
         /// </summary>
-        protected virtual void ClearProcess(string uri, EndpointOptions endpoint)
+        protected virtual void Build(string uri, EndpointOptions endpoint)
         {
             Address = uri;
-            factory = DisableStore(new EndpointAddress(uri), (TBinding)System.Activator.CreateInstance(typeof(TBinding)));
-            Channel = JoinBuilder();
+            factory = CreateFactory(new EndpointAddress(uri), (TBinding)System.Activator.CreateInstance(typeof(TBinding)));
+            Channel = CreateChannel();
             AddICommunicationObjectFaulted.Call(CastToICommunicationObject.Call(Channel), new EventHandler(OnChannelFaulted));
         }
         
@@ -66,7 +66,7 @@ namespace ServiceGetData
         {
             RemoveICommunicationObjectFaulted.Call(CastToICommunicationObject.Call(Channel), new EventHandler(OnChannelFaulted));
             ICommunicationObjectAbort.Call(CastToICommunicationObject.Call(Channel));
-            Channel = JoinBuilder();
+            Channel = CreateChannel();
             // Only the new channel gets the handler, so each channel fires OnChannelFaulted into
             // this client at most once.
             AddICommunicationObjectFaulted.Call(CastToICommunicationObject.Call(Channel), new EventHandler(OnChannelFaulted));
@@ -75,12 +75,12 @@ namespace ServiceGetData
         /// <summary>
         /// Virtual so duplex subclasses can return a DuplexChannelFactory instead.
         /// </summary>
-        protected virtual System.ServiceModel.ChannelFactory<TChannel> DisableStore(EndpointAddress endpointAddress, TBinding binding)
+        protected virtual System.ServiceModel.ChannelFactory<TChannel> CreateFactory(EndpointAddress endpointAddress, TBinding binding)
         {
             return new System.ServiceModel.ChannelFactory<TChannel>(binding, endpointAddress);
         }
         
-        protected virtual TChannel JoinBuilder()
+        protected virtual TChannel CreateChannel()
         {
             return factory.CreateChannel();
         }
@@ -91,7 +91,7 @@ namespace ServiceGetData
             private set => useBufferedCall = value;
         }
         
-        public int OrderMenu
+        public int CallLimit
         {
             get => callLimit;
             set
@@ -113,7 +113,7 @@ namespace ServiceGetData
         /// Each call is wrapped in an AsyncCall. With buffering on, it may wait in pendingCalls
         /// until a slot is released.
         /// </summary>
-        protected virtual void RemoveImage(AddinSite beginCall, AsyncCallback callback, EventHandler<ViewList> completed, object userState)
+        protected virtual void InvokeAsync(AddinSite beginCall, AsyncCallback callback, EventHandler<ViewList> completed, object userState)
         {
             new AsyncCall(beginCall, callback, completed, userState, this).Start();
         }
@@ -122,7 +122,7 @@ namespace ServiceGetData
         /// Any exception from ICommunicationObjectClose.Call(factory) is swallowed, so this never
         /// throws.
         /// </summary>
-        public virtual void ResolveEditor()
+        public virtual void Close()
         {
             try
             {

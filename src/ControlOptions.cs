@@ -11,10 +11,10 @@ namespace ServiceGetData
         }
         
         /// <summary>
-        /// Same rule as Function.DisableStore: duplex only when this instance implements TCallback,
+        /// Same rule as Function.CreateFactory: duplex only when this instance implements TCallback,
         /// otherwise it throws with both type names.
         /// </summary>
-        protected override System.ServiceModel.ChannelFactory<TChannel> DisableStore(EndpointAddress endpointAddress, TBinding binding)
+        protected override System.ServiceModel.ChannelFactory<TChannel> CreateFactory(EndpointAddress endpointAddress, TBinding binding)
         {
             if (this is TCallback) return new DuplexChannelFactory<TChannel>(this, binding, endpointAddress);
             else

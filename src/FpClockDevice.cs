@@ -518,7 +518,7 @@ namespace ServiceGetData
         {
             int code = IconTable.ClearProcess(49640);
             bool read = FpClockGetLastError.Call(clock, ref code);
-            return ConnectionLayout.ClearProcess(code);
+            return FpClockMessages.ErrorText(code);
         }
 
         /// <summary>

@@ -9,7 +9,7 @@ namespace ServiceGetData
         {
         }
         
-        protected override System.ServiceModel.ChannelFactory<TChannel> DisableStore(EndpointAddress endpointAddress, TBinding binding)
+        protected override System.ServiceModel.ChannelFactory<TChannel> CreateFactory(EndpointAddress endpointAddress, TBinding binding)
         {
             // The client object itself is passed as the callback instance, so duplex needs this to
             // implement TCallback.

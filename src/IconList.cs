@@ -555,7 +555,7 @@ namespace ServiceGetData
             {
                 this.Data = new A[IconTable.ClearProcess(524)];
                 A item = System.Activator.CreateInstance<A>();
-                item.ClearProcess(stream);
+                item.Read(stream);
                 this.Data[IconTable.ClearProcess(528)] = item;
             }
             else
@@ -569,7 +569,7 @@ namespace ServiceGetData
                 while ((line = reader.ReadLine()) != null)
                 {
                     A item = System.Activator.CreateInstance<A>();
-                    item.ClearProcess(line);
+                    item.Read(line);
                     items.Add(item);
                 }
                 // Data is replaced only after every line has parsed. If an item throws, the

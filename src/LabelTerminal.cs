@@ -170,7 +170,7 @@ namespace ServiceGetData
             string caption = "";
             if (!CheckConnection())
             {
-                commandText = ConditionInvoker.firstManager;
+                commandText = LabelTerminalErrors.NoError;
                 return false;
             }
             ok = LabelTerminalSdk.bgp(deviceId);
@@ -183,7 +183,7 @@ namespace ServiceGetData
                 // On a failed read, the error text is taken from the terminal and FindDockingPane
                 // is still sent before returning.
                 LabelTerminalSdk.FindDockingPane(deviceId, out errorCode);
-                commandText = ConditionInvoker.bgy(errorCode);
+                commandText = LabelTerminalErrors.ErrorText(errorCode);
                 FindDockingPane();
                 return false;
             }
@@ -213,7 +213,7 @@ namespace ServiceGetData
                     {
                         succeeded = false;
                         caption = "接收使用者資料"; LabelTerminalSdk.FindDockingPane(deviceId, out errorCode);
-                        answer = ConditionInvoker.ClearProcess(IntPtr.Zero, ConditionInvoker.bgy(errorCode) + "\n請選擇中止、重試或略過.", "接收使用者資料", (uint)2);
+                        answer = LabelTerminalErrors.MessageBox(IntPtr.Zero, LabelTerminalErrors.ErrorText(errorCode) + "\n請選擇中止、重試或略過.", "接收使用者資料", (uint)2);
                         // Retry repeats the read for this record, and Abort returns false with the
                         // partial table. Any other answer falls through, and the record is still
                         // added using the values the failed call left.
@@ -336,7 +336,7 @@ namespace ServiceGetData
             if (succeeded)
                 commandText = "讀取記錄失敗,連線逾時....";
             else
-                commandText = caption + "失敗," + ConditionInvoker.bgy(errorCode);
+                commandText = caption + "失敗," + LabelTerminalErrors.ErrorText(errorCode);
             FindDockingPane();
             FindDockingPane();
             return succeeded;
@@ -379,7 +379,7 @@ namespace ServiceGetData
             // Reads the terminal's last error code and turns it into commandText text. Whether that read
             // itself succeeded is not checked.
             bool received = LabelTerminalSdk.FindDockingPane(deviceId, out errorCode);
-            commandText = ConditionInvoker.bgy(errorCode);
+            commandText = LabelTerminalErrors.ErrorText(errorCode);
         }
         public bool DisableStore(string text)
         {
@@ -463,7 +463,7 @@ namespace ServiceGetData
                 {
                     int errorCode;
                     LabelTerminalSdk.FindDockingPane(deviceId, out errorCode);
-                    int answer = ConditionInvoker.ClearProcess(IntPtr.Zero, ConditionInvoker.bgy(errorCode) + "\n請選擇中止、重試或略過.", "下載使用者資料", (uint)2);
+                    int answer = LabelTerminalErrors.MessageBox(IntPtr.Zero, LabelTerminalErrors.ErrorText(errorCode) + "\n請選擇中止、重試或略過.", "下載使用者資料", (uint)2);
                     // Retry resends and Abort returns false. Any other answer skips this upload,
                     // yet the method still returns true.
                     if (answer == ((int)System.Windows.Forms.DialogResult.Retry))

@@ -12,14 +12,14 @@ namespace ServiceGetData
     /// </summary>
     public abstract class PushRecord
     {
-        [DebuggerBrowsable(DebuggerBrowsableState.Never)] private Dictionary<string, string> firstManager;
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)] private Dictionary<string, string> dataFields;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)] private byte[] attPhoto;
 
         protected PushRecord()
         {
         }
 
-        internal Dictionary<string, string> DataFields { get => firstManager; private set => firstManager = value; }
+        internal Dictionary<string, string> DataFields { get => dataFields; private set => dataFields = value; }
 
         internal byte[] AttPhoto { get => attPhoto; private set => attPhoto = value; }
 
@@ -27,7 +27,7 @@ namespace ServiceGetData
         /// Reads one uploaded record that comes as a whole stream: its "key=value" header lines up
         /// to the first zero byte into DataFields, the bytes after it (the photo) into AttPhoto.
         /// </summary>
-        public virtual void ClearProcess(Stream stream)
+        public virtual void Read(Stream stream)
         {
             MemoryStream buffer = new MemoryStream();
             stream.CopyTo(buffer);
@@ -44,7 +44,7 @@ namespace ServiceGetData
         /// Reads one uploaded text record: its tab-separated fields into DataFields, a "key=value"
         /// field under its key and any other field under its position.
         /// </summary>
-        public virtual void ClearProcess(string line)
+        public virtual void Read(string line)
         {
             DataFields = new Dictionary<string, string>();
             string[] fields = line.Split('\t');

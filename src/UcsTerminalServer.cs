@@ -16,7 +16,7 @@ namespace ServiceGetData
         private IAccessLogData accessLog;
         private int uriID = IconTable.ClearProcess(51328);
         /// <summary>
-        /// Turns the year, month and day parsed in JoinBuilder into DateTime values.
+        /// Turns the year, month and day parsed in SetPeriod into DateTime values.
         /// </summary>
         private System.Globalization.PersianCalendar persian = new System.Globalization.PersianCalendar();
         public int lastReason = IconTable.ClearProcess(51332);
@@ -73,7 +73,7 @@ namespace ServiceGetData
         /// Parses two date strings by fixed substring positions into Persian-calendar dates. It
         /// then passes year, month and day of each, in that order, to UcsAccessLogSetPeriod.
         /// </summary>
-        private void JoinBuilder(string e, string @as)
+        private void SetPeriod(string e, string @as)
         {
             var sisd = CalendarToDateTime.Call(persian,Int32Parse.Call(ProjectInfo.ClearProcess(e,IconTable.ClearProcess(51148), IconTable.ClearProcess(51152))), Int32Parse.Call(ProjectInfo.ClearProcess(e,IconTable.ClearProcess(51156), IconTable.ClearProcess(51160))), Int32Parse.Call(ProjectInfo.ClearProcess(e,IconTable.ClearProcess(51164), IconTable.ClearProcess(51168))),IconTable.ClearProcess(51172),IconTable.ClearProcess(51176),IconTable.ClearProcess(51180),IconTable.ClearProcess(51184));
             var asd = CalendarToDateTime.Call(persian,Int32Parse.Call(ProjectInfo.ClearProcess(@as,IconTable.ClearProcess(51188), IconTable.ClearProcess(51192))), Int32Parse.Call(ProjectInfo.ClearProcess(@as,IconTable.ClearProcess(51196), IconTable.ClearProcess(51200))), Int32Parse.Call(ProjectInfo.ClearProcess(@as,IconTable.ClearProcess(51204), IconTable.ClearProcess(51208))),IconTable.ClearProcess(51212),IconTable.ClearProcess(51216),IconTable.ClearProcess(51220),IconTable.ClearProcess(51224));
@@ -85,14 +85,14 @@ namespace ServiceGetData
         /// Resets lastReason and uriID on each call. The result depends only on whether uriID ends
         /// below the table threshold.
         /// </summary>
-        public int ClearProcess(int functionCol, string supplier1, string supplier2)
+        public int RequestAccessLog(int functionCol, string supplier1, string supplier2)
         {
             int face = IconTable.ClearProcess(51232);
             this.lastReason = IconTable.ClearProcess(51236);
             this.uriID = IconTable.ClearProcess(51240);
             if (face == IconTable.ClearProcess(51244))
             {//به عنوان هدفون
-                JoinBuilder(supplier1, supplier2);
+                SetPeriod(supplier1, supplier2);
 
             }
             /// *********************** LogString for access control

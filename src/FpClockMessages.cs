@@ -3,9 +3,9 @@ namespace ServiceGetData
     /// <summary>
     /// Turns numeric device codes into message text.
     /// </summary>
-    public sealed class ConnectionLayout
+    public sealed class FpClockMessages
     {
-        public ConnectionLayout()
+        public FpClockMessages()
         {
         }
 
@@ -13,7 +13,7 @@ namespace ServiceGetData
         /// Codes 0 to 8 each have their own text. Any other value, including a negative one, gets
         /// the default text.
         /// </summary>
-        public static string ClearProcess(int code)
+        public static string ErrorText(int code)
         {
             switch (code)
             {
