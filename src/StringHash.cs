@@ -6,13 +6,13 @@ namespace ServiceGetData
     /// <summary>
     /// Folds a string into a 32-bit value, one character per step.
     /// </summary>
-    internal sealed class ConditionSet
+    internal sealed class StringHash
     {
         #region Methods (1)
 
         // Internal Methods (1) 
 
-        internal static uint ClearProcess(string e)
+        internal static uint Compute(string e)
         {
             uint temp = default(uint);
             // null returns 0. Any non-null string starts from the seed instead.
