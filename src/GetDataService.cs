@@ -20,8 +20,8 @@ namespace ServiceGetData
         public static bool Stopping;
         private System.Threading.Thread startThread;
         /// <summary>
-        /// Per-device and per-service settings, keyed by device name with service name. Both
-        /// handler classes read them.
+        /// Per-device and per-service status entries, keyed by device name with service name.
+        /// Both handler classes read them.
         /// </summary>
         public static Dictionary<string, DeviceStatus> DeviceStatuses;
         public static Dictionary<string, DeviceWorker> Servers;
