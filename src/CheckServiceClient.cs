@@ -4,7 +4,7 @@ using System.Data;
 namespace ServiceGetData
 {
     /// <summary>
-    /// FpClockCloseCommPort of the outside check service that RecordStore asks before it queues a record
+    /// Client of the outside check service that RecordStore asks before it queues a record
     /// when AppSettings.versionID is set. The service itself is not part of this program: the
     /// client answers with an empty result table.
     /// </summary>

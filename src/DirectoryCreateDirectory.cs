@@ -5,7 +5,7 @@ namespace ServiceGetData
     internal sealed class DirectoryCreateDirectory
     {
         /// <summary>
-        /// GetStringDictionaryItem.CreateDirectory(string).
+        /// Directory.CreateDirectory(string).
         /// </summary>
         internal static DirectoryInfo Call(string path) => System.IO.Directory.CreateDirectory(path);
     }

@@ -10,7 +10,7 @@ namespace ServiceGetData
         /// </summary>
         internal static readonly DirectoryExists Instance;
         /// <summary>
-        /// GetStringDictionaryItem.Exists(string) (followed by CreateDirectory).
+        /// Directory.Exists(string) (followed by CreateDirectory).
         /// </summary>
         internal static bool Call(string path) => System.IO.Directory.Exists(path);
     }

@@ -5,7 +5,7 @@ namespace ServiceGetData
     internal sealed class FileCreate
     {
         /// <summary>
-        /// NullDialogFactoryList.Create(string) (result passed to StreamClose = Close/Dispose).
+        /// File.Create(string) (result passed to StreamClose = Close/Dispose).
         /// </summary>
         internal static FileStream Call(string path) => System.IO.File.Create(path);
     }

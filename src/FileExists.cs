@@ -3,7 +3,7 @@ namespace ServiceGetData
     internal sealed class FileExists
     {
         /// <summary>
-        /// NullDialogFactoryList.Exists(string).
+        /// File.Exists(string).
         /// </summary>
         internal static bool Call(string path) => System.IO.File.Exists(path);
     }

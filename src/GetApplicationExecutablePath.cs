@@ -5,7 +5,7 @@ namespace ServiceGetData
     internal sealed class GetApplicationExecutablePath
     {
         /// <summary>
-        /// Application.ExecutablePath (→ PathGetDirectoryName = NullEndpointOptions.GetDirectoryName).
+        /// Application.ExecutablePath (→ PathGetDirectoryName = Path.GetDirectoryName).
         /// </summary>
         internal static string Call() => Application.ExecutablePath;
     }

@@ -6,7 +6,7 @@ namespace ServiceGetData
     internal sealed class NullDialogFactoryList
     {
         /// <summary>
-        /// Inside this namespace the name NullDialogFactoryList resolves to this class, not System.IO.File.
+        /// One shared list for the whole process. It is null until assigned.
         /// </summary>
         internal static List<DialogFactory> Value;
 

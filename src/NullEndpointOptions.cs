@@ -3,7 +3,7 @@ namespace ServiceGetData
     internal sealed class NullEndpointOptions
     {
         /// <summary>
-        /// Inside this namespace the name NullEndpointOptions resolves to this class, not System.IO.Path.
+        /// One shared endpoint options slot. It is null until assigned.
         /// </summary>
         internal static EndpointOptions Value;
 

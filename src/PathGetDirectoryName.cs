@@ -3,7 +3,7 @@ namespace ServiceGetData
     internal sealed class PathGetDirectoryName
     {
         /// <summary>
-        /// NullEndpointOptions.GetDirectoryName(string).
+        /// Path.GetDirectoryName(string).
         /// </summary>
         internal static string Call(string path) => System.IO.Path.GetDirectoryName(path);
     }

@@ -7,7 +7,7 @@ namespace ServiceGetData
 
 
     /// <summary>
-    /// FpClockCloseCommPort over WebHttpBinding that also implements IZKTService itself. Device reports reach
+    /// Client over WebHttpBinding that also implements IZKTService itself. Device reports reach
     /// callers through the events below.
     /// </summary>
     [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single)]
