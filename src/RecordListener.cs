@@ -15,7 +15,7 @@ namespace ServiceGetData
 
         private int port = IconTable.ClearProcess(49820);
 
-        public MessageHandler ahk;
+        public MessageHandler messageHandler;
 
         private TcpServer server;
 
@@ -47,8 +47,8 @@ namespace ServiceGetData
         {
             try
             {
-                // ahk is bound to ClearProcess(string), whose body is empty.
-                ahk = new RecordListener.MessageHandler(ClearProcess);
+                // messageHandler is bound to OnMessage(string), whose body is empty.
+                messageHandler = new RecordListener.MessageHandler(OnMessage);
                 state = (ListenerState)IconTable.ClearProcess(49748);
                 // The handlers go on static events, so the ones an earlier StartHandlers added are taken
                 // off first, and each event runs them once.
@@ -142,7 +142,7 @@ namespace ServiceGetData
             }
         }
 
-        public void ClearProcess(string message)
+        public void OnMessage(string message)
         {
         }
 
