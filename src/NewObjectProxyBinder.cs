@@ -8,20 +8,20 @@ namespace ServiceGetData
     /// Binds static delegate fields to a constructor, so that calling such a delegate creates and
     /// returns a new object.
     /// </summary>
-    internal sealed class VectorLayout
+    internal sealed class NewObjectProxyBinder
     {
         private static readonly ModuleHandle moduleHandle;
         
-        static VectorLayout()
+        static NewObjectProxyBinder()
         {
             if (Type.GetTypeFromHandle(GetMulticastDelegateTypeHandle.Call()) != null) moduleHandle = Assembly.GetExecutingAssembly().GetModules()[0].ModuleHandle;
         }
 
-        public VectorLayout()
+        public NewObjectProxyBinder()
         {
         }
 
-        public static void ClearProcess(int typeToken, int methodToken, int ownerToken)
+        public static void Bind(int typeToken, int methodToken, int ownerToken)
         {
             Type targetType; ConstructorInfo constructor; object resolved;
             try
